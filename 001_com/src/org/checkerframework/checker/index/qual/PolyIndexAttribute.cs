@@ -1,0 +1,26 @@
+#nullable disable
+namespace org.checkerframework.checker.index.qual
+{
+  /// <summary>
+  /// Wraps the Java PolyIndex annotation. AttributeUsage(0) lists no targets, so C# code cannot
+  /// place it directly and instances come from these constructors.
+  /// </summary>
+  [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final)]
+  [global::IKVM.Attributes.InnerClass("org.checkerframework.checker.index.qual.$ProxyPolyIndex", global::IKVM.Attributes.Modifiers.Final)]
+  [global::IKVM.Attributes.Implements(new string[] {"org.checkerframework.checker.index.qual.PolyIndex"})]
+  [global::System.AttributeUsage(0)]
+  public sealed class PolyIndexAttribute : global::ikvm.@internal.AnnotationAttributeBase, global::org.checkerframework.checker.index.qual.PolyIndex
+  {
+    // Runs this() first so the base knows the annotation type before setDefinition applies
+    // elements.
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public PolyIndexAttribute(object[] a)
+      : this()
+      => this.setDefinition(a);
+
+    public PolyIndexAttribute()
+      : base(ikvm.@internal.ClassLiteral<PolyIndex>.Value)
+    {
+    }
+  }
+}

@@ -1,0 +1,26 @@
+#nullable disable
+namespace org.checkerframework.checker.index.qual
+{
+  /// <summary>
+  /// Wraps the Java PolyLowerBound annotation. AttributeUsage(0) lists no targets, so C# code
+  /// cannot place it directly and instances come from these constructors.
+  /// </summary>
+  [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final)]
+  [global::IKVM.Attributes.InnerClass("org.checkerframework.checker.index.qual.$ProxyPolyLowerBound", global::IKVM.Attributes.Modifiers.Final)]
+  [global::IKVM.Attributes.Implements(new string[] {"org.checkerframework.checker.index.qual.PolyLowerBound"})]
+  [global::System.AttributeUsage(0)]
+  public sealed class PolyLowerBoundAttribute : global::ikvm.@internal.AnnotationAttributeBase, global::org.checkerframework.checker.index.qual.PolyLowerBound
+  {
+    // Runs this() first so the base knows the annotation type before setDefinition applies the
+    // element array.
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public PolyLowerBoundAttribute(object[] a)
+      : this()
+      => this.setDefinition(a);
+
+    public PolyLowerBoundAttribute()
+      : base(ikvm.@internal.ClassLiteral<PolyLowerBound>.Value)
+    {
+    }
+  }
+}

@@ -1,0 +1,26 @@
+#nullable disable
+namespace org.checkerframework.checker.index.qual
+{
+  /// <summary>
+  /// Wraps the Java PolySameLen annotation. AttributeUsage(0) lists no targets, so C# code cannot
+  /// place it directly and instances come from these constructors.
+  /// </summary>
+  [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final)]
+  [global::IKVM.Attributes.InnerClass("org.checkerframework.checker.index.qual.$ProxyPolySameLen", global::IKVM.Attributes.Modifiers.Final)]
+  [global::IKVM.Attributes.Implements(new string[] {"org.checkerframework.checker.index.qual.PolySameLen"})]
+  [global::System.AttributeUsage(0)]
+  public sealed class PolySameLenAttribute : global::ikvm.@internal.AnnotationAttributeBase, global::org.checkerframework.checker.index.qual.PolySameLen
+  {
+    // Runs this() first so the base knows the annotation type before setDefinition applies
+    // elements.
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public PolySameLenAttribute(object[] a)
+      : this()
+      => this.setDefinition(a);
+
+    public PolySameLenAttribute()
+      : base(ikvm.@internal.ClassLiteral<PolySameLen>.Value)
+    {
+    }
+  }
+}

@@ -1,0 +1,26 @@
+#nullable disable
+namespace org.checkerframework.checker.index.qual
+{
+  /// <summary>
+  /// Wraps the Java Positive annotation. AttributeUsage(0) lists no targets, so C# code cannot
+  /// place it directly and instances come from these constructors.
+  /// </summary>
+  [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final)]
+  [global::IKVM.Attributes.InnerClass("org.checkerframework.checker.index.qual.$ProxyPositive", global::IKVM.Attributes.Modifiers.Final)]
+  [global::IKVM.Attributes.Implements(new string[] {"org.checkerframework.checker.index.qual.Positive"})]
+  [global::System.AttributeUsage(0)]
+  public sealed class PositiveAttribute : global::ikvm.@internal.AnnotationAttributeBase, global::org.checkerframework.checker.index.qual.Positive
+  {
+    // Runs this() first so the base knows the annotation type before setDefinition applies
+    // elements.
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public PositiveAttribute(object[] a)
+      : this()
+      => this.setDefinition(a);
+
+    public PositiveAttribute()
+      : base(ikvm.@internal.ClassLiteral<Positive>.Value)
+    {
+    }
+  }
+}

@@ -1,0 +1,135 @@
+namespace com.intuit.dalvevik.fuego.topic.form1099nec
+{
+    using com.intuit.navigator.core;
+    using com.intuit.navigator.core.navlist;
+    using com.intuit.navigator.dsl;
+    using com.intuit.navigator.extras.action;
+    using com.intuit.navigator.extras.jump;
+    using com.intuit.navigator.interview.dsl;
+    using com.intuit.lorlaro.interview.topic;
+    using com.intuit.lorlaro.navalgorithm;
+    using kotlin;
+    using kotlin.jvm;
+    using kotlin.jvm.functions;
+    using kotlin.jvm.@internal;
+    using kotlin.text;
+    using System;
+
+    public sealed partial class InterviewTopicNavList : java.lang.Object
+    {
+        private bool isCallingFromScheduleC(NavData navData)
+        {
+            DataStore dataStore = (DataStore)((TopicContext)navData.getUserData()).getDataStoreProvider().get("UEDATA_STORE_READ");
+            object obj = ((dataStore != null) ? dataStore.getValue("callingTopic") : null);
+            return StringsKt.equals((string)obj, "scheduleC", false);
+        }
+
+        private bool isCallingFromLowsScheduleC(NavData navData)
+        {
+            DataStore dataStore = (DataStore)((TopicContext)navData.getUserData()).getDataStoreProvider().get("UEDATA_STORE_READ");
+            object obj = ((dataStore != null) ? dataStore.getValue("callingTopic") : null);
+            return StringsKt.equals((string)obj, "lowsScheduleC", false);
+        }
+
+        private bool isCallingFromIncomeLanding(NavData navData)
+        {
+            DataStore dataStore = (DataStore)((TopicContext)navData.getUserData()).getDataStoreProvider().get("UEDATA_STORE_READ");
+            object obj = ((dataStore != null) ? dataStore.getValue("callingTopic") : null);
+            return StringsKt.equals((string)obj, "incomeLandingTable", false);
+        }
+
+        private bool showDedupe(NavData navData)
+        {
+            DataStore dataStore = (DataStore)((TopicContext)navData.getUserData()).getDataStoreProvider().get("UEDATA_STORE_READ");
+            object obj = ((dataStore != null) ? dataStore.getValue("useDedupe") : null);
+            return StringsKt.equals((string)obj, "true", false);
+        }
+
+        private bool isCallingFromScheduleF(NavData navData)
+        {
+            DataStore dataStore = (DataStore)((TopicContext)navData.getUserData()).getDataStoreProvider().get("UEDATA_STORE_READ");
+            object obj = ((dataStore != null) ? dataStore.getValue("callingTopic") : null);
+            return StringsKt.equals((string)obj, "FarmTopic", false);
+        }
+
+        private bool isCallingFromTPSScheduleC(NavData navData)
+        {
+            DataStore dataStore = (DataStore)((TopicContext)navData.getUserData()).getDataStoreProvider().get("UEDATA_STORE_READ");
+            object obj = ((dataStore != null) ? dataStore.getValue("callingTopic") : null);
+            return StringsKt.equals((string)obj, "TPSSchC", false);
+        }
+
+        private bool has1099MiscOCR(NavData navData)
+        {
+            DataStore dataStore = (DataStore)((TopicContext)navData.getUserData()).getDataStoreProvider().get("CLIENT_CONTEXT");
+            object obj = ((dataStore != null) ? dataStore.getValue("capabilities.has1099MiscOCR") : null);
+            return StringsKt.equals((string)obj, "true", false);
+        }
+
+        private bool is1099MiscOcrFeature(NavData navData)
+        {
+            DataStore dataStore = (DataStore)((TopicContext)navData.getUserData()).getDataStoreProvider().get("FEATURE_FLAG_READ");
+            object obj = ((dataStore != null) ? dataStore.getValue("se-1099-misc-ocr-feature") : null);
+            return StringsKt.equals((string)obj, "true", false);
+        }
+
+        private bool isFilingStatusCdMFJ(NavData navData)
+        {
+            DataStore dataStore = (DataStore)((TopicContext)navData.getUserData()).getDataStoreProvider().get("DATA_STORE_READ");
+            object obj = ((dataStore != null) ? dataStore.getValue("returns.IRS1040.Return.ReturnData.IRS1040.IndividualReturnFilingStatusCd") : null);
+            return StringsKt.equals((string)obj, "2", false);
+        }
+
+        private bool isOCRchosen(NavData navData)
+        {
+            DataStore dataStore = (DataStore)((TopicContext)navData.getUserData()).getDataStoreProvider().get("UEDATA_STORE_READ");
+            object obj = ((dataStore != null) ? dataStore.getValue("ocr-chosen") : null);
+            return StringsKt.equals((string)obj, "true", false);
+        }
+
+        public NavList getNavList(InterviewNavConfig config)
+        {
+            Intrinsics.checkNotNullParameter(config, "config");
+            return DSLTypesKt.interviewNavList(config, new cw(this)).build();
+        }
+
+        internal sealed partial class cw : Lambda, Function1, kotlin.Function
+        {
+            internal InterviewTopicNavList topicNavList;
+
+            public void invoke(NavListDSL dsl)
+            {
+                Intrinsics.checkNotNullParameter(dsl, "$this$interviewNavList");
+                dsl.left(cy.INSTANCE);
+                dsl.right(cz.INSTANCE);
+                CustomNavEntriesKt.asyncAction(dsl, screens.ScreenIds.adzz.getId(), "CSM", da.INSTANCE);
+                ActionKt.move(dsl, "set-entitlements-before-1099-nec-choice", dj.INSTANCE);
+                CustomNavEntriesKt.view(dsl, screens.ScreenIds.aeaa.getId(), dw.INSTANCE);
+                ActionKt.move(dsl, screens.ScreenIds.aeab.getId(), dz.INSTANCE);
+                CustomNavEntriesKt.view(dsl, screens.ScreenIds.aeac.getId(), new ek(topicNavList));
+                ActionKt.move(dsl, screens.ScreenIds.aead.getId(), new ew(topicNavList));
+                CustomNavEntriesKt.callTopic(dsl, screens.ScreenIds.aeae.getId(), new fg(topicNavList));
+                CustomNavEntriesKt.view(dsl, screens.ScreenIds.aeaf.getId(), new fj(topicNavList));
+                CustomNavEntriesKt.view(dsl, screens.ScreenIds.aeag.getId(), new fq(topicNavList));
+                CustomNavEntriesKt.view(dsl, screens.ScreenIds.aean.getId(), new fx(topicNavList));
+                CustomNavEntriesKt.view(dsl, screens.ScreenIds.aeao.getId(), new ga(topicNavList));
+                CustomNavEntriesKt.view(dsl, screens.ScreenIds.aeap.getId(), gf.INSTANCE);
+                CustomNavEntriesKt.view(dsl, screens.ScreenIds.aeah.getId(), gi.INSTANCE);
+                CustomNavEntriesKt.view(dsl, screens.ScreenIds.aeai.getId(), gl.INSTANCE);
+                CustomNavEntriesKt.view(dsl, screens.ScreenIds.aeaj.getId(), go.INSTANCE);
+                CustomNavEntriesKt.view(dsl, screens.ScreenIds.aeak.getId(), gs.INSTANCE);
+                CustomNavEntriesKt.view(dsl, screens.ScreenIds.aeal.getId(), gw.INSTANCE);
+                CustomNavEntriesKt.view(dsl, screens.ScreenIds.aeam.getId(), gz.INSTANCE);
+                CustomNavEntriesKt.view(dsl, screens.ScreenIds.aeag.getId(), he.INSTANCE);
+                CustomNavEntriesKt.view(dsl, screens.ScreenIds.aeaq.getId(), new hj(topicNavList));
+                JumpKt.jump(dsl, screens.ScreenIds.aear.getId(), screens.ScreenIds.aeac.getId(), new hn(topicNavList));
+            }
+
+            public object invoke(object obj)
+            {
+                invoke((NavListDSL)obj);
+                return Unit.INSTANCE;
+            }
+        }
+    }
+}

@@ -1,0 +1,24 @@
+#pragma warning disable 109
+namespace com.intuit.dalvevik.fuego.topic.returntype_irs1040.util {
+    public partial class NlsLoader : global::java.lang.Object {
+        private const string BASE_NAME = "com/intuit/dalvevik/fuego/topic/returntype_irs1040/nls/messages";
+        
+        [global::System.Runtime.CompilerServices.SpecialName()]
+        private static global::ikvm.@internal.CallerID __callerID;
+        
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 154, 103, 113 })]
+        public static global::java.util.ResourceBundle loadNlsBundle(string locale) {
+            global::java.util.Locale loc = global::java.util.Locale.forLanguageTag(locale);
+            // Passing the caller ID makes the lookup use this assembly's class loader, so bundles
+            // packaged with this code are found.
+            global::java.util.ResourceBundle bundle = global::java.util.ResourceBundle.getBundle("com/intuit/dalvevik/fuego/topic/returntype_irs1040/nls/messages", loc, getCallerID());
+            return bundle;
+        }
+        
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::IKVM.Attributes.LineNumberTableAttribute((ushort) 6)]
+        public NlsLoader() {
+        }
+    }
+}

@@ -1,0 +1,20 @@
+namespace com.intuit.dalvevik.fuego.topic.wa_landingtables;
+
+[global::kotlin.MetadataAttribute(new object[] { (byte)64, "Lkotlin/Metadata;", "mv", new object[] { (byte)91, 1, 8, 0 }, "k", 1, "xi", 48, "d1", new object[] { (byte)91, "" }, "d2", new object[]
+{
+    (byte)91,
+    "Lcom/intuit/dalvevik/fuego/topic/wa_landingtables/TopicControllerImpl;", 
+    "Lcom/intuit/tax/taxdev/landingtable/starter/core/controller/DefaultLandingTableController;", 
+    "()V", 
+    "wa_landingtables"
+} })]
+[global::IKVM.Attributes.SourceFile("WashingtonStateLandingTableNavList.kt")]
+public sealed class TopicControllerImpl : global::com.intuit.tax.taxdev.landingtable.starter.core.controller.DefaultLandingTableController
+{
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    [global::IKVM.Attributes.LineNumberTable(6)]
+    public TopicControllerImpl()
+    : base()
+    {
+    }
+}

@@ -1,0 +1,76 @@
+using com;
+using ikvm.@internal;
+using IKVM.Attributes;
+using java;
+using java.io;
+using java.lang;
+using System;
+using System.Runtime.CompilerServices;
+
+
+#pragma warning disable 109
+
+namespace com.intuit.lorlaro.client.baseke.identifier
+{
+	public partial class TkeRoutingInfo : java.lang.Object
+	{
+		private string appId;
+
+		private string ticket;
+
+		private string authId;
+
+		private string resourceOwnerId;
+
+		private string route;
+
+		private string httpPort;
+
+		private string httpScheme;
+
+		private string httpHost;
+
+		private string userInfo;
+
+		private string tkeApiVersion;
+
+		private string formsetVersion;
+
+		[LineNumberTable(new byte[]
+		{
+			159, 148, 136, 107, 107, 107, 107, 107, 107, 107,
+			107, 107, 107
+		})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public TkeRoutingInfo()
+		{
+			// Every field starts as empty text rather than null, so a field that is never set
+			// appends nothing to the URL instead of "null".
+			appId = "";
+			ticket = "";
+			authId = "";
+			resourceOwnerId = "";
+			route = "";
+			httpPort = "";
+			httpScheme = "";
+			httpHost = "";
+			userInfo = "";
+			tkeApiVersion = "";
+			formsetVersion = "";
+		}
+
+		[LineNumberTable(new byte[] { 43, 102, 109, 108, 109, 108, 109, 140 })]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual string getUrl()
+		{
+			StringBuilder stringBuilder = new StringBuilder();
+			stringBuilder.append(getHttpScheme());
+			stringBuilder.append("://");
+			stringBuilder.append(getHttpHost());
+			stringBuilder.append(":");
+			stringBuilder.append(getHttpPort());
+			stringBuilder.append("/");
+			return stringBuilder.toString();
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace com.intuit.lorlaro.client.common.interfaces
+{
+	public interface ProxyConfig
+	{
+		string host();
+
+		global::java.lang.Integer port();
+	}
+}

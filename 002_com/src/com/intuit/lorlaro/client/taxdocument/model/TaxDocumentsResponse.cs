@@ -1,0 +1,10 @@
+namespace com.intuit.lorlaro.client.taxdocument.model
+{
+	[global::com.fasterxml.jackson.databind.annotation.JsonSerializeAttribute(new object[] { 64, "Lcom/fasterxml/jackson/databind/annotation/JsonSerialize;", "as", new object[] { 99, "Lcom/intuit/lorlaro/client/taxdocument/model/ImmutableTaxDocumentsResponse;" } })]
+	[global::com.fasterxml.jackson.databind.annotation.JsonDeserializeAttribute(new object[] { 64, "Lcom/fasterxml/jackson/databind/annotation/JsonDeserialize;", "as", new object[] { 99, "Lcom/intuit/lorlaro/client/taxdocument/model/ImmutableTaxDocumentsResponse;" } })]
+	public interface TaxDocumentsResponse
+	{
+		[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/intuit/lorlaro/client/taxdocument/model/TaxDocument;>;")]
+		global::java.util.ArrayList taxDocuments();
+	}
+}

@@ -1,0 +1,9 @@
+namespace com.intuit.lorlaro.client.tke.model
+{
+	public interface TkeServiceResponse
+	{
+		bool success();
+		string results();
+		string errorMessage();
+	}
+}

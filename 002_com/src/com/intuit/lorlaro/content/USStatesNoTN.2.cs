@@ -1,0 +1,280 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using System.Runtime.Serialization;
+using System.Security;
+using com.intuit.lorlaro.models.interfaces;
+using com.fasterxml.jackson.databind;
+using com.fasterxml.jackson.databind.node;
+using ikvm.@internal;
+using java.lang;
+using java.lang.annotation;
+using java.util;
+using java.util.function;
+using io.vavr;
+using IKVM.Attributes;
+
+namespace com.intuit.lorlaro.content
+{
+	
+	
+	/// <summary>
+	/// Content provider that merges the state choice list into the answer data under the node
+	/// ueDataStatesNoTN, after removing the "TN" entry. The Specification attribute ties the class
+	/// to its schema file.
+	/// </summary>
+	[Implements(new string[] { "com.intuit.lorlaro.content.ContentProvider" })]
+	[Serializable]
+	[Specification(new object[] { (byte) 64, "Lcom/intuit/lorlaro/content/Specification;", "path", "com/intuit/lorlaro/concern/usstates_no_tn_schema.json" })]
+	public class USStatesNoTN : java.lang.Object, ContentProvider, Function2, BiFunction, ISerializable
+	{
+		[SecurityCritical]
+		[HideFromJava]
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
+		{
+			Serialization.writeObject(this, info);
+		}
+		
+		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		{
+			GetObjectData(p0, p1);
+		}
+		
+		[HideFromJava]
+		protected USStatesNoTN(SerializationInfo info, StreamingContext context)
+		{
+			Serialization.readObject(this, info);
+		}
+		
+		[HideFromJava]
+		[NameSig("curried", "()Lio.vavr.Lambda;")]
+		public object curriedLambda()
+		{
+			return curried();
+		}
+		
+		[HideFromJava]
+		[NameSig("tupled", "()Lio.vavr.Lambda;")]
+		public object tupledLambda()
+		{
+			return tupled();
+		}
+		
+		[HideFromJava]
+		[NameSig("reversed", "()Lio.vavr.Lambda;")]
+		public object reversedLambda()
+		{
+			return reversed();
+		}
+		
+		[HideFromJava]
+		[NameSig("memoized", "()Lio.vavr.Lambda;")]
+		public object memoizedLambda()
+		{
+			return memoized();
+		}
+		
+		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
+		public virtual Optional getResourceAsJsonNode(TransactionContext transactionContext, string path)
+		{
+			return ContentProvider.avxp(this, transactionContext, path);
+		}
+		
+		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
+		public virtual JsonNode apply(TransactionContext transactionContext, JsonNode data, JsonNode content, string nodeName)
+		{
+			return ContentProvider.avxq(this, transactionContext, data, content, nodeName);
+		}
+		
+		
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
+		[LineNumberTable(9)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual object apply(object obj1, object obj2)
+		{
+			// Untyped entry point used through BiFunction and Function2. A null argument passes
+			// the cast and is then rejected by the typed overload. An argument of any other type
+			// fails at the cast itself.
+			return this.apply((TransactionContext)obj1, (JsonNode)obj2);
+		}
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(new byte[] { 159, 159, 159, 7, 191, 2, 109, 127, 3, 104, 226, 61, 230, 71 })]
+		public virtual JsonNode apply(TransactionContext transactionContext, JsonNode fuegoData)
+		{
+			// Arguments are checked in this order, so when both are null the exception names
+			// transactionContext.
+			if (transactionContext == null)
+			{
+				string text = "transactionContext is marked non-null but is null";
+				throw new NullPointerException(text);
+			}
+			if (fuegoData == null)
+			{
+				string text2 = "fuegoData is marked non-null but is null";
+				throw new NullPointerException(text2);
+			}
+			// The resource must hold a JSON array, and every element visited must carry an "abbr"
+			// field. For an element without that field, get returns null and the asText call in
+			// the loop throws.
+			ArrayNode arrayNode = (ArrayNode)getResourceAsJsonNode(transactionContext, "com/intuit/lorlaro/content/usstates_choices.json").orElse(JsonNodeFactory.instance.objectNode());
+			// The walk runs from the last index down. Because it stops at the first hit, elements
+			// before a "TN" entry are never read. An empty array gives num = -1 and the loop is
+			// skipped.
+			int num = arrayNode.size() - 1;
+			while (num >= 0)
+			{
+				// The comparison is exact and case-sensitive, so "tn" or " TN" is kept.
+				if (arrayNode.get(num).get("abbr").asText().Equals("TN"))
+				{
+					arrayNode.remove(num);
+					// Stopping here means only the highest-indexed "TN" entry is removed, and an
+					// earlier duplicate would stay. For example, a ten-entry list with one TN
+					// comes out with nine entries.
+					break;
+				}
+				num--;
+			}
+			// The node name is a literal here and must be kept equal to
+			// UEDATA_USSTATES_NO_TN_NODE_NAME by hand.
+			return this.apply(transactionContext, fuegoData, arrayNode, "ueDataStatesNoTN");
+		}
+		
+		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
+		public virtual int arity()
+		{
+			return Function2.dura(this);
+		}
+		
+		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
+		Lambda Lambda.curried()
+		{
+			return Function2.dure(this);
+		}
+		
+		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
+		Lambda Lambda.tupled()
+		{
+			return Function2.durd(this);
+		}
+		
+		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
+		Lambda Lambda.reversed()
+		{
+			return Function2.durc(this);
+		}
+		
+		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
+		Lambda Lambda.memoized()
+		{
+			return Function2.durb(this);
+		}
+		
+		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
+		public virtual bool isMemoized()
+		{
+			return Lambda.dtlc(this);
+		}
+		
+		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
+		BiFunction BiFunction.andThen(Function after)
+		{
+			return Function2.durf(this, after);
+		}
+		
+		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
+		public virtual Function1 apply(object value)
+		{
+			return Function2.duqz(this, value);
+		}
+		
+		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
+		public virtual Function1 curried()
+		{
+			return Function2.duqx(this);
+		}
+		
+		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
+		public virtual Function1 tupled()
+		{
+			return Function2.duqw(this);
+		}
+		
+		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
+		public virtual Function2 reversed()
+		{
+			return Function2.duqv(this);
+		}
+		
+		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
+		public virtual Function2 memoized()
+		{
+			return Function2.duqu(this);
+		}
+		
+		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
+		public virtual Function2 andThen(Function after)
+		{
+			return Function2.duqy(this, after);
+		}
+		
+		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
+		public virtual string getUeDataContentPath()
+		{
+			return ContentProvider.avxr(this);
+		}
+		
+		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
+		public virtual string getResourceAsString(TransactionContext transactionContext, string path)
+		{
+			return ContentProvider.avxs(this, transactionContext, path);
+		}
+		
+		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
+		public virtual JsonNode apply(TransactionContext transactionContext, JsonNode data, string contentPath, string nodeName)
+		{
+			return ContentProvider.avxq(this, transactionContext, data, contentPath, nodeName);
+		}
+		
+		Lambda Function2.__nf084a836735ecc4b64ccb983()
+		{
+			return memoized();
+		}
+		
+		Lambda Function2.__nab84b775ddf2badbe80b95ec()
+		{
+			return reversed();
+		}
+		
+		Lambda Function2.__nf78b8219abfad3dc60e40785()
+		{
+			return tupled();
+		}
+		
+		Lambda Function2.__nbff4740d6702da11d15ad3a8()
+		{
+			return curried();
+		}
+		
+		BiFunction Function2.__n752439bcfa6bc12f528ecc41(Function after)
+		{
+			return this.andThen(after);
+		}
+		
+		[LineNumberTable((ushort)10)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public USStatesNoTN()
+			: base()
+		{
+		}
+		
+		// Must stay equal to the node name literal passed to apply in apply(TransactionContext,
+		// JsonNode).
+		public const string UEDATA_USSTATES_NO_TN_NODE_NAME = "ueDataStatesNoTN";
+		
+		// Same resource as USStatesWithIncTaxNoTN.USSTATES_PATH. apply repeats this path as a
+		// literal, so a change here must be made there too.
+		public const string USSTATES_PATH = "com/intuit/lorlaro/content/usstates_choices.json";
+	}
+}

@@ -1,0 +1,7 @@
+namespace com.intuit.lorlaro.interview.exception
+{
+	public interface ServiceException
+	{
+		global::org.springframework.http.HttpStatus getHttpStatus();
+	}
+}

@@ -1,0 +1,12 @@
+namespace com.intuit.lorlaro.interview.job
+{
+    /// <summary>
+    /// Pairs the JSON body of a response with its headers as a javaslang map.
+    /// </summary>
+    public interface InterviewResponse
+    {
+        global::com.fasterxml.jackson.databind.JsonNode json();
+        [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public)]
+        global::javaslang.collection.Map headers();
+    }
+}

@@ -1,0 +1,25 @@
+namespace com.intuit.lorlaro.interview.util
+{
+    public partial interface TopicLoadContext
+    {
+        [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public)]
+        global::com.intuit.lorlaro.interview.model.ClientContext clientContext();
+
+        global::com.intuit.lorlaro.interview.model.RequestInfo requestInfo();
+        global::com.intuit.lorlaro.interview.model.TopicId topicId();
+
+        /// <summary>
+        /// Null when no topic path is set.
+        /// </summary>
+        [global::javax.annotation.NullableAttribute(new object[] { (byte)0x40, "Ljavax/annotation/Nullable;" })]
+        global::java.nio.file.Path topicPath();
+        
+        bool isLocal();
+
+        [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public)]
+        bool isBonfireMode();
+
+        [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public)]
+        global::com.intuit.lorlaro.models.interfaces.TransactionContext tx();
+    }
+}

@@ -1,0 +1,28 @@
+namespace com.intuit.lorlaro.navalgorithm
+{
+    public partial interface DataStore
+    {
+        /// <summary>
+        /// Values are read by string key; setValue stores strings, while apply takes any object.
+        /// </summary>
+        global::System.String getValue(global::System.String str);
+        [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public)]
+        void setValue(global::System.String key, global::System.String value);
+        [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public)]
+        void apply(global::System.String key, global::System.Object value);
+        /// <summary>
+        /// A boxed Int32, so the result may be null rather than zero.
+        /// </summary>
+        [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public)]
+        global::System.Int32 countInstances(global::System.String key);
+        [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public)]
+        [global::IKVM.Attributes.SignatureAttribute("(Ljava/lang/String;Ljava/util/List<Ljava/lang/String;>;)V")]
+        void setList(global::System.String key, global::java.util.List value);
+        /// <summary>
+        /// Empty when there is no list for the key, as distinct from an empty list.
+        /// </summary>
+        [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public)]
+        [global::IKVM.Attributes.SignatureAttribute("(Ljava/lang/String;)Ljava/util/Optional<Ljava/util/List<Ljava/lang/String;>;>;")]
+        global::java.util.Optional getList(global::System.String key);
+    }
+}

@@ -1,0 +1,18 @@
+namespace com.intuit.navigator.interview
+{
+    public sealed class AsyncActionEntry : InterviewNavEntry
+    {
+        private readonly string actionId;
+        private readonly global::java.util.List postProcess;
+
+        public string getActionId()
+        {
+            return this.actionId;
+        }
+
+        public global::java.util.List getPostProcess()
+        {
+            return this.postProcess;
+        }
+    }
+}

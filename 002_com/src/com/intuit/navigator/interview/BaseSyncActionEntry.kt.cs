@@ -1,0 +1,24 @@
+using com.intuit.navigator.core;
+using com.intuit.navigator.core.navlist;
+using com.intuit.navigator.java.navlist;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using System.Runtime.CompilerServices;
+
+namespace com.intuit.navigator.interview
+{
+	[kotlin.Metadata(new object[] { (byte)64, "Lkotlin/Metadata;", "mv", new object[] { (byte)91, 1, 9, 0 }, "k", 1, "xi", 48, "d1", new object[] { (byte)91, "" }, "d2", new object[] { (byte)91, "Lcom/intuit/navigator/interview/BaseSyncActionEntry;", "T", "Lcom/intuit/navigator/interview/InterviewNavEntry;", "id", "", "pageId", "type", "navConditions", "", "Lcom/intuit/navigator/core/condition/NavCondition;", "navEntryData", "Lcom/intuit/navigator/interview/InterviewNavEntryData;", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/util/List;Lcom/intuit/navigator/interview/InterviewNavEntryData;)V", "handleEntry", "Ljava/util/concurrent/CompletableFuture;", "Lcom/intuit/navigator/core/navlist/EntryResult;", "navMethods", "Lcom/intuit/navigator/java/navlist/NavMethods;", "navList", "Lcom/intuit/navigator/core/navlist/NavList;", "navData", "Lcom/intuit/navigator/core/NavData;", "handleSyncAction", "", "do-nav-algorithm" } })]
+	[Signature("<T:Ljava/lang/Object;>Lcom/intuit/navigator/interview/InterviewNavEntry<TT;>;")]
+	[SourceFile("BaseSyncActionEntry.kt")]
+	public abstract class BaseSyncActionEntry : InterviewNavEntry
+	{
+		[Signature("(Lcom/intuit/navigator/java/navlist/NavMethods<TT;>;Lcom/intuit/navigator/core/navlist/NavList<TT;>;Lcom/intuit/navigator/core/NavData<TT;>;)V")]
+		public abstract void handleSyncAction(NavMethods nm, NavList nl, NavData nd);
+
+		[HideFromJava]
+		static BaseSyncActionEntry()
+		{
+			InterviewNavEntry.initializeClass();
+		}
+	}
+}

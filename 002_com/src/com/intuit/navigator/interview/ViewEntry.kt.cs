@@ -1,0 +1,24 @@
+using System;
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+using IKVM.Runtime;
+
+namespace com.intuit.navigator.interview
+{
+	[Signature("<T:Ljava/lang/Object;>Lcom/intuit/navigator/interview/InterviewNavEntry<TT;>;")]
+	[SourceFile("ViewEntry.kt")]
+	[kotlin.Metadata(new object[] { (byte)64, "Lkotlin/Metadata;", "mv", new object[] { (byte)91, 1, 9, 0 }, "k", 1, "xi", 48, "d1", new object[] { (byte)91, "" }, "d2", new object[] { (byte)91, "Lcom/intuit/navigator/interview/ViewEntry;", "T", "Lcom/intuit/navigator/interview/InterviewNavEntry;", "interviewNavEntry", "(Lcom/intuit/navigator/interview/InterviewNavEntry;)V", "id", "", "pageId", "type", "navConditions", "", "Lcom/intuit/navigator/core/condition/NavCondition;", "navEntryData", "Lcom/intuit/navigator/interview/InterviewNavEntryData;", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/util/List;Lcom/intuit/navigator/interview/InterviewNavEntryData;)V", "toString", "do-nav-algorithm" } })]
+	public sealed class ViewEntry : InterviewNavEntry
+	{
+		public override string toString()
+		{
+			return "VIEW";
+		}
+
+		[HideFromJava]
+		static ViewEntry()
+		{
+			InterviewNavEntry.initializeClass();
+		}
+	}
+}

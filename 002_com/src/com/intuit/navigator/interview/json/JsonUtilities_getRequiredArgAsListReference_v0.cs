@@ -1,0 +1,37 @@
+using com.fasterxml.jackson.databind;
+using ikvm.@internal;
+using kotlin;
+using kotlin.jvm.functions;
+using kotlin.jvm.@internal;
+
+namespace com.intuit.navigator.interview.json;
+
+public sealed partial class JsonUtilities
+{
+	internal sealed class AsTextListReferenceFunction : FunctionReferenceImpl, Function1, Function
+	{
+		public static AsTextListReferenceFunction INSTANCE;
+
+		public string invoke(JsonNode p0)
+		{
+			Intrinsics.checkNotNullParameter(p0, "p0");
+			return p0.asText();
+		}
+
+		internal AsTextListReferenceFunction()
+			: base(1, ClassLiteral<JsonNode>.Value, "asText", "asText()Ljava/lang/String;", 0)
+		{
+		}
+
+		public object invoke(object p0)
+		{
+			return invoke((JsonNode)p0);
+		}
+
+		static AsTextListReferenceFunction()
+		{
+			FunctionReferenceImpl.dbaz();
+			INSTANCE = new AsTextListReferenceFunction();
+		}
+	}
+}

@@ -1,0 +1,92 @@
+using com.fasterxml.jackson.databind;
+using com.intuit.navigator.core.condition;
+using com.intuit.navigator.interview.conditions;
+using com.intuit.navigator.interview.datastore;
+using com.intuit.navigator.interview.json;
+using com.intuit.lorlaro.navalgorithm;
+using IKVM.Attributes;
+using java.lang;
+using java.util;
+using kotlin;
+using kotlin.collections;
+using kotlin.jvm.@internal;
+using System;
+using System.Runtime;
+using System.Runtime.CompilerServices;
+using System.Security;
+using System.Security.Permissions;
+using Type = System.Type;
+
+namespace com.intuit.navigator.interview.json.conditions
+{
+    [SourceFile("ContainsConditionProviderBundle.kt")]
+    [MetadataAttribute(new object[] { (byte)64, "Lkotlin/Metadata;", "mv", new object[] { (byte)91, 1, 9, 0 }, "k", 1, "xi", 48, "d1", new object[] { (byte)91, "" }, "d2", new object[] { (byte)91, "Lcom/intuit/navigator/interview/json/conditions/ContainsConditionProviderBundle;", "T", "Lcom/intuit/navigator/interview/json/NavConditionProviderBundle;", "dataStoreProvider", "Lcom/intuit/lorlaro/navalgorithm/DataStoreProvider;", "(Lcom/intuit/lorlaro/navalgorithm/DataStoreProvider;)V", "getDataStoreProvider", "()Lcom/intuit/lorlaro/navalgorithm/DataStoreProvider;", "create", "Lcom/intuit/navigator/interview/json/NavConditionProvider;", "successAction", "Lcom/intuit/navigator/core/condition/ConditionAction;", "failAction", "do-nav-algorithm" } })]
+    [Signature("<T:Ljava/lang/Object;>Lcom/intuit/navigator/interview/json/NavConditionProviderBundle<TT;>;")]
+    public sealed class ContainsConditionProviderBundle : NavConditionProviderBundle
+    {
+        [Modifiers(Modifiers.Private | Modifiers.Final)]
+        private DataStoreProvider dataStoreProvider;
+
+        private sealed class ContainsConditionProvider : NavConditionProvider
+        {
+            private readonly ContainsConditionProviderBundle bundle;
+            private readonly ConditionAction successAction;
+            private readonly ConditionAction failAction;
+
+            internal ContainsConditionProvider(ContainsConditionProviderBundle bundle, ConditionAction successAction, ConditionAction failAction)
+            {
+                this.bundle = bundle;
+                this.successAction = successAction;
+                this.failAction = failAction;
+            }
+
+            public NavCondition buildNavCondition(JsonNode node, ConditionProviderEntryInfo args)
+            {
+                return ContainsConditionProviderBundle.buildCondition(bundle, successAction, failAction, node, args);
+            }
+        }
+
+        [LineNumberTable(new byte[] { 159, 139, 75, 111, 97, 117, 117, 117, 117, 227, 58 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ContainsConditionProviderBundle(DataStoreProvider dataStoreProvider)
+        {
+            Intrinsics.checkNotNullParameter(dataStoreProvider, "dataStoreProvider");
+            this.dataStoreProvider = dataStoreProvider;
+            put("CONTAINS", ConditionAction.INCLUDE, ConditionAction.NONE);
+            put("NOT_CONTAINS", ConditionAction.NONE, ConditionAction.INCLUDE);
+            put("EXCLUDE_IF_NOT_CONTAINS", ConditionAction.NONE, ConditionAction.EXCLUDE);
+            put("EXCLUDE_IF_CONTAINS", ConditionAction.EXCLUDE, ConditionAction.NONE);
+        }
+
+        [LineNumberTable(new byte[] { 159, 137, 159, 25, 113, 119, 114 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
+        private static NavCondition buildCondition(ContainsConditionProviderBundle bundle, ConditionAction successAction, ConditionAction failAction, JsonNode node, ConditionProviderEntryInfo args)
+        {
+            Intrinsics.checkNotNullParameter(bundle, "this$0");
+            Intrinsics.checkNotNullParameter(successAction, "$successAction");
+            Intrinsics.checkNotNullParameter(failAction, "$failAction");
+            Intrinsics.checkNotNullParameter(node, "node");
+            Intrinsics.checkNotNullParameter(args, "<anonymous parameter 1>");
+            List list = JsonUtilities.INSTANCE.getRequiredArgAsStringArray(node, "set");
+            ValueReference requiredArgAsValueReference = JsonUtilities.INSTANCE.getRequiredArgAsValueReference(node, "value", bundle.dataStoreProvider);
+            bool argAsBoolean = JsonUtilities.INSTANCE.getArgAsBoolean(node, "ignoreCase", false);
+            return new ContainsCondition(CollectionsKt___CollectionsKt.toSet(list), requiredArgAsValueReference, argAsBoolean, successAction, failAction);
+        }
+
+        public DataStoreProvider getDataStoreProvider()
+        {
+            return dataStoreProvider;
+        }
+
+        [LineNumberTable(new byte[] { 159, 137, 118, 237, 69 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [Signature("(Lcom/intuit/navigator/core/condition/ConditionAction;Lcom/intuit/navigator/core/condition/ConditionAction;)Lcom/intuit/navigator/interview/json/NavConditionProvider<TT;>;")]
+        public override NavConditionProvider create(ConditionAction successAction, ConditionAction failAction)
+        {
+            Intrinsics.checkNotNullParameter(successAction, "successAction");
+            Intrinsics.checkNotNullParameter(failAction, "failAction");
+            return new ContainsConditionProvider(this, successAction, failAction);
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using IKVM.Attributes;
+using javax.xml.bind.annotation;
+using ikvm.@internal;
+using System.Runtime.CompilerServices;
+
+namespace com.intuit.schemas.cg.services.calc
+{
+    /// <summary>
+    /// Adds no members; only the XML type name "Boolean" sets this FieldType kind apart.
+    /// </summary>
+    [XmlAccessorType(XmlAccessType.__Enum.FIELD)]
+    [XmlType(name="Boolean")]
+    public class Boolean : FieldType
+    {
+        [LineNumberTable(43)]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Boolean()
+            : base()
+        {
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+using javax.xml.bind.annotation;
+
+namespace com.intuit.schemas.cg.services.calc
+{
+	/// <summary>
+	/// <p>Java class for ContentCompatibilityResponseType complex type.</p>
+	/// <p>The following schema fragment specifies the expected content contained within this class.</p>
+	/// <pre><xsd:complexType xmlns:xsd="http://www.w3.org/2001/XMLSchema" name="ContentCompatibilityResponseType"><xsd:sequence><xsd:element name="FormML" type="FormMlType"/><xsd:element name="Errors" type="ProcessingErrorListType"/></xsd:sequence></xsd:complexType></pre></summary>
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
+	[XmlType(name = "ContentCompatibilityResponseType", propOrder = new string[]
+	{
+		"formML",
+		"errors"
+	})]
+	public class ContentCompatibilityResponseType : object
+	{
+		// Required, and always written before errors, as propOrder requires.
+		[XmlElement(name = "FormML", required = true)]
+		protected internal FormMlType formML;
+		// The element name comes from the field, "errors".
+		protected internal ProcessingErrorListType errors;
+		[LineNumberTable(42)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public ContentCompatibilityResponseType()
+		{
+		}
+
+		public virtual FormMlType getFormML()
+		{
+			return formML;
+		}
+
+		public virtual void setFormML(FormMlType value)
+		{
+			formML = value;
+		}
+
+		public virtual ProcessingErrorListType getErrors()
+		{
+			return errors;
+		}
+
+		public virtual void setErrors(ProcessingErrorListType value)
+		{
+			errors = value;
+		}
+	}
+}

@@ -1,0 +1,23 @@
+using System;
+using IKVM.Attributes;
+using javax.xml.bind.annotation;
+using ikvm.@internal;
+using System.Runtime.CompilerServices;
+
+namespace com.intuit.schemas.cg.services.calc
+{
+    /// <summary>
+    /// Adds nothing to ValueType; the XML type name "DayValue" alone marks this value kind.
+    /// </summary>
+    [XmlAccessorType(XmlAccessType.__Enum.FIELD)]
+    [XmlType(name="DayValue")]
+    public class DayValue : ValueType
+    {
+        [LineNumberTable(34)]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public DayValue()
+            : base()
+        {
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using javax.xml.bind.annotation;
+using System.Runtime;
+using System.Runtime.CompilerServices;
+
+
+namespace com.intuit.schemas.cg.services.calc
+{
+	/// <summary>
+	/// <p>Java-Klasse für Month complex type.
+	/// 
+	/// <p>Das folgende Schemafragment gibt den erwarteten Content an, der in dieser Klasse enthalten ist.
+	/// 
+	/// <pre>
+	/// &lt;complexType name="Month"&gt;
+	///   &lt;complexContent&gt;
+	///     &lt;extension base="FieldType"&gt;
+	///     &lt;/extension&gt;
+	///   &lt;/complexContent&gt;
+	/// &lt;/complexType&gt;
+	/// </pre>
+	/// 
+	/// 
+	/// </summary>
+
+	[XmlAccessorType(XmlAccessType.FIELD)]
+	[XmlType(name = "Month")]
+	public class Month : FieldType
+	{
+
+	}
+
+}

@@ -1,0 +1,24 @@
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+using javax.xml.bind.annotation;
+
+namespace com.intuit.schemas.cg.services.calc
+{
+	/// <summary>
+	/// <p>Java class for Number complex type.</p>
+	/// <p>The following schema fragment specifies the expected content contained within this class.</p>
+	/// <pre><xsd:complexType xmlns:xsd="http://www.w3.org/2001/XMLSchema" name="Number"><xsd:complexContent><xsd:extension base="FieldType"/></xsd:complexContent></xsd:complexType></pre></summary>
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
+	[XmlType(name = "Number")]
+	public class Number : FieldType
+	{
+		/// <summary>
+		/// Adds no members. The Number type name alone marks the field's kind.
+		/// </summary>
+		[LineNumberTable(43)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public Number()
+		{
+		}
+	}
+}

@@ -1,0 +1,771 @@
+using com.intuit.navigator.core;
+using com.intuit.navigator.core.navlist;
+using com.intuit.navigator.dsl;
+using com.intuit.navigator.dsl.entry;
+using com.intuit.navigator.extras.action;
+using com.intuit.navigator.extras.jump;
+using com.intuit.navigator.interview.dsl;
+using com.intuit.lorlaro.interview.topic;
+using com.intuit.tax.taxdev.landingtable.starter.core.action;
+using com.intuit.tax.taxdev.landingtable.starter.core.model;
+using ikvm.@internal;
+using kotlin;
+using kotlin.collections;
+using kotlin.coroutines;
+using kotlin.coroutines.jvm.@internal;
+using kotlin.jvm.functions;
+using kotlin.jvm.@internal;
+
+namespace com.intuit.tax.taxdev.landingtable.starter.core.templates.state
+{
+	public partial class StateLandingTableNavList : LandingTableNavList
+	{
+		internal static Companion companion;
+		private string assetAlias;
+		private string stateAbbrev;
+		private java.util.List landingTables;
+		private LandingTableConfig landingTableConfig;
+		public const string DATA_STORE_READ_KEY = "DATA_STORE_READ";
+		public const string LT_TKE_DATA_REQUEST = "LT_TKE_DATA_REQUEST";
+		public const string LT_TKE_DATA_RESPONSE = "LT_TKE_DATA_RESPONSE";
+		public const string LT_TYPE_CONTEXT_KEY = "state_lt_type";
+		private const string UE_DATA_TOPIC_STATUS_PATH = "topicStatus";
+
+		public override NavList getLtNavList(InterviewNavConfig config)
+		{
+			Intrinsics.checkNotNullParameter(config, "config");
+			return DSLTypesKt.interviewNavList(config, new BuildNavList(this)).build();
+		}
+
+		static StateLandingTableNavList()
+		{
+			companion = new Companion((DefaultConstructorMarker)null);
+		}
+
+		internal sealed partial class BuildNavList : Lambda, Function1, Function
+		{
+			internal StateLandingTableNavList owner;
+
+			public void invoke(NavListDSL a)
+			{
+				Intrinsics.checkNotNullParameter(a, "$this$interviewNavList");
+				a.right(RightEntries.INSTANCE);
+				ActionKt.move((NavEntriesDSL)a, Companion.Entries.INIT.getId(), new InitMove(owner));
+				CustomNavEntriesKt.syncAction((NavEntriesDSL)a, Companion.Entries.FETCH_TKE_DATA.getId(), HandlerFactory.HandlerActionId.DW_GET_LT_DECISION.getActionId(), FetchTkeDataAction.INSTANCE);
+				if (owner.getLandingTableConfig().getUeDataCallEnabled())
+				{
+					CustomNavEntriesKt.syncAction((NavEntriesDSL)a, Companion.Entries.FETCH_UE_DATA.getId(), HandlerFactory.HandlerActionId.UE_DATA_FETCH.getActionId(), new FetchUeDataAction(owner));
+				}
+				ActionKt.move((NavEntriesDSL)a, Companion.Entries.BUILD_LANDING_TABLE.getId(), new BuildLandingTableMove(owner));
+				JumpKt.jump((NavEntriesDSL)a, Companion.Entries.JUMP_TO_OFFRAMP.getId(), Companion.Entries.OFFRAMP_LAUNCH_TOPIC_VIEW.getId(), JumpToOfframp.INSTANCE);
+				JumpKt.jump((NavEntriesDSL)a, Companion.Entries.JUMP_TO_LT.getId(), Companion.Entries.LANDING_TABLE_VIEW.getId(), JumpToLandingTable.INSTANCE);
+				CustomNavEntriesKt.view((NavEntriesDSL)a, Companion.Entries.ONRAMP_LAUNCH_TOPIC_VIEW.getId(), new OnrampView(owner));
+				CustomNavEntriesKt.view((NavEntriesDSL)a, Companion.Entries.LANDING_TABLE_VIEW.getId(), LandingTableView.INSTANCE);
+				CustomNavEntriesKt.view((NavEntriesDSL)a, Companion.Entries.OFFRAMP_LAUNCH_TOPIC_VIEW.getId(), new OfframpView(owner));
+			}
+
+			public object invoke(object a)
+			{
+				invoke((NavListDSL)a);
+				return Unit.INSTANCE;
+			}
+
+			internal sealed class RightEntries : Lambda, Function1, Function
+			{
+				public static RightEntries INSTANCE;
+
+				public void invoke(NavEntriesDSL a)
+				{
+					Intrinsics.checkNotNullParameter(a, "$this$right");
+					EntryKt.entry(a, Companion.Entries.OFFRAMP_LAUNCH_TOPIC_VIEW.getId());
+				}
+
+				internal RightEntries()
+					: base(1)
+				{
+				}
+
+				public object invoke(object a)
+				{
+					invoke((NavEntriesDSL)a);
+					return Unit.INSTANCE;
+				}
+
+				static RightEntries()
+				{
+					INSTANCE = new RightEntries();
+				}
+			}
+
+			internal sealed partial class InitMove : Lambda, Function1, Function
+			{
+				internal StateLandingTableNavList owner;
+
+				public void invoke(ActionDSL a)
+				{
+					Intrinsics.checkNotNullParameter(a, "$this$move");
+					a.conditions(InitConditions.INSTANCE);
+					a.run(new InitRun(owner, (Continuation)null));
+				}
+
+				public object invoke(object a)
+				{
+					invoke((ActionDSL)a);
+					return Unit.INSTANCE;
+				}
+
+				internal sealed class InitConditions : Lambda, Function1, Function
+				{
+					public static InitConditions INSTANCE;
+
+					public void invoke(ConditionsDSL a)
+					{
+						Intrinsics.checkNotNullParameter(a, "$this$conditions");
+						a.always();
+					}
+
+					internal InitConditions()
+						: base(1)
+					{
+					}
+
+					public object invoke(object a)
+					{
+						invoke((ConditionsDSL)a);
+						return Unit.INSTANCE;
+					}
+
+					static InitConditions()
+					{
+						INSTANCE = new InitConditions();
+					}
+				}
+
+				internal sealed partial class InitRun : SuspendLambda, Function4, Function
+				{
+					internal int label;
+					internal object navigator;
+					internal object navData;
+					internal StateLandingTableNavList owner;
+
+					public object invoke(NavMethods navigator, NavList navList, NavData navData, Continuation continuation)
+					{
+						InitRun run = new InitRun(owner, continuation);
+						run.navigator = navigator;
+						run.navData = navData;
+						return run.invokeSuspend(Unit.INSTANCE);
+					}
+
+					public object invoke(object navigator, object navList, object navData, object continuation)
+					{
+						return invoke((NavMethods)navigator, (NavList)navList, (NavData)navData, (Continuation)continuation);
+					}
+				}
+			}
+
+			internal sealed class FetchTkeDataAction : Lambda, Function1, Function
+			{
+				public static FetchTkeDataAction INSTANCE;
+
+				public void invoke(InterviewNavEntryDSL a)
+				{
+					Intrinsics.checkNotNullParameter(a, "$this$syncAction");
+					a.conditions(FetchTkeDataConditions.INSTANCE);
+					a.setArgs(MapsKt__MapsKt.mapOf(new Pair[]
+					{
+						TuplesKt.to("dataStoreKey", DATA_STORE_READ_KEY),
+						TuplesKt.to("readKey", LT_TKE_DATA_REQUEST),
+						TuplesKt.to("writeKey", LT_TKE_DATA_RESPONSE)
+					}));
+				}
+
+				internal FetchTkeDataAction()
+					: base(1)
+				{
+				}
+
+				public object invoke(object a)
+				{
+					invoke((InterviewNavEntryDSL)a);
+					return Unit.INSTANCE;
+				}
+
+				static FetchTkeDataAction()
+				{
+					INSTANCE = new FetchTkeDataAction();
+				}
+
+				internal sealed class FetchTkeDataConditions : Lambda, Function1, Function
+				{
+					public static FetchTkeDataConditions INSTANCE;
+
+					public void invoke(ConditionsDSL a)
+					{
+						Intrinsics.checkNotNullParameter(a, "$this$conditions");
+						a.always();
+					}
+
+					internal FetchTkeDataConditions()
+						: base(1)
+					{
+					}
+
+					public object invoke(object a)
+					{
+						invoke((ConditionsDSL)a);
+						return Unit.INSTANCE;
+					}
+
+					static FetchTkeDataConditions()
+					{
+						INSTANCE = new FetchTkeDataConditions();
+					}
+				}
+			}
+
+			internal sealed partial class FetchUeDataAction : Lambda, Function1, Function
+			{
+				internal StateLandingTableNavList owner;
+
+				public void invoke(InterviewNavEntryDSL a)
+				{
+					Intrinsics.checkNotNullParameter(a, "$this$syncAction");
+					a.conditions(FetchUeDataConditions.INSTANCE);
+					a.setArgs(MapsKt__MapsKt.mapOf(new Pair[]
+					{
+						TuplesKt.to("scope", owner.getAssetAlias()),
+						TuplesKt.to("subpath", UE_DATA_TOPIC_STATUS_PATH),
+						TuplesKt.to("method", "READ")
+					}));
+				}
+
+				public object invoke(object a)
+				{
+					invoke((InterviewNavEntryDSL)a);
+					return Unit.INSTANCE;
+				}
+
+				internal sealed class FetchUeDataConditions : Lambda, Function1, Function
+				{
+					public static FetchUeDataConditions INSTANCE;
+
+					public void invoke(ConditionsDSL a)
+					{
+						Intrinsics.checkNotNullParameter(a, "$this$conditions");
+						a.always();
+					}
+
+					internal FetchUeDataConditions()
+						: base(1)
+					{
+					}
+
+					public object invoke(object a)
+					{
+						invoke((ConditionsDSL)a);
+						return Unit.INSTANCE;
+					}
+
+					static FetchUeDataConditions()
+					{
+						INSTANCE = new FetchUeDataConditions();
+					}
+				}
+			}
+
+			internal sealed partial class BuildLandingTableMove : Lambda, Function1, Function
+			{
+				internal StateLandingTableNavList owner;
+
+				public void invoke(ActionDSL a)
+				{
+					Intrinsics.checkNotNullParameter(a, "$this$move");
+					a.conditions(BuildLandingTableConditions.INSTANCE);
+					a.run(new BuildLandingTableRun(owner, (Continuation)null));
+				}
+
+				public object invoke(object a)
+				{
+					invoke((ActionDSL)a);
+					return Unit.INSTANCE;
+				}
+
+				internal sealed class BuildLandingTableConditions : Lambda, Function1, Function
+				{
+					public static BuildLandingTableConditions INSTANCE;
+
+					public void invoke(ConditionsDSL a)
+					{
+						Intrinsics.checkNotNullParameter(a, "$this$conditions");
+						a.always();
+					}
+
+					internal BuildLandingTableConditions()
+						: base(1)
+					{
+					}
+
+					public object invoke(object a)
+					{
+						invoke((ConditionsDSL)a);
+						return Unit.INSTANCE;
+					}
+
+					static BuildLandingTableConditions()
+					{
+						INSTANCE = new BuildLandingTableConditions();
+					}
+				}
+
+				internal sealed partial class BuildLandingTableRun : SuspendLambda, Function4, Function
+				{
+					internal int label;
+					internal object navigator;
+					internal object navData;
+					internal StateLandingTableNavList owner;
+
+					public object invoke(NavMethods navigator, NavList navList, NavData navData, Continuation continuation)
+					{
+						BuildLandingTableRun run = new BuildLandingTableRun(owner, continuation);
+						run.navigator = navigator;
+						run.navData = navData;
+						return run.invokeSuspend(Unit.INSTANCE);
+					}
+
+					public object invoke(object navigator, object navList, object navData, object continuation)
+					{
+						return invoke((NavMethods)navigator, (NavList)navList, (NavData)navData, (Continuation)continuation);
+					}
+				}
+			}
+
+			internal sealed partial class JumpToOfframp : Lambda, Function1, Function
+			{
+				public static JumpToOfframp INSTANCE;
+
+				public void invoke(NavEntryDSL a)
+				{
+					Intrinsics.checkNotNullParameter(a, "$this$jump");
+					a.conditions(JumpToOfframpConditions.INSTANCE);
+				}
+
+				internal JumpToOfframp()
+					: base(1)
+				{
+				}
+
+				public object invoke(object a)
+				{
+					invoke((NavEntryDSL)a);
+					return Unit.INSTANCE;
+				}
+
+				static JumpToOfframp()
+				{
+					INSTANCE = new JumpToOfframp();
+				}
+
+				internal sealed partial class JumpToOfframpConditions : Lambda, Function1, Function
+				{
+					public static JumpToOfframpConditions INSTANCE;
+
+					public void invoke(ConditionsDSL a)
+					{
+						Intrinsics.checkNotNullParameter(a, "$this$conditions");
+						a.includeIf(JumpToOfframpIncludeIf.INSTANCE);
+					}
+
+					internal JumpToOfframpConditions()
+						: base(1)
+					{
+					}
+
+					public object invoke(object a)
+					{
+						invoke((ConditionsDSL)a);
+						return Unit.INSTANCE;
+					}
+
+					static JumpToOfframpConditions()
+					{
+						INSTANCE = new JumpToOfframpConditions();
+					}
+
+					internal sealed partial class JumpToOfframpIncludeIf : Lambda, Function1, Function
+					{
+						public static JumpToOfframpIncludeIf INSTANCE;
+
+						internal JumpToOfframpIncludeIf()
+							: base(1)
+						{
+						}
+
+						public object invoke(object a)
+						{
+							return invoke((NavData)a);
+						}
+
+						static JumpToOfframpIncludeIf()
+						{
+							INSTANCE = new JumpToOfframpIncludeIf();
+						}
+					}
+				}
+			}
+
+			internal sealed partial class JumpToLandingTable : Lambda, Function1, Function
+			{
+				public static JumpToLandingTable INSTANCE;
+
+				public void invoke(NavEntryDSL a)
+				{
+					Intrinsics.checkNotNullParameter(a, "$this$jump");
+					a.conditions(JumpToLandingTableConditions.INSTANCE);
+				}
+
+				internal JumpToLandingTable()
+					: base(1)
+				{
+				}
+
+				public object invoke(object a)
+				{
+					invoke((NavEntryDSL)a);
+					return Unit.INSTANCE;
+				}
+
+				static JumpToLandingTable()
+				{
+					INSTANCE = new JumpToLandingTable();
+				}
+
+				internal sealed partial class JumpToLandingTableConditions : Lambda, Function1, Function
+				{
+					public static JumpToLandingTableConditions INSTANCE;
+
+					public void invoke(ConditionsDSL a)
+					{
+						Intrinsics.checkNotNullParameter(a, "$this$conditions");
+						a.includeIf(JumpToLandingTableIncludeIf.INSTANCE);
+					}
+
+					internal JumpToLandingTableConditions()
+						: base(1)
+					{
+					}
+
+					public object invoke(object a)
+					{
+						invoke((ConditionsDSL)a);
+						return Unit.INSTANCE;
+					}
+
+					static JumpToLandingTableConditions()
+					{
+						INSTANCE = new JumpToLandingTableConditions();
+					}
+
+					internal sealed partial class JumpToLandingTableIncludeIf : Lambda, Function1, Function
+					{
+						public static JumpToLandingTableIncludeIf INSTANCE;
+
+						internal JumpToLandingTableIncludeIf()
+							: base(1)
+						{
+						}
+
+						public object invoke(object a)
+						{
+							return invoke((NavData)a);
+						}
+
+						static JumpToLandingTableIncludeIf()
+						{
+							INSTANCE = new JumpToLandingTableIncludeIf();
+						}
+					}
+				}
+			}
+
+			internal sealed partial class OnrampView : Lambda, Function1, Function
+			{
+				internal StateLandingTableNavList owner;
+
+				public void invoke(InterviewNavEntryDSL a)
+				{
+					Intrinsics.checkNotNullParameter(a, "$this$view");
+					a.conditions(new OnrampViewConditions(owner));
+				}
+
+				public object invoke(object a)
+				{
+					invoke((InterviewNavEntryDSL)a);
+					return Unit.INSTANCE;
+				}
+
+				internal sealed partial class OnrampViewConditions : Lambda, Function1, Function
+				{
+					internal StateLandingTableNavList owner;
+
+					public void invoke(ConditionsDSL a)
+					{
+						Intrinsics.checkNotNullParameter(a, "$this$conditions");
+						a.includeIf(new OnrampEnabled(owner));
+						a.excludeIf(OnrampTopicListEmpty.INSTANCE);
+					}
+
+					public object invoke(object a)
+					{
+						invoke((ConditionsDSL)a);
+						return Unit.INSTANCE;
+					}
+
+					internal sealed partial class OnrampEnabled : Lambda, Function1, Function
+					{
+						internal StateLandingTableNavList owner;
+
+						public java.lang.Boolean invoke(NavData a)
+						{
+							Intrinsics.checkNotNullParameter(a, "it");
+							return java.lang.Boolean.valueOf(owner.getLandingTableConfig().getEnableOnramp());
+						}
+
+						public object invoke(object a)
+						{
+							return invoke((NavData)a);
+						}
+					}
+
+					internal sealed class OnrampTopicListEmpty : Lambda, Function1, Function
+					{
+						public static OnrampTopicListEmpty INSTANCE;
+
+						public java.lang.Boolean invoke(NavData a)
+						{
+							Intrinsics.checkNotNullParameter(a, "it");
+							return java.lang.Boolean.valueOf(((TopicContext)a.getUserData()).getFuegoData().get().at("/returns/landingTable/onrampTopicList").isEmpty());
+						}
+
+						internal OnrampTopicListEmpty()
+							: base(1)
+						{
+						}
+
+						public object invoke(object a)
+						{
+							return invoke((NavData)a);
+						}
+
+						static OnrampTopicListEmpty()
+						{
+							INSTANCE = new OnrampTopicListEmpty();
+						}
+					}
+				}
+			}
+
+			internal sealed class LandingTableView : Lambda, Function1, Function
+			{
+				public static LandingTableView INSTANCE;
+
+				public void invoke(InterviewNavEntryDSL a)
+				{
+					Intrinsics.checkNotNullParameter(a, "$this$view");
+					a.conditions(LandingTableViewConditions.INSTANCE);
+				}
+
+				internal LandingTableView()
+					: base(1)
+				{
+				}
+
+				public object invoke(object a)
+				{
+					invoke((InterviewNavEntryDSL)a);
+					return Unit.INSTANCE;
+				}
+
+				static LandingTableView()
+				{
+					INSTANCE = new LandingTableView();
+				}
+
+				internal sealed class LandingTableViewConditions : Lambda, Function1, Function
+				{
+					public static LandingTableViewConditions INSTANCE;
+
+					public void invoke(ConditionsDSL a)
+					{
+						Intrinsics.checkNotNullParameter(a, "$this$conditions");
+						a.always();
+					}
+
+					internal LandingTableViewConditions()
+						: base(1)
+					{
+					}
+
+					public object invoke(object a)
+					{
+						invoke((ConditionsDSL)a);
+						return Unit.INSTANCE;
+					}
+
+					static LandingTableViewConditions()
+					{
+						INSTANCE = new LandingTableViewConditions();
+					}
+				}
+			}
+
+			internal sealed partial class OfframpView : Lambda, Function1, Function
+			{
+				internal StateLandingTableNavList owner;
+
+				public void invoke(InterviewNavEntryDSL a)
+				{
+					Intrinsics.checkNotNullParameter(a, "$this$view");
+					a.conditions(new OfframpViewConditions(owner));
+				}
+
+				public object invoke(object a)
+				{
+					invoke((InterviewNavEntryDSL)a);
+					return Unit.INSTANCE;
+				}
+
+				internal sealed partial class OfframpViewConditions : Lambda, Function1, Function
+				{
+					internal StateLandingTableNavList owner;
+
+					public void invoke(ConditionsDSL a)
+					{
+						Intrinsics.checkNotNullParameter(a, "$this$conditions");
+						a.includeIf(new OfframpEnabled(owner));
+						a.excludeIf(OfframpTopicListEmpty.INSTANCE);
+					}
+
+					public object invoke(object a)
+					{
+						invoke((ConditionsDSL)a);
+						return Unit.INSTANCE;
+					}
+
+					internal sealed partial class OfframpEnabled : Lambda, Function1, Function
+					{
+						internal StateLandingTableNavList owner;
+
+						public java.lang.Boolean invoke(NavData a)
+						{
+							Intrinsics.checkNotNullParameter(a, "it");
+							return java.lang.Boolean.valueOf(owner.getLandingTableConfig().getEnableOfframp());
+						}
+
+						public object invoke(object a)
+						{
+							return invoke((NavData)a);
+						}
+					}
+
+					internal sealed class OfframpTopicListEmpty : Lambda, Function1, Function
+					{
+						public static OfframpTopicListEmpty INSTANCE;
+
+						public java.lang.Boolean invoke(NavData a)
+						{
+							Intrinsics.checkNotNullParameter(a, "it");
+							return java.lang.Boolean.valueOf(((TopicContext)a.getUserData()).getFuegoData().get().at("/returns/landingTable/offrampTopicList").isEmpty());
+						}
+
+						internal OfframpTopicListEmpty()
+							: base(1)
+						{
+						}
+
+						public object invoke(object a)
+						{
+							return invoke((NavData)a);
+						}
+
+						static OfframpTopicListEmpty()
+						{
+							INSTANCE = new OfframpTopicListEmpty();
+						}
+					}
+				}
+			}
+		}
+
+		public sealed partial class Companion : java.lang.Object
+		{
+			public Companion(DefaultConstructorMarker marker)
+				: this()
+			{
+			}
+
+			private Companion()
+			{
+			}
+
+			public sealed partial class Entries : java.lang.Enum
+			{
+				private string id;
+				internal static Entries INIT;
+				internal static Entries FETCH_TKE_DATA;
+				internal static Entries FETCH_UE_DATA;
+				internal static Entries BUILD_LANDING_TABLE;
+				internal static Entries LANDING_TABLE_VIEW;
+				internal static Entries ONRAMP_LAUNCH_TOPIC_VIEW;
+				internal static Entries OFFRAMP_LAUNCH_TOPIC_VIEW;
+				internal static Entries JUMP_TO_LT;
+				internal static Entries JUMP_TO_OFFRAMP;
+				private static Entries[] VALUES;
+
+				private Entries(string name, int ordinal, string id)
+					: base(name, ordinal)
+				{
+					this.id = id;
+				}
+
+				private static Entries[] createValues()
+				{
+					Entries[] a = new Entries[9];
+					a[0] = INIT;
+					a[1] = FETCH_TKE_DATA;
+					a[2] = FETCH_UE_DATA;
+					a[3] = BUILD_LANDING_TABLE;
+					a[4] = LANDING_TABLE_VIEW;
+					a[5] = ONRAMP_LAUNCH_TOPIC_VIEW;
+					a[6] = OFFRAMP_LAUNCH_TOPIC_VIEW;
+					a[7] = JUMP_TO_LT;
+					a[8] = JUMP_TO_OFFRAMP;
+					return a;
+				}
+
+				public static Entries[] values()
+				{
+					return (Entries[])VALUES.Clone();
+				}
+
+				public static Entries valueOf(string value)
+				{
+					return (Entries)java.lang.Enum.valueOf(ClassLiteral<Entries>.Value, value);
+				}
+
+				static Entries()
+				{
+					INIT = new Entries("INIT", 0, "initial-data-load");
+					FETCH_TKE_DATA = new Entries("FETCH_TKE_DATA", 1, "call-tke");
+					FETCH_UE_DATA = new Entries("FETCH_UE_DATA", 2, "fetch-ueData");
+					BUILD_LANDING_TABLE = new Entries("BUILD_LANDING_TABLE", 3, "build-landing-table");
+					LANDING_TABLE_VIEW = new Entries("LANDING_TABLE_VIEW", 4, "landing-table-view");
+					ONRAMP_LAUNCH_TOPIC_VIEW = new Entries("ONRAMP_LAUNCH_TOPIC_VIEW", 5, "onramp-topic-view");
+					OFFRAMP_LAUNCH_TOPIC_VIEW = new Entries("OFFRAMP_LAUNCH_TOPIC_VIEW", 6, "offramp-topic-view");
+					JUMP_TO_LT = new Entries("JUMP_TO_LT", 7, "jump-to-lt");
+					JUMP_TO_OFFRAMP = new Entries("JUMP_TO_OFFRAMP", 8, "jump-to-offramp");
+					VALUES = createValues();
+				}
+			}
+		}
+	}
+}

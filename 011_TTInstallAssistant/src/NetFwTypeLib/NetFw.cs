@@ -1,0 +1,78 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace NetFwTypeLib
+{
+    /// <summary>
+    /// Minimal local declarations of the Windows Firewall COM types, giving just the members this
+    /// program uses.
+    /// </summary>
+    [TypeIdentifier("58fbcf7c-e7a9-467c-80b3-fc65e8fcca08", "NetFwTypeLib.NET_FW_ACTION_")]
+    public enum NET_FW_ACTION_
+    {
+        NET_FW_ACTION_BLOCK,
+        NET_FW_ACTION_ALLOW,
+        NET_FW_ACTION_MAX
+    }
+
+    /// <summary>
+    /// The GUID and dispatch IDs must match the system type library, because calls are bound
+    /// through IDispatch by DispId.
+    /// </summary>
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeIdentifier, Guid("98325047-C671-4174-8D81-DEFCD3F03186")]
+    public interface INetFwPolicy2
+    {
+        [DispId(7)]
+        INetFwRules Rules { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(7)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+    }
+
+    /// <summary>
+    /// Only the rule properties that are set or read are declared; each DispId must match the real
+    /// interface member.
+    /// </summary>
+    [ComImport, Guid("AF230D27-BABA-4E42-ACED-F524F22CFCE2"), TypeIdentifier, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface INetFwRule
+    {
+        [DispId(1)]
+        string Name { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1)][return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1)] set; }
+
+        [DispId(2)]
+        string Description { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(2)][return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(2)] set; }
+
+        [DispId(3)]
+        string ApplicationName { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(3)][return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(3)] set; }
+
+        [DispId(13)]
+        string InterfaceTypes { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(13)][return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(13)] set; }
+
+        [DispId(14)]
+        bool Enabled { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(14)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(14)] set; }
+
+        [DispId(18)]
+        NET_FW_ACTION_ Action { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(18)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(18)] set; }
+    }
+
+    /// <summary>
+    /// Calls to the rules collection go through IDispatch; enumeration uses DispId -4 (NEWENUM).
+    /// </summary>
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("9C4C6277-5027-441E-AFAE-CA1F542DA009"), TypeIdentifier]
+    public interface INetFwRules : IEnumerable
+    {
+        [DispId(2), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        void Add([In] [MarshalAs(UnmanagedType.Interface)] INetFwRule rule);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(3)]
+        void Remove([In, MarshalAs(UnmanagedType.BStr)] string Name);
+
+        /// <summary>
+        /// The custom marshaler turns the COM enumerator into an IEnumerator so that foreach can
+        /// walk the rules.
+        /// </summary>
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new IEnumerator GetEnumerator();
+    }
+
+}
