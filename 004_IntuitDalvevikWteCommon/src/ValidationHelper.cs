@@ -5,10 +5,7 @@ namespace Intuit.Dalvevik.Wte.Common
     public static class ValidationHelper
     {
         static readonly Regex emailRegex = new Regex(@"^(([^<>()[\]\\.,;:\s@]+(\.[^<>()[\]\\.,;:\s@]+)*)|("".+""))@((\[?[0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3}\]?)|(((([a-zA-Z0-9]+[\-]?[a-zA-Z0-9]+\.)+)|([a-zA-Z0-9]+\.))[a-zA-Z]{2,}))$");
-        /// <summary>
-        /// Anchored only at the start, so "12ab" matches; an empty string never matches.
-        /// </summary>
-        static readonly Regex numberRegex = new Regex(@"^[0-9]+");
+        static readonly Regex numberRegex = new Regex(@"^[0-9]+$");
         /// <summary>
         /// The * quantifier lets an empty string match, and this also holds for the alpha check
         /// below.
