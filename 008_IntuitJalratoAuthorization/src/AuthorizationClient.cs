@@ -1558,9 +1558,9 @@ namespace Intuit.Jalrato.Authorization
 
                 requestDigitalIdentityTransaction.AuthorizationHeaderValue = CreateAuthenticationHeaderValue(authorizationInfo.SecureDataElement.AccessToken);
 
-                var accountsServiceBaseUrl = ConfigurationUtilities.GetAccountsServiceBaseUrl(this.mIdentityEnvironment);
+                var identityServiceBaseUrl = ConfigurationUtilities.GetIdentityServiceBaseUrl(this.mIdentityEnvironment);
 
-                httpRequestMessage = await requestDigitalIdentityTransaction.GenerateRequestAsync(accountsServiceBaseUrl);
+                httpRequestMessage = await requestDigitalIdentityTransaction.GenerateRequestAsync(identityServiceBaseUrl);
 
                 try
                 {
@@ -1952,7 +1952,7 @@ namespace Intuit.Jalrato.Authorization
 
                 string captchaToken = null;
 
-                Internal.Transactions.CreateHydrationUrl.CreateHydrationUrlTransaction transaction;
+                Internal.Transactions.RequestWebHydrationUrl.RequestWebHydrationUrlTransaction transaction;
 
                 HttpRequestMessage httpRequestMessage;
 
@@ -2003,7 +2003,7 @@ namespace Intuit.Jalrato.Authorization
                     var riskProfilerResult = await PerformRiskProfilingAsync();
 
                     transaction =
-                        new Internal.Transactions.CreateHydrationUrl.CreateHydrationUrlTransaction(mSecureDataAccessor)
+                        new Internal.Transactions.RequestWebHydrationUrl.RequestWebHydrationUrlTransaction(mSecureDataAccessor)
                         {
                             AuthorizationHeaderValue = authorizationResult.AuthenticationHeaderValue,
                             AssetAlias = mAssetAlias,

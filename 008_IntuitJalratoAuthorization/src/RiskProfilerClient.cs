@@ -1,3 +1,4 @@
+using Intuit.Jalrato.Authorization.Internal;
 using Intuit.Jalrato.Authorization.Internal.Http;
 using Intuit.Jalrato.Authorization.Internal.Security;
 using Intuit.Jalrato.Authorization.Internal.Tracing;
@@ -68,7 +69,7 @@ namespace Intuit.Jalrato.Authorization
 
                 // The serialized data is UTF-8 encoded and then base64 encoded so it is safe as a
                 // header value.
-                var riskProfilingDataSerialized = SerializationUtilities.Serialize(riskProfilingData);
+                var riskProfilingDataSerialized = SerializationUtilities.Serialize<RiskProfilingData>(riskProfilingData);
                 var riskProfilingWebApplicationRequestHeaders = new WebHeaderCollection();
                 var riskProfilingDataEncoded = Convert.ToBase64String(Encoding.UTF8.GetBytes(riskProfilingDataSerialized));
                 riskProfilingWebApplicationRequestHeaders.Add("intuit_riskprofilinginfo", riskProfilingDataEncoded);

@@ -28,7 +28,11 @@ namespace Intuit.Dalvevik.Wte.Service.Entitlement
 		price = 1,
 		history = 2,
 		reporting = 3,
-		freeorder = 4
+		freeorder = 4,
+		/// <summary>
+		/// No request chosen yet; a new CommerceContext starts with it.
+		/// </summary>
+		unsupported = -1
 	}
 
 	public enum TransactionSubType
@@ -36,7 +40,8 @@ namespace Intuit.Dalvevik.Wte.Service.Entitlement
 		individual,
 		all,
 		entitlement,
-		paymenthistory
+		paymenthistory,
+		None
 	}
 
 	/// <summary>

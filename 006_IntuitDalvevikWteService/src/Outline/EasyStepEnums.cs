@@ -118,4 +118,211 @@ namespace Intuit.Dalvevik.Wte.Service.Outline
 		kHidden
 	};
 
+    /// <remarks/>
+    [Serializable()]
+    [GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [XmlTypeAttribute(Namespace="intuit:tax:entrypoints")]
+    public enum PersistenceType {
+        
+        /// <remarks/>
+        kEPPS_File,
+        
+        /// <remarks/>
+        kEPPS_FileMemory,
+        
+        /// <remarks/>
+        kEPPS_Memory,
+        
+        /// <remarks/>
+        kEPPS_NoPersistence,
+        
+        /// <remarks/>
+        File,
+        
+        /// <remarks/>
+        FileMemory,
+        
+        /// <remarks/>
+        Memory,
+        
+        /// <remarks/>
+        NoPersistence,
+    }
+
+    /// <remarks/>
+    [Serializable()]
+    [GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [XmlTypeAttribute(Namespace="intuit:tax:entrypoints")]
+    public enum ImportResultType {
+        
+        /// <remarks/>
+        kEPIR_True,
+        
+        /// <remarks/>
+        kEPIR_False,
+        
+        /// <remarks/>
+        kEPIR_Back,
+        
+        /// <remarks/>
+        kEPIR_Cancel,
+        
+        /// <remarks/>
+        kEPIR_None,
+        
+        /// <remarks/>
+        kEPIR_LookupFailed,
+        
+        /// <remarks/>
+        kEPIR_NotParticipating,
+        
+        /// <remarks/>
+        True,
+        
+        /// <remarks/>
+        False,
+        
+        /// <remarks/>
+        Back,
+        
+        /// <remarks/>
+        Cancel,
+        
+        /// <remarks/>
+        None,
+        
+        /// <remarks/>
+        LookupFailed,
+        
+        /// <remarks/>
+        NotParticipating,
+    }
+
+    /// <remarks/>
+    [Serializable()]
+    [GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [XmlTypeAttribute(Namespace="intuit:tax:entrypoints")]
+    public enum UpgradeResultType {
+        
+        /// <remarks/>
+        kEPIR_True,
+        
+        /// <remarks/>
+        kEPIR_False,
+        
+        /// <remarks/>
+        kEPIR_Back,
+        
+        /// <remarks/>
+        kEPIR_None,
+        
+        /// <remarks/>
+        True,
+        
+        /// <remarks/>
+        False,
+        
+        /// <remarks/>
+        Back,
+        
+        /// <remarks/>
+        None,
+    }
+
+    /// <remarks/>
+    [Serializable()]
+    [GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [XmlTypeAttribute(Namespace="intuit:tax:entrypoints")]
+    public enum InterviewTypes {
+        
+        /// <remarks/>
+        kEPIT_1040EZ,
+        
+        /// <remarks/>
+        kEPIT_EFInterview,
+        
+        /// <remarks/>
+        kEPIT_EFPostAckInterview,
+        
+        /// <remarks/>
+        kEPIT_EFWrapUpInterview,
+        
+        /// <remarks/>
+        kEPIT_FinalReview,
+        
+        /// <remarks/>
+        kEPIT_Interview4,
+        
+        /// <remarks/>
+        kEPIT_Normal,
+        
+        /// <remarks/>
+        kEPIT_Interview,
+        
+        /// <remarks/>
+        kEPIT_Other,
+        
+        /// <remarks/>
+        kEPIT_Planner,
+        
+        /// <remarks/>
+        kEPIT_PROInterview,
+        
+        /// <remarks/>
+        kEPIT_Audit,
+        
+        /// <remarks/>
+        None,
+        
+        /// <remarks/>
+        [XmlEnumAttribute("1040EZ")]
+        Item1040EZ,
+        
+        /// <remarks/>
+        EFInterview,
+        
+        /// <remarks/>
+        EFPostAckInterview,
+        
+        /// <remarks/>
+        EFWrapUpInterview,
+        
+        /// <remarks/>
+        FinalReview,
+        
+        /// <remarks/>
+        Interview4,
+        
+        /// <remarks/>
+        Normal,
+        
+        /// <remarks/>
+        Other,
+        
+        /// <remarks/>
+        Planner,
+        
+        /// <remarks/>
+        PROInterview,
+        
+        /// <remarks/>
+        Audit,
+    }
+
+    /// <remarks/>
+    [Serializable()]
+    [GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [XmlTypeAttribute(Namespace="intuit:tax:entrypoints")]
+    public enum InterviewScope {
+        
+        /// <remarks/>
+        Always,
+        
+        /// <remarks/>
+        Transitory,
+        
+        /// <remarks/>
+        kEPTS_Transitory,
+    }
+
 }

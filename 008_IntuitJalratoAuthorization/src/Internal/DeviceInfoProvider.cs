@@ -33,7 +33,7 @@ namespace Intuit.Jalrato.Authorization.Internal
                 UserAgent = SanitizeJsonHeaderElement(HttpUserAgent.Instance.Text),
             };
 
-            var jsonText = SerializationUtilities.Serialize(deviceInfo);
+            var jsonText = SerializationUtilities.Serialize<DeviceInfo>(deviceInfo);
             return jsonText;
         }
 

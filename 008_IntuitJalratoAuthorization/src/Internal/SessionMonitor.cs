@@ -138,7 +138,7 @@ namespace Intuit.Jalrato.Authorization.Internal
                     if (offlineSignInDuration >= this.mOfflineMaxTimeUntilAutomaticSignOut)
                     {
                         Internal.Tracing.CustomTraceSource.Instance.Info("Automatically signed out due to explicit session policy for offline sign-in max time.");
-                        await mAuthorizationClient.SignOutInternalAsync(true);
+                        await mAuthorizationClient.SignOutInternalAsync(true, false);
                         this.mAutomaticSignOutCallback(this, AutomaticSignOutReason.SessionLimitReached);
                         return;
                     }
@@ -148,7 +148,7 @@ namespace Intuit.Jalrato.Authorization.Internal
                     if (offlineSignInDuration >= info.SecureDataElement.LastRefreshTokenDuration)
                     {
                         Internal.Tracing.CustomTraceSource.Instance.Info("Automatically signed out due to session policy for offline sign-in max time.");
-                        await mAuthorizationClient.SignOutInternalAsync(true);
+                        await mAuthorizationClient.SignOutInternalAsync(true, false);
                         this.mAutomaticSignOutCallback(this, AutomaticSignOutReason.SessionLimitReached);
                     }
                 }
@@ -163,7 +163,7 @@ namespace Intuit.Jalrato.Authorization.Internal
 
             Intuit.Jalrato.Authorization.Internal.Tracing.CustomTraceSource.Instance.Info("Automatically signed out due to inactivity");
 
-            await mAuthorizationClient.SignOutInternalAsync(true);
+            await mAuthorizationClient.SignOutInternalAsync(true, false);
 
             this.mAutomaticSignOutCallback(this, AutomaticSignOutReason.Inactivity);
         }

@@ -1,4 +1,3 @@
-using Intuit.Jalrato.Authorization.Internal.Configuration;
 using Intuit.Jalrato.Authorization.Internal.Http;
 using Intuit.Jalrato.Authorization.Internal.Tracing;
 using Intuit.Jalrato.Authorization.Internal.UX;

@@ -1,5 +1,7 @@
 using System;
 using System.Diagnostics;
+using System.IO;
+using System.Threading;
 
 namespace TTInstallAssistant
 {
@@ -35,11 +37,19 @@ namespace TTInstallAssistant
         }
 
         /// <summary>
-        /// The parent id comes from the "Creating Process ID" counter. GetProcessById throws if
+        /// The parent id comes from the "Creating Process ID" counter, or on Linux, where Mono's
+        /// counters give 0, from the fourth field of /proc/&lt;pid&gt;/stat. GetProcessById throws if
         /// that parent has already exited.
         /// </summary>
         public static Process Parent(this Process process)
         {
+            string stat = $"/proc/{process.Id}/stat";
+            if (File.Exists(stat))
+            {
+                // "pid (name) state ppid ...": the name may hold spaces, so fields count from ')'.
+                string text = File.ReadAllText(stat);
+                return Process.GetProcessById(int.Parse(text.Substring(text.LastIndexOf(')') + 2).Split(' ')[1]));
+            }
             return FindPidFromIndexedProcessName(FindIndexedProcessName(process.Id));
         }
 
@@ -52,8 +62,13 @@ namespace TTInstallAssistant
         {
             SimpleLogger.LogMessage("---  YieldWaitForExit Begin");
             int cycles = 0;
+            DateTime cycleStart = DateTime.Now;
             while (!process.WaitForExit(1000) && (cycles++) < maxCycles)
             {
+                // Mono returns at once for a process that is not its child, so the rest of the
+                // second is waited here.
+                Thread.Sleep(Math.Max(0, 1000 - (int)(DateTime.Now - cycleStart).TotalMilliseconds));
+                cycleStart = DateTime.Now;
                 SimpleLogger.LogMessage(String.Format("Wait iteration {0}/{1}", cycles, maxCycles));
             }
 

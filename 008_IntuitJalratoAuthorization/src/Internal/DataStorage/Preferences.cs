@@ -45,7 +45,7 @@ namespace Intuit.Jalrato.Authorization.Internal.DataStorage
 
         private static void SavePreferenceData(PreferenceData preferenceData)
         {
-            var data = SerializationUtilities.Serialize(preferenceData);
+            var data = SerializationUtilities.Serialize<PreferenceData>(preferenceData);
             File.WriteAllText(CreatePreferenceDataFilePath(), data);
         }
 

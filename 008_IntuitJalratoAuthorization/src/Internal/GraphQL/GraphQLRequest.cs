@@ -36,7 +36,7 @@ namespace Intuit.Jalrato.Authorization.Internal.GraphQL
         {
             // Body shape: {"query": OperationText, "variables": Variables}, encoded as UTF-8 with
             // media type application/json.
-            return new StringContent(SerializationUtilities.Serialize(new GraphQLRequestData<VariablesDataType>(OperationText, Variables)), System.Text.Encoding.UTF8, "application/json");
+            return new StringContent(SerializationUtilities.Serialize<GraphQLRequestData<VariablesDataType>>(new GraphQLRequestData<VariablesDataType>(OperationText, Variables)), System.Text.Encoding.UTF8, "application/json");
         }
     }
 

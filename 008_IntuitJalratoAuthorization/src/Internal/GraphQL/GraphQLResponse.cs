@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Security;
-using Intuit.Jalrato.Authorization.Internal.DataInterchange;
 
 namespace Intuit.Jalrato.Authorization.Internal.GraphQL
 {

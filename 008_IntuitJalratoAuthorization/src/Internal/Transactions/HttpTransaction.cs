@@ -184,7 +184,8 @@ namespace Intuit.Jalrato.Authorization.Internal.Transactions
 					serverError,
 					errorResponse.ErrorDescription,
 					errorResponse.ErrorReason,
-					errorResponse.ErrorReasonDetail);
+					errorResponse.ErrorReasonDetail,
+					null);
 			}
 			catch (AuthorizationException)
 			{

@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 
 namespace Intuit.Jalrato.Authorization.Internal.Utilities
 {
@@ -11,25 +12,40 @@ namespace Intuit.Jalrato.Authorization.Internal.Utilities
     {
         #region Methods
 
+        /// <summary>
+        /// The appSettings key "Intuit.Jalrato.Authorization.ServiceBaseUrl" (for example
+        /// "http://127.0.0.1:8642/") points every service host below at that one address, keeping
+        /// each path; without it the given hosts stay.
+        /// </summary>
+        private static Uri ServiceUri(string url)
+        {
+            var serviceBaseUrl = ConfigurationManager.AppSettings["Intuit.Jalrato.Authorization.ServiceBaseUrl"];
+            if (string.IsNullOrWhiteSpace(serviceBaseUrl))
+            {
+                return new Uri(url);
+            }
+            return new Uri(new Uri(serviceBaseUrl), new Uri(url).PathAndQuery);
+        }
+
         public static Uri GetOAuthServiceBaseUrl(IdentityEnvironment identityEnvironment)
         {
             switch (identityEnvironment)
             {
                 case IdentityEnvironment.Performance:
-                    return new Uri("https://oauth-prf.platform.authprovider.example");
+                    return ServiceUri("https://oauth-prf.platform.authprovider.example");
                 case IdentityEnvironment.PerformanceTax:
-                    return new Uri("https://oauth-tax-prf.platform.authprovider.example");
+                    return ServiceUri("https://oauth-tax-prf.platform.authprovider.example");
                 case IdentityEnvironment.QualityAssurance:
                 // QualityAssurance shares the end-to-end OAuth host here, unlike the accounts
                 // methods below, which give it its own qal host.
                 case IdentityEnvironment.EndToEnd:
-                    return new Uri("https://oauth-e2e.platform.authprovider.example");
+                    return ServiceUri("https://oauth-e2e.platform.authprovider.example");
                 case IdentityEnvironment.EndToEndTax:
-                    return new Uri("https://oauth-tax-e2e.platform.authprovider.example");
+                    return ServiceUri("https://oauth-tax-e2e.platform.authprovider.example");
                 case IdentityEnvironment.Production:
-                    return new Uri("https://oauth.platform.authprovider.example");
+                    return ServiceUri("https://oauth.platform.authprovider.example");
                 case IdentityEnvironment.ProductionTax:
-                    return new Uri("https://oauth-tax.platform.authprovider.example");
+                    return ServiceUri("https://oauth-tax.platform.authprovider.example");
 
                 default:
                     throw new ArgumentOutOfRangeException("identityEnvironment");
@@ -41,18 +57,18 @@ namespace Intuit.Jalrato.Authorization.Internal.Utilities
             switch (identityEnvironment)
             {
                 case IdentityEnvironment.Performance:
-                    return new Uri("https://access-prf.platform.authprovider.example");
+                    return ServiceUri("https://access-prf.platform.authprovider.example");
                 case IdentityEnvironment.PerformanceTax:
-                    return new Uri("https://access-tax-prf.platform.authprovider.example");
+                    return ServiceUri("https://access-tax-prf.platform.authprovider.example");
                 case IdentityEnvironment.QualityAssurance:
                 case IdentityEnvironment.EndToEnd:
-                    return new Uri("https://access-e2e.platform.authprovider.example");
+                    return ServiceUri("https://access-e2e.platform.authprovider.example");
                 case IdentityEnvironment.EndToEndTax:
-                    return new Uri("https://access-tax-e2e.platform.authprovider.example");
+                    return ServiceUri("https://access-tax-e2e.platform.authprovider.example");
                 case IdentityEnvironment.Production:
-                    return new Uri("https://access.platform.authprovider.example");
+                    return ServiceUri("https://access.platform.authprovider.example");
                 case IdentityEnvironment.ProductionTax:
-                    return new Uri("https://access-tax.platform.authprovider.example");
+                    return ServiceUri("https://access-tax.platform.authprovider.example");
 
                 default:
                     throw new ArgumentOutOfRangeException("identityEnvironment");
@@ -64,19 +80,19 @@ namespace Intuit.Jalrato.Authorization.Internal.Utilities
             switch (identityEnvironment)
             {
                 case IdentityEnvironment.Performance:
-                    return new Uri("https://accounts-prf.platform.authprovider.example");
+                    return ServiceUri("https://accounts-prf.platform.authprovider.example");
                 case IdentityEnvironment.PerformanceTax:
-                    return new Uri("https://accounts-tax-prf.platform.authprovider.example");
+                    return ServiceUri("https://accounts-tax-prf.platform.authprovider.example");
                 case IdentityEnvironment.QualityAssurance:
-                    return new Uri("https://accounts-qal.platform.authprovider.example");
+                    return ServiceUri("https://accounts-qal.platform.authprovider.example");
                 case IdentityEnvironment.EndToEnd:
-                    return new Uri("https://accounts-e2e.platform.authprovider.example");
+                    return ServiceUri("https://accounts-e2e.platform.authprovider.example");
                 case IdentityEnvironment.EndToEndTax:
-                    return new Uri("https://accounts-tax-e2e.platform.authprovider.example");
+                    return ServiceUri("https://accounts-tax-e2e.platform.authprovider.example");
                 case IdentityEnvironment.Production:
-                    return new Uri("https://accounts.platform.authprovider.example");
+                    return ServiceUri("https://accounts.platform.authprovider.example");
                 case IdentityEnvironment.ProductionTax:
-                    return new Uri("https://accounts-tax.platform.authprovider.example");
+                    return ServiceUri("https://accounts-tax.platform.authprovider.example");
 
                 default:
                     throw new ArgumentOutOfRangeException("identityEnvironment");
@@ -88,19 +104,19 @@ namespace Intuit.Jalrato.Authorization.Internal.Utilities
             switch (identityEnvironment)
             {
                 case  IdentityEnvironment.Performance:
-                    return new Uri("https://accounts-prf.authprovider.example");
+                    return ServiceUri("https://accounts-prf.authprovider.example");
                 case  IdentityEnvironment.PerformanceTax:
-                    return new Uri("https://accounts-tax-prf.authprovider.example");
+                    return ServiceUri("https://accounts-tax-prf.authprovider.example");
                 case  IdentityEnvironment.QualityAssurance:
-                    return new Uri("https://accounts-qal.authprovider.example");
+                    return ServiceUri("https://accounts-qal.authprovider.example");
                 case  IdentityEnvironment.EndToEnd:
-                    return new Uri("https://accounts-e2e.authprovider.example");
+                    return ServiceUri("https://accounts-e2e.authprovider.example");
                 case  IdentityEnvironment.EndToEndTax:
-                    return new Uri("https://accounts-tax-e2e.authprovider.example");
+                    return ServiceUri("https://accounts-tax-e2e.authprovider.example");
                 case  IdentityEnvironment.Production:
-                    return new Uri("https://accounts.authprovider.example");
+                    return ServiceUri("https://accounts.authprovider.example");
                 case  IdentityEnvironment.ProductionTax:
-                    return new Uri("https://accounts-tax.authprovider.example");
+                    return ServiceUri("https://accounts-tax.authprovider.example");
 
                 default:
                     throw new ArgumentOutOfRangeException("identityEnvironment");
@@ -125,19 +141,19 @@ namespace Intuit.Jalrato.Authorization.Internal.Utilities
             switch (identityEnvironment)
             {
                 case IdentityEnvironment.Performance:
-                    return new Uri("https://accounts-prf.authprovider.example/");
+                    return ServiceUri("https://accounts-prf.authprovider.example/");
                 case IdentityEnvironment.PerformanceTax:
-                    return new Uri("https://accounts-tax-prf.authprovider.example/");
+                    return ServiceUri("https://accounts-tax-prf.authprovider.example/");
                 case IdentityEnvironment.QualityAssurance:
-                    return new Uri("https://accounts-qal.authprovider.example/");
+                    return ServiceUri("https://accounts-qal.authprovider.example/");
                 case IdentityEnvironment.EndToEnd:
-                    return new Uri("https://accounts-e2e.authprovider.example/");
+                    return ServiceUri("https://accounts-e2e.authprovider.example/");
                 case IdentityEnvironment.EndToEndTax:
-                    return new Uri("https://accounts-tax-e2e.authprovider.example/");
+                    return ServiceUri("https://accounts-tax-e2e.authprovider.example/");
                 case IdentityEnvironment.Production:
-                    return new Uri("https://accounts.authprovider.example/");
+                    return ServiceUri("https://accounts.authprovider.example/");
                 case IdentityEnvironment.ProductionTax:
-                    return new Uri("https://accounts-tax.authprovider.example/");
+                    return ServiceUri("https://accounts-tax.authprovider.example/");
 
                 default:
                     throw new ArgumentOutOfRangeException("identityEnvironment");
@@ -149,19 +165,19 @@ namespace Intuit.Jalrato.Authorization.Internal.Utilities
             switch (identityEnvironment)
             {
                 case IdentityEnvironment.Performance:
-                    return new Uri("https://accounts-prf.authprovider.example/graphql");
+                    return ServiceUri("https://accounts-prf.authprovider.example/graphql");
                 case IdentityEnvironment.PerformanceTax:
-                    return new Uri("https://accounts-tax-prf.authprovider.example/graphql");
+                    return ServiceUri("https://accounts-tax-prf.authprovider.example/graphql");
                 case IdentityEnvironment.QualityAssurance:
-                    return new Uri("https://accounts-qal.authprovider.example/graphql");
+                    return ServiceUri("https://accounts-qal.authprovider.example/graphql");
                 case IdentityEnvironment.EndToEnd:
-                    return new Uri("https://accounts-e2e.authprovider.example/graphql");
+                    return ServiceUri("https://accounts-e2e.authprovider.example/graphql");
                 case IdentityEnvironment.EndToEndTax:
-                    return new Uri("https://accounts-tax-e2e.authprovider.example/graphql");
+                    return ServiceUri("https://accounts-tax-e2e.authprovider.example/graphql");
                 case IdentityEnvironment.Production:
-                    return new Uri("https://accounts.authprovider.example/graphql");
+                    return ServiceUri("https://accounts.authprovider.example/graphql");
                 case IdentityEnvironment.ProductionTax:
-                    return new Uri("https://accounts-tax.authprovider.example/graphql");
+                    return ServiceUri("https://accounts-tax.authprovider.example/graphql");
 
                 default:
                     throw new ArgumentOutOfRangeException("identityEnvironment");

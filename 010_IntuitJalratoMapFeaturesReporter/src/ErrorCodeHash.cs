@@ -1,0 +1,44 @@
+using System;
+using System.Diagnostics;
+using System.Security.Cryptography;
+using System.Text;
+
+namespace Intuit.Jalrato.Map.Features.Reporter
+{
+	/// <summary>
+	/// A stable error code for an exception: a hash of the exception types of the chain, the
+	/// methods of the outer stack trace (no line numbers) and the product name and version, so
+	/// the same failure in the same product gives the same positive code on every machine.
+	/// </summary>
+	internal static class ErrorCodeHash
+	{
+		internal static long GetErrorCode(Exception exception, ProductInfo productInfo)
+		{
+			StringBuilder text = new StringBuilder();
+			for (Exception ex = exception; ex != null; ex = ex.InnerException)
+			{
+				text.Append(ex.GetType().FullName).Append('|');
+			}
+			StackFrame[] frames = new StackTrace(exception, false).GetFrames();
+			if (frames != null)
+			{
+				foreach (StackFrame frame in frames)
+				{
+					if (frame.GetMethod() != null)
+					{
+						text.Append(frame.GetMethod().DeclaringType).Append('.').Append(frame.GetMethod().Name).Append('|');
+					}
+				}
+			}
+			if (productInfo != null)
+			{
+				text.Append(productInfo.ProductName).Append('|').Append(productInfo.ProductVersion);
+			}
+			using (MD5 md5 = MD5.Create())
+			{
+				byte[] hash = md5.ComputeHash(Encoding.UTF8.GetBytes(text.ToString()));
+				return BitConverter.ToUInt32(hash, 0) & 0x7FFFFFFF;
+			}
+		}
+	}
+}
