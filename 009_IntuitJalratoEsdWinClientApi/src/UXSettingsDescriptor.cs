@@ -1,4 +1,3 @@
-using Intuit.Jalrato.Esd.Client.Common.Exceptions;
 
 using System;
 using System.Drawing;

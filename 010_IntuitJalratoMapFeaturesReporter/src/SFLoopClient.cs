@@ -4,6 +4,7 @@ using System.Net;
 using System.Text;
 using System.Threading;
 using System.Xml.Serialization;
+using Intuit.Jalrato.Authorization.Internal.Http;
 using Intuit.Jalrato.Map.Core.ExceptionHandling;
 using Intuit.Jalrato.Map.Features.Reporter.Tracing;
 using Intuit.Jalrato.Map.Features.Reporter.Transport;
@@ -58,7 +59,7 @@ namespace Intuit.Jalrato.Map.Features.Reporter
 				try
 				{
 					HttpWebRequest webRequest = WebRequest.Create(mSFLoopSystemUri) as HttpWebRequest;
-					webRequest.UserAgent = HttpUserAgent.GetUserAgent();
+					webRequest.UserAgent = HttpUserAgent.Instance.Text;
 					webRequest.Method = "POST";
 					webRequest.ContentType = CONTENT_TYPE;
 					webRequest.ContentLength = postContents.Length;
@@ -117,7 +118,7 @@ namespace Intuit.Jalrato.Map.Features.Reporter
 					queryString = "?reportid=" + reportId;
 
 					webRequest = WebRequest.Create(new Uri(mSFLoopSystemUri + queryString)) as HttpWebRequest;
-					webRequest.UserAgent = HttpUserAgent.GetUserAgent();
+					webRequest.UserAgent = HttpUserAgent.Instance.Text;
 					webRequest.Method = "POST";
 					webRequest.ContentType = CONTENT_TYPE;
 					webRequest.ContentLength = postContents.Length;

@@ -353,8 +353,8 @@ namespace Intuit.Jalrato.Map.Features.Reporter
                                         MemoryStreamAttachment roughReportHeader = new MemoryStreamAttachment("ReportHeader.xml", new MemoryStream(roughReport));
                                         thisReport.AddAttachment(roughReportHeader);
 
-                                        SFTransport.SBN response = client.PostCheckForSolution(roughReport);
-                                        CheckForSolutionResponse checkResponse = ExtractCheckForSolutionResponse(response);
+                                        SFTransport.SBN sbnResponse = client.PostCheckForSolution(roughReport);
+                                        CheckForSolutionResponse checkResponse = ExtractCheckForSolutionResponse(sbnResponse);
                                         mProblemReportId = checkResponse.ProblemReportId;
                                 }
 
@@ -440,8 +440,8 @@ namespace Intuit.Jalrato.Map.Features.Reporter
                                 MemoryStreamAttachment roughReportHeader = new MemoryStreamAttachment("ReportHeader.xml", new MemoryStream(roughReport));
                                 thisReport.AddAttachment(roughReportHeader);
 
-                                SFTransport.SBN response = client.PostCheckForSolution(roughReport);
-                                CheckForSolutionResponse checkResponse = ExtractCheckForSolutionResponse(response);
+                                SFTransport.SBN sbnResponse = client.PostCheckForSolution(roughReport);
+                                CheckForSolutionResponse checkResponse = ExtractCheckForSolutionResponse(sbnResponse);
                                 mProblemReportId = checkResponse.ProblemReportId;
                         }
 

@@ -11,7 +11,7 @@ namespace MsiExec
     /// Installed products are the lines of ~/.msiexec/products.txt: ProductCode, name and, if the
     /// product has one, the program and arguments of its uninstall custom action, separated by
     /// tabs. Handles "/x {ProductCode} [/qn] [/norestart] [/l*v log]" with msiexec's exit codes:
-    /// 0, 1605 (product not installed) and 1639 (invalid command line).
+    /// 0, 1605 (product not installed) and 1639 (invalid command line); Linux shows them modulo 256.
     /// </summary>
     public static class Program
     {

@@ -24,6 +24,7 @@ namespace Intuit.Dalvevik.Wte.Service.Authentication
         /// <summary>
         /// Unknown failure
         /// </summary>
-        Unknown
+        Unknown,
+        RequestCredentials = CredentialsRequired
     }
 }

@@ -24,6 +24,8 @@ namespace Intuit.Dalvevik.Wte.Service.Authentication
         /// <summary>
         /// Not assigned
         /// </summary>
-        None
+        None,
+        OIISync,
+        ssoexchange
     }
 }

@@ -118,7 +118,11 @@ namespace Intuit.Dalvevik.Wte.Service.Entitlement
 			Premier = 8,
 			Deluxe = 16,
 			HomeAndBusiness = 32,
-			SmallBusiness = 64
+			SmallBusiness = 64,
+			NotValid = 1,
+			CDE = 4,
+			Online = 128,
+			Business = 256
 		}
 
 		/// <summary>

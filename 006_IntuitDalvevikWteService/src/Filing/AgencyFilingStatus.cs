@@ -27,7 +27,10 @@ namespace Intuit.Dalvevik.Wte.Service.Filing
 			/// Electronic is the union of the three electronic bits (0x02 | 0x04 | 0x08 = 0x0E);
 			/// test it with a mask, not with equality.
 			/// </summary>
-			Electronic = 0x0E
+			Electronic = 0x0E,
+			Federal = 0x10,
+			SpouseFederal = 0x20,
+			Payment = 0x40
 		}
 
 		#endregion

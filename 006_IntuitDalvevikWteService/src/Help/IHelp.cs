@@ -20,7 +20,12 @@ namespace Intuit.Dalvevik.Wte.Service.Help
         QuickAnswersHelpType,
 		CrossReferenceHelpType,	// only used for turbotax help
 		StaticHtmlPageHelpType,	// popup of an html page and should appear a bit smaller
-        FuegoScreenHelp
+        FuegoScreenHelp,
+        ProgramHelp = ProgramHelpType,
+        OnlineHelp,
+        TTDesktopHelp,
+        MoreAboutThisScreen,
+        Topics
 	}
 
 	/// <summary>
@@ -29,5 +34,7 @@ namespace Intuit.Dalvevik.Wte.Service.Help
 	public interface IHelp
 	{
 		void DisplayHelp(HelpType type, string screenId, bool showPopup);
+
+		void DisplayHelp(HelpType type, string screenId, bool showPopup, bool showInBrowser);
 	}
 }

@@ -51,6 +51,9 @@ namespace Intuit.Dalvevik.Wte.Service.Interview
     {
         Normal,
         Amend,
-        Extend
+        Extend,
+        CreateNewReturn,
+        OnlineHelp,
+        ReturnedCustomerFromServer
     }
 }

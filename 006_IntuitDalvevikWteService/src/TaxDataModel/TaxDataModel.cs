@@ -5,6 +5,7 @@ namespace Intuit.Dalvevik.Wte.Service.TaxDataModel
     /// </summary>
     public class TaxReturnProject
     {
+        public string Id { get; set; }
     }
 
     public class CreateTaxReturnProjectContext

@@ -12,7 +12,7 @@ using Intuit.Dalvevik.Map.Net;
 using Intuit.Dalvevik.Map.UI;
 using Intuit.Dalvevik.Map.UI.Wpf;
 using Intuit.Dalvevik.Wte.Kernel.Config;
-using Intuit.Dalvevik.Wte.Kernel.ServiceMediator;
+using static Intuit.Dalvevik.Wte.Kernel.ServiceMediator;
 using Intuit.Dalvevik.Wte.Persistence;
 using Intuit.Dalvevik.Wte.Persistence.Return.Base;
 using Intuit.Dalvevik.Wte.Service.Activation;

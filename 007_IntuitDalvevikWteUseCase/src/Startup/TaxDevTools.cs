@@ -32,7 +32,7 @@ namespace Intuit.Dalvevik.Wte.UseCase.Startup
         /// <summary>
         /// Gets a value indicating whether this is Business product.
         /// </summary>
-        public static bool IsBizProduct => Factory.Ioc.Resolve<IEntitlementService>().EntitledEdition == VariantConst.EditionNames.Business;
+        public static bool IsBizProduct => Map.Factory.Ioc.Resolve<IEntitlementService>().EntitledEdition == VariantConst.EditionNames.Business;
 
         public const string ttxFormSubdirectoryPath = @"forms\win\per\ttx";
 
@@ -156,7 +156,7 @@ namespace Intuit.Dalvevik.Wte.UseCase.Startup
 
         public static string GetEngineCompatibilityString()
         {
-            var deliveryService = Factory.Ioc.TryResolve<IDeliveryService>();
+            var deliveryService = Map.Factory.Ioc.TryResolve<IDeliveryService>();
 
             // TryResolve may give no service; this line then throws NullReferenceException rather
             // than returning a value.

@@ -16,8 +16,8 @@ namespace TTInstallAssistant
                 string logmsg = string.Format("[{0}]:  {1}", DateTime.Now.ToString("yyyy-MM-dd  HH:mm:ss.fff", CultureInfo.InvariantCulture), message);
                 // No newline is appended, so calls run together unless the message ends in "\n";
                 // if the folder is missing the write throws and only the console gets the text.
-                File.AppendAllText(TaxYearConst.folderpath + @"\TTInstallassitant.log", $"{logmsg}");
                 Console.WriteLine($"{logmsg}");
+                File.AppendAllText(TaxYearConst.folderpath + @"\TTInstallassitant.log", $"{logmsg}");
             }
             catch (Exception exp)
             {

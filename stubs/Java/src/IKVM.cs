@@ -47,10 +47,22 @@ namespace IKVM.Attributes
 	}
 
 	[AttributeUsage(AttributeTargets.All)]
+	public sealed class EnclosingMethodAttribute : Attribute
+	{
+		public EnclosingMethodAttribute(string className, string methodName, string signature) { }
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
 	public sealed class ImplementsAttribute : Attribute
 	{
 		public ImplementsAttribute(string[] interfaces) { }
 	}
+}
+
+namespace IKVM.Runtime
+{
+	/// <summary>IKVM's helpers for compiled byte code; 001 only imports the namespace.</summary>
+	public static class ByteCodeHelper { }
 }
 
 namespace ikvm.@internal

@@ -74,6 +74,7 @@ namespace java.lang
 		public static bool instancehelper_contains(string s, CharSequence cs) => s.IndexOf(cs.ToString(), global::System.StringComparison.Ordinal) >= 0;
 		public static bool instancehelper_startsWith(string s, string prefix) => s.StartsWith(prefix, global::System.StringComparison.Ordinal);
 		public static bool instancehelper_isEmpty(string s) => s.Length == 0;
+		public static string instancehelper_toLowerCase(string s) => s.ToLowerInvariant();
 		public static int instancehelper_length(string s) => s.Length;
 		public static int instancehelper_indexOf(string s, string t) => s.IndexOf(t, global::System.StringComparison.Ordinal);
 		public static int instancehelper_indexOf(string s, string t, int from) => from >= s.Length ? (t.Length == 0 ? s.Length : -1) : s.IndexOf(t, global::System.Math.Max(from, 0), global::System.StringComparison.Ordinal);

@@ -78,6 +78,8 @@ namespace java.util
 		private readonly List<object> list = new List<object>();
 		public ArrayList() { }
 		internal ArrayList(IEnumerable<object> items) { list.AddRange(items); }
+		/// <summary>IKVM's serialization constructor, which subclasses chain to; the list starts empty.</summary>
+		protected ArrayList(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) { }
 		protected override IEnumerable<object> items() => list;
 		public override int size() => list.Count;
 		public override bool add(object o) { list.Add(o); return true; }

@@ -39,7 +39,7 @@ namespace Intuit.Jalrato.Authorization.Internal.Native
             }
 
             var terminal = new FileInfo("/proc/self/fd/0");
-            if (!terminal.Exists || !File.Exists("/dev/tty"))
+            if (Console.IsInputRedirected || !terminal.Exists)
             {
                 return false;
             }

@@ -81,7 +81,18 @@ namespace Intuit.Jalrato.Authorization.Internal.Tracing
 
         public void Error(Exception ex)
         {
-            TraceEvent(TraceEventType.Error, -1, ex.ToString());
+            string text;
+            try
+            {
+                text = ex.ToString();
+            }
+            catch (System.IO.FileNotFoundException)
+            {
+                // Mono names async frames by reading every method of the frame's class, which
+                // fails for the window methods where WPF is absent; the message is still logged.
+                text = ex.GetType() + ": " + ex.Message;
+            }
+            TraceEvent(TraceEventType.Error, -1, text);
         }
 
         public void Error(string message)

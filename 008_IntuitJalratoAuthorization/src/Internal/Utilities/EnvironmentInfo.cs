@@ -40,6 +40,16 @@ namespace Intuit.Jalrato.Authorization.Internal.Utilities
 
         #region Static Properties
 
+        /// <summary>
+        /// Kept apart so that where the directory services assembly is missing (Mono) the load
+        /// failure is thrown here, inside the caller's try, rather than when the caller is compiled.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private static string RetrieveDirectoryDisplayName()
+        {
+            return UserPrincipal.Current.DisplayName;
+        }
+
         public static EnvironmentInfo Instance
         {
             get
@@ -97,7 +107,7 @@ namespace Intuit.Jalrato.Authorization.Internal.Utilities
                         try
                         {
                             // This property cannot be accessed if the current user's identity is a Local Account instead of useful Domain Account (Active Directory Account).
-                            this.mUserDisplayname = UserPrincipal.Current.DisplayName;
+                            this.mUserDisplayname = RetrieveDirectoryDisplayName();
                         }
                         catch (Exception ex)
                         {

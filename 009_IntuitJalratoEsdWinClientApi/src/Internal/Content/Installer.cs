@@ -1,5 +1,5 @@
 using System.ComponentModel;
-using Intuit.Jalrato.Esd.Client.DataAccess;
+using Intuit.Jalrato.Esd.Client.DataAccess.Portable;
 
 namespace Intuit.Jalrato.Esd.WinClient.Api.Internal.Content
 {

@@ -253,6 +253,7 @@ namespace Intuit.Jalrato.Esd.WinClient.Api.Internal.DataAccess
 
                     mPersistenceHelper.ExecuteNonQuery(command);
                 }
+                transaction.Commit();
             }
 
             }
@@ -457,6 +458,7 @@ namespace Intuit.Jalrato.Esd.WinClient.Api.Internal.DataAccess
                     }
                 }
 
+                transaction.Commit();
             }
             }
 
@@ -520,6 +522,7 @@ namespace Intuit.Jalrato.Esd.WinClient.Api.Internal.DataAccess
                     mLog.Debug("Updating deliveryTarget Unregistered = 1 SET Id:" + applicationRecordId);
                     int rowsCount = mPersistenceHelper.ExecuteNonQuery(command);
                 }
+                transaction.Commit();
             }
             }
         }
@@ -639,7 +642,7 @@ namespace Intuit.Jalrato.Esd.WinClient.Api.Internal.DataAccess
                 // If Product name/Long name is not supplied then we should return null 
 
                string uxQuery = "SELECT  ux." + DISPLAY_NAME + ", ux." + SHORT_DISPLAY_NAME + " FROM " + APPLICATION + " AS a,  " +
-                    UXSETTINGS + " AS ux where a." + DELIVERY_TARGET_ID + " = ux." + APPLICATION_ID +
+                    UXSETTINGS + " AS ux where a." + ID + " = ux." + APPLICATION_ID +
                     " AND ux." + LOCALE + "=" + SqlFormatter.FormatString(LocalisationUtilities.ProductLocale) + " AND a." + APPLICATION_ID +
                     " = " + SqlFormatter.FormatString(applicationId);
                 List<Object[]> uxReader = mPersistenceHelper.ExecuteNonTransactedReader(uxQuery);
@@ -709,7 +712,7 @@ namespace Intuit.Jalrato.Esd.WinClient.Api.Internal.DataAccess
             // is looked up only when the application has at least one registered component, and
             // otherwise it stays null.
             string uxQuery = "SELECT  ux." + DISPLAY_NAME + ", ux." + SHORT_DISPLAY_NAME + " FROM " + APPLICATION + " AS a,  " +
-                    UXSETTINGS + " AS ux where a." + DELIVERY_TARGET_ID + " = ux." + APPLICATION_ID +
+                    UXSETTINGS + " AS ux where a." + ID + " = ux." + APPLICATION_ID +
                     " AND ux." + LOCALE + "=" + SqlFormatter.FormatString(LocalisationUtilities.ProductLocale) + " AND a." + APPLICATION_ID +
                     " = " + SqlFormatter.FormatString(applicationId);
 
@@ -883,6 +886,7 @@ namespace Intuit.Jalrato.Esd.WinClient.Api.Internal.DataAccess
                 {
                     throw new ComponentNotRegisteredException(applicationId, componentId);
                 }
+                transaction.Commit();
             }
             }
         }

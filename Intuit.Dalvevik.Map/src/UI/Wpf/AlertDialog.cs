@@ -2,6 +2,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Forms;
 using Button = System.Windows.Controls.Button;
+using Answer = System.Windows.Forms.DialogResult;
 using Orientation = System.Windows.Controls.Orientation;
 
 namespace Intuit.Dalvevik.Map.UI.Wpf
@@ -25,7 +26,7 @@ namespace Intuit.Dalvevik.Map.UI.Wpf
                 button.Click += (s, e) =>
                 {
                     alert.Result = answer;
-                    DialogResult = answer == DialogResult.OK || answer == DialogResult.Yes;
+                    DialogResult = answer == Answer.OK || answer == Answer.Yes;
                 };
                 buttons.Children.Add(button);
             }
@@ -35,16 +36,16 @@ namespace Intuit.Dalvevik.Map.UI.Wpf
             Content = panel;
         }
 
-        private static DialogResult[] Answers(MessageBoxButtons buttons)
+        private static Answer[] Answers(MessageBoxButtons buttons)
         {
             switch (buttons)
             {
-                case MessageBoxButtons.OKCancel: return new[] { DialogResult.OK, DialogResult.Cancel };
-                case MessageBoxButtons.YesNo: return new[] { DialogResult.Yes, DialogResult.No };
-                case MessageBoxButtons.YesNoCancel: return new[] { DialogResult.Yes, DialogResult.No, DialogResult.Cancel };
-                case MessageBoxButtons.RetryCancel: return new[] { DialogResult.Retry, DialogResult.Cancel };
-                case MessageBoxButtons.AbortRetryIgnore: return new[] { DialogResult.Abort, DialogResult.Retry, DialogResult.Ignore };
-                default: return new[] { DialogResult.OK };
+                case MessageBoxButtons.OKCancel: return new[] { Answer.OK, Answer.Cancel };
+                case MessageBoxButtons.YesNo: return new[] { Answer.Yes, Answer.No };
+                case MessageBoxButtons.YesNoCancel: return new[] { Answer.Yes, Answer.No, Answer.Cancel };
+                case MessageBoxButtons.RetryCancel: return new[] { Answer.Retry, Answer.Cancel };
+                case MessageBoxButtons.AbortRetryIgnore: return new[] { Answer.Abort, Answer.Retry, Answer.Ignore };
+                default: return new[] { Answer.OK };
             }
         }
     }

@@ -164,7 +164,7 @@ namespace Intuit.Dalvevik.Wte.UseCase.HomeBase.ViewModel.Personal
                 return;
             }
             // Check for IWebResponse since it can be null for functional tests
-            var webResponse = Factory.Ioc.TryResolve<IWebResponse>();
+            var webResponse = Map.Factory.Ioc.TryResolve<IWebResponse>();
             if (webResponse != null)
             {
                 // If encryption fails this is an empty string, and the request is still posted
@@ -247,7 +247,7 @@ namespace Intuit.Dalvevik.Wte.UseCase.HomeBase.ViewModel.Personal
                 exp = (long)DateTime.Now.AddMinutes(30).ToUniversalTime().Subtract(new DateTime(1970, 1, 1)).TotalSeconds;
 
                 // Fetch machineID
-                IEntitlementService entitlementService = Factory.Ioc.TryResolve<IEntitlementService>();
+                IEntitlementService entitlementService = Map.Factory.Ioc.TryResolve<IEntitlementService>();
                 // This assumes the entitlement service is registered. If it is not, the exception
                 // is caught below and the payload stays empty.
                 string machineID = entitlementService.MachineId;

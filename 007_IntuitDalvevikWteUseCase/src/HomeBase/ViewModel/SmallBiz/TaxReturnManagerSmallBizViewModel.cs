@@ -69,7 +69,7 @@ namespace Intuit.Dalvevik.Wte.UseCase.HomeBase.ViewModel.SmallBiz
         /// </summary>
         private void ClearLeadByQBContext()
         {
-            IImportService importService = Factory.Ioc.TryResolve<IImportService>();
+            IImportService importService = Map.Factory.Ioc.TryResolve<IImportService>();
             if (importService?.LeadByQBContext != null)
             {
                 importService.LeadByQBContext.Reset();
@@ -169,7 +169,7 @@ namespace Intuit.Dalvevik.Wte.UseCase.HomeBase.ViewModel.SmallBiz
                 }
 
                 IList<ReturnInfo> transferableBizReturns = null;
-                ITaxReturnService taxReturnService = Factory.Ioc.TryResolve<ITaxReturnService>();
+                ITaxReturnService taxReturnService = Map.Factory.Ioc.TryResolve<ITaxReturnService>();
                 if (taxReturnService != null)
                 {
                     transferableBizReturns = taxReturnService.TransferableBizReturns;
@@ -177,7 +177,7 @@ namespace Intuit.Dalvevik.Wte.UseCase.HomeBase.ViewModel.SmallBiz
                 // A missing service or a null list both count as zero transferable returns.
                 int numTransferableBizReturns = transferableBizReturns == null ? 0 : transferableBizReturns.Count();
 
-                IImportService importService = Factory.Ioc.TryResolve<IImportService>();
+                IImportService importService = Map.Factory.Ioc.TryResolve<IImportService>();
                 // Only the lead-by-QuickBooks flow reaches the transfer or confirm screens.
                 // Everything else goes to group selection.
                 if (importService != null && importService.UseLeadByQuickBooks)
@@ -416,7 +416,7 @@ namespace Intuit.Dalvevik.Wte.UseCase.HomeBase.ViewModel.SmallBiz
         /// Returns the mode of the panel that was last turned on, and defaults to the enum's
         /// default before any panel is turned on.
         /// </summary>
-        protected override Workflow.TaxReturnMode GetReturnMode()
+        protected override TaxReturnMode GetReturnMode()
         {
             return myReturnMode;
         }

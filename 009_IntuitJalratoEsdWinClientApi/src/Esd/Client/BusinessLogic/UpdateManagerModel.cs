@@ -5,7 +5,7 @@ using System.IO;
 using System.Net;
 using System.Xml.Serialization;
 using Intuit.Jalrato.Esd.Client.Common.Data.Portable;
-using Intuit.Jalrato.Esd.Client.DataAccess;
+using Intuit.Jalrato.Esd.Client.DataAccess.Portable;
 using Intuit.Jalrato.Esd.Core.Portable.Definitions;
 using Intuit.Jalrato.Esd.Core.Specific.Net;
 using Intuit.Jalrato.Esd.WinClient.Api;

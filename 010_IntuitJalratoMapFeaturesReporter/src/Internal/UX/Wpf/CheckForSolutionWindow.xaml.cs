@@ -2,7 +2,7 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Windows;
 using System.Windows.Threading;
-using Intuit.Jalrato.Map.Features.Reporter.Properties;
+
 using Intuit.Jalrato.Map.Features.Reporter.Tracing;
 
 namespace Intuit.Jalrato.Map.Features.Reporter.Internal.UX.Wpf

@@ -1,7 +1,7 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Windows;
-using Intuit.Jalrato.Map.Features.Reporter.Properties;
+
 using Intuit.Jalrato.Map.Features.Reporter.Tracing;
 
 namespace Intuit.Jalrato.Map.Features.Reporter.Internal.UX.Wpf

@@ -8,8 +8,8 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Input;
 using System.Windows.Markup;
-using Intuit.Jalrato.Map.Features.Reporter.Internal.AttachmentGenerators;
-using Intuit.Jalrato.Map.Features.Reporter.Properties;
+
+
 using Intuit.Jalrato.Map.Features.Reporter.Tracing;
 
 namespace Intuit.Jalrato.Map.Features.Reporter.Internal.UX.Wpf

@@ -45,8 +45,8 @@ namespace com.intuit.tax.converter {
 		[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTableAttribute(35)]
 		public static bool containsTquickOrRquick(global::System.String requestBody, global::System.String formsetId) {
-			// The formset must be listed in Constants.bko before the body is examined at all.
-			return global::com.intuit.tax.converter.util.Constants.bko.contains(formsetId) && containsTquickOrRquick(requestBody);
+			// The formset must be listed in Constants.FORMSET_IDS before the body is examined at all.
+			return global::com.intuit.tax.converter.util.Constants.FORMSET_IDS.contains(formsetId) && containsTquickOrRquick(requestBody);
 		}
 		
 		[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/List<Lcom/intuit/tax/converter/DoOrchestrationRequestResponse;>;")]

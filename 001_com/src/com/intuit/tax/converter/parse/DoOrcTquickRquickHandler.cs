@@ -85,7 +85,7 @@ namespace com.intuit.tax.converter.parse
 					// The wrapper end element is written before the buffer is read, so the stored
 					// text is a complete doOrchestration document.
 					Pointer.getWriter(pointer).add(Pointer.getEventFactory(pointer).createEndElement("", "", ELEMENT_NAME_DO_ORCHESTRATION));
-					Pointer.getDoOrchestration(pointer).addRequestResponse(new DoOrchestrationRequestResponse(DoOrchestrationRequestResponse.Type.DO_ORCHESTRATION, Pointer.getCurrentRequestUUID(pointer), Pointer.getDoOrcFilteredRequest(pointer).toString(), Pointer.getRequestMethod(pointer), Pointer.getRequestPath(pointer), 0, false));
+					Pointer.getDoOrchestration(pointer).addRequestResponse(new DoOrchestrationRequestResponse(DoOrchestrationRequestResponse.Type.TKE, Pointer.getCurrentRequestUUID(pointer), Pointer.getDoOrcFilteredRequest(pointer).toString(), Pointer.getRequestMethod(pointer), Pointer.getRequestPath(pointer), 0, false));
 				}
 				// The data set request is added after the filtered original, keeping that order
 				// per request.
@@ -105,7 +105,7 @@ namespace com.intuit.tax.converter.parse
 			// An empty filtered remainder means nothing of the original request is left to send,
 			// so its doOrchestration entry is dropped.
 			Pointer.setAddDoOrcRequest(pointer, StringUtils.isNotEmpty(global::java.lang.CharSequence.Cast(pair.getRight())));
-			DoOrchestrationRequestResponse.Type type = ((requestType != FormmlBuilder.TsiRequestType.PUT) ? DoOrchestrationRequestResponse.Type.TSI_POST : DoOrchestrationRequestResponse.Type.TSI_PUT);
+			DoOrchestrationRequestResponse.Type type = DoOrchestrationRequestResponse.Type.TSI_SET;
 			// A null left side means no create or update request was built, though the filtered
 			// copy may still be kept.
 			if (pair.getLeft() != null)

@@ -1,6 +1,5 @@
 namespace com.intuit.tax.converter.parse
 {
-	using DoOrcRequestPath = com.intuit.tax.converter.parse.DoOrcRequestPath;
 	using MultiMappedField = com.intuit.tax.converter.map.MultiMappedField;
 	using MultiMappedFieldHelper = com.intuit.tax.converter.map.MultiMappedFieldHelper;
 	using Mappings = com.intuit.tax.converter.map.Mappings;
@@ -84,7 +83,7 @@ namespace com.intuit.tax.converter.parse
 										// A max of zero turns splitting off. GET requests are
 										// never split, so the counter keeps growing but never
 										// triggers a rewrite.
-										if (maxSalesPerPartition != 0 && RalneriaToFormml.Pointer.getRequestType(pointer) == FormmlBuilder.TsiRequestType.SET && salesInPartition == maxSalesPerPartition)
+										if (maxSalesPerPartition != 0 && RalneriaToFormml.Pointer.getRequestType(pointer) != FormmlBuilder.TsiRequestType.GET && salesInPartition == maxSalesPerPartition)
 										{
 											// Every maxSalesPerPartition-th sale on a SET request
 											// rewrites the enclosing Partition segment of the path
@@ -355,7 +354,7 @@ namespace com.intuit.tax.converter.parse
 		internal static bool addMapFieldDataToFormMlBuilder(MapField mapField, FormmlBuilder.TsiRequestType requestType, string value, bool isImported, string path, FormmlBuilder formMLBuilder)
 		{
 			bool added = false;
-			if (requestType == FormmlBuilder.TsiRequestType.SET)
+			if (requestType != FormmlBuilder.TsiRequestType.GET)
 			{
 				added = mapField.addFormmlSetData(value, formMLBuilder, isImported, RalneriaToFormml.getUuids(path));
 			}

@@ -46,7 +46,7 @@ namespace com.intuit.tax.converter.map.fieldtype
 				return global::java.util.Collections.singleton((object) global::org.apache.commons.lang3.tuple.Pair.of((object) mefXPathField, (object) value));
 			}
 			
-			MapField.logInvalidFormat(Decimal.LOGGER, isRalneRiaToFormML?"RalneRia-To-FormML":"FormML-To-RalneRia", "Expecting number format", this.fieldPath);
+			logInvalidFormat(Decimal.LOGGER, isRalneRiaToFormML?"RalneRia-To-FormML":"FormML-To-RalneRia", "Expecting number format", this.fieldPath);
 			
 			return null;
 		}

@@ -1,8 +1,7 @@
 using System.Data.Common;
-using Intuit.Jalrato.Esd.Client.DataAccess.Portable;
 using Intuit.Jalrato.Esd.WinClient.Api.Updates.Advanced;
 
-namespace Intuit.Jalrato.Esd.Client.DataAccess
+namespace Intuit.Jalrato.Esd.Client.DataAccess.Portable
 {
 	/// <summary>
 	/// Keeps an application's shared-download roles and the updates hidden on this machine.

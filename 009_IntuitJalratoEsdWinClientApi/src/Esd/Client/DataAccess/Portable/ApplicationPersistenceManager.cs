@@ -1,9 +1,8 @@
 using System;
 using System.IO;
-using Intuit.Jalrato.Esd.Client.DataAccess.Portable;
 using MySqlConnector;
 
-namespace Intuit.Jalrato.Esd.Client.DataAccess
+namespace Intuit.Jalrato.Esd.Client.DataAccess.Portable
 {
 	/// <summary>
 	/// Knows where the client's store is and whether it has been set up.

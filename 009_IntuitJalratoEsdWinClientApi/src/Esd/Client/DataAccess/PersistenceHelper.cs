@@ -4,7 +4,7 @@ using System.Configuration;
 using System.Data.Common;
 using MySqlConnector;
 
-namespace Intuit.Jalrato.Esd.Client.DataAccess.Portable
+namespace Intuit.Jalrato.Esd.Client.DataAccess
 {
 	/// <summary>
 	/// Runs the accessors' SQL on the client's store, a MariaDB database named by the setting

@@ -1,0 +1,78 @@
+using System;
+using System.Configuration;
+using System.Globalization;
+using System.Net.Http;
+using System.Threading.Tasks;
+using Intuit.Jalrato.Authorization;
+using Xunit;
+
+namespace Intuit.Jalrato.Authorization.Tests
+{
+    /// <summary>
+    /// Starts the sign-in stand-in on a free port and points the library at it through the
+    /// appSettings key the library reads.
+    /// </summary>
+    public sealed class SignInFixture : IDisposable
+    {
+        public const string Username = "pat@example.test";
+        public const string Password = "correct horse";
+
+        public SignInFixture()
+        {
+            // The request headers name the country of the current culture, which needs a specific one.
+            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.CurrentCulture = new CultureInfo("en-US");
+            Server = new SignInServer.SignInServer();
+            Server.Start(0);
+            PseudonymId = Server.AddUser(Username, Password);
+
+            var config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+            config.AppSettings.Settings.Remove("Intuit.Jalrato.Authorization.ServiceBaseUrl");
+            config.AppSettings.Settings.Add("Intuit.Jalrato.Authorization.ServiceBaseUrl", Server.BaseUrl.AbsoluteUri);
+            config.Save();
+            ConfigurationManager.RefreshSection("appSettings");
+            System.Console.WriteLine("DBG " + config.FilePath + " " + ConfigurationManager.AppSettings["Intuit.Jalrato.Authorization.ServiceBaseUrl"]);
+        }
+
+        public SignInServer.SignInServer Server { get; }
+
+        public string PseudonymId { get; }
+
+        public static AuthorizationClient NewClient(string appToken = null, SessionPolicy sessionPolicy = null)
+        {
+            appToken = appToken ?? "app-" + Guid.NewGuid().ToString("N");
+            return sessionPolicy == null
+                ? new AuthorizationClient(DataStorageScope.User, IdentityEnvironment.Production, appToken, "asset-alias", IntuitAppGroups.TurboTaxDesktop)
+                : new AuthorizationClient(DataStorageScope.User, IdentityEnvironment.Production, appToken, "asset-alias", IntuitAppGroups.TurboTaxDesktop, sessionPolicy);
+        }
+
+        /// <summary>
+        /// The user fills in the sign-in page the client links to; the page redirects to the native
+        /// redirect address, which is what the embedded browser hands back to the client.
+        /// </summary>
+        public static async Task<Uri> FillInSignInPageAsync(AuthorizationClient client, string formText)
+        {
+            var signInPage = await client.CreateWebSignInRequestAsync(false, null);
+            using (var browser = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false }))
+            {
+                var response = await browser.PostAsync(signInPage, new StringContent(formText, System.Text.Encoding.UTF8, "application/x-www-form-urlencoded"));
+                return response.Headers.Location;
+            }
+        }
+
+        public static async Task<SignInResult> SignInAsync(AuthorizationClient client)
+        {
+            var redirect = await FillInSignInPageAsync(client, "username=" + Uri.EscapeDataString(Username) + "&password=" + Uri.EscapeDataString(Password) + "&remember_me=on");
+            return await client.SignInWithWebAuthorizationResponseAsync(redirect);
+        }
+
+        public void Dispose()
+        {
+            Server.Stop();
+        }
+    }
+
+    [CollectionDefinition("SignIn")]
+    public class SignInCollection : ICollectionFixture<SignInFixture>
+    {
+    }
+}
