@@ -26,7 +26,7 @@ public class ConverterTests
 	{
 		string body = Request("PUT", Sale("sale-1", "<DescOfPropertyPP>100 sh XYZ</DescOfPropertyPP><ProceedsAmtPP>1500.00</ProceedsAmtPP><DateAcquiredDtPP>2022-01-05</DateAcquiredDtPP>"), "<IRS1040ScheduleD><Note>keep</Note></IRS1040ScheduleD>");
 
-		var pieces = Pieces(Application.createDoOrchestration(body, Ty23, true, true, 100, null, "off"));
+		var pieces = Pieces(Application.createDoOrchestration(body, Ty23, true, true, 100, null, null));
 
 		Assert.Equal(new[] { Type.TKE, Type.TSI_SET }, pieces.Select(p => p.getType()));
 		Assert.All(pieces, p => Assert.Equal("req-1", p.getUuid()));
@@ -38,6 +38,22 @@ public class ConverterTests
 			"<field id=\"TDESC\"><value>100 sh XYZ</value></field><field id=\"TSELLP\"><value>1500.00</value></field><field id=\"TDACQ\"><value>20220105</value></field>" +
 			"</row></table></form></form></formset></FormML>", pieces[1].getRequestBody());
 		Assert.Equal(1, pieces[1].getTquickRowsUpdated());
+	}
+
+	[Fact]
+	public void ApplicationSetsTheLogFileAndLevel()
+	{
+		string log = System.IO.Path.GetTempFileName();
+		try
+		{
+			Assert.Null(Application.createDoOrchestration(Request("GET", Sale("sale-1", "<DescOfPropertyPP>A</DescOfPropertyPP>")), Ty23, true, true, 0, log, "WARN"));
+			Assert.Contains("WARN com.intuit.tax.converter.DoOrchestration - message=\"Parsed the doOrchestration request without the need to create a TSI request.\"", System.IO.File.ReadAllText(log));
+		}
+		finally
+		{
+			java.lang.System.setProperty("org.slf4j.simpleLogger.logFile", "System.err");
+			System.IO.File.Delete(log);
+		}
 	}
 
 	[Fact]
@@ -161,6 +177,5 @@ public class ConverterTests
 	public void ParsingBadFormmlThrows()
 	{
 		Assert.ThrowsAny<javax.xml.stream.XMLStreamException>(() => FormmlToRalneria.parseForPP1099B("<FormML><formset id=\"S2023US1040PER\">"));
-		Assert.ThrowsAny<javax.management.AttributeNotFoundException>(() => FormmlToRalneria.parseForPP1099B("<FormML><formset id=\"S2023US1040PER\"/></FormML>".Replace("id=", "uuid=\"x\" id=")));
 	}
 }

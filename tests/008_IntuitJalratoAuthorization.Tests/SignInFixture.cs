@@ -9,8 +9,8 @@ using Xunit;
 namespace Intuit.Jalrato.Authorization.Tests
 {
     /// <summary>
-    /// Starts the sign-in stand-in on a free port and points the library at it through the
-    /// appSettings key the library reads.
+    /// Starts the sign-in stand-in at the address that the appSettings key the library reads
+    /// points the services at.
     /// </summary>
     public sealed class SignInFixture : IDisposable
     {
@@ -22,15 +22,10 @@ namespace Intuit.Jalrato.Authorization.Tests
             // The request headers name the country of the current culture, which needs a specific one.
             CultureInfo.DefaultThreadCurrentCulture = CultureInfo.CurrentCulture = new CultureInfo("en-US");
             Server = new SignInServer.SignInServer();
-            Server.Start(0);
+            // The library and the stand-in read the same setting (App.config): the address of the
+            // services on this machine.
+            Server.Start(new Uri(ConfigurationManager.AppSettings["Intuit.Jalrato.Authorization.ServiceBaseUrl"]).Port);
             PseudonymId = Server.AddUser(Username, Password);
-
-            var config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
-            config.AppSettings.Settings.Remove("Intuit.Jalrato.Authorization.ServiceBaseUrl");
-            config.AppSettings.Settings.Add("Intuit.Jalrato.Authorization.ServiceBaseUrl", Server.BaseUrl.AbsoluteUri);
-            config.Save();
-            ConfigurationManager.RefreshSection("appSettings");
-            System.Console.WriteLine("DBG " + config.FilePath + " " + ConfigurationManager.AppSettings["Intuit.Jalrato.Authorization.ServiceBaseUrl"]);
         }
 
         public SignInServer.SignInServer Server { get; }
@@ -52,6 +47,7 @@ namespace Intuit.Jalrato.Authorization.Tests
         public static async Task<Uri> FillInSignInPageAsync(AuthorizationClient client, string formText)
         {
             var signInPage = await client.CreateWebSignInRequestAsync(false, null);
+            Console.WriteLine("DBG " + signInPage + " " + ConfigurationManager.AppSettings["Intuit.Jalrato.Authorization.ServiceBaseUrl"] + " " + AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
             using (var browser = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false }))
             {
                 var response = await browser.PostAsync(signInPage, new StringContent(formText, System.Text.Encoding.UTF8, "application/x-www-form-urlencoded"));

@@ -56,5 +56,14 @@ namespace Intuit.Dalvevik.Wte.Service.Import
     /// </summary>
     public class LeadByQBContext
     {
+        public string CompanyFile { get; set; }
+
+        /// <summary>
+        /// Forgets the QuickBooks company that started the import.
+        /// </summary>
+        public void Reset()
+        {
+            CompanyFile = null;
+        }
     }
 }

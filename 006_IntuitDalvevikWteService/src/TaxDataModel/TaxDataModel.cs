@@ -40,7 +40,13 @@ namespace Intuit.Dalvevik.Wte.Service.TaxDataModel
         /// </summary>
         public enum AgencyScopeType
         {
+            FED,
+            STATE
         }
+
+        public string Id { get; set; }
+
+        public AgencyScopeType AgencyScope { get; set; }
     }
 
     /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Controls;
+using Intuit.Dalvevik.Map;
 using Intuit.Dalvevik.Map.Mediator;
 
 using Intuit.Dalvevik.Wte.Service.Interview;

@@ -38,8 +38,6 @@ namespace java.lang
 		public static implicit operator Class(global::System.Type type) => new Class(type);
 		public string getName() => type.FullName.Replace('+', '$');
 		internal global::System.Type Type => type;
-		public override bool equals(object o) => o is Class c && c.type == type;
-		public override int hashCode() => type.GetHashCode();
 	}
 
 	public interface AutoCloseable : global::System.IDisposable
@@ -60,7 +58,6 @@ namespace java.lang
 		private readonly object value;
 		private CharSequence(object value) { this.value = value; }
 		public static implicit operator CharSequence(string s) => new CharSequence(s);
-		public static implicit operator CharSequence(StringBuilder sb) => new CharSequence(sb);
 		public static CharSequence Cast(object o) => new CharSequence(o);
 		public bool IsNull => value == null;
 		public override string ToString() => value?.ToString();
@@ -217,14 +214,13 @@ namespace java.lang
 		public override string toString() => value ? "true" : "false";
 	}
 
-	public abstract class Enum : Object, Comparable
+	public abstract class Enum : Object
 	{
 		private readonly string enumName;
 		private readonly int enumOrdinal;
 		protected Enum(string name, int ordinal) { enumName = name; enumOrdinal = ordinal; }
 		public string name() => enumName;
 		public int ordinal() => enumOrdinal;
-		public int compareTo(object o) => enumOrdinal - ((Enum)o).enumOrdinal;
 		public override string toString() => enumName;
 
 		public static Enum valueOf(Class enumType, string name)
@@ -256,10 +252,8 @@ namespace java.lang
 		public Throwable(string message) : this(message, null) { }
 		public Throwable(string message, global::System.Exception cause) : base(message, cause) { detailMessage = message; }
 		public virtual string getMessage() => detailMessage;
-		public global::System.Exception getCause() => InnerException;
 		public StackTraceElement[] getStackTrace() => StackTraceElement.of(this);
 		public void addSuppressed(global::System.Exception x) => suppressed.Add(x);
-		public global::System.Exception[] getSuppressed() => suppressed.ToArray();
 		public static void instancehelper_addSuppressed(global::System.Exception self, global::System.Exception x)
 		{
 			if (self is Throwable t) t.addSuppressed(x);

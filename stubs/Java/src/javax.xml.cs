@@ -282,8 +282,8 @@ namespace javax.xml.stream
 						startTagOpen = true;
 						break;
 					case EndElement end:
-						writer.write("</" + qualified(end.getName()) + ">");
-						if (open.Count > 0) open.Pop();
+						// As Java's writer does, the element closed is the innermost open one, whatever name the event carries.
+						writer.write("</" + (open.Count > 0 ? open.Pop() : qualified(end.getName())) + ">");
 						break;
 					case Characters c:
 						writer.write(c.isCData() ? "<![CDATA[" + c.getData() + "]]>" : escape(c.getData(), false));

@@ -343,7 +343,7 @@ namespace Intuit.Dalvevik.Wte.UseCase.HomeBase.ViewModel
                         myRegistrationForced)
                     {
                         UseCaseMeditor.CommandMediator.Publish("Intuit.Dalvevik.Wte.UseCase.Commands.AlertPrompt", this,
-                            new AlertEventArgs(Resources.RegistrationForced, MessageBoxButtons.OK,
+                            new AlertEventArgs(Properties.Resources.RegistrationForced, MessageBoxButtons.OK,
                                 MessageBoxIcon.Error));
                         CanSubmit = true;
                         return;
@@ -351,7 +351,7 @@ namespace Intuit.Dalvevik.Wte.UseCase.HomeBase.ViewModel
                     else
                     {
                         var value = UseCaseMeditor.CommandMediator.Publish("Intuit.Dalvevik.Wte.UseCase.Commands.AlertPrompt", this,
-                            new AlertEventArgs(Resources.RegistrationReminder, MessageBoxButtons.YesNo,
+                            new AlertEventArgs(Properties.Resources.RegistrationReminder, MessageBoxButtons.YesNo,
                                 MessageBoxIcon.Question)) as AlertEventArgs;
                         // Only an explicit No returns to the form. A Yes, or a null result from
                         // the alert, counts as skipping registration.
@@ -383,7 +383,7 @@ namespace Intuit.Dalvevik.Wte.UseCase.HomeBase.ViewModel
                     {
                         UseCaseMeditor.CommandMediator.Publish("Intuit.Dalvevik.Wte.UseCase.Commands.AlertPrompt", this,
                             new AlertEventArgs(
-                                $"{Resources.RegistrationInternetConnectivityErrorHeader}\n\n{Resources.RegistrationInternetConnectivityErrorMessage}",
+                                $"{Properties.Resources.RegistrationInternetConnectivityErrorHeader}\n\n{Properties.Resources.RegistrationInternetConnectivityErrorMessage}",
                                 MessageBoxButtons.OK,
                                 MessageBoxIcon.Error));
                         IsReadyToChangeView(false, false);
@@ -415,7 +415,7 @@ namespace Intuit.Dalvevik.Wte.UseCase.HomeBase.ViewModel
             else
             {
                 var value = UseCaseMeditor.CommandMediator.Publish("Intuit.Dalvevik.Wte.UseCase.Commands.AlertPrompt", this,
-                    new AlertEventArgs(Resources.RegistrationEmailFormat, MessageBoxButtons.OK,
+                    new AlertEventArgs(Properties.Resources.RegistrationEmailFormat, MessageBoxButtons.OK,
                         MessageBoxIcon.Error)) as AlertEventArgs;
                 if (value != null && DialogResult.OK == value.Result)
                 {

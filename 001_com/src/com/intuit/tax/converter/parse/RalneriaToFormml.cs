@@ -85,7 +85,7 @@ namespace com.intuit.tax.converter.parse
 										// triggers a rewrite.
 										if (maxSalesPerPartition != 0 && RalneriaToFormml.Pointer.getRequestType(pointer) != FormmlBuilder.TsiRequestType.GET && salesInPartition == maxSalesPerPartition)
 										{
-											// Every maxSalesPerPartition-th sale on a SET request
+											// Every maxSalesPerPartition-th sale on a request that sets data
 											// rewrites the enclosing Partition segment of the path
 											// with a running count instead of its uuid, so 250
 											// sales at 100 per partition yield the original

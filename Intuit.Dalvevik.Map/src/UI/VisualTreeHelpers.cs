@@ -2,7 +2,7 @@ using System;
 using System.Windows;
 using System.Windows.Media;
 
-namespace Intuit.Dalvevik.Map.UI.Wpf
+namespace Intuit.Dalvevik.Map.UI
 {
     public static class VisualTreeHelpers
     {
