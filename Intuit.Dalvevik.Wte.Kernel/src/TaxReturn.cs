@@ -53,16 +53,4 @@ namespace Intuit.Dalvevik.Wte.Kernel
     {
         public const string CommandNameNewTaxReturn = "Intuit.Dalvevik.Wte.UseCase.Commands.NewTaxReturn";
     }
-
-    /// <summary>
-    /// Texts shown to the user by the use cases.
-    /// </summary>
-    public static class UserPrompts
-    {
-        public const string ProgressAboutTurboTaxFormScan = "Getting product information...";
-        public const string TransferFailed = "The transfer of your return could not be completed.";
-        public const string TransferFailedPathContainsBadCharacters = "The file {0} can't be transferred because its path contains characters that are not supported. Move or rename the file and try again.";
-        public const string OpenDialogTitle = "Open Tax Return to Transfer";
-        public const string DefaultTransferExtension = "tax{0}";
-    }
 }

@@ -46,6 +46,16 @@ namespace Intuit.Jalrato.Authorization.Tests
         /// </summary>
         public static async Task<Uri> FillInSignInPageAsync(AuthorizationClient client, string formText)
         {
+            Console.WriteLine("DBG0 " + ConfigurationManager.AppSettings["Intuit.Jalrato.Authorization.ServiceBaseUrl"] + " " + Intuit.Jalrato.Authorization.Logger.TraceSourceLevels);
+            var asm = typeof(AuthorizationClient).Assembly;
+            foreach (var pair in new[] { "Internal.Utilities.EnvironmentInfo:ComputerVendor", "Internal.Utilities.EnvironmentInfo:ComputerModelName", "Internal.Utilities.EnvironmentInfo:UserDisplayName", "Internal.Utilities.EnvironmentInfo:WindowsDisplayName", "Internal.Http.HttpUserAgent:Text", "Internal.DeviceInfoProvider:JsonText", "Internal.DeviceIdProvider:DeviceId" })
+            {
+                var t = asm.GetType("Intuit.Jalrato.Authorization." + pair.Split(':')[0]);
+                var inst = t.GetProperty("Instance", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).GetValue(null);
+                var v = t.GetProperty(pair.Split(':')[1], System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).GetValue(inst);
+                Console.WriteLine("DBGx " + pair + "=" + v + " -> " + ConfigurationManager.AppSettings["Intuit.Jalrato.Authorization.ServiceBaseUrl"]);
+            }
+            Console.WriteLine("DBG1 " + ConfigurationManager.AppSettings["Intuit.Jalrato.Authorization.ServiceBaseUrl"]);
             var signInPage = await client.CreateWebSignInRequestAsync(false, null);
             Console.WriteLine("DBG " + signInPage + " " + ConfigurationManager.AppSettings["Intuit.Jalrato.Authorization.ServiceBaseUrl"] + " " + AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
             using (var browser = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false }))

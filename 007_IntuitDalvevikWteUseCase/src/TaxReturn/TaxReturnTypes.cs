@@ -53,4 +53,16 @@ namespace Intuit.Dalvevik.Wte.UseCase.TaxReturn
         SearchEndedNoFilesFound,
         FilesFound
     }
+
+    /// <summary>
+    /// Texts shown to the user by the use cases.
+    /// </summary>
+    public static class UserPrompts
+    {
+        public const string ProgressAboutTurboTaxFormScan = "Getting product information...";
+        public const string TransferFailed = "The transfer of your return could not be completed.";
+        public const string TransferFailedPathContainsBadCharacters = "The file {0} can't be transferred because its path contains characters that are not supported. Move or rename the file and try again.";
+        public const string OpenDialogTitle = "Open Tax Return to Transfer";
+        public const string DefaultTransferExtension = "TurboTax Files (*.tax2022)|*.tax2022";
+    }
 }
