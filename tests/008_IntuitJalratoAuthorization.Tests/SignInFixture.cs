@@ -55,6 +55,9 @@ namespace Intuit.Jalrato.Authorization.Tests
                 var v = t.GetProperty(pair.Split(':')[1], System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).GetValue(inst);
                 Console.WriteLine("DBGx " + pair + "=" + v + " -> " + ConfigurationManager.AppSettings["Intuit.Jalrato.Authorization.ServiceBaseUrl"]);
             }
+            await Task.Run(() => Console.WriteLine("DBGt " + ConfigurationManager.AppSettings["Intuit.Jalrato.Authorization.ServiceBaseUrl"] + AppDomain.CurrentDomain.FriendlyName));
+            await new HttpClient().GetAsync("http://127.0.0.1:47008/x");
+            Console.WriteLine("DBGh " + ConfigurationManager.AppSettings["Intuit.Jalrato.Authorization.ServiceBaseUrl"] + AppDomain.CurrentDomain.FriendlyName);
             Console.WriteLine("DBG1 " + ConfigurationManager.AppSettings["Intuit.Jalrato.Authorization.ServiceBaseUrl"]);
             var signInPage = await client.CreateWebSignInRequestAsync(false, null);
             Console.WriteLine("DBG " + signInPage + " " + ConfigurationManager.AppSettings["Intuit.Jalrato.Authorization.ServiceBaseUrl"] + " " + AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
