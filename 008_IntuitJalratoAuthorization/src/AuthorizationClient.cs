@@ -1927,6 +1927,50 @@ namespace Intuit.Jalrato.Authorization
         }
     
         /// <summary>
+        /// Shows the captcha window over <paramref name="ownerWindow"/> (a Window or a window
+        /// handle) and returns the solved captcha token, or null when the user closed it. Kept
+        /// apart from the hydration loops so that they run where WPF is absent (Mono) until a
+        /// captcha is demanded.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private string ShowCaptchaWindow(object ownerWindow)
+        {
+            var captchaWindow = CreateCaptchaWindow();
+
+            // The owner is set so the captcha dialog stays on top of the calling
+            // window. A raw window handle is attached through WindowInteropHelper.
+            // Hiding the taskbar entry keeps the dialog tied to its owner.
+            if (ownerWindow is Window)
+            {
+                captchaWindow.Owner = (Window)ownerWindow;
+                captchaWindow.ShowInTaskbar = false;
+            }
+            else if (ownerWindow is IntPtr)
+            {
+                var hwnd = (IntPtr)ownerWindow;
+
+                new WindowInteropHelper(captchaWindow)
+                {
+                    Owner = hwnd,
+                };
+
+                captchaWindow.ShowInTaskbar = false;
+            }
+
+            var dialogResult = captchaWindow.ShowDialog();
+
+            // Closing the dialog without success, which gives null, counts as a cancel
+            // just like false. Either way the result reports Canceled instead of an
+            // error.
+            if (dialogResult == null || dialogResult == false)
+            {
+                return null;
+            }
+
+            return captchaWindow.CaptchaResult.CaptchaToken;
+        }
+
+        /// <summary>
         /// The outer loop runs at most twice. It repeats only after one 401 answer, and then the
         /// authorization check runs again so the token can be refreshed. The inner loop repeats
         /// once for each captcha the service asks for, until the user completes or cancels it.
@@ -1960,42 +2004,17 @@ namespace Intuit.Jalrato.Authorization
                 {
                     if (userResponseRequired)
                     {
-                        var captchaWindow = CreateCaptchaWindow();
+                        captchaToken = ShowCaptchaWindow(ownerWindow);
 
-                        // The owner is set so the captcha dialog stays on top of the calling
-                        // window. A raw window handle is attached through WindowInteropHelper.
-                        // Hiding the taskbar entry keeps the dialog tied to its owner.
-                        if (ownerWindow is Window)
-                        {
-                            captchaWindow.Owner = (Window)ownerWindow;
-                            captchaWindow.ShowInTaskbar = false;
-                        }
-                        else if (ownerWindow is IntPtr)
-                        {
-                            var hwnd = (IntPtr)ownerWindow;
-
-                            new WindowInteropHelper(captchaWindow)
-                            {
-                                Owner = hwnd,
-                            };
-
-                            captchaWindow.ShowInTaskbar = false;
-                        }
-
-                        var dialogResult = captchaWindow.ShowDialog();
-
-                        // Closing the dialog without success, which gives null, counts as a cancel
-                        // just like false. Either way the result reports Canceled instead of an
-                        // error.
-                        if (dialogResult == null || dialogResult == false)
+                        // Closing the dialog without success counts as a cancel. The result
+                        // reports Canceled instead of an error.
+                        if (captchaToken == null)
                         {
                             return new WebSessionHydrationUrlResult()
                             {
                                 Canceled = true
                             };
                         }
-
-                        captchaToken = captchaWindow.CaptchaResult.CaptchaToken;
                     }
 
                     // Profiling runs again on every attempt, so each request carries a current
@@ -2132,36 +2151,15 @@ namespace Intuit.Jalrato.Authorization
                 {
                     if (userResponseRequired)
                     {
-                        var captchaWindow = CreateCaptchaWindow();
+                        captchaToken = ShowCaptchaWindow(ownerWindow);
 
-                        if (ownerWindow is Window)
-                        {
-                            captchaWindow.Owner = (Window)ownerWindow;
-                            captchaWindow.ShowInTaskbar = false;
-                        }
-                        else if (ownerWindow is IntPtr)
-                        {
-                            var hwnd = (IntPtr)ownerWindow;
-
-                            new WindowInteropHelper(captchaWindow)
-                            {
-                                Owner = hwnd,
-                            };
-
-                            captchaWindow.ShowInTaskbar = false;
-                        }
-
-                        var dialogResult = captchaWindow.ShowDialog();
-
-                        if (dialogResult == null || dialogResult == false)
+                        if (captchaToken == null)
                         {
                             return new WebSessionHydrationCookiesResult()
                             {
                                 Canceled = true
                             };
                         }
-
-                        captchaToken = captchaWindow.CaptchaResult.CaptchaToken;
                     }
 
                     var riskProfilerResult = await PerformRiskProfilingAsync();

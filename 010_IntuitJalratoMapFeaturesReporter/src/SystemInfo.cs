@@ -19,11 +19,19 @@ namespace Intuit.Jalrato.Map.Features.Reporter
 			Initialize();
 		}
 
-		public OperatingSystem OperatingSystemVersion { get; private set; }
+		// Not serialized, as Mono cannot serialize an OperatingSystem; a copy reads the version of
+		// this machine, which is the one the report describes.
+		[NonSerialized]
+		private OperatingSystem mOperatingSystemVersion;
+
+		public OperatingSystem OperatingSystemVersion
+		{
+			get { return mOperatingSystemVersion ?? Environment.OSVersion; }
+		}
 
 		protected override void CollectData(params object[] initializationArgs)
 		{
-			OperatingSystemVersion = Environment.OSVersion;
+			mOperatingSystemVersion = Environment.OSVersion;
 			AddNameValuePair("OperatingSystemName", OperatingSystemVersion.VersionString);
 			AddNameValuePair("MachineName", Environment.MachineName);
 			AddNameValuePair("CLRVersion", Environment.Version);

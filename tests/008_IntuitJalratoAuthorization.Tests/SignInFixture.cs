@@ -26,6 +26,8 @@ namespace Intuit.Jalrato.Authorization.Tests
             // services on this machine.
             Server.Start(new Uri(ConfigurationManager.AppSettings["Intuit.Jalrato.Authorization.ServiceBaseUrl"]).Port);
             PseudonymId = Server.AddUser(Username, Password);
+            // Makes the library read its settings now, before any HTTP request (ConfigurationUtilities).
+            NewClient();
         }
 
         public SignInServer.SignInServer Server { get; }
@@ -46,21 +48,7 @@ namespace Intuit.Jalrato.Authorization.Tests
         /// </summary>
         public static async Task<Uri> FillInSignInPageAsync(AuthorizationClient client, string formText)
         {
-            Console.WriteLine("DBG0 " + ConfigurationManager.AppSettings["Intuit.Jalrato.Authorization.ServiceBaseUrl"] + " " + Intuit.Jalrato.Authorization.Logger.TraceSourceLevels);
-            var asm = typeof(AuthorizationClient).Assembly;
-            foreach (var pair in new[] { "Internal.Utilities.EnvironmentInfo:ComputerVendor", "Internal.Utilities.EnvironmentInfo:ComputerModelName", "Internal.Utilities.EnvironmentInfo:UserDisplayName", "Internal.Utilities.EnvironmentInfo:WindowsDisplayName", "Internal.Http.HttpUserAgent:Text", "Internal.DeviceInfoProvider:JsonText", "Internal.DeviceIdProvider:DeviceId" })
-            {
-                var t = asm.GetType("Intuit.Jalrato.Authorization." + pair.Split(':')[0]);
-                var inst = t.GetProperty("Instance", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).GetValue(null);
-                var v = t.GetProperty(pair.Split(':')[1], System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).GetValue(inst);
-                Console.WriteLine("DBGx " + pair + "=" + v + " -> " + ConfigurationManager.AppSettings["Intuit.Jalrato.Authorization.ServiceBaseUrl"]);
-            }
-            await Task.Run(() => Console.WriteLine("DBGt " + ConfigurationManager.AppSettings["Intuit.Jalrato.Authorization.ServiceBaseUrl"] + AppDomain.CurrentDomain.FriendlyName));
-            await new HttpClient().GetAsync("http://127.0.0.1:47008/x");
-            Console.WriteLine("DBGh " + ConfigurationManager.AppSettings["Intuit.Jalrato.Authorization.ServiceBaseUrl"] + AppDomain.CurrentDomain.FriendlyName);
-            Console.WriteLine("DBG1 " + ConfigurationManager.AppSettings["Intuit.Jalrato.Authorization.ServiceBaseUrl"]);
             var signInPage = await client.CreateWebSignInRequestAsync(false, null);
-            Console.WriteLine("DBG " + signInPage + " " + ConfigurationManager.AppSettings["Intuit.Jalrato.Authorization.ServiceBaseUrl"] + " " + AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
             using (var browser = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false }))
             {
                 var response = await browser.PostAsync(signInPage, new StringContent(formText, System.Text.Encoding.UTF8, "application/x-www-form-urlencoded"));

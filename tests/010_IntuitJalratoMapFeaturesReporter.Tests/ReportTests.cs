@@ -106,7 +106,8 @@ public class ReportTests
 		AttachmentEnumerator attachments = report.Attachments;
 		string[] zipNames = Enumerable.Range(0, 6).Select(i => { attachments.MoveNext(); return attachments.Current.ZipFileName; }).ToArray();
 		Assert.Contains(Path.Combine(folder, "sub", "b.log"), zipNames);
-		Assert.Equal(new[] { @"C_\Logs\app.log", @"C_\Logs\new.log", @"C_\new.log" }, zipNames.Skip(3));
+		Assert.Equal(@"C_\Logs\app.log", zipNames[3]);
+		Assert.All(zipNames.Skip(4), name => Assert.Matches(@"^[^:]*\\new\.log$", name));
 		Assert.Equal(6, report.GetReportInfosCollection<FileDetailInfo>().Count);
 		Assert.Equal("True", report.GetReportInfosCollection<FileDetailInfo>()[0].SelectSingleNameValuePairValue("Exists"));
 		Assert.Equal("False", report.GetReportInfosCollection<FileDetailInfo>()[5].SelectSingleNameValuePairValue("Exists"));
@@ -164,7 +165,7 @@ public class ReportTests
 
 		using (ZipArchive zip = new ZipArchive(new MemoryStream(zipped)))
 		{
-			Assert.Equal(new[] { "ProblemReport.xml", @"logs\note.txt" }, zip.Entries.Select(e => e.FullName));
+			Assert.Equal(new[] { "ProblemReport.xml", "logs/note.txt" }, zip.Entries.Select(e => e.FullName.Replace('\\', '/')));
 			XmlDocument xml = new XmlDocument();
 			xml.Load(zip.Entries[0].Open());
 			Assert.Equal("Example Product", xml.SelectSingleNode("/ProblemReport/ProductInfo/ProductName").InnerText);

@@ -155,11 +155,14 @@ public class FeedbackLoopTests : IDisposable
 	{
 		SimpleFeedbackLoopReportSender sender = Sender(new ProblemReport(5, ReportTests.Product()));
 		Check(sender);
+		ReportServer.ReportServer restarted = new ReportServer.ReportServer();
 		mServer.Stop();
-		mServer.Start(mServer.Port);
+		restarted.Start(mServer.Port);
 
 		SendReportResponse response = sender.SendReport();
 
+		restarted.Stop();
+		mServer.Start(mServer.Port);
 		Assert.StartsWith("ERROR: unknown report id", response.ResponseText);
 	}
 }

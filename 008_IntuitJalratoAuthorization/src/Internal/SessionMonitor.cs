@@ -28,7 +28,12 @@ namespace Intuit.Jalrato.Authorization.Internal
         private TimeSpan? mMaxIdleTimeUntilAutomaticSignOut;
         private TimeSpan? mOfflineMaxTimeUntilAutomaticSignOut;
         private TimeSpan? mCountdownTimeForAutomaticSignOut;
-        private InactivityCountdownWindow InactivityWindow;
+        /// <summary>
+        /// The open <see cref="InactivityCountdownWindow"/>. Typed object, and the window is touched
+        /// only in the two methods at the end, so that the monitor also runs where WPF is absent
+        /// (Mono).
+        /// </summary>
+        private object InactivityWindow;
 
         private bool mStarted;
 
@@ -76,7 +81,7 @@ namespace Intuit.Jalrato.Authorization.Internal
 
             //if inactivity countown window is currently visible, no op to protest visibility
             //since otherwise the "idle time" is actually just time spent on countown window
-            if(this.InactivityWindow != null && this.InactivityWindow.IsVisible)
+            if(this.InactivityWindow != null && IsInactivityWindowVisible())
             {
                 return;
             }
@@ -94,13 +99,7 @@ namespace Intuit.Jalrato.Authorization.Internal
                 {
                     // ShowDialog is modal, so Invoke blocks this timer thread until the countdown
                     // window closes.
-                    Application.Current.Dispatcher.Invoke(() =>
-                    {
-                        InactivityWindow = new InactivityCountdownWindow(mCountdownTimeForAutomaticSignOut.Value);
-                        InactivityWindow.StaySignedInEvent += InactivityWindow_StaySignedIn; ;
-                        InactivityWindow.SignMeOutEvent += InactivityWindow_SignMeOutEvent;
-                        InactivityWindow.ShowDialog();
-                    });
+                    ShowInactivityWindow();
                 }
             }
 
@@ -180,6 +179,25 @@ namespace Intuit.Jalrato.Authorization.Internal
         private void InactivityWindow_StaySignedIn(object sender, EventArgs e)
         {
             InactivityWindow = null;
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private bool IsInactivityWindowVisible()
+        {
+            return ((InactivityCountdownWindow)this.InactivityWindow).IsVisible;
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void ShowInactivityWindow()
+        {
+            Application.Current.Dispatcher.Invoke(() =>
+            {
+                var inactivityWindow = new InactivityCountdownWindow(mCountdownTimeForAutomaticSignOut.Value);
+                InactivityWindow = inactivityWindow;
+                inactivityWindow.StaySignedInEvent += InactivityWindow_StaySignedIn; ;
+                inactivityWindow.SignMeOutEvent += InactivityWindow_SignMeOutEvent;
+                inactivityWindow.ShowDialog();
+            });
         }
     }
 }

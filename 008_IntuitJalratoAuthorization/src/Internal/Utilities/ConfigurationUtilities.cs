@@ -15,16 +15,18 @@ namespace Intuit.Jalrato.Authorization.Internal.Utilities
         /// <summary>
         /// The appSettings key "Intuit.Jalrato.Authorization.ServiceBaseUrl" (for example
         /// "http://127.0.0.1:8642/") points every service host below at that one address, keeping
-        /// each path; without it the given hosts stay.
+        /// each path; without it the given hosts stay. It is read once, when the class is first
+        /// used (under Mono an HTTP request can reload the settings from another file).
         /// </summary>
+        private static readonly string sServiceBaseUrl = ConfigurationManager.AppSettings["Intuit.Jalrato.Authorization.ServiceBaseUrl"];
+
         private static Uri ServiceUri(string url)
         {
-            var serviceBaseUrl = ConfigurationManager.AppSettings["Intuit.Jalrato.Authorization.ServiceBaseUrl"];
-            if (string.IsNullOrWhiteSpace(serviceBaseUrl))
+            if (string.IsNullOrWhiteSpace(sServiceBaseUrl))
             {
                 return new Uri(url);
             }
-            return new Uri(new Uri(serviceBaseUrl), new Uri(url).PathAndQuery);
+            return new Uri(new Uri(sServiceBaseUrl), new Uri(url).PathAndQuery);
         }
 
         public static Uri GetOAuthServiceBaseUrl(IdentityEnvironment identityEnvironment)

@@ -1,4 +1,3 @@
-using Intuit.Dalvevik.Wte.Tax.View;
 
 namespace Intuit.Dalvevik.Wte.UseCase.HomeBase.ViewModel.Personal
 {

@@ -1,0 +1,23 @@
+using System;
+using System.Security.Cryptography;
+using System.Text;
+
+namespace Intuit.Dalvevik.Wte.Service.MachineIdentification
+{
+    /// <summary>
+    /// This computer's id: a hash of the machine name and the user's domain, stable across runs.
+    /// </summary>
+    public static class MachineIDUtility
+    {
+        public static readonly string MACHINE_ID = Compute();
+
+        private static string Compute()
+        {
+            using (var sha = SHA256.Create())
+            {
+                byte[] hash = sha.ComputeHash(Encoding.UTF8.GetBytes(Environment.MachineName + "|" + Environment.UserDomainName));
+                return BitConverter.ToString(hash, 0, 16).Replace("-", string.Empty);
+            }
+        }
+    }
+}
