@@ -1911,7 +1911,8 @@ namespace Intuit.Jalrato.Authorization
         {
             try
             {
-                var methodInfo = typeof(AuthorizationClient).GetMethod("RetrieveWebSessionHydrationUrlAsync", new[] { typeof(IntPtr), typeof(Uri), typeof(string) });
+                // Taken from a delegate: a lookup by parameter types would load the Window overload too, which fails where WPF is absent (Mono).
+                var methodInfo = new Func<IntPtr, Uri, string, Task<WebSessionHydrationUrlResult>>(RetrieveWebSessionHydrationUrlAsync).Method;
                 CustomTraceSource.Instance.Method(this, methodInfo, ownerWindow, targetUrl, realmId);
 
                 ParamValidator.CheckIsNotNull(ownerWindow, nameof(ownerWindow));
@@ -2107,7 +2108,8 @@ namespace Intuit.Jalrato.Authorization
         {
             try
             {
-                var methodInfo = typeof(AuthorizationClient).GetMethod("RetrieveWebSessionHydrationCookiesAsync", new[] { typeof(IntPtr), typeof(Uri), typeof(string) });
+                // Taken from a delegate: a lookup by parameter types would load the Window overload too, which fails where WPF is absent (Mono).
+                var methodInfo = new Func<IntPtr, Uri, string, Task<WebSessionHydrationCookiesResult>>(RetrieveWebSessionHydrationCookiesAsync).Method;
                 CustomTraceSource.Instance.Method(this, methodInfo, ownerWindow, targetUrl, realmId);
 
                 ParamValidator.CheckIsNotNull(ownerWindow, nameof(ownerWindow));

@@ -1,18 +1,65 @@
 using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Net;
+using System.Net.Http;
+using System.Net.Http.Headers;
 using System.Threading.Tasks;
 using Intuit.Jalrato.Authorization;
 using Xunit;
 
 namespace Intuit.Jalrato.Authorization.Tests
 {
+    /// <summary>
+    /// The sign-in jobs, each through AuthorizationClient's public calls against the stand-in.
+    /// </summary>
     [Collection("SignIn")]
     public class SignInTests
     {
+        private static readonly Uri sNativeRedirectUri = new Uri("https://oauth2.identity.example/nativeredirect/v1");
         private readonly SignInFixture mFixture;
 
         public SignInTests(SignInFixture fixture)
         {
             mFixture = fixture;
+        }
+
+        private async Task<string> AccessTokenAsync(AuthorizationClient client)
+        {
+            var result = await client.CheckAuthorizationAsync();
+            Assert.Equal(AuthorizationState.SignedIn, result.AuthorizationState);
+            return result.AuthenticationHeaderValue.Parameter;
+        }
+
+        private async Task<HttpResponseMessage> QueryIdentityAsync(string accessToken)
+        {
+            using (var http = new HttpClient())
+            {
+                http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", accessToken);
+                return await http.PostAsync(new Uri(mFixture.Server.BaseUrl, "graphql"), new StringContent("{}"));
+            }
+        }
+
+        /// <summary>
+        /// Calls the overload that takes a window handle. Written directly, Mono would match the
+        /// call against every overload and load the Window overload's WPF types, which it lacks.
+        /// </summary>
+        private static Task<T> CallWithWindowHandleAsync<T>(AuthorizationClient client, string name, params object[] arguments)
+        {
+            return (Task<T>)typeof(AuthorizationClient).GetMethods().Single(method => method.Name == name && TakesWindowHandle(method)).Invoke(client, arguments);
+        }
+
+        private static bool TakesWindowHandle(MethodInfo method)
+        {
+            try
+            {
+                return method.GetParameters()[0].ParameterType == typeof(IntPtr);
+            }
+            catch (FileNotFoundException)
+            {
+                return false;
+            }
         }
 
         [Fact]
@@ -27,7 +74,200 @@ namespace Intuit.Jalrato.Authorization.Tests
             Assert.Equal(AuthorizationState.SignedIn, await client.GetAuthorizationStateAsync());
             Assert.Equal(SignInFixture.Username, await client.GetUsernameAsync());
             Assert.Equal(mFixture.PseudonymId, await client.GetUserIdPseudonymAsync());
-            await client.DeleteAllDataAsync();
+        }
+
+        [Fact]
+        public async Task WebSignInErrorResponsesAreRefused()
+        {
+            var client = SignInFixture.NewClient();
+            var canceled = await SignInFixture.FillInSignInPageAsync(client, "cancel=1");
+            var error = await Assert.ThrowsAnyAsync<AuthorizationException>(() => client.SignInWithWebAuthorizationResponseAsync(canceled));
+            Assert.Contains("access_denied", error.Message);
+
+            // A response whose state this process never issued is not redeemed.
+            await client.CreateWebSignInRequestAsync(false, null);
+            var forged = new Uri(sNativeRedirectUri + "?code=abc&state=0123&x_username=eve");
+            error = await Assert.ThrowsAnyAsync<AuthorizationException>(() => client.SignInWithWebAuthorizationResponseAsync(forged));
+            Assert.Contains("state", error.Message);
+            Assert.Equal(AuthorizationState.SignedOut, await client.GetAuthorizationStateAsync());
+        }
+
+        [Fact]
+        public async Task AuthorizationCodeForRelyingPartySignsInTheOtherApp()
+        {
+            var source = SignInFixture.NewClient();
+            await SignInFixture.SignInAsync(source);
+            var app = SignInFixture.NewClient();
+
+            var code = await source.GenerateAuthorizationCodeForRelyingPartyAsync(await app.GetClientIdAsync());
+            await app.SignInWithAuthorizationCodeAsync(code, sNativeRedirectUri);
+
+            Assert.Equal(AuthorizationState.SignedIn, await app.GetAuthorizationStateAsync());
+            Assert.Equal(SignInFixture.Username, await app.GetUsernameAsync());
+            // A code is good for one exchange only.
+            var error = await Assert.ThrowsAnyAsync<AuthorizationException>(() => app.SignInWithAuthorizationCodeAsync(code, sNativeRedirectUri));
+            Assert.Contains("invalid_grant", error.Message);
+        }
+
+        [Fact]
+        public async Task SignInFromSourceAppUsesTheSourceAppsSession()
+        {
+            var sourceAppToken = "source-" + Guid.NewGuid().ToString("N");
+            await SignInFixture.SignInAsync(SignInFixture.NewClient(sourceAppToken));
+            var app = SignInFixture.NewClient();
+
+            var result = await app.SignInFromSourceAppAsync(DataStorageScope.User, sourceAppToken, "asset-alias");
+
+            Assert.Equal(SignInFixture.Username, result.Username);
+            Assert.Equal(AuthorizationState.SignedIn, await app.GetAuthorizationStateAsync());
+        }
+
+        [Fact]
+        public async Task ClientCredentialsSignInHasNoUser()
+        {
+            var client = SignInFixture.NewClient();
+
+            await client.SignInWithClientCredentialsAsync();
+
+            Assert.Equal(AuthorizationState.SignedIn, await client.GetAuthorizationStateAsync());
+            Assert.Null(await client.GetUsernameAsync());
+        }
+
+        [Fact]
+        public async Task CheckAuthorizationGivesBearerHeaderAndRefreshesAnExpiredToken()
+        {
+            var client = SignInFixture.NewClient();
+            client.AccessTokenExpirationOverride = 1;
+            await SignInFixture.SignInAsync(client);
+            var result = await client.CheckAuthorizationAsync();
+            Assert.Equal("Bearer " + result.AuthenticationHeaderValue.Parameter, result.WebRequestAuthorizationHeaders["Authorization"]);
+
+            await Task.Delay(1500);
+            client.AccessTokenExpirationOverride = null;
+            var refreshed = await AccessTokenAsync(client);
+
+            Assert.NotEqual(result.AuthenticationHeaderValue.Parameter, refreshed);
+            Assert.Equal(HttpStatusCode.OK, (await QueryIdentityAsync(refreshed)).StatusCode);
+        }
+
+        [Fact]
+        public async Task RealmChangeForcesOneRefresh()
+        {
+            var client = SignInFixture.NewClient();
+            await SignInFixture.SignInAsync(client);
+            var first = await AccessTokenAsync(client);
+
+            client.RealmId = "realm-2";
+            var second = await AccessTokenAsync(client);
+
+            Assert.NotEqual(first, second);
+            Assert.Equal(second, await AccessTokenAsync(client));
+        }
+
+        [Fact]
+        public async Task RefreshAccessTokenIssuesANewToken()
+        {
+            var client = SignInFixture.NewClient();
+            await SignInFixture.SignInAsync(client);
+            var before = await AccessTokenAsync(client);
+
+            await client.RefreshAccessTokenAsync();
+
+            Assert.NotEqual(before, await AccessTokenAsync(client));
+        }
+
+        [Fact]
+        public async Task SignOutRevokesAndClearsTokens()
+        {
+            var client = SignInFixture.NewClient();
+            await SignInFixture.SignInAsync(client);
+            var accessToken = await AccessTokenAsync(client);
+
+            await client.SignOutAsync();
+
+            Assert.Equal(AuthorizationState.SignedOut, await client.GetAuthorizationStateAsync());
+            Assert.Equal(HttpStatusCode.Unauthorized, (await QueryIdentityAsync(accessToken)).StatusCode);
+        }
+
+        [Fact]
+        public async Task LocalQueriesSlotUpdateAndDeleteAllData()
+        {
+            var appToken = "app-" + Guid.NewGuid().ToString("N");
+            var client = SignInFixture.NewClient(appToken);
+            await SignInFixture.SignInAsync(client);
+            Assert.InRange(await client.GetTimeUntilAutomaticSignOutAsync(), TimeSpan.FromHours(7.9), TimeSpan.FromHours(8));
+
+            await client.UpdateAuthorizedIdentitySlotAsync("slot-2");
+            var sameSlot = new AuthorizationClient(DataStorageScope.User, IdentityEnvironment.Production, appToken, "asset-alias", IntuitAppGroups.TurboTaxDesktop, "slot-2");
+            Assert.Equal(AuthorizationState.SignedIn, await sameSlot.GetAuthorizationStateAsync());
+
+            await sameSlot.DeleteAllDataAsync();
+            Assert.Equal(AuthorizationState.SignedOut, await sameSlot.GetAuthorizationStateAsync());
+            Assert.Equal(TimeSpan.Zero, await sameSlot.GetTimeUntilAutomaticSignOutAsync());
+        }
+
+        [Fact]
+        public async Task HydrationUrlAndCookiesOpenAWebSession()
+        {
+            var client = SignInFixture.NewClient();
+            await SignInFixture.SignInAsync(client);
+            var target = new Uri("https://app.example.test/home");
+
+            var hydration = await CallWithWindowHandleAsync<WebSessionHydrationUrlResult>(client, "RetrieveWebSessionHydrationUrlAsync", IntPtr.Zero, target, "realm-1");
+            using (var browser = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false }))
+            {
+                var response = await browser.GetAsync(hydration.HydrationUrl);
+                Assert.Equal(target, response.Headers.Location);
+                Assert.Contains(response.Headers.GetValues("Set-Cookie"), cookie => cookie.StartsWith("web_session="));
+            }
+
+            var cookies = await CallWithWindowHandleAsync<WebSessionHydrationCookiesResult>(client, "RetrieveWebSessionHydrationCookiesAsync", IntPtr.Zero, target, null);
+            Assert.Equal("web_session", ((Cookie)Assert.Single(cookies.Cookies)).Name);
+        }
+
+        [Fact]
+        public async Task HydrationRetriesOnceAfterTheServerRejectsTheAccessToken()
+        {
+            var client = SignInFixture.NewClient();
+            await SignInFixture.SignInAsync(client);
+            var rejected = await AccessTokenAsync(client);
+            mFixture.Server.AccessTokenLifetimeSeconds = 1;
+            try
+            {
+                await Task.Delay(1500);
+                var hydration = await CallWithWindowHandleAsync<WebSessionHydrationUrlResult>(client, "RetrieveWebSessionHydrationUrlAsync", IntPtr.Zero, new Uri("https://app.example.test/"), null);
+                Assert.NotNull(hydration.HydrationUrl);
+                Assert.NotEqual(rejected, await AccessTokenAsync(client));
+            }
+            finally
+            {
+                mFixture.Server.AccessTokenLifetimeSeconds = 3600;
+            }
+        }
+
+        [Fact]
+        public async Task AuthComplianceComparesAssuranceLevel()
+        {
+            var client = SignInFixture.NewClient();
+            await SignInFixture.SignInAsync(client);
+
+            Assert.True(await client.CheckAuthComplianceAsync(1, null));
+            Assert.False(await client.CheckAuthComplianceAsync(2, new[] { "mfa" }));
+        }
+
+        [Fact]
+        public async Task SessionMonitorSignsOutWhenTheSessionLimitIsReached()
+        {
+            var client = SignInFixture.NewClient(sessionPolicy: new SessionPolicy());
+            client.AccessTokenExpirationOverride = 1;
+            client.RefreshTokenExpirationOverride = 1;
+            var signedOut = new TaskCompletionSource<AutomaticSignOutReason>();
+            client.AutomaticSignOut += (sender, e) => signedOut.TrySetResult(e.AutomaticSignOutReason);
+
+            await SignInFixture.SignInAsync(client);
+
+            Assert.Same(signedOut.Task, await Task.WhenAny(signedOut.Task, Task.Delay(TimeSpan.FromSeconds(45))));
+            Assert.Equal(AutomaticSignOutReason.SessionLimitReached, signedOut.Task.Result);
         }
     }
 }
