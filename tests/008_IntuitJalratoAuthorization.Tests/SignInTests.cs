@@ -228,12 +228,14 @@ namespace Intuit.Jalrato.Authorization.Tests
         [Fact]
         public async Task HydrationRetriesOnceAfterTheServerRejectsTheAccessToken()
         {
+            // The server's tokens last a second while the client keeps them for an hour.
             var client = SignInFixture.NewClient();
-            await SignInFixture.SignInAsync(client);
-            var rejected = await AccessTokenAsync(client);
+            client.AccessTokenExpirationOverride = 3600;
             mFixture.Server.AccessTokenLifetimeSeconds = 1;
             try
             {
+                await SignInFixture.SignInAsync(client);
+                var rejected = await AccessTokenAsync(client);
                 await Task.Delay(1500);
                 var hydration = await CallWithWindowHandleAsync<WebSessionHydrationUrlResult>(client, "RetrieveWebSessionHydrationUrlAsync", IntPtr.Zero, new Uri("https://app.example.test/"), null);
                 Assert.NotNull(hydration.HydrationUrl);

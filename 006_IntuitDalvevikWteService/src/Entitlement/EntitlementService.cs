@@ -39,20 +39,6 @@ namespace Intuit.Dalvevik.Wte.Service.Entitlement
 
         public bool IsInitialized { get; private set; }
 
-        public IDictionary<string, decimal> Prices
-        {
-            get { return myPrices; }
-        }
-
-        /// <summary>
-        /// The registered handler of the given delegate type, or null.
-        /// </summary>
-        public T GetHandler<T>() where T : class
-        {
-            Delegate handler;
-            return myHandlers.TryGetValue(typeof(T), out handler) ? handler as T : null;
-        }
-
         public void RegisterEntitlementHandler(EntitlementHandler callback) { myHandlers[typeof(EntitlementHandler)] = callback; }
         public void RegisterGetEFileCountHandler(GetEFileCountHandler callback) { myHandlers[typeof(GetEFileCountHandler)] = callback; }
         public void RegisterUpdateEFileCountHandler(UpdateEFileCountHandler callback) { myHandlers[typeof(UpdateEFileCountHandler)] = callback; }

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace Intuit.Dalvevik.Map.UI.WinForm
 {
     /// <summary>
-    /// Shows a WinForms common dialog (open/save file ...); true when the user chose OK.
+    /// Shows a WinForms common dialog (open/save file ...) and answers with its DialogResult.
     /// </summary>
     public class CommonDialogPromptProxy : IDialogPrompt
     {
@@ -16,10 +16,10 @@ namespace Intuit.Dalvevik.Map.UI.WinForm
 
         public object Parent { get; set; }
 
-        public bool? ShowDialog()
+        public object ShowDialog()
         {
             var owner = Parent as IWin32Window;
-            return (owner != null ? Dialog.ShowDialog(owner) : Dialog.ShowDialog()) == DialogResult.OK;
+            return owner != null ? Dialog.ShowDialog(owner) : Dialog.ShowDialog();
         }
     }
 }

@@ -17,7 +17,7 @@ namespace Intuit.Dalvevik.Map.UI.Wpf
 
         public object Parent { get; set; }
 
-        public bool? ShowDialog()
+        public object ShowDialog()
         {
             var owner = Parent as Window;
             if (owner != null && owner != Window)
@@ -42,7 +42,7 @@ namespace Intuit.Dalvevik.Map.UI.Wpf
 
         public object Parent { get; set; }
 
-        public bool? ShowDialog()
+        public object ShowDialog()
         {
             return Dialog.ShowDialog();
         }
