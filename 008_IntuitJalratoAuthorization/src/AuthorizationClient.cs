@@ -2766,7 +2766,7 @@ namespace Intuit.Jalrato.Authorization
             }
             finally
             {
-                await ReleaseExclusiveAccessAsync(false);
+                await ReleaseExclusiveAccessAsync(false, acquireSemaphore);
             }
         }
 
@@ -3158,11 +3158,12 @@ namespace Intuit.Jalrato.Authorization
         }
 
         /// <summary>
-        /// Releases in reverse order of ObtainExclusiveAccessAsync. The semaphore is always
-        /// released, even when releasing the write lock fails. That failure is rethrown only
-        /// afterwards, so a storage error can never leave the process-wide semaphore held.
+        /// Releases in reverse order of ObtainExclusiveAccessAsync. The semaphore is released
+        /// (unless the obtain call did not take it), even when releasing the write lock fails. That
+        /// failure is rethrown only afterwards, so a storage error can never leave the
+        /// process-wide semaphore held.
         /// </summary>
-        private async Task ReleaseExclusiveAccessAsync(bool clearBusyFlag)
+        private async Task ReleaseExclusiveAccessAsync(bool clearBusyFlag, bool releaseSemaphore = true)
         {
             Exception releaseWriteLockException = null;
 
@@ -3185,7 +3186,10 @@ namespace Intuit.Jalrato.Authorization
                 mIsBusy = false;
             }
 
-            sSemaphore.Release();
+            if (releaseSemaphore)
+            {
+                sSemaphore.Release();
+            }
 
             if (releaseWriteLockException != null)
             {

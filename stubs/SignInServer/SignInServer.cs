@@ -284,7 +284,7 @@ namespace SignInServer
             if (grant.RefreshToken != null)
             {
                 response["refresh_token"] = grant.RefreshToken;
-                response["x_refresh_token_expires_in"] = (long)(grant.Expires - DateTime.UtcNow).TotalSeconds;
+                response["x_refresh_token_expires_in"] = (long)Math.Ceiling((grant.Expires - DateTime.UtcNow).TotalSeconds);
             }
             if (grant.Username != null)
             {

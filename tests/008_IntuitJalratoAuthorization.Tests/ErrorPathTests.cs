@@ -59,7 +59,7 @@ namespace Intuit.Jalrato.Authorization.Tests
         [InlineData(HttpStatusCode.InternalServerError, "Bearer error=\"invalid_token\"", false)]
         public void AuthorizationFailureNeedsAFailureStatusAndABearerChallenge(HttpStatusCode status, string wwwAuthenticate, bool expected)
         {
-            Assert.Equal(expected, SignInFixture.NewClient().HasAuthorizationFailureResponse(status, Challenge(wwwAuthenticate)));
+            Assert.Equal(expected, mFixture.Client.HasAuthorizationFailureResponse(status, Challenge(wwwAuthenticate)));
         }
 
         [Fact]

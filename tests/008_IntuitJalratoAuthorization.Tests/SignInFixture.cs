@@ -26,9 +26,15 @@ namespace Intuit.Jalrato.Authorization.Tests
             // services on this machine.
             Server.Start(new Uri(ConfigurationManager.AppSettings["Intuit.Jalrato.Authorization.ServiceBaseUrl"]).Port);
             PseudonymId = Server.AddUser(Username, Password);
-            // Makes the library read its settings now, before any HTTP request (ConfigurationUtilities).
-            NewClient();
+            // Made here, the library reads its settings before any HTTP request (ConfigurationUtilities).
+            Client = NewClient();
         }
+
+        /// <summary>
+        /// A client for synchronous tests: one made inside such a test registers an operation with
+        /// xunit's synchronization context that never completes, and the test never ends.
+        /// </summary>
+        public AuthorizationClient Client { get; }
 
         public SignInServer.SignInServer Server { get; }
 

@@ -28,16 +28,9 @@ namespace Intuit.Jalrato.Authorization.Internal.Security
             mContext = context;
         }
 
-        public string AssetAlias { get; private set; }
-
-        public string UserAgent { get; private set; }
-
         public static RiskProfiler Instance(string assetAlias, IdentityEnvironment identityEnvironment, RiskScreeningServiceContext context, string userAgent)
         {
-            var profiler = sInstances.GetOrAdd(assetAlias + "|" + identityEnvironment + "|" + context, key => new RiskProfiler(identityEnvironment, context));
-            profiler.AssetAlias = assetAlias;
-            profiler.UserAgent = userAgent;
-            return profiler;
+            return sInstances.GetOrAdd(assetAlias + "|" + identityEnvironment + "|" + context, key => new RiskProfiler(identityEnvironment, context));
         }
 
         /// <summary>

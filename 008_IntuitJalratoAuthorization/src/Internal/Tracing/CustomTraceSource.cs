@@ -1,6 +1,7 @@
 namespace Intuit.Jalrato.Authorization.Internal.Tracing
 {
     using System;
+    using System.Linq;
     using System.Diagnostics;
     using System.IO;
     using System.Reflection;
@@ -112,9 +113,9 @@ namespace Intuit.Jalrato.Authorization.Internal.Tracing
         /// </summary>
         public void AsyncMethod(Object thisObject, Object[] parameterValues, [CallerMemberName] string methodName = "")
         {
-            // Finds the caller by name; an overloaded name makes GetMethod throw an ambiguous
-            // match error, and a non-public method gives null.
-            var methodInfo = thisObject.GetType().GetMethod(methodName);
+            // Finds the caller by name and argument count, so overloads that differ in count are
+            // told apart; a non-public method gives null.
+            var methodInfo = thisObject.GetType().GetMethods().FirstOrDefault(method => method.Name == methodName && method.GetParameters().Length == parameterValues.Length);
              TraceEvent(TraceEventType.Information, 0, TracingUtility.GetMethodInput(thisObject, methodInfo, parameterValues));
         }
 
