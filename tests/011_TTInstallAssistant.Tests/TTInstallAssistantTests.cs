@@ -63,10 +63,11 @@ public class TTInstallAssistantTests
     {
         Directory.CreateDirectory(dir);
         string file = Path.Combine(dir, "config.xml");
+        // Install orders 9, 10, 11: the uninstall order must compare them as numbers.
         new XElement("ProductConfiguration", new XAttribute("ProductClass", prdClass),
             new XElement("MSIProperties", new XElement("MSIProperty", new XAttribute("name", "tyxx"), new XAttribute("value", "TY23"))),
             new XElement("MSISequence", packages.Select((p, i) => new XElement("MSIPackage", new XAttribute("name", p + ".msi"),
-                new XAttribute("installorder", i + 1), new XAttribute("PRDGUID", "{" + p + "}"), new XAttribute("version", "23.1")))))
+                new XAttribute("installorder", i + 9), new XAttribute("PRDGUID", "{" + p + "}"), new XAttribute("version", "23.1")))))
             .Save(file);
         return file;
     }

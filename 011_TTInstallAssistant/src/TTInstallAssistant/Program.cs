@@ -105,11 +105,10 @@ namespace TTInstallAssistant
 
             tyXXFormat = string.IsNullOrWhiteSpace(tyXXFormat) ? "TY20Alpha" : tyXXFormat;
 
-            // Install order is sorted as a string, so "10" comes before "9" when sorting
-            // descending; packages are removed in reverse install order.
+            // Packages are removed in reverse install order.
             var msiPackages = config.Descendants("MSIPackage").Select(msiPropEntry => new { PackageName = msiPropEntry.Attribute("name").Value,
                                                             PackageGUID = msiPropEntry.Attribute("PRDGUID").Value,
-                                                            PackageInstallOrder = msiPropEntry.Attribute("installorder").Value }).OrderByDescending(x => x.PackageInstallOrder).ToList();
+                                                            PackageInstallOrder = int.Parse(msiPropEntry.Attribute("installorder").Value) }).OrderByDescending(x => x.PackageInstallOrder).ToList();
 
             // The state list is read before uninstalling, because PostUninstallCleanUp deletes the
             // registry key it comes from.

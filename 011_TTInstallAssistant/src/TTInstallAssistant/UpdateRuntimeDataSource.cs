@@ -61,7 +61,7 @@ namespace TTInstallAssistant
 
                     attr = xmlDoc.CreateAttribute("installorder");
                     // With three existing packages the new one gets installorder "4", which puts
-                    // it first in uninstall order only while every order is a single digit.
+                    // it first in uninstall order.
                     attr.Value = (count + 1).ToString();
                     msiPackagElement.Attributes.Append(attr);
 
