@@ -59,9 +59,12 @@ public class ConverterTests
 	[Fact]
 	public void OnlySalesLeaveNoRequestForTheTaxEngine()
 	{
-		var pieces = Pieces(DoOrchestration.createDoOrchestration(Request("POST", Sale("sale-1", "<DescOfPropertyPP>A</DescOfPropertyPP>")), Ty23, true, true, 0));
+		DoOrchestration split = DoOrchestration.createDoOrchestration(Request("POST", Sale("sale-1", "<DescOfPropertyPP>A</DescOfPropertyPP>")), Ty23, true, true, 0);
+		var piece = Assert.Single(Pieces(split));
+		Assert.Equal(Type.TSI_SET, piece.getType());
 
-		Assert.Equal(Type.TSI_SET, Assert.Single(pieces).getType());
+		piece.setSuccessResponse("<anything/>");
+		Assert.Equal("<doOrchestration xmlns=\"http://dalvevik.intuit.com/tax/response\">" + piece.getResponseBody() + "</doOrchestration>", split.buildResponse());
 	}
 
 	[Fact]
@@ -159,7 +162,7 @@ public class ConverterTests
 	}
 
 	private const string FormmlReply = "<FormML><formset id=\"S2023US1040PER\" uuid=\"" + ReturnUuid + "\"><form id=\"D1099BWK\" uuid=\"pp-1\"><form id=\"D99OFLOW\" uuid=\"part-1\"><table id=\"TQUICK\">" +
-		"<row uuid=\"sale-1\"><field id=\"TDESC\"><value>100 sh XYZ</value></field><field id=\"TDACQ\"><value>20220105</value></field></row>" +
+		"<row uuid=\"sale-1\"><field id=\"TDESC\"><value>100 sh XYZ</value></field><field id=\"TDACQ\"><value>20220105</value></field><field id=\"TCOSTB\"><value/></field></row>" +
 		"<row uuid=\"sale-2\"><field id=\"TDACQ\"><value>VARIOUS</value></field></row></table></form></form></formset></FormML>";
 
 	[Fact]
@@ -168,7 +171,7 @@ public class ConverterTests
 		string mef = FormmlToRalneria.parseForPP1099B(FormmlReply);
 
 		Assert.Equal("<returns><IRS1040 uuid=\"" + ReturnUuid + "\"><Return><ReturnData><PP1099B uuid=\"pp-1\"><Partitions><Partition uuid=\"part-1\"><SecurityDetailsPP>" +
-			"<SecurityDetailPP uuid=\"sale-1\"><DescOfPropertyPP>100 sh XYZ</DescOfPropertyPP><DateAcquiredDtPP>2022-01-05</DateAcquiredDtPP></SecurityDetailPP>" +
+			"<SecurityDetailPP uuid=\"sale-1\"><DescOfPropertyPP>100 sh XYZ</DescOfPropertyPP><DateAcquiredDtPP>2022-01-05</DateAcquiredDtPP><CostBasisAmtPP></CostBasisAmtPP></SecurityDetailPP>" +
 			"<SecurityDetailPP uuid=\"sale-2\"><DateAcquiredLiteralCd>VARIOUS</DateAcquiredLiteralCd></SecurityDetailPP>" +
 			"</SecurityDetailsPP></Partition></Partitions></PP1099B></ReturnData></Return></IRS1040></returns>", mef);
 	}

@@ -55,6 +55,9 @@ public class ResponseTests
 			XmlMergerUtility.mergeMefResponses(Mef("<Partitions><Partition uuid=\"part-1\"></Partition></Partitions>"), Mef("<Partitions>" + newPartition + "</Partitions>")));
 		Assert.Equal(Mef("<Partitions>" + newPartition + "</Partitions><Other/>"),
 			XmlMergerUtility.mergeMefResponses(Mef("<Other/>"), Mef("<Partitions>" + newPartition + "</Partitions>")));
+		string two = "<returns><IRS1040 uuid=\"R\"><Return><ReturnData><PP1099B uuid=\"pp-1\"></PP1099B><PP1099B uuid=\"pp-2\"><Partitions></Partitions></PP1099B></ReturnData></Return></IRS1040></returns>";
+		Assert.Equal(two.Replace("<PP1099B uuid=\"pp-1\">", "<PP1099B uuid=\"pp-1\"><Partitions>" + newPartition + "</Partitions>"),
+			XmlMergerUtility.mergeMefResponses(two, Mef("<Partitions>" + newPartition + "</Partitions>")));
 		Assert.ThrowsAny<java.lang.RuntimeException>(() => XmlMergerUtility.mergeMefResponses(Mef(""), Mef("").Replace("pp-1", "pp-9")));
 		Assert.ThrowsAny<java.lang.RuntimeException>(() => XmlMergerUtility.mergeMefResponses("<TKEMetaData>" + Mef(""), Mef("")));
 	}

@@ -291,8 +291,8 @@ namespace com.intuit.tax.converter {
 				if (global::org.apache.commons.lang3.StringUtils.isNotEmpty(prevErrorResponse)) {
 					return prevErrorResponse;
 				}
-				// A POST merges the two only when both bodies are non-empty. Otherwise it returns
-				// the TKE body, which may be null, even when a TSI body exists.
+				// A POST merges the two only when both bodies are non-empty. Otherwise, as for the
+				// other methods, the TKE body wins and the TSI body is only a fallback.
 				if (global::java.lang.String.instancehelper_equalsIgnoreCase("POST", method)) {
 					if (global::org.apache.commons.lang3.StringUtils.isNotEmpty(tsi)) {
 						if (global::org.apache.commons.lang3.StringUtils.isNotEmpty(tke)) {
@@ -300,9 +300,7 @@ namespace com.intuit.tax.converter {
 							return global::com.intuit.tax.converter.util.XmlMergerUtility.mergeMefResponses(tke, right);
 						}
 					}
-					return tke;
 				}
-				// For other methods, the TKE body wins and the TSI body is only a fallback.
 				if (global::org.apache.commons.lang3.StringUtils.isNotEmpty(tke)) {
 					return tke;
 				}

@@ -52,6 +52,8 @@ namespace com.intuit.tax.converter.parse
 						string xMLEventElementName = StaxUtility.getXMLEventElementName(xMLEvent);
 						if (xMLEvent.isStartElement())
 						{
+							// Each start tag clears the text, so an empty value never takes the previous field's value.
+							text = "";
 							// Elements with an "id" attribute are pushed with that attribute so
 							// their segment ends in "]", which updateUuids relies on.
 							Attribute attributeByName = xMLEvent.asStartElement().getAttributeByName(name);

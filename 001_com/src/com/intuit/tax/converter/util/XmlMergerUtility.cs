@@ -251,9 +251,8 @@ namespace com.intuit.tax.converter.util
 				pp1099bMefDataBuilder.pp1099bEndOpenTagIndex(pp1099bEndOpenTagIndex);
 				searchIndex = pp1099bEndOpenTagIndex;
 				int partitionsStartIndex;
-				// The Partitions tag is searched from the PP1099B open tag with no upper limit, so
-				// it may lie past this element's end tag.
-				if ((partitionsStartIndex = java.lang.String.instancehelper_indexOf(text, "<Partitions>", searchIndex)) != -1)
+				// Only a Partitions tag before this element's end tag belongs to it.
+				if ((partitionsStartIndex = java.lang.String.instancehelper_indexOf(text, "<Partitions>", searchIndex)) != -1 && partitionsStartIndex < pp1099bEndIndex)
 				{
 					int partitionsEndOfOpenTagIndex = java.lang.String.instancehelper_indexOf(text, ">", partitionsStartIndex) + ">".Length;
 					pp1099bMefDataBuilder.partitionsEndOfOpenTagIndex(partitionsEndOfOpenTagIndex);
