@@ -21,11 +21,11 @@ namespace Intuit.Dalvevik.Wte.Service.Help
 		CrossReferenceHelpType,	// only used for turbotax help
 		StaticHtmlPageHelpType,	// popup of an html page and should appear a bit smaller
         FuegoScreenHelp,
-        ProgramHelp = ProgramHelpType,
         OnlineHelp,
         TTDesktopHelp,
         MoreAboutThisScreen,
-        Topics
+        Topics,
+        ProgramHelp = ProgramHelpType
 	}
 
 	/// <summary>
