@@ -1,12 +1,15 @@
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using Intuit.Dalvevik.Map.Factory;
 using Intuit.Dalvevik.Map.ViewModel;
+using Intuit.Dalvevik.Wte.Kernel;
 using Intuit.Dalvevik.Wte.Kernel.Config;
 using Intuit.Dalvevik.Wte.Service.Delivery;
 using Intuit.Dalvevik.Wte.Service.EasyStep;
+using Intuit.Dalvevik.Wte.Service.Interview;
 using Intuit.Dalvevik.Wte.Service.TaxDataModel;
 using Intuit.Dalvevik.Wte.UseCase.Help;
 using Intuit.Dalvevik.Wte.UseCase.TaxReturn;
@@ -36,6 +39,22 @@ namespace Intuit.Dalvevik.Wte.UseCase.Tests
             Assert.True(IsFileTransferable(vm, @"C:\Users\pat\Documents\smith 2022.tax2022"));
             Assert.False(IsFileTransferable(vm, @"C:\Users\pat\Documents\jones.tax2022"));
             Assert.False(IsFileTransferable(Transfer(), @"C:\smith 2022.tax2022"));
+        }
+
+        [Fact]
+        public void TransferredFilesFolderBecomesTheDefaultDirectory()
+        {
+            EasyStepActions.ActiveTemplateId = TemplateIdConfig.TemplateIdW21099;
+            Ioc.Register<ITaxDataModelService>(new Fake<ITaxDataModelService>(new Dictionary<string, object>()).Object);
+            Ioc.Register<ITaxReturnService>(new Fake<ITaxReturnService>(new Dictionary<string, object> { { "TransferReturn", true } }).Object);
+            Ioc.Register<IInterview>(new Fake<IInterview>(new Dictionary<string, object>()).Object);
+
+            Transfer().PerformAutoTransfer(Path.Combine(Folder, "smith.tax2022"), null);
+
+            Ioc.Register<ITaxDataModelService>((ITaxDataModelService)null);
+            Ioc.Register<ITaxReturnService>((ITaxReturnService)null);
+            EasyStepActions.ActiveTemplateId = null;
+            Assert.Equal(Folder, TaxReturnUseCaseController.DefaultDirectory);
         }
 
         [Fact]

@@ -6,7 +6,7 @@ namespace Intuit.Dalvevik.Wte.UseCase.TaxReturn
     public static class TaxReturnUseCaseController
     {
         /// <summary>
-        /// The folder the open and transfer dialogs start in: the last file chosen.
+        /// The folder the open and transfer dialogs start in: the folder of the last file chosen.
         /// </summary>
         public static string DefaultDirectory { get; set; }
     }

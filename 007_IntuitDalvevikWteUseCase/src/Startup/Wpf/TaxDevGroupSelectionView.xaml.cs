@@ -9,10 +9,6 @@ namespace Intuit.Dalvevik.Wte.UseCase.Startup.Wpf
 {
     public partial class TaxDevGroupSelectionView : Window
     {
-        /// <summary>
-        /// The parameterised constructor below assigns DataContext but leaves this field as a fresh
-        /// default instance, so button clicks use this instance rather than the supplied one.
-        /// </summary>
         private TaxDevGroupSelectionViewModel myViewModel = new TaxDevGroupSelectionViewModel();
 
         public TaxDevGroupSelectionView()
@@ -36,7 +32,7 @@ namespace Intuit.Dalvevik.Wte.UseCase.Startup.Wpf
             InitializeWindowSize();
             InitializeComponent();
 
-            this.DataContext = viewModel;
+            this.DataContext = myViewModel = viewModel;
         }
 
         private void launchFormsetButton_Click(object sender, RoutedEventArgs e)

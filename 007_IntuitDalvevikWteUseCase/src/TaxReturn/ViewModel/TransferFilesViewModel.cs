@@ -682,10 +682,10 @@ namespace Intuit.Dalvevik.Wte.UseCase.TaxReturn.ViewModel
                     if (transferSuccess)
                     {
                         this.UseCaseMeditor.EventMediator.Publish("Intuit.Dalvevik.Wte.UseCase.UseCaseEvents.Progress", this, new ProgressEventArgs());
-                        // After a successful transfer the full file path is stored as the default
+                        // After a successful transfer the file's folder is stored as the default
                         // directory. BrowseForFile uses it as the dialog's initial directory the
                         // next time.
-                        TaxReturnUseCaseController.DefaultDirectory = file;
+                        TaxReturnUseCaseController.DefaultDirectory = IOPath.GetDirectoryName(file);
 
                         // For W-2/1099 returns the flow leaves the screen straight away instead of
                         // showing the progress control.
