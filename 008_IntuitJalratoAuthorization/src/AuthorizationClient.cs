@@ -799,7 +799,7 @@ namespace Intuit.Jalrato.Authorization
 
                 var authorizationInfo = await this.RetrieveAuthorizationInfoAsync();
 
-                if (authorizationInfo.InternalAuthorizationState == InternalAuthorizationState.SignedIn)
+                if (authorizationInfo.AuthorizationState == AuthorizationState.SignedIn)
                 {
                     var timeUntilAutomaticSignOut = TimeSpan.Zero;
 
@@ -1581,8 +1581,7 @@ namespace Intuit.Jalrato.Authorization
                     mSessionMonitor.Start(mSessionPolicy, AutomaticSignOutCallback);
                 }
 
-                // The username is null in this result even though one is saved above.
-                return new SignInResult(null, requestAccessTokenFromAuthCodeTransaction.Scopes, null);
+                return new SignInResult(requestDigitalIdentityTransaction.DigitalIdentity.Username, requestAccessTokenFromAuthCodeTransaction.Scopes, null);
             }
             catch (Exception ex)
             {
@@ -2668,7 +2667,7 @@ namespace Intuit.Jalrato.Authorization
             }
             finally
             {
-                await this.ReleaseExclusiveAccessAsync(true);
+                await this.ReleaseExclusiveAccessAsync(markAsBusy);
             }
         }
 

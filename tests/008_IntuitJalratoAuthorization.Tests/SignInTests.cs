@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Net;
 using System.Net.Http;
 using System.Net.Http.Headers;
+using System.Threading;
 using System.Threading.Tasks;
 using Intuit.Jalrato.Authorization;
 using Xunit;
@@ -100,8 +101,9 @@ namespace Intuit.Jalrato.Authorization.Tests
             var app = SignInFixture.NewClient();
 
             var code = await source.GenerateAuthorizationCodeForRelyingPartyAsync(await app.GetClientIdAsync());
-            await app.SignInWithAuthorizationCodeAsync(code, sNativeRedirectUri);
+            var result = await app.SignInWithAuthorizationCodeAsync(code, sNativeRedirectUri);
 
+            Assert.Equal(SignInFixture.Username, result.Username);
             Assert.Equal(AuthorizationState.SignedIn, await app.GetAuthorizationStateAsync());
             Assert.Equal(SignInFixture.Username, await app.GetUsernameAsync());
             // A code is good for one exchange only.
@@ -139,6 +141,9 @@ namespace Intuit.Jalrato.Authorization.Tests
             var client = SignInFixture.NewClient();
             client.AccessTokenExpirationOverride = 1;
             await SignInFixture.SignInAsync(client);
+            // With the access token run out, the refresh token still holds the session.
+            Assert.Equal(AuthorizationState.SignedIn, await client.GetAuthorizationStateAsync());
+            Assert.InRange(await client.GetTimeUntilAutomaticSignOutAsync(), TimeSpan.FromHours(7.9), TimeSpan.FromHours(8));
             var result = await client.CheckAuthorizationAsync();
             Assert.Equal("Bearer " + result.AuthenticationHeaderValue.Parameter, result.WebRequestAuthorizationHeaders["Authorization"]);
 
@@ -187,6 +192,56 @@ namespace Intuit.Jalrato.Authorization.Tests
 
             Assert.Equal(AuthorizationState.SignedOut, await client.GetAuthorizationStateAsync());
             Assert.Equal(HttpStatusCode.Unauthorized, (await QueryIdentityAsync(accessToken)).StatusCode);
+        }
+
+        [Fact]
+        public async Task AnAutomaticSignOutLeavesTheUsersPendingSignOutBusy()
+        {
+            var storage = new GatedStorage();
+            var client = new AuthorizationClient(storage, IdentityEnvironment.Production, "app-" + Guid.NewGuid().ToString("N"), "asset-alias", IntuitAppGroups.TurboTaxDesktop);
+            // The session monitor's sign-out, which is not marked busy, holds the client while the
+            // user's own sign-out waits for it.
+            var automatic = (Task)typeof(AuthorizationClient).GetMethod("SignOutInternalAsync", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(client, new object[] { true, false });
+            var user = client.SignOutAsync();
+            storage.Gate.Release();
+            await automatic;
+            var busyWhileTheUsersSignOutRuns = client.IsBusy;
+            storage.Gate.Release();
+            await user;
+
+            Assert.True(busyWhileTheUsersSignOutRuns);
+            Assert.False(client.IsBusy);
+        }
+
+        /// <summary>
+        /// Empty storage whose write lock is granted once each time the test opens the gate.
+        /// </summary>
+        private sealed class GatedStorage : SecureStorageProvider
+        {
+            public readonly SemaphoreSlim Gate = new SemaphoreSlim(0);
+
+            public override bool AcquireWriteLock(string id, TimeSpan expirationDuration)
+            {
+                Gate.Wait();
+                return true;
+            }
+
+            public override void ReleaseWriteLock(string id)
+            {
+            }
+
+            public override void SaveData(string id, byte[] data)
+            {
+            }
+
+            public override byte[] RetrieveData(string id)
+            {
+                return null;
+            }
+
+            public override void DeleteData(string id)
+            {
+            }
         }
 
         [Fact]
