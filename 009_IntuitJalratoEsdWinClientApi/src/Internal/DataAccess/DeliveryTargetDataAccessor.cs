@@ -1327,8 +1327,8 @@ namespace Intuit.Jalrato.Esd.WinClient.Api.Internal.DataAccess
         {
             ParamValidator.CheckIsNotNullOrEmptyString(applicationId, "applicationId");
 
-            // Passing null clears the date. A non-null date is written as given, without
-            // conversion.
+            // Passing null clears the date. A non-null date is stored in UTC, as the getter
+            // expects.
             string sql = "UPDATE " + APPLICATION + " SET " + REMIND_ME_LATER_DATE +
                         " = " + SqlFormatter.FormatNullableDateTime(remindMeLaterDate) +
                          " WHERE " + APPLICATION_ID + " = " + SqlFormatter.FormatString(applicationId) + ";";
