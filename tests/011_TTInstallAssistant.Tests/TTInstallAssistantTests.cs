@@ -79,7 +79,7 @@ public class TTInstallAssistantTests
         Seed(@"SOFTWARE\Intuit\TY23\BIZSTATES", "wcacbpm", "{CA}");
         // The product's own uninstall runs TTInstallAssistant as its custom action.
         File.WriteAllLines(Records, new[] {
-            $"{{MAIN}}\tTurboTax\t{Path.Combine(Bin, "TTInstallAssistant.exe")}\t/uninstall {config}",
+            $"{{MAIN}}\tProduct\t{Path.Combine(Bin, "TTInstallAssistant.exe")}\t/uninstall {config}",
             "{Base}\tBase", "{Federal}\tFederal", "{CA}\twcacbpm", "{OTHER}\tOther" });
 
         var (code, output) = Start(Path.Combine(Bin, "msiexec"), "/x {MAIN} /qn");

@@ -47,7 +47,7 @@ namespace Intuit.Dalvevik.Wte.Service
         /// </summary>
         public static CustomerType IdentifyCustomerType()
         {
-            string lastYear = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), "Intuit", "TurboTax", "TY22");
+            string lastYear = System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData) + Intuit.Dalvevik.Wte.Common.TaxYearConst.LyAppDataDir;
             return System.IO.Directory.Exists(lastYear) ? CustomerType.ReturningCustomer : CustomerType.NewCustomer;
         }
     }

@@ -63,6 +63,6 @@ namespace Intuit.Dalvevik.Wte.UseCase.TaxReturn
         public const string TransferFailed = "The transfer of your return could not be completed.";
         public const string TransferFailedPathContainsBadCharacters = "The file {0} can't be transferred because its path contains characters that are not supported. Move or rename the file and try again.";
         public const string OpenDialogTitle = "Open Tax Return to Transfer";
-        public const string DefaultTransferExtension = "TurboTax Files (*.tax2022)|*.tax2022";
+        public const string DefaultTransferExtension = "Tax Files (*.tax2022)|*.tax2022";
     }
 }

@@ -11,12 +11,12 @@ namespace Intuit.Dalvevik.Wte.Service.Startup.WPF
     {
         public Windows7Sp1NotSupportedView()
         {
-            Title = "TurboTax";
+            Title = "Tax Return";
             SizeToContent = SizeToContent.WidthAndHeight;
             var ok = new Button { Content = "OK", IsDefault = true, Width = 75, Margin = new Thickness(0, 10, 0, 0) };
             ok.Click += (s, e) => DialogResult = true;
             var panel = new StackPanel { Margin = new Thickness(10) };
-            panel.Children.Add(new TextBlock { Text = "This version of Windows is no longer supported. Please update Windows to keep using TurboTax." });
+            panel.Children.Add(new TextBlock { Text = "This version of Windows is no longer supported. Please update Windows to keep using this program." });
             panel.Children.Add(ok);
             Content = panel;
         }
@@ -45,7 +45,7 @@ namespace Intuit.Dalvevik.Wte.Service.Startup.WPF
     {
         public ActivationWFView(ActivationViewModel viewModel)
         {
-            Title = "Activate TurboTax";
+            Title = "Activate";
             SizeToContent = SizeToContent.WidthAndHeight;
             var code = new TextBox { Width = 260, Margin = new Thickness(0, 5, 0, 5) };
             var message = new TextBlock();
