@@ -19,19 +19,17 @@ namespace Intuit.Jalrato.Map.Features.Reporter
 			Initialize();
 		}
 
-		// Not serialized, as Mono cannot serialize an OperatingSystem; a copy reads the version of
-		// this machine, which is the one the report describes.
-		[NonSerialized]
-		private OperatingSystem mOperatingSystemVersion;
-
+		/// <summary>
+		/// The version of this machine, which is the one the report describes. It is read each time
+		/// rather than kept, as Mono cannot serialize an OperatingSystem.
+		/// </summary>
 		public OperatingSystem OperatingSystemVersion
 		{
-			get { return mOperatingSystemVersion ?? Environment.OSVersion; }
+			get { return Environment.OSVersion; }
 		}
 
 		protected override void CollectData(params object[] initializationArgs)
 		{
-			mOperatingSystemVersion = Environment.OSVersion;
 			AddNameValuePair("OperatingSystemName", OperatingSystemVersion.VersionString);
 			AddNameValuePair("MachineName", Environment.MachineName);
 			AddNameValuePair("CLRVersion", Environment.Version);

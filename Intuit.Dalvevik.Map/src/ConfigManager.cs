@@ -107,7 +107,6 @@ namespace Intuit.Dalvevik.Map
             }
             lock (ourConfigurations)
             {
-                ourConfigurations[name] = fileConfiguration;
                 fileConfiguration.Save();
             }
         }

@@ -23,7 +23,7 @@ namespace ReportServer
 		public class FeedbackReport
 		{
 			public long Id;
-			public string ErrorCode, Message, ProductName, ProductVersion, SubProductName, ProductRelease, NotificationEmail;
+			public string ErrorCode, Message, NotificationEmail;
 			public Dictionary<string, string> CustomData = new Dictionary<string, string>();
 			public byte[] Zip;
 			public string[] ZipEntries;
@@ -238,9 +238,7 @@ namespace ReportServer
 			FeedbackReport report = new FeedbackReport
 			{
 				ErrorCode = Text(rq, "ReportInfo/ErrorCode"), Message = Text(rq, "ReportInfo/Message"),
-				NotificationEmail = Text(rq, "ReportInfo/NotificationEmail"), ProductName = Text(rq, "ProductInfo/ProductName"),
-				ProductVersion = Text(rq, "ProductInfo/ProductVersion"), SubProductName = Text(rq, "ProductInfo/SubProductName"),
-				ProductRelease = Text(rq, "ProductInfo/ProductRelease")
+				NotificationEmail = Text(rq, "ReportInfo/NotificationEmail")
 			};
 			foreach (XmlNode field in rq.SelectNodes("CustomData/CustomField"))
 			{

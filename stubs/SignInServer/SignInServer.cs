@@ -404,11 +404,11 @@ namespace SignInServer
 
         private string IdToken(string subject, string clientId)
         {
-            Func<string, string> encode = text => Convert.ToBase64String(Encoding.UTF8.GetBytes(text)).TrimEnd('=').Replace('+', '-').Replace('/', '_');
-            var unsigned = encode("{\"alg\":\"HS256\",\"typ\":\"JWT\"}") + "." + encode(JsonConvert.SerializeObject(new { sub = subject, aud = clientId, iss = BaseUrl.AbsoluteUri }));
+            Func<byte[], string> encode = bytes => Convert.ToBase64String(bytes).TrimEnd('=').Replace('+', '-').Replace('/', '_');
+            var unsigned = encode(Encoding.UTF8.GetBytes("{\"alg\":\"HS256\",\"typ\":\"JWT\"}")) + "." + encode(Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(new { sub = subject, aud = clientId, iss = BaseUrl.AbsoluteUri })));
             using (var hmac = new HMACSHA256(Encoding.UTF8.GetBytes(mClients[clientId])))
             {
-                return unsigned + "." + Convert.ToBase64String(hmac.ComputeHash(Encoding.ASCII.GetBytes(unsigned))).TrimEnd('=').Replace('+', '-').Replace('/', '_');
+                return unsigned + "." + encode(hmac.ComputeHash(Encoding.ASCII.GetBytes(unsigned)));
             }
         }
 

@@ -53,8 +53,3 @@ unsigned int MsiExtractPatchXMLData(const char *path, unsigned int reserved, cha
     free(data);
     return result;
 }
-
-unsigned int MsiExtractPatchXMLDataA(const char *path, unsigned int reserved, char *xml, unsigned int *pcch)
-{
-    return MsiExtractPatchXMLData(path, reserved, xml, pcch);
-}

@@ -1,7 +1,6 @@
 using System;
 using System.Net;
 using System.Net.Http;
-using System.Net.Http.Headers;
 using System.Threading.Tasks;
 using Intuit.Jalrato.Authorization;
 using Xunit;
@@ -21,11 +20,6 @@ namespace Intuit.Jalrato.Authorization.Tests
             mFixture = fixture;
         }
 
-        private static async Task<string> AccessTokenAsync(AuthorizationClient client)
-        {
-            return (await client.CheckAuthorizationAsync()).AuthenticationHeaderValue.Parameter;
-        }
-
         private static WebHeaderCollection Challenge(string wwwAuthenticate)
         {
             return new WebHeaderCollection { { "WWW-Authenticate", wwwAuthenticate } };
@@ -36,18 +30,13 @@ namespace Intuit.Jalrato.Authorization.Tests
         {
             var client = SignInFixture.NewClient();
             await SignInFixture.SignInAsync(client);
-            var token = await AccessTokenAsync(client);
-            HttpResponseMessage rejected;
-            using (var http = new HttpClient())
-            {
-                http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", "not-a-token");
-                rejected = await http.PostAsync(new Uri(mFixture.Server.BaseUrl, "graphql"), new StringContent("{}"));
-            }
+            var token = await SignInFixture.AccessTokenAsync(client);
+            var rejected = await mFixture.QueryIdentityAsync("not-a-token");
 
             var error = await Assert.ThrowsAnyAsync<AuthorizationException>(() => client.EnsureAuthorizationSuccessAsync(rejected));
 
             Assert.Contains("invalid_token", error.Message);
-            Assert.NotEqual(token, await AccessTokenAsync(client));
+            Assert.NotEqual(token, await SignInFixture.AccessTokenAsync(client));
             await client.EnsureAuthorizationSuccessAsync(new HttpResponseMessage(HttpStatusCode.OK));
         }
 
@@ -67,18 +56,18 @@ namespace Intuit.Jalrato.Authorization.Tests
         {
             var client = SignInFixture.NewClient();
             await SignInFixture.SignInAsync(client);
-            var token = await AccessTokenAsync(client);
+            var token = await SignInFixture.AccessTokenAsync(client);
 
             // 400 invalid_request keeps the token; a Basic first challenge touches nothing.
             await Assert.ThrowsAnyAsync<AuthorizationException>(() => client.HandleAuthorizationFailureResponseAsync(HttpStatusCode.BadRequest, Challenge("Bearer error=\"invalid_request\"")));
             await Assert.ThrowsAnyAsync<AuthorizationException>(() => client.HandleAuthorizationFailureResponseAsync(HttpStatusCode.Unauthorized, Challenge("Basic realm=\"x\", Bearer error=\"invalid_token\"")));
-            Assert.Equal(token, await AccessTokenAsync(client));
+            Assert.Equal(token, await SignInFixture.AccessTokenAsync(client));
 
             // Quoted values may hold commas and escaped quotes.
             var error = await Assert.ThrowsAnyAsync<AuthorizationException>(() => client.HandleAuthorizationFailureResponseAsync(
                 HttpStatusCode.Unauthorized, Challenge("Bearer realm=\"Intuit\", error=\"invalid_token\", error_description=\"expired, \\\"really\\\"\"")));
             Assert.Equal("Error: 'invalid_token', Description: 'expired, \"really\"'", error.Message);
-            Assert.NotEqual(token, await AccessTokenAsync(client));
+            Assert.NotEqual(token, await SignInFixture.AccessTokenAsync(client));
         }
 
         [Fact]

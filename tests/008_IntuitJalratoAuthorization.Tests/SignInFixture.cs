@@ -2,6 +2,7 @@ using System;
 using System.Configuration;
 using System.Globalization;
 using System.Net.Http;
+using System.Net.Http.Headers;
 using System.Threading.Tasks;
 using Intuit.Jalrato.Authorization;
 using Xunit;
@@ -66,6 +67,25 @@ namespace Intuit.Jalrato.Authorization.Tests
         {
             var redirect = await FillInSignInPageAsync(client, "username=" + Uri.EscapeDataString(Username) + "&password=" + Uri.EscapeDataString(Password) + "&remember_me=on");
             return await client.SignInWithWebAuthorizationResponseAsync(redirect);
+        }
+
+        public static async Task<string> AccessTokenAsync(AuthorizationClient client)
+        {
+            var result = await client.CheckAuthorizationAsync();
+            Assert.Equal(AuthorizationState.SignedIn, result.AuthorizationState);
+            return result.AuthenticationHeaderValue.Parameter;
+        }
+
+        /// <summary>
+        /// Asks the identity service with the access token, as a service the client signs in to would.
+        /// </summary>
+        public async Task<HttpResponseMessage> QueryIdentityAsync(string accessToken)
+        {
+            using (var http = new HttpClient())
+            {
+                http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", accessToken);
+                return await http.PostAsync(new Uri(Server.BaseUrl, "graphql"), new StringContent("{}"));
+            }
         }
 
         public void Dispose()

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Reflection;
 using System.Net;
 using System.Net.Http;
-using System.Net.Http.Headers;
 using System.Threading;
 using System.Threading.Tasks;
 using Intuit.Jalrato.Authorization;
@@ -24,22 +23,6 @@ namespace Intuit.Jalrato.Authorization.Tests
         public SignInTests(SignInFixture fixture)
         {
             mFixture = fixture;
-        }
-
-        private async Task<string> AccessTokenAsync(AuthorizationClient client)
-        {
-            var result = await client.CheckAuthorizationAsync();
-            Assert.Equal(AuthorizationState.SignedIn, result.AuthorizationState);
-            return result.AuthenticationHeaderValue.Parameter;
-        }
-
-        private async Task<HttpResponseMessage> QueryIdentityAsync(string accessToken)
-        {
-            using (var http = new HttpClient())
-            {
-                http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", accessToken);
-                return await http.PostAsync(new Uri(mFixture.Server.BaseUrl, "graphql"), new StringContent("{}"));
-            }
         }
 
         /// <summary>
@@ -149,10 +132,10 @@ namespace Intuit.Jalrato.Authorization.Tests
 
             await Task.Delay(1500);
             client.AccessTokenExpirationOverride = null;
-            var refreshed = await AccessTokenAsync(client);
+            var refreshed = await SignInFixture.AccessTokenAsync(client);
 
             Assert.NotEqual(result.AuthenticationHeaderValue.Parameter, refreshed);
-            Assert.Equal(HttpStatusCode.OK, (await QueryIdentityAsync(refreshed)).StatusCode);
+            Assert.Equal(HttpStatusCode.OK, (await mFixture.QueryIdentityAsync(refreshed)).StatusCode);
         }
 
         [Fact]
@@ -160,13 +143,13 @@ namespace Intuit.Jalrato.Authorization.Tests
         {
             var client = SignInFixture.NewClient();
             await SignInFixture.SignInAsync(client);
-            var first = await AccessTokenAsync(client);
+            var first = await SignInFixture.AccessTokenAsync(client);
 
             client.RealmId = "realm-2";
-            var second = await AccessTokenAsync(client);
+            var second = await SignInFixture.AccessTokenAsync(client);
 
             Assert.NotEqual(first, second);
-            Assert.Equal(second, await AccessTokenAsync(client));
+            Assert.Equal(second, await SignInFixture.AccessTokenAsync(client));
         }
 
         [Fact]
@@ -174,11 +157,11 @@ namespace Intuit.Jalrato.Authorization.Tests
         {
             var client = SignInFixture.NewClient();
             await SignInFixture.SignInAsync(client);
-            var before = await AccessTokenAsync(client);
+            var before = await SignInFixture.AccessTokenAsync(client);
 
             await client.RefreshAccessTokenAsync();
 
-            Assert.NotEqual(before, await AccessTokenAsync(client));
+            Assert.NotEqual(before, await SignInFixture.AccessTokenAsync(client));
         }
 
         [Fact]
@@ -186,12 +169,12 @@ namespace Intuit.Jalrato.Authorization.Tests
         {
             var client = SignInFixture.NewClient();
             await SignInFixture.SignInAsync(client);
-            var accessToken = await AccessTokenAsync(client);
+            var accessToken = await SignInFixture.AccessTokenAsync(client);
 
             await client.SignOutAsync();
 
             Assert.Equal(AuthorizationState.SignedOut, await client.GetAuthorizationStateAsync());
-            Assert.Equal(HttpStatusCode.Unauthorized, (await QueryIdentityAsync(accessToken)).StatusCode);
+            Assert.Equal(HttpStatusCode.Unauthorized, (await mFixture.QueryIdentityAsync(accessToken)).StatusCode);
         }
 
         [Fact]
@@ -290,11 +273,11 @@ namespace Intuit.Jalrato.Authorization.Tests
             try
             {
                 await SignInFixture.SignInAsync(client);
-                var rejected = await AccessTokenAsync(client);
+                var rejected = await SignInFixture.AccessTokenAsync(client);
                 await Task.Delay(1500);
                 var hydration = await CallWithWindowHandleAsync<WebSessionHydrationUrlResult>(client, "RetrieveWebSessionHydrationUrlAsync", IntPtr.Zero, new Uri("https://app.example.test/"), null);
                 Assert.NotNull(hydration.HydrationUrl);
-                Assert.NotEqual(rejected, await AccessTokenAsync(client));
+                Assert.NotEqual(rejected, await SignInFixture.AccessTokenAsync(client));
             }
             finally
             {

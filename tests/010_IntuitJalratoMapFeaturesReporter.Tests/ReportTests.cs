@@ -20,7 +20,7 @@ public class ReportTests
 		catch (Exception e) { return e; }
 	}
 
-	static ReportInfo Child(ReportInfo info, string displayName)
+	internal static ReportInfo Child(ReportInfo info, string displayName)
 	{
 		for (ReportInfoEnumerator e = info.GetReportInfos(); e.MoveNext();)
 			if (e.Current.InfoDisplayName == displayName) return e.Current;

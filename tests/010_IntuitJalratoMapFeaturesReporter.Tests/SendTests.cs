@@ -57,7 +57,7 @@ public class FeedbackLoopTests : IDisposable
 
 		Assert.Equal("OK", response.ResponseText);
 		ReportServer.ReportServer.FeedbackReport received = mServer.GetReport(response.ProblemReportId.Value);
-		Assert.Equal(report.ErrorInfo.GetReportInfos().Let(e => { e.MoveNext(); return e.Current.SelectSingleNameValuePairValue("ErrorCode"); }), received.ErrorCode);
+		Assert.Equal(ReportTests.Child(report.ErrorInfo, ErrorInfo.PRIMARYERRORELEMENTNAME).SelectSingleNameValuePairValue("ErrorCode"), received.ErrorCode);
 		Assert.Equal("send me", received.Message);
 		Assert.Equal("a&amp;b@example.com", received.NotificationEmail);
 		Assert.Equal("retail,[null]", received.CustomData["Channel"]);
@@ -75,28 +75,14 @@ public class FeedbackLoopTests : IDisposable
 	{
 		SimpleFeedbackLoopReportSender sender = Sender(new ProblemReport(99, ReportTests.Product()));
 		ConcurrentBag<SendReportProgressStatus> statuses = new ConcurrentBag<SendReportProgressStatus>();
-		SendReportCompletedEventArgs completed = null;
-		ManualResetEvent done = new ManualResetEvent(false);
 		sender.SendReportProgressChanged += (s, e) => statuses.Add(e.Status);
-		sender.SendReportCompleted += (s, e) => { completed = e; done.Set(); };
 
-		sender.SendReportAsync();
+		SendReportCompletedEventArgs completed = Completion.Wait<SendReportCompletedEventArgs>(h => sender.SendReportCompleted += h, sender.SendReportAsync);
 
-		Assert.True(done.WaitOne(30000));
 		Assert.Null(completed.Error);
 		Assert.Equal("99", mServer.GetReport(completed.ProblemReportId.Value).ErrorCode);
 		Thread.Sleep(200);
 		Assert.Subset(new HashSet<SendReportProgressStatus>(statuses), new HashSet<SendReportProgressStatus> { SendReportProgressStatus.Starting, SendReportProgressStatus.ConnectingToServer, SendReportProgressStatus.Sending, SendReportProgressStatus.Completed });
-	}
-
-	CheckForSolutionCompletedEventArgs Check(ReportSender sender)
-	{
-		CheckForSolutionCompletedEventArgs completed = null;
-		ManualResetEvent done = new ManualResetEvent(false);
-		sender.CheckForSolutionCompleted += (s, e) => { completed = e; done.Set(); };
-		sender.CheckForSolutionAsync();
-		Assert.True(done.WaitOne(30000));
-		return completed;
 	}
 
 	[Fact]
@@ -106,7 +92,7 @@ public class FeedbackLoopTests : IDisposable
 		mServer.AddSolution("4711", "http://help.example/4711", true, false);
 		SimpleFeedbackLoopReportSender sender = Sender(report);
 
-		CheckForSolutionCompletedEventArgs result = Check(sender);
+		CheckForSolutionCompletedEventArgs result = Completion.Check(sender);
 
 		Assert.Equal(new Uri("http://help.example/4711"), result.SolutionUri);
 		Assert.True(result.IsDefaultSolution);
@@ -114,7 +100,7 @@ public class FeedbackLoopTests : IDisposable
 		Assert.Equal(result.ProblemReportId, sender.SendReport().ProblemReportId);
 		Assert.Null(mServer.GetReport(result.ProblemReportId.Value + 1));
 
-		CheckForSolutionCompletedEventArgs none = Check(Sender(new ProblemReport(1, ReportTests.Product())));
+		CheckForSolutionCompletedEventArgs none = Completion.Check(Sender(new ProblemReport(1, ReportTests.Product())));
 		Assert.Null(none.SolutionUri);
 		Assert.True(none.CollectMoreDiagnostics);
 	}
@@ -154,7 +140,7 @@ public class FeedbackLoopTests : IDisposable
 	public void AnUploadTheServerRejectsIsHandedBackAsItsText()
 	{
 		SimpleFeedbackLoopReportSender sender = Sender(new ProblemReport(5, ReportTests.Product()));
-		Check(sender);
+		Completion.Check(sender);
 		ReportServer.ReportServer restarted = new ReportServer.ReportServer();
 		mServer.Stop();
 		restarted.Start(mServer.Port);
@@ -167,9 +153,23 @@ public class FeedbackLoopTests : IDisposable
 	}
 }
 
-static class Extensions
+static class Completion
 {
-	public static TResult Let<T, TResult>(this T value, Func<T, TResult> f) { return f(value); }
+	/// <summary>Starts an asynchronous call and waits for its completion event.</summary>
+	internal static T Wait<T>(Action<EventHandler<T>> subscribe, Action start) where T : EventArgs
+	{
+		T result = null;
+		ManualResetEvent done = new ManualResetEvent(false);
+		subscribe((s, e) => { result = e; done.Set(); });
+		start();
+		Assert.True(done.WaitOne(30000));
+		return result;
+	}
+
+	internal static CheckForSolutionCompletedEventArgs Check(ReportSender sender)
+	{
+		return Wait<CheckForSolutionCompletedEventArgs>(h => sender.CheckForSolutionCompleted += h, sender.CheckForSolutionAsync);
+	}
 }
 
 public class QuickBaseTests : IDisposable
@@ -207,16 +207,6 @@ public class QuickBaseTests : IDisposable
 		return new QuickBaseReportSender(report) { QuickBaseVirtualHost = mServer.QuickBaseHost, ApplicationId = mApplicationId, UserName = "reporter", UserPassword = "secret" };
 	}
 
-	static T Wait<T>(Action<EventHandler<T>> subscribe, Action start) where T : EventArgs
-	{
-		T result = null;
-		ManualResetEvent done = new ManualResetEvent(false);
-		subscribe((s, e) => { result = e; done.Set(); });
-		start();
-		Assert.True(done.WaitOne(30000));
-		return result;
-	}
-
 	[Fact]
 	public void CheckPicksTheClosestSolutionAndSendAttachesTheZipToTheSameRecord()
 	{
@@ -228,14 +218,14 @@ public class QuickBaseTests : IDisposable
 		QuickBaseReportSender sender = Sender(report);
 		sender.UserComments = "it broke";
 
-		CheckForSolutionCompletedEventArgs check = Wait<CheckForSolutionCompletedEventArgs>(h => sender.CheckForSolutionCompleted += h, sender.CheckForSolutionAsync);
+		CheckForSolutionCompletedEventArgs check = Completion.Check(sender);
 
 		Assert.Null(check.Error);
 		Assert.Equal(new Uri("http://help.example/desktop"), check.SolutionUri);
 		Assert.False(check.IsDefaultSolution);
 		Assert.Equal(1, check.ProblemReportId);
 
-		SendReportCompletedEventArgs sent = Wait<SendReportCompletedEventArgs>(h => sender.SendReportCompleted += h, sender.SendReportAsync);
+		SendReportCompletedEventArgs sent = Completion.Wait<SendReportCompletedEventArgs>(h => sender.SendReportCompleted += h, sender.SendReportAsync);
 
 		Assert.Null(sent.Error);
 		Assert.Equal(1, sent.ProblemReportId);
@@ -253,7 +243,7 @@ public class QuickBaseTests : IDisposable
 		AddSolution("", "", "", true, "http://help.example/default");
 		QuickBaseReportSender sender = Sender(new ProblemReport(77, ReportTests.Product()));
 
-		CheckForSolutionCompletedEventArgs check = Wait<CheckForSolutionCompletedEventArgs>(h => sender.CheckForSolutionCompleted += h, sender.CheckForSolutionAsync);
+		CheckForSolutionCompletedEventArgs check = Completion.Check(sender);
 
 		Assert.Equal(new Uri("http://help.example/default"), check.SolutionUri);
 		Assert.True(check.IsDefaultSolution);
@@ -265,7 +255,7 @@ public class QuickBaseTests : IDisposable
 		QuickBaseReportSender sender = Sender(new ProblemReport(1, ReportTests.Product()));
 		sender.UserPassword = "wrong";
 
-		CheckForSolutionCompletedEventArgs check = Wait<CheckForSolutionCompletedEventArgs>(h => sender.CheckForSolutionCompleted += h, sender.CheckForSolutionAsync);
+		CheckForSolutionCompletedEventArgs check = Completion.Check(sender);
 
 		Assert.IsType<ReporterException>(check.Error);
 		Assert.Contains("User not authorized", check.Error.Message);

@@ -1,6 +1,5 @@
 using System;
-using System.Security.Cryptography;
-using System.Text;
+using Intuit.Dalvevik.Wte.Service.Security;
 
 namespace Intuit.Dalvevik.Wte.Service.MachineIdentification
 {
@@ -13,11 +12,8 @@ namespace Intuit.Dalvevik.Wte.Service.MachineIdentification
 
         private static string Compute()
         {
-            using (var sha = SHA256.Create())
-            {
-                byte[] hash = sha.ComputeHash(Encoding.UTF8.GetBytes(Environment.MachineName + "|" + Environment.UserDomainName));
-                return BitConverter.ToString(hash, 0, 16).Replace("-", string.Empty);
-            }
+            byte[] hash = Encryption.SHA256Hashing(Environment.MachineName + "|" + Environment.UserDomainName);
+            return BitConverter.ToString(hash, 0, 16).Replace("-", string.Empty);
         }
     }
 }

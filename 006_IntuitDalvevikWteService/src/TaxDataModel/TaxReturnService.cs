@@ -19,14 +19,12 @@ namespace Intuit.Dalvevik.Wte.Service.TaxDataModel
     /// <summary>
     /// What a transfer of last year's return into the active return needs.
     /// </summary>
-    public class TransferTaxReturnProjectContext
+    public class TransferTaxReturnProjectContext : TaxReturnProjectContext
     {
-        public TransferTaxReturnProjectContext(TaxReturnProject taxReturnProject)
+        public TransferTaxReturnProjectContext(TaxReturnProject taxReturnProject) : base(taxReturnProject)
         {
-            TaxReturnProject = taxReturnProject;
         }
 
-        public TaxReturnProject TaxReturnProject { get; }
         public string FileNameToTransfer { get; set; }
         public bool TransferYearOverYear { get; set; }
         public AuthenticationCredentialsData Credentials { get; set; }

@@ -5,6 +5,5 @@ namespace Intuit.Dalvevik.Map.ViewModel
     /// </summary>
     public class ViewExecutionContext
     {
-        public object View { get; set; }
     }
 }

@@ -41,8 +41,7 @@ namespace Intuit.Dalvevik.Map.Win32
             }
             else
             {
-                int end = start + 1;
-                while (end < lines.Count && !lines[end].TrimStart().StartsWith("[")) end++;
+                int end = SectionEnd(lines, start);
                 int found = FindKey(lines, start + 1, end, key);
                 if (found >= 0)
                 {
@@ -64,15 +63,23 @@ namespace Intuit.Dalvevik.Map.Win32
             var lines = File.ReadAllLines(fileName).ToList();
             int start = FindSection(lines, section);
             if (start < 0) return null;
-            int end = start + 1;
-            while (end < lines.Count && !lines[end].TrimStart().StartsWith("[")) end++;
-            int found = FindKey(lines, start + 1, end, key);
+            int found = FindKey(lines, start + 1, SectionEnd(lines, start), key);
             return found < 0 ? null : lines[found].Substring(lines[found].IndexOf('=') + 1).Trim();
         }
 
         private static int FindSection(List<string> lines, string section)
         {
             return lines.FindIndex(l => l.Trim().Equals("[" + section + "]", StringComparison.OrdinalIgnoreCase));
+        }
+
+        /// <summary>
+        /// The index just past the section that starts at start: the next section's header or the end.
+        /// </summary>
+        private static int SectionEnd(List<string> lines, int start)
+        {
+            int end = start + 1;
+            while (end < lines.Count && !lines[end].TrimStart().StartsWith("[")) end++;
+            return end;
         }
 
         private static int FindKey(List<string> lines, int start, int end, string key)

@@ -76,7 +76,6 @@ namespace java.lang
 		public static int instancehelper_indexOf(string s, string t) => s.IndexOf(t, global::System.StringComparison.Ordinal);
 		public static int instancehelper_indexOf(string s, string t, int from) => from >= s.Length ? (t.Length == 0 ? s.Length : -1) : s.IndexOf(t, global::System.Math.Max(from, 0), global::System.StringComparison.Ordinal);
 		public static int instancehelper_lastIndexOf(string s, string t) => s.LastIndexOf(t, global::System.StringComparison.Ordinal);
-		public static string instancehelper_substring(string s, int begin) => s.Substring(begin);
 		public static string instancehelper_substring(string s, int begin, int end)
 		{
 			if (begin < 0 || end > s.Length || begin > end) throw new StringIndexOutOfBoundsException("begin " + begin + ", end " + end + ", length " + s.Length);
@@ -217,10 +216,7 @@ namespace java.lang
 	public abstract class Enum : Object
 	{
 		private readonly string enumName;
-		private readonly int enumOrdinal;
-		protected Enum(string name, int ordinal) { enumName = name; enumOrdinal = ordinal; }
-		public string name() => enumName;
-		public int ordinal() => enumOrdinal;
+		protected Enum(string name, int ordinal) { enumName = name; }
 		public override string toString() => enumName;
 
 		public static Enum valueOf(Class enumType, string name)

@@ -33,7 +33,6 @@ namespace java.util
 
 	public interface Map
 	{
-		int size();
 		object get(object key);
 		object put(object key, object value);
 		bool containsKey(object key);
@@ -60,8 +59,6 @@ namespace java.util
 		public global::java.util.stream.Stream stream() => new global::java.util.stream.Stream(items());
 		IEnumerator IEnumerable.GetEnumerator() => new List<object>(items()).GetEnumerator();
 		public override string toString() { var parts = new List<string>(); foreach (var e in items()) parts.Add(str(e)); return "[" + string.Join(", ", parts) + "]"; }
-		private static bool eq(object a, object b) => a == null ? b == null : a.Equals(b);
-		private static string str(object o) => o == null ? "null" : o is bool b ? (b ? "true" : "false") : o.ToString();
 	}
 
 	internal sealed class EnumeratorIterator : Iterator
@@ -174,7 +171,6 @@ namespace java.util
 	public class TreeMap : Object, NavigableMap
 	{
 		private readonly SortedDictionary<object, object> map = new SortedDictionary<object, object>(Comparer<object>.Create((a, b) => ((global::java.lang.Comparable)a).compareTo(b)));
-		public int size() => map.Count;
 		public object get(object key) => map.TryGetValue(key, out var v) ? v : null;
 		public object put(object key, object value) { map.TryGetValue(key, out var old); map[key] = value; return old; }
 		public bool containsKey(object key) => map.ContainsKey(key);
@@ -210,13 +206,7 @@ namespace java.util
 	public static class Arrays
 	{
 		public static List asList(params object[] a) => new ArrayList(a);
-		public static string toString(object[] a)
-		{
-			if (a == null) return "null";
-			var parts = new string[a.Length];
-			for (int i = 0; i < a.Length; i++) parts[i] = a[i] == null ? "null" : a[i].ToString();
-			return "[" + string.Join(", ", parts) + "]";
-		}
+		public static string toString(object[] a) => a == null ? "null" : new ArrayList(a).toString();
 	}
 
 	public class NoSuchElementException : global::java.lang.RuntimeException { }
@@ -349,7 +339,6 @@ namespace java.util.regex
 			current = current == null ? regex.Match(input) : current.NextMatch();
 			return current.Success;
 		}
-		public string group() => group(0);
 		public string group(int group)
 		{
 			if (current == null || !current.Success) throw new global::java.lang.IllegalStateException("No match found");

@@ -17,7 +17,6 @@ namespace javax.xml.@namespace
 			this.prefix = prefix ?? "";
 		}
 		public string getLocalPart() => localPart;
-		public string getNamespaceURI() => namespaceURI;
 		public string getPrefix() => prefix;
 		public override bool equals(object o) => o is QName q && q.namespaceURI == namespaceURI && q.localPart == localPart;
 		public override int hashCode() => hash(namespaceURI) ^ hash(localPart);

@@ -100,7 +100,6 @@ namespace org.slf4j
 		private readonly string name;
 		internal Logger(string name) { this.name = name; }
 
-		public void debug(string format, params object[] args) => log(1, format, args);
 		public void info(string format, params object[] args) => log(2, format, args);
 		public void warn(string format, params object[] args) => log(3, format, args);
 		public void error(string format, params object[] args) => log(4, format, args);
@@ -140,7 +139,7 @@ namespace org.slf4j
 				int i = format.IndexOf("{}", pos, System.StringComparison.Ordinal);
 				if (i < 0 || next >= count) break;
 				if (i > 0 && format[i - 1] == '\\') { sb.Append(format, pos, i - 1 - pos).Append("{}"); pos = i + 2; continue; }
-				sb.Append(format, pos, i - pos).Append(args[next] == null ? "null" : args[next] is bool b ? (b ? "true" : "false") : args[next].ToString());
+				sb.Append(format, pos, i - pos).Append(global::java.lang.Object.str(args[next]));
 				next++;
 				pos = i + 2;
 			}

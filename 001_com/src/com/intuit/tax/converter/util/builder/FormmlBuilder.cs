@@ -174,21 +174,17 @@ namespace com.intuit.tax.converter.util.builder
 		}
 
 		/// <summary>
-		/// SET and GET are the FormML operations, PUT and POST the doOrchestration methods that
-		/// set data; only GET asks for values instead of writing them.
+		/// PUT and POST are the doOrchestration methods that set data; GET asks for values instead
+		/// of writing them.
 		/// </summary>
 		[Serializable]
 		[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 		[Signature("Ljava/lang/Enum<Lcom/intuit/tax/converter/util/builder/FormmlBuilder$TsiRequestType;>;")]
 		public sealed class TsiRequestType : java.lang.Enum
 		{
-			private static TsiRequestType[] allValues;
-
 			private TsiRequestType(string name, int ordinal) : base(name, ordinal)
 			{
 			}
-
-			public static TsiRequestType SET { [HideFromJava] get; private set; }
 
 			public static TsiRequestType GET { [HideFromJava] get; private set; }
 
@@ -196,23 +192,11 @@ namespace com.intuit.tax.converter.util.builder
 
 			public static TsiRequestType POST { [HideFromJava] get; private set; }
 
-			public static TsiRequestType[] values()
-			{
-				return (TsiRequestType[])allValues.Clone();
-			}
-
-			public static TsiRequestType valueOf(string name)
-			{
-				return (TsiRequestType)java.lang.Enum.valueOf(ClassLiteral<TsiRequestType>.Value, name);
-			}
-
 			static TsiRequestType()
 			{
-				SET = new TsiRequestType("SET", 0);
-				GET = new TsiRequestType("GET", 1);
-				PUT = new TsiRequestType("PUT", 2);
-				POST = new TsiRequestType("POST", 3);
-				allValues = new TsiRequestType[] { SET, GET, PUT, POST };
+				GET = new TsiRequestType("GET", 0);
+				PUT = new TsiRequestType("PUT", 1);
+				POST = new TsiRequestType("POST", 2);
 			}
 		}
 	}
