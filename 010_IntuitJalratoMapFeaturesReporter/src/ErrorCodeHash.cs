@@ -6,9 +6,10 @@ using System.Text;
 namespace Intuit.Jalrato.Map.Features.Reporter
 {
 	/// <summary>
-	/// A stable error code for an exception: a hash of the exception types of the chain, the
-	/// methods of the outer stack trace (no line numbers) and the product name and version, so
-	/// the same failure in the same product gives the same positive code on every machine.
+	/// A stable error code for an exception: a hash of the exception types of the chain and the
+	/// methods of the outer stack trace (no line numbers), so the same failure gives the same
+	/// positive code on every machine. The product is not hashed: the report's code, the code of
+	/// its error info (sent to the feedback loop) and ProblemReport.GetErrorCode agree.
 	/// </summary>
 	internal static class ErrorCodeHash
 	{
@@ -29,10 +30,6 @@ namespace Intuit.Jalrato.Map.Features.Reporter
 						text.Append(frame.GetMethod().DeclaringType).Append('.').Append(frame.GetMethod().Name).Append('|');
 					}
 				}
-			}
-			if (productInfo != null)
-			{
-				text.Append(productInfo.ProductName).Append('|').Append(productInfo.ProductVersion);
 			}
 			using (MD5 md5 = MD5.Create())
 			{

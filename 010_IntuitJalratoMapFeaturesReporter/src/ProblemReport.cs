@@ -37,8 +37,7 @@ namespace Intuit.Jalrato.Map.Features.Reporter
 			}
 
 		/// <summary>
-		/// The error code is hashed from the exception and product, so the same failure in the same
-		/// product yields the same code.
+		/// The error code is hashed from the exception, so the same failure yields the same code.
 		/// </summary>
 		public ProblemReport(Exception exception, ProductInfo productInfo) : base("ProblemReport")
 			{
@@ -195,8 +194,7 @@ namespace Intuit.Jalrato.Map.Features.Reporter
 		}
 
 		/// <summary>
-		/// Hashes with no product info, so the result can differ from the ErrorCode of a report
-		/// built from the same exception.
+		/// The ErrorCode of a report built from this exception.
 		/// </summary>
 		public static long GetErrorCode(Exception exception)
 		{

@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using System.Globalization;
 using System.Net.Http;
 using System.Text;
@@ -9,30 +8,34 @@ using Intuit.Jalrato.Authorization;
 namespace SignIn
 {
     /// <summary>
-    /// Starts the sign-in stand-in at the address App.config gives, signs a user in through the
-    /// web sign-in page (doing what the embedded browser does) and prints the resulting state.
+    /// Signs a user in through the web sign-in page of the sign-in service that App.config points
+    /// at (the stand-in, started on its own), doing what the embedded browser does, and prints the
+    /// resulting state, or the refusal when the page comes back without a redirect.
     /// </summary>
     public static class Program
     {
-        public static async Task Main(string[] args)
+        public static async Task<int> Main(string[] args)
         {
             var username = args.Length > 0 ? args[0] : "pat@example.test";
             var password = args.Length > 1 ? args[1] : "correct horse";
             // The request headers name the country of the current culture, which needs a specific one.
             CultureInfo.DefaultThreadCurrentCulture = CultureInfo.CurrentCulture = new CultureInfo("en-US");
 
-            var server = new SignInServer.SignInServer();
-            server.Start(new Uri(ConfigurationManager.AppSettings["Intuit.Jalrato.Authorization.ServiceBaseUrl"]).Port);
-            server.AddUser(username, password);
             var client = new AuthorizationClient(DataStorageScope.User, IdentityEnvironment.Production, "example-app", "example-asset", IntuitAppGroups.TurboTaxDesktop);
             try
             {
                 var signInPage = await client.CreateWebSignInRequestAsync(false, null);
-                Uri redirect;
+                HttpResponseMessage page;
                 using (var browser = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false }))
                 {
                     var form = "username=" + Uri.EscapeDataString(username) + "&password=" + Uri.EscapeDataString(password);
-                    redirect = (await browser.PostAsync(signInPage, new StringContent(form, Encoding.UTF8, "application/x-www-form-urlencoded"))).Headers.Location;
+                    page = await browser.PostAsync(signInPage, new StringContent(form, Encoding.UTF8, "application/x-www-form-urlencoded"));
+                }
+                var redirect = page.Headers.Location;
+                if (redirect == null)
+                {
+                    Console.WriteLine("Sign-in refused: the sign-in page came back (" + (int)page.StatusCode + ") without a redirect; wrong user ID or password.");
+                    return 1;
                 }
                 var result = await client.SignInWithWebAuthorizationResponseAsync(redirect);
 
@@ -44,11 +47,11 @@ namespace SignIn
 
                 await client.SignOutAsync();
                 Console.WriteLine("After sign-out:    " + await client.GetAuthorizationStateAsync());
+                return 0;
             }
             finally
             {
                 await client.DeleteAllDataAsync();
-                server.Stop();
             }
         }
     }

@@ -52,13 +52,36 @@ namespace ReportServer
 		/// <summary>Each reply waits this long first, to try a client's timeout.</summary>
 		public TimeSpan ReplyDelay { get; set; }
 
+		/// <summary>
+		/// ReportServer.exe [port] [solutions file] [QuickBase user] [password]. Each line of the
+		/// solutions file is "error-code solution-URL", for both services. A QuickBase user gets an
+		/// application with the tables that QuickBaseReportSender finds: problem reports and solutions.
+		/// </summary>
 		public static void Main(string[] args)
 		{
 			ReportServer server = new ReportServer();
 			server.Start(args.Length > 0 ? int.Parse(args[0], CultureInfo.InvariantCulture) : 8095);
-			Console.WriteLine("Feedback loop: " + server.FeedbackLoopUri + "  QuickBase: " + server.QuickBaseHost + "  (Enter stops)");
-			Console.ReadLine();
-			server.Stop();
+			Table solutions = null;
+			if (args.Length > 3)
+			{
+				server.AddQuickBaseUser(args[2], args[3]);
+				string applicationId = server.CreateQuickBaseApplication("Problem reporting");
+				server.CreateQuickBaseTable(applicationId, "Problem reports", "Report:file", "Report Source", "Product Name", "Version", "Sub Product Name",
+					"Release", "Error Code", "Message", "Email Address", "User Comments", "Operating System", "Computer Name", "Process Name");
+				solutions = server.mTables[server.CreateQuickBaseTable(applicationId, "Solutions", "Error Code", "Solution URI", "Collect More Diagnostics:checkbox",
+					"Default Solution:checkbox", "Product Name", "Version", "Sub Product Name", "Release")];
+				Console.WriteLine("QuickBase application " + applicationId + " for user " + args[2]);
+			}
+			foreach (string line in args.Length > 1 ? File.ReadAllLines(args[1]) : new string[0])
+			{
+				string[] solution = line.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
+				if (solution.Length < 2) continue;
+				server.AddSolution(solution[0], solution[1], false, true);
+				// Fields 6, 7 and 8 of the solutions table: error code, solution URI, collect more diagnostics.
+				if (solutions != null) lock (server.mLock) solutions.Records.Add(new Dictionary<int, string> { { 3, (solutions.Records.Count + 1).ToString(CultureInfo.InvariantCulture) }, { 6, solution[0] }, { 7, solution[1] }, { 8, "1" } });
+			}
+			Console.WriteLine("Feedback loop: " + server.FeedbackLoopUri + "  QuickBase: " + server.QuickBaseHost);
+			Thread.Sleep(Timeout.Infinite);
 		}
 
 		/// <summary>Port 0 picks a free port.</summary>

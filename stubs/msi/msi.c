@@ -1,5 +1,6 @@
 /* Stand-in for Windows Installer's msi.dll (built as libmsi.so for Mono): MsiExtractPatchXMLData
-   returns the <MsiPatch> XML that a patch file holds. */
+   returns the <MsiPatch> XML that a patch file holds, found anywhere in the (binary) file. */
+#define _GNU_SOURCE
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
@@ -30,8 +31,8 @@ unsigned int MsiExtractPatchXMLData(const char *path, unsigned int reserved, cha
     fclose(file);
     data[size] = '\0';
 
-    start = strstr(data, "<MsiPatch");
-    end = start ? strstr(start, "</MsiPatch>") : NULL;
+    start = memmem(data, size, "<MsiPatch", strlen("<MsiPatch"));
+    end = start ? memmem(start, data + size - start, "</MsiPatch>", strlen("</MsiPatch>")) : NULL;
     if (end == NULL)
     {
         free(data);

@@ -42,17 +42,22 @@ public class ResponseTests
 		split.addRequestResponse(tke);
 		split.addRequestResponse(tsi);
 		tke.setSuccessResponse(EngineResponse("req-1", "<Partitions><Partition uuid=\"part-1\"></Partition></Partitions>"));
-		tsi.setSuccessResponse("<FormML><formset id=\"S2024US1040PER\" uuid=\"R\"><form id=\"D1099BWK\" uuid=\"pp-1\"><form id=\"D99OFLOW\" uuid=\"part-1\"><table id=\"TQUICK\"><row uuid=\"sale-1\"><field id=\"TDESC\"><value>100 sh XYZ</value></field></row></table></form></form></formset></FormML>");
+		// A split reply: the known partition between two new ones, one with a sale, one with a transaction result.
+		tsi.setSuccessResponse("<FormML><formset id=\"S2024US1040PER\" uuid=\"R\"><form id=\"D1099BWK\" uuid=\"pp-1\"><form id=\"D99OFLOW\" uuid=\"part-2\"><table id=\"TQUICK\"><row uuid=\"sale-2\"><field id=\"TDESC\"><value>5 sh ABC</value></field></row></table></form>" +
+			"<form id=\"D99OFLOW\" uuid=\"part-1\"><table id=\"TQUICK\"><row uuid=\"sale-1\"><field id=\"TDESC\"><value>100 sh XYZ</value></field></row></table></form>" +
+			"<form id=\"D99OFLOW\" uuid=\"part-3\"><table id=\"RQUICK\"><row uuid=\"result-3\"><field id=\"RNUM\"><value>3</value></field></row></table></form></form></formset></FormML>");
 
-		Assert.Equal("<doOrchestration xmlns=\"http://dalvevik.intuit.com/tax/response\">" + StaxUtility.extractRequest(EngineResponse("req-1", "<Partitions><Partition uuid=\"part-1\">" + Sales + "</Partition></Partitions>")) + "</doOrchestration>", split.buildResponse());
+		string newPartitions = "<Partition uuid=\"part-2\">" + Sales.Replace("sale-1", "sale-2").Replace("100 sh XYZ", "5 sh ABC") + "</Partition><Partition uuid=\"part-3\"><TransactionResults uuid=\"result-3\"><ResultTransactionNumber>3</ResultTransactionNumber></TransactionResults></Partition>";
+		Assert.Equal("<doOrchestration xmlns=\"http://dalvevik.intuit.com/tax/response\">" + StaxUtility.extractRequest(EngineResponse("req-1", "<Partitions>" + newPartitions + "<Partition uuid=\"part-1\">" + Sales + "</Partition></Partitions>")) + "</doOrchestration>", split.buildResponse());
 	}
 
 	[Fact]
 	public void MergePlacesNewPartitionsAndMissingPartitionsBlocks()
 	{
 		string newPartition = "<Partition uuid=\"part-2\">" + Sales + "</Partition>";
-		Assert.Equal(Mef("<Partitions>" + newPartition + "<Partition uuid=\"part-1\"></Partition></Partitions>"),
-			XmlMergerUtility.mergeMefResponses(Mef("<Partitions><Partition uuid=\"part-1\"></Partition></Partitions>"), Mef("<Partitions>" + newPartition + "</Partitions>")));
+		string otherNew = newPartition.Replace("part-2", "part-3");
+		Assert.Equal(Mef("<Partitions>" + newPartition + otherNew + "<Partition uuid=\"part-1\">" + Sales + "</Partition></Partitions>"),
+			XmlMergerUtility.mergeMefResponses(Mef("<Partitions><Partition uuid=\"part-1\"></Partition></Partitions>"), Mef("<Partitions>" + newPartition + "<Partition uuid=\"part-1\">" + Sales + "</Partition>" + otherNew + "</Partitions>")));
 		Assert.Equal(Mef("<Partitions>" + newPartition + "</Partitions><Other/>"),
 			XmlMergerUtility.mergeMefResponses(Mef("<Other/>"), Mef("<Partitions>" + newPartition + "</Partitions>")));
 		string two = "<returns><IRS1040 uuid=\"R\"><Return><ReturnData><PP1099B uuid=\"pp-1\"></PP1099B><PP1099B uuid=\"pp-2\"><Partitions></Partitions></PP1099B></ReturnData></Return></IRS1040></returns>";

@@ -47,13 +47,16 @@ public class ReportTests
 	}
 
 	[Fact]
-	public void ErrorCodeIsTheSameForTheSameFailureInTheSameProductOnly()
+	public void ErrorCodeIsTheSameForTheSameFailureAndInTheErrorInfo()
 	{
 		Exception[] failures = Enumerable.Range(0, 2).Select(i => Thrown("message " + i)).ToArray();
-		long first = new ProblemReport(failures[0], Product()).ErrorCode;
+		ProblemReport report = new ProblemReport(failures[0], Product());
+		long first = report.ErrorCode;
 
-		Assert.Equal(first, new ProblemReport(failures[1], Product()).ErrorCode);
-		Assert.NotEqual(first, new ProblemReport(failures[0], Product("Other Product")).ErrorCode);
+		Assert.Equal(first, new ProblemReport(failures[1], Product("Other Product")).ErrorCode);
+		Assert.Equal(first, ProblemReport.GetErrorCode(failures[1]));
+		Assert.Equal(first.ToString(), Child(report.ErrorInfo, ErrorInfo.PRIMARYERRORELEMENTNAME).SelectSingleNameValuePairValue("ErrorCode"));
+		Assert.NotEqual(first, ProblemReport.GetErrorCode(failures[0].InnerException));
 		Assert.True(first > 0);
 	}
 

@@ -57,7 +57,7 @@ public class FeedbackLoopTests : IDisposable
 
 		Assert.Equal("OK", response.ResponseText);
 		ReportServer.ReportServer.FeedbackReport received = mServer.GetReport(response.ProblemReportId.Value);
-		Assert.Equal(ReportTests.Child(report.ErrorInfo, ErrorInfo.PRIMARYERRORELEMENTNAME).SelectSingleNameValuePairValue("ErrorCode"), received.ErrorCode);
+		Assert.Equal(report.ErrorCode.ToString(), received.ErrorCode);
 		Assert.Equal("send me", received.Message);
 		Assert.Equal("a&amp;b@example.com", received.NotificationEmail);
 		Assert.Equal("retail,[null]", received.CustomData["Channel"]);

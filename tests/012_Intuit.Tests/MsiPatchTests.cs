@@ -21,7 +21,7 @@ public class MsiPatchTests
     public void PatchFileIsReadThroughWindowsInstaller()
     {
         string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".msp");
-        File.WriteAllText(file, "patch header\n" + PatchXml + "\npatch payload");
+        File.WriteAllText(file, "patch header\0\u0001\n" + PatchXml + "\npatch payload\0");
         try
         {
             var info = new MsiPatchMetaInfo(file);

@@ -105,6 +105,9 @@ namespace com.intuit.tax.converter.util
 
 			public string uuid;
 
+			/// <summary>An earlier insertion at the same target offset; its text goes before this one's.</summary>
+			public RalneriaInsertionData previous;
+
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public static RalneriaInsertionDataBuilder builder()
 			{
@@ -352,7 +355,7 @@ namespace com.intuit.tax.converter.util
 							RalneriaInsertionData build3 = RalneriaInsertionData.builder().targetStartIndex(pp1099bMefData.getPartitionsEndOfOpenTagIndex()).sourceStartIndex(partitionSearchIndex)
 								.sourceEndIndex(partitionEndIndex)
 								.build();
-							ralneriaInsertionDataMap.put(Integer.valueOf(build3.targetStartIndex), build3);
+							build3.previous = (RalneriaInsertionData)ralneriaInsertionDataMap.put(Integer.valueOf(build3.targetStartIndex), build3);
 							partitionSearchIndex = partitionEndIndex;
 						}
 					}
@@ -372,9 +375,11 @@ namespace com.intuit.tax.converter.util
 			while (it.hasNext())
 			{
 				Integer targetIndex = (Integer)it.next();
-				RalneriaInsertionData ralneriaInsertionData = (RalneriaInsertionData)ralneriaInsertionDataMap.get(targetIndex);
-				string text = java.lang.String.instancehelper_substring(tsiTransformedResponse, ralneriaInsertionData.sourceStartIndex, ralneriaInsertionData.sourceEndIndex);
-				stringBuilder.insert(targetIndex.intValue(), text);
+				for (RalneriaInsertionData ralneriaInsertionData = (RalneriaInsertionData)ralneriaInsertionDataMap.get(targetIndex); ralneriaInsertionData != null; ralneriaInsertionData = ralneriaInsertionData.previous)
+				{
+					string text = java.lang.String.instancehelper_substring(tsiTransformedResponse, ralneriaInsertionData.sourceStartIndex, ralneriaInsertionData.sourceEndIndex);
+					stringBuilder.insert(targetIndex.intValue(), text);
+				}
 			}
 			return stringBuilder.ToString();
 		}
