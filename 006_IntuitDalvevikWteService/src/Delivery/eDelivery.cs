@@ -3,15 +3,29 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Intuit.Dalvevik.Map;
+using Intuit.Dalvevik.Wte.Kernel.Config;
+using Intuit.Jalrato.Esd.Client.DataAccess.Portable;
+using Intuit.Jalrato.Esd.WinClient.Api;
+using Intuit.Jalrato.Esd.WinClient.Api.Internal.DataAccess;
+using Intuit.Jalrato.Esd.WinClient.Api.Updates;
 
 namespace Intuit.Dalvevik.Wte.Service.Delivery
 {
     /// <summary>
     /// The delivery (update) service. The versions it reports come from version.dat beside the program: its Name=Version lines; names starting with Intuit. are the program's own components, the others installed products.
+    /// The program is a delivery target of the update client (009), under ApplicationId with the version of its own line.
     /// </summary>
     public class eDelivery : IDeliveryService
     {
         public const string VersionFileName = "version.dat";
+
+        public const string ApplicationId = "Intuit.Dalvevik.Wte";
+
+        /// <summary>
+        /// The WntaConfiguration entry with the address of the update service.
+        /// </summary>
+        public const string UpdateServiceUrlKey = "Intuit.Dalvevik.Wte.Service.Delivery.UpdateServiceUrl";
 
         public static eDelivery Instance { get; } = new eDelivery(Path.GetDirectoryName(typeof(eDelivery).Assembly.Location));
 
@@ -24,10 +38,28 @@ namespace Intuit.Dalvevik.Wte.Service.Delivery
 
         public bool IsStarted { get; private set; }
 
+        /// <summary>
+        /// Registers the program in the update client's database when it isn't yet, points it at the update
+        /// service of the setting and runs the update check; false when the program is to exit now for an update.
+        /// </summary>
         public bool Startup(IWin32Window parentDialog)
         {
             IsStarted = true;
-            return true;
+            var accessor = new DeliveryTargetDataAccessor(ApplicationPersistenceManager.Instance.DefaultDirectory);
+            if (!accessor.IsDeliveryTargetRegistered(ApplicationId))
+            {
+                string version = ReadVersions().Where(v => v.ModuleName == ApplicationId).Select(v => v.ModuleVersion).FirstOrDefault() ?? "1.0.0.0";
+                var application = new ApplicationDescriptor();
+                application.Initialize(ApplicationId, "example.com", ApplicationId, null, null, version,
+                    new ReporterSettingsDescriptor(new ProblemReporterSettingsDescriptor(null, null), null, ApplicationId, version));
+                accessor.RegisterDeliveryTarget(application);
+            }
+            string updateService = ConfigManager.GetString(ConfigConst.WntaConfiguration, UpdateServiceUrlKey, null);
+            if (!string.IsNullOrEmpty(updateService))
+            {
+                accessor.SetMessageServer(ApplicationId, updateService);
+            }
+            return !UpdateDialog.CreateInstance(ApplicationId, null, false).ShowDialog(parentDialog).ExitNow;
         }
 
         /// <summary>

@@ -1,6 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Intuit.Dalvevik.Wte.Common;
+using Intuit.Dalvevik.Wte.Persistence;
 using Intuit.Dalvevik.Wte.Service.Authentication;
+using Intuit.Dalvevik.Wte.Service.Entitlement;
 
 namespace Intuit.Dalvevik.Wte.Service.TaxDataModel
 {
@@ -60,6 +65,92 @@ namespace Intuit.Dalvevik.Wte.Service.TaxDataModel
         void EndScanForTransferableReturns();
         bool TransferReturn(TransferTaxReturnProjectContext context);
         void CompleteCalculations();
+    }
+
+    /// <summary>
+    /// The return files of one folder, each read through the tax-return container: this year's
+    /// returns, and last year's to transfer, found anew on each read until the scan for them ends.
+    /// A file that does not open as a container is no return. The transfer is the tax engine's.
+    /// </summary>
+    public abstract class TaxReturnService : ITaxReturnService
+    {
+        private readonly object myLock = new object();
+        private IList<ReturnInfo> myTransferableReturns = new List<ReturnInfo>();
+        private bool myScanEnded;
+
+        protected TaxReturnService(string returnFolder)
+        {
+            ReturnFolder = returnFolder;
+        }
+
+        public string ReturnFolder { get; }
+
+        public IList<ReturnInfo> ExistingReturns
+        {
+            get { return Scan(TaxYearConst.CYTaxReturnFileExtension); }
+        }
+
+        public IList<ReturnInfo> TransferableReturns
+        {
+            get
+            {
+                lock (myLock)
+                {
+                    if (!myScanEnded)
+                    {
+                        myTransferableReturns = Scan(TaxYearConst.LYTaxReturnFileExtension);
+                    }
+                    return myTransferableReturns;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Last year's returns of a business product are business returns.
+        /// </summary>
+        public IList<ReturnInfo> TransferableBizReturns
+        {
+            get { return EntitlementService.Instance.EntitledEdition == VariantConst.EditionNames.Business ? TransferableReturns : new List<ReturnInfo>(); }
+        }
+
+        public void EndScanForTransferableReturns()
+        {
+            lock (myLock)
+            {
+                myScanEnded = true;
+            }
+        }
+
+        public abstract TransferReportData TransferReport { get; }
+
+        public abstract bool TransferReturn(TransferTaxReturnProjectContext context);
+
+        public abstract void CompleteCalculations();
+
+        private IList<ReturnInfo> Scan(string extension)
+        {
+            var returns = new List<ReturnInfo>();
+            if (!Directory.Exists(ReturnFolder))
+            {
+                return returns;
+            }
+            foreach (string file in Directory.GetFiles(ReturnFolder, "*" + extension).Where(f => string.Equals(Path.GetExtension(f), extension, StringComparison.OrdinalIgnoreCase)).OrderBy(f => f))
+            {
+                using (var container = new ZipContainer())
+                {
+                    try
+                    {
+                        container.OpenContainerAndPrepareManifest(file);
+                    }
+                    catch (Exception e) when (e is PersistenceException || e is EncryptionProviderException)
+                    {
+                        continue;
+                    }
+                    returns.Add(new ReturnInfo { DisplayName = Path.GetFileNameWithoutExtension(file), FullFileName = file, ModifiedDate = File.GetLastWriteTime(file).ToShortDateString() });
+                }
+            }
+            return returns;
+        }
     }
 
     /// <summary>

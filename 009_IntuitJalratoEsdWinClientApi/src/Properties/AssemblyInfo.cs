@@ -6,3 +6,4 @@ using System.Runtime.CompilerServices;
 [assembly: AssemblyVersion("1.0.0.0")]
 [assembly: InternalsVisibleTo("009_IntuitJalratoEsdWinClientApi.Tests")]
 [assembly: InternalsVisibleTo("UpdateDialog")]
+[assembly: InternalsVisibleTo("Intuit.Dalvevik.Wte.Service")]

@@ -1,0 +1,222 @@
+using System;
+using System.Threading.Tasks;
+using Intuit.Dalvevik.Map;
+using Intuit.Dalvevik.Map.Factory;
+using Intuit.Dalvevik.Map.UI;
+using Intuit.Dalvevik.Wte.Common;
+using Intuit.Dalvevik.Wte.Kernel;
+using Intuit.Dalvevik.Wte.Kernel.Config;
+using Intuit.Dalvevik.Wte.Persistence;
+using Intuit.Dalvevik.Wte.Service.Authentication;
+using Intuit.Dalvevik.Wte.Service.Community;
+using Intuit.Dalvevik.Wte.Service.Delivery;
+using Intuit.Dalvevik.Wte.Service.EasyStep;
+using Intuit.Dalvevik.Wte.Service.Entitlement;
+using Intuit.Dalvevik.Wte.Service.Filing;
+using Intuit.Dalvevik.Wte.Service.Import;
+using Intuit.Dalvevik.Wte.Service.Interview;
+using Intuit.Dalvevik.Wte.Service.OII;
+using Intuit.Dalvevik.Wte.Service.Overlay;
+using Intuit.Dalvevik.Wte.Service.Reporter;
+using Intuit.Dalvevik.Wte.Service.TaxDataModel;
+using Intuit.Dalvevik.Wte.UseCase;
+using Intuit.Jalrato.Authorization;
+using Intuit.Jalrato.Map.Features.Reporter;
+using SignInResult = Intuit.Jalrato.Authorization.SignInResult;
+
+namespace Intuit.Dalvevik.Wte.Start
+{
+    /// <summary>
+    /// What the desktop program's start joins to the use cases: the services it registers, the host
+    /// commands it answers, the check of protected return files, the online sign-in and the sending of
+    /// feedback. The windows are the program's (Intuit.Dalvevik.Wte); they get the events below.
+    /// </summary>
+    public class ProgramHost
+    {
+        public const string NewTaxReturnCommand = WorkFlowConst.CommandNameNewTaxReturn;
+        public const string OpenTaxReturnCommand = "Intuit.Dalvevik.Wte.UseCase.Commands.OpenTaxReturn";
+        public const string AlertPromptServiceCommand = "Intuit.Dalvevik.Wte.Kernel.ServiceCommands.AlertPrompt";
+        public const string ShowOIIWindowCommand = "Intuit.Dalvevik.Wte.Kernel.ServiceCommands.ShowOIIWindow";
+
+        /// <summary>
+        /// WntaConfiguration entries: the address of the feedback loop service, and the folder of the return files.
+        /// </summary>
+        public const string FeedbackLoopUrlKey = "Intuit.Dalvevik.Wte.Service.Reporter.FeedbackLoopUrl";
+        public const string ReturnFolderKey = "Intuit.Dalvevik.Wte.Service.TaxDataModel.ReturnFolder";
+
+        /// <param name="webSignIn">Shows the web sign-in page of the client and gives its result, null when the user did not sign in.</param>
+        public ProgramHost(Func<AuthorizationClient, Task<SignInResult>> webSignIn)
+        {
+            WebSignIn = webSignIn;
+            Engine = new TaxEngine.TaxEngine(ConfigManager.GetString(ConfigConst.WntaConfiguration, ReturnFolderKey, Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments)));
+            SignInClient = new AuthorizationClient(DataStorageScope.User, IdentityEnvironment.Production, eDelivery.ApplicationId, eDelivery.ApplicationId, IntuitAppGroups.TurboTaxDesktop);
+        }
+
+        public TaxEngine.TaxEngine Engine { get; }
+
+        public AuthorizationClient SignInClient { get; }
+
+        public Func<AuthorizationClient, Task<SignInResult>> WebSignIn { get; }
+
+        /// <summary>
+        /// A new or opened return is the active one.
+        /// </summary>
+        public event EventHandler ReturnOpened;
+
+        public event EventHandler<SwitchActiveModeEventArgs> ModeSwitched;
+
+        /// <summary>
+        /// The sign-in overlay is to be shown, and then removed when the sign-in is over.
+        /// </summary>
+        public event EventHandler<ShowAppOverlayEventArgs> OverlayShown;
+
+        public event EventHandler<ShowAppOverlayEventArgs> OverlayClosed;
+
+        /// <summary>
+        /// Registers the services and answers the host commands; the start calls it before PerformStartup.
+        /// </summary>
+        public void Join()
+        {
+            Ioc.Register<ITaxReturnService>(Engine);
+            Ioc.Register<ITaxDataModelService>(Engine);
+            Ioc.Register<IInterview>(Engine);
+            Ioc.Register<IImportService>(Engine);
+            Ioc.Register<IFilingService>(Engine);
+            Ioc.Register<ICommunityService>(Engine);
+            Ioc.Register<IEntitlementService>(EntitlementService.Instance);
+            FileProtectionService.Instance.ContainerCheck = CheckContainer;
+            UseCaseMeditor.CommandMediator.Subscribe(Commands.DialogPrompt, (s, a) => (s as IDialogPrompt)?.ShowDialog());
+            UseCaseMeditor.CommandMediator.Subscribe(NewTaxReturnCommand, OnNewTaxReturn);
+            UseCaseMeditor.CommandMediator.Subscribe(OpenTaxReturnCommand, OnOpenTaxReturn);
+            UseCaseMeditor.CommandMediator.Subscribe(Commands.SwitchActiveMode, OnSwitchActiveMode);
+            ServiceMediator.CommandMediator.Subscribe(AlertPromptServiceCommand, (s, a) => UseCaseMeditor.CommandMediator.Publish(AlertService.AlertPromptCommand, s, a));
+            ServiceMediator.CommandMediator.Subscribe(ShowOIIWindowCommand, OnShowOIIWindow);
+        }
+
+        /// <summary>
+        /// A return file that is not password protected needs no credentials; a protected one needs a
+        /// password, unless it is protected with the online account that is signed in.
+        /// </summary>
+        public static AuthenticationResultCode CheckContainer(string fileName, AuthenticationCredentialsData credentials)
+        {
+            using (var container = new ZipContainer())
+            {
+                try
+                {
+                    container.OpenContainerAndPrepareManifest(fileName);
+                }
+                catch (PersistenceException)
+                {
+                    return AuthenticationResultCode.Unknown;
+                }
+                if (!container.IsContainerPasswordProtected || (credentials != null && !string.IsNullOrEmpty(credentials.Password)))
+                {
+                    return AuthenticationResultCode.OK;
+                }
+                string account = container.IAMUserNameForPasswordProtectedContainer;
+                IAuthentication authentication = Ioc.TryResolve<IAuthentication>();
+                return !string.IsNullOrEmpty(account) && authentication != null && account == authentication.GetCurrentUserId(ScopeType.OIISync)
+                    ? AuthenticationResultCode.OK : AuthenticationResultCode.RequestCredentials;
+            }
+        }
+
+        private object OnNewTaxReturn(object sender, EventArgs args)
+        {
+            var newReturn = args as NewTaxReturnEventArgs;
+            if (newReturn == null)
+            {
+                return null;
+            }
+            // The home base's own "start a new return" names no template: an individual return.
+            OpenReturn(Guid.NewGuid().ToString("N"), newReturn.TemplateId ?? TemplateIdConfig.TemplateId1040, args);
+            return true;
+        }
+
+        private object OnOpenTaxReturn(object sender, EventArgs args)
+        {
+            var openReturn = args as OpenTaxReturnEventArgs;
+            if (openReturn == null)
+            {
+                return null;
+            }
+            // The template of a return file is in its data, which only the tax engine reads: an individual return.
+            OpenReturn(openReturn.FileName, TemplateIdConfig.TemplateId1040, args);
+            return true;
+        }
+
+        private void OpenReturn(string returnId, string templateId, EventArgs args)
+        {
+            EasyStepActions.ActiveTemplateId = templateId;
+            Engine.OpenReturn(returnId, templateId);
+            ReturnOpened?.Invoke(this, args);
+        }
+
+        private object OnSwitchActiveMode(object sender, EventArgs args)
+        {
+            var switchMode = args as SwitchActiveModeEventArgs;
+            if (switchMode == null)
+            {
+                return null;
+            }
+            ModeSwitched?.Invoke(this, switchMode);
+            return true;
+        }
+
+        /// <summary>
+        /// Shows the overlay and answers with the task of the sign-in, which removes it when it is over.
+        /// </summary>
+        private object OnShowOIIWindow(object sender, EventArgs args)
+        {
+            var overlay = args as ShowAppOverlayEventArgs ?? new ShowAppOverlayEventArgs();
+            OverlayShown?.Invoke(this, overlay);
+            return SignInOnlineAsync(overlay);
+        }
+
+        /// <summary>
+        /// Signs in through the web sign-in and keeps the user and the access token as the online
+        /// account's session; a sign-in that fails or is given up leaves the user signed out.
+        /// </summary>
+        private async Task<bool> SignInOnlineAsync(ShowAppOverlayEventArgs overlay)
+        {
+            // The caller attaches to the overlay once the command returns, before it is removed.
+            await Task.Yield();
+            bool signedIn = false;
+            try
+            {
+                SignInResult result = await WebSignIn(SignInClient);
+                if (result != null)
+                {
+                    CheckAuthorizationResult authorization = await SignInClient.CheckAuthorizationAsync();
+                    if (authorization.AuthorizationState == AuthorizationState.SignedIn)
+                    {
+                        ((AuthenticationImpl)Ioc.Resolve<IAuthentication>()).SetSession(ScopeType.OIISync, result.Username, authorization.AuthenticationHeaderValue.Parameter);
+                        signedIn = true;
+                    }
+                }
+            }
+            catch (AuthorizationException e)
+            {
+                Map.Logger.Instance().Error("ProgramHost.SignInOnlineAsync", e);
+            }
+            OIIHandler.IsUserSignedIn = signedIn;
+            OverlayClosed?.Invoke(this, overlay);
+            return signedIn;
+        }
+
+        /// <summary>
+        /// Sends the user's feedback as a report to the feedback loop service of the setting.
+        /// </summary>
+        public SendReportResponse SendFeedback(FeedbackStartContext startContext, string helpContext, string comment)
+        {
+            string serviceUri = ConfigManager.GetString(ConfigConst.WntaConfiguration, FeedbackLoopUrlKey, null);
+            var product = new ProductInfo(eDelivery.ApplicationId, EntitlementService.Instance.EntitledEdition.ToString(), TaxYearConst.Cy4Digit, typeof(ProgramHost).Assembly.GetName().Version.ToString());
+            using (var report = new ProblemReport(product))
+            {
+                var sender = new SimpleFeedbackLoopReportSender(report, serviceUri, serviceUri + "?fallback={ErrorCode}");
+                sender.UserComments = comment;
+                sender.AddCustomFieldValue("FeedbackContext", startContext + " " + helpContext);
+                return sender.SendReport();
+            }
+        }
+    }
+}

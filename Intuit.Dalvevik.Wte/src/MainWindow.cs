@@ -1,0 +1,113 @@
+using System;
+using System.ComponentModel;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+using Intuit.Dalvevik.Map;
+using Intuit.Dalvevik.Map.Interface;
+using Intuit.Dalvevik.Map.UI;
+using Intuit.Dalvevik.Wte.Kernel.Config;
+using Intuit.Dalvevik.Wte.Service.Entitlement;
+using Intuit.Dalvevik.Wte.Service.Forms.Forms.WPF;
+using Intuit.Dalvevik.Wte.Service.Interview;
+using Intuit.Dalvevik.Wte.Start;
+using Intuit.Dalvevik.Wte.UseCase.Help;
+using Intuit.Dalvevik.Wte.UseCase.HomeBase;
+using Intuit.Dalvevik.Wte.UseCase.HomeBase.ViewModel;
+using Intuit.Dalvevik.Wte.UseCase.HomeBase.ViewModel.SmallBiz;
+using Intuit.Dalvevik.Wte.UseCase.Interview;
+using MapCommands = Intuit.Dalvevik.Map.Mediator.Commands;
+
+namespace Intuit.Dalvevik.Wte
+{
+    /// <summary>
+    /// The main window: the home base until a return is open, then the interview or the forms, with
+    /// the sign-in overlay over them while it is shown. It is the workspace of the use cases and the
+    /// root of the shutdown tree.
+    /// </summary>
+    public class MainWindow : Window, IWorkspace, IShutdownAware, IControlAccessor, ICommandTarget
+    {
+        private readonly HelpUseCaseController myHelp;
+        private readonly InterviewUseCaseController myInterview;
+        private readonly ContentControl myWorkspace = new ContentControl();
+        private readonly Grid myLayers = new Grid();
+
+        public MainWindow(ProgramHost host, HelpUseCaseController help, InterviewUseCaseController interview)
+        {
+            myHelp = help;
+            myInterview = interview;
+            Title = "Tax Return";
+            Width = 1024;
+            Height = 720;
+            var homeBase = (FrameworkElement)DeclaredBuilder.ObjectFromConfig(ConfigConst.WntaConfiguration, HomeBaseConst.TaxReturnManagerXamlKey);
+            homeBase.DataContext = EntitlementService.Instance.EntitledEdition == VariantConst.EditionNames.Business
+                ? (TaxReturnManagerBaseViewModel)new TaxReturnManagerSmallBizViewModel() : new TaxReturnManagerIndividualViewModel();
+            myWorkspace.Content = homeBase;
+            myLayers.Children.Add(myWorkspace);
+            Content = myLayers;
+            host.ReturnOpened += (s, e) => Show(myInterview.InterviewContent);
+            host.ModeSwitched += (s, e) => Show(e.NewMode == SwitchActiveModeEventArgs.Mode.Interview ? myInterview.InterviewContent : new WpfFormView());
+            host.OverlayShown += (s, e) => myLayers.Children.Add((UIElement)e.OverlayContent);
+            host.OverlayClosed += (s, e) => myLayers.Children.Remove((UIElement)e.OverlayContent);
+            KeyDown += (s, e) =>
+            {
+                if (e.Key == Key.F1)
+                {
+                    CommandTargetManager.Execute(MapCommands.MoreAboutThisScreen, EventArgs.Empty);
+                }
+            };
+        }
+
+        public event EventHandler WorkspaceControlRemoved;
+
+        public void UnregisterWorkspaceControlRemoved(EventHandler handler)
+        {
+            WorkspaceControlRemoved -= handler;
+        }
+
+        private void Show(object content)
+        {
+            object removed = myWorkspace.Content;
+            myWorkspace.Content = content;
+            WorkspaceControlRemoved?.Invoke(removed, EventArgs.Empty);
+        }
+
+        protected override void OnClosing(CancelEventArgs e)
+        {
+            UseCaseMeditor.CommandMediator.Publish("Intuit.Dalvevik.Wte.UseCase.Commands.RequestShutdown", this, e);
+            base.OnClosing(e);
+        }
+
+        protected override void OnClosed(EventArgs e)
+        {
+            base.OnClosed(e);
+            Application.Current.Shutdown();
+        }
+
+        public bool CanShutdown()
+        {
+            return true;
+        }
+
+        public void Shutdown()
+        {
+            myInterview.Stop();
+            myHelp.Stop();
+        }
+
+        public bool CanExecute(string messageKey, EventArgs args)
+        {
+            return messageKey == MapCommands.MoreAboutThisScreen;
+        }
+
+        public bool Execute(string messageKey, EventArgs args)
+        {
+            if (!CanExecute(messageKey, args))
+            {
+                return false;
+            }
+            myHelp.GoToMoreAboutThisScreen();
+            return true;
+        }
+    }
+}

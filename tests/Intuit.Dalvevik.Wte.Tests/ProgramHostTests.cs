@@ -1,0 +1,172 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using Intuit.Dalvevik.Map;
+using Intuit.Dalvevik.Map.Factory;
+using Intuit.Dalvevik.Wte.Kernel;
+using Intuit.Dalvevik.Wte.Persistence;
+using Intuit.Dalvevik.Wte.Service.Authentication;
+using Intuit.Dalvevik.Wte.Service.Delivery;
+using Intuit.Dalvevik.Wte.Service.EasyStep;
+using Intuit.Dalvevik.Wte.Service.OII;
+using Intuit.Dalvevik.Wte.Service.Overlay;
+using Intuit.Dalvevik.Wte.Service.Reporter;
+using Intuit.Dalvevik.Wte.Start;
+using Intuit.Dalvevik.Wte.UseCase.TaxReturn;
+using Intuit.Jalrato.Map.Features.Reporter;
+using ZipFile = Ionic.Zip.ZipFile;
+using Xunit;
+
+namespace Intuit.Dalvevik.Wte.Tests
+{
+    /// <summary>
+    /// The jobs that the program's start joins, each through the program's own calls.
+    /// </summary>
+    [Collection("Host")]
+    public class ProgramHostTests
+    {
+        private readonly HostFixture myFixture;
+
+        public ProgramHostTests(HostFixture fixture)
+        {
+            myFixture = fixture;
+        }
+
+        /// <summary>
+        /// A return file as this year's program saves it, with its document.
+        /// </summary>
+        private string SaveReturn(string name, bool passwordProtected)
+        {
+            string path = Path.Combine(myFixture.Folder, name);
+            using (var container = new ZipContainer { AesEncryptionIVDocument = Encoding.UTF8.GetBytes("document-iv"), AesEncryptionKeyDocument = Encoding.UTF8.GetBytes("document-key") })
+            {
+                container.SecurityData = passwordProtected ? new SecurityData() : null;
+                container.OpenContainerToPutDocuments(path);
+                container.PutDocument(new DocumentContext { DocumentType = EntityType.TAXML, DocumentContent = Encoding.UTF8.GetBytes("<TAXML/>") });
+                container.SaveContainer();
+            }
+            return path;
+        }
+
+        /// <summary>
+        /// A return file as last year's program saved it: its manifest under last year's keys.
+        /// </summary>
+        private string SaveLastYearsReturn(string name)
+        {
+            string path = Path.Combine(myFixture.ReturnFolder, name);
+            byte[] manifest = new ManifestService().PrepareManifest(new List<DocumentContext>(), new List<RelationshipContext>());
+            using (var zip = new ZipFile())
+            {
+                zip.AddEntry(ManifestService.ManifestName, new AESEncryptionProvider(Const("Tax2022ManifestIV"), Const("Tax2022ManifestKey")).Encrypt(manifest));
+                zip.Save(path);
+            }
+            return path;
+        }
+
+        private static byte[] Const(string name)
+        {
+            return Encoding.UTF8.GetBytes((string)typeof(ZipContainer).GetField(name, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null));
+        }
+
+        [Fact]
+        public void AProtectedReturnFileAsksForThePasswordAndAnotherOpens()
+        {
+            var noPassword = new AuthenticationCredentialsData();
+            Assert.Equal(AuthenticationResultCode.OK, FileProtectionService.Instance.Authenticate(SaveReturn("open.tax2023", false), noPassword));
+            Assert.Equal(AuthenticationResultCode.RequestCredentials, FileProtectionService.Instance.Authenticate(SaveReturn("locked.tax2023", true), noPassword));
+        }
+
+        [Fact]
+        public void FeedbackReachesTheReportServiceWithTheUsersText()
+        {
+            SendReportResponse response = myFixture.Host.SendFeedback(FeedbackStartContext.Help, "deductions", "The help on deductions was clear.");
+
+            Assert.Equal("OK", response.ResponseText);
+            byte[] zipped = myFixture.ReportServer.GetReport(response.ProblemReportId.Value).Zip;
+            using (var zip = new ZipArchive(new MemoryStream(zipped)))
+            using (var reader = new StreamReader(zip.GetEntry("ProblemReport.xml").Open()))
+            {
+                Assert.Contains("The help on deductions was clear.", reader.ReadToEnd());
+            }
+        }
+
+        [Fact]
+        public async Task OnlineSignInKeepsTheSessionAndARefusedPasswordLeavesTheUserSignedOut()
+        {
+            var authentication = new AuthenticationImpl();
+            Ioc.Register<IAuthentication>(authentication);
+            myFixture.Password = "correct horse";
+
+            Assert.True(await (Task<bool>)ServiceMediator.CommandMediator.Publish(ProgramHost.ShowOIIWindowCommand, this, new ShowAppOverlayEventArgs()));
+            Assert.True(OIIHandler.IsUserSignedIn);
+            Assert.Equal(HostFixture.Username, authentication.GetCurrentUserId(ScopeType.OIISync));
+            Assert.StartsWith("Bearer ", authentication.GetAuthHeader(ScopeType.OIISync));
+
+            // Switching accounts signs the user out before the sign-in is shown again.
+            authentication.SignOut(ScopeType.OIISync, null);
+            myFixture.Password = "wrong horse";
+            Assert.False(await (Task<bool>)ServiceMediator.CommandMediator.Publish(ProgramHost.ShowOIIWindowCommand, this, new ShowAppOverlayEventArgs()));
+            Assert.False(OIIHandler.IsUserSignedIn);
+            Assert.Equal(string.Empty, authentication.GetAuthHeader(ScopeType.OIISync));
+        }
+
+        [Fact]
+        public void DeliveryStartupRegistersTheProgramAndFindsAnUpdate()
+        {
+            myFixture.UpdateServer.Publish(new XElement("UpdateInfoData", new XElement("UniqueId", "program-9"), new XElement("Domain", "example.com"),
+                new XElement("Name", eDelivery.ApplicationId), new XElement("Version", "9.0.0.0"), new XElement("Phase", "Live"), new XElement("Title", "Program"),
+                new XElement("Type", "Critical"), new XElement("Importance", "Required"), new XElement("OptionalUpdateSelectionType", "Unselected")));
+            // The user puts the update off once the dialog lists it.
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                var buttons = Application.OpenForms.Cast<Form>().SelectMany(f => Controls(f)).OfType<Button>().ToList();
+                if (buttons.Any(b => b.Text == "Install" && b.Enabled))
+                {
+                    timer.Stop();
+                    buttons.Single(b => b.Text == "Later").PerformClick();
+                }
+            };
+            timer.Start();
+
+            // A critical update that is put off asks the program to exit.
+            Assert.False(eDelivery.Instance.Startup(null));
+        }
+
+        private static IEnumerable<Control> Controls(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Controls(c)));
+        }
+
+        [Fact]
+        public void ReturnScanListsLastYearsReturnFilesUntilItEnds()
+        {
+            SaveLastYearsReturn("Smith.tax2022");
+            SaveLastYearsReturn("Jones.tax2022");
+            File.WriteAllText(Path.Combine(myFixture.ReturnFolder, "notes.tax2022"), "not a return");
+
+            Assert.Equal(new[] { "Jones", "Smith" }, new TaxReturnPresenter().TransferableReturns.Select(r => r.DisplayName));
+
+            Ioc.Resolve<Service.TaxDataModel.ITaxReturnService>().EndScanForTransferableReturns();
+            SaveLastYearsReturn("Brown.tax2022");
+            Assert.Equal(2, new TaxReturnPresenter().TransferableReturns.Count);
+        }
+
+        [Fact]
+        public void NewIndividualReturnMakesThe1040Active()
+        {
+            EasyStepActions.ActiveTemplateId = null;
+            UseCaseMeditor.CommandMediator.Publish(ProgramHost.NewTaxReturnCommand, this, new NewTaxReturnEventArgs(TemplateIdConfig.TemplateId1040, TaxReturnMode.Normal));
+
+            Assert.Equal(EasyStepActions.True, EasyStepActions.Is1040());
+            Assert.NotNull(myFixture.Host.Engine.ActiveTaxReturnProject);
+        }
+    }
+}
