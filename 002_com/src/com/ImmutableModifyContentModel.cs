@@ -98,6 +98,22 @@ namespace com
 							return Optional.ofNullable(explainableCalcsNavigationContent);
 						}
 
+						public com.intuit.lorlaro.models.interfaces.TransactionContext getTransactionContext() => transactionContext;
+
+						public com.intuit.lorlaro.interview.topic.TopicController getTopicController() => topicController;
+
+						public UeData getUeData() => ueData;
+
+						public com.intuit.lorlaro.fuego.model.FuegoData getFuegoData() => fuegoData;
+
+						public ContentAsset getContentAsset() => contentAsset;
+
+						public java.util.Deque getSubTopicStack() => subTopicStack;
+
+						public java.util.List getJumpToBindingList() => jumpToBindingList;
+
+						public ExplainableCalcsContentAsset getExplainableCalcsContentAsset() => explainableCalcsContentAsset;
+
 						/// <summary>
 						///*
 						/// Copy the current immutable object by setting a value for the {@link com.intuit.lorlaro.interview.model.ModifyContentModel#getTransactionContext() transactionContext} attribute.

@@ -24,233 +24,6 @@ namespace com
                 using LineNumberTable = IKVM.Attributes.LineNumberTableAttribute;
                 using Signature = IKVM.Attributes.SignatureAttribute;
 
-                public class SelfEmployedUtils : java.lang.Object
-                {
-                    public const string ABS_PATH_SCHEDULE_C = "returns.IRS1040.Return.ReturnData.IRS1040ScheduleC";
-
-                    public const string ABS_PATH_CURRENT_COPY_IDS = "returns.IRS1040.ueData.clientState.currentCopyIDs";
-
-                    public const string ABS_PATH_SE_AND_HOME_AND_BIZ_SKU_ID = "returns.IRS1040.Return.ReturnData.Purgatory.SEAndHomeAndBizSkuInd";
-
-                    public const string REL_PATH_UUID = "UUID";
-
-                    internal static MefReturnType mefReturnType;
-
-                    public const string MEF_SELFEMPLOYED_SCHC_METATOPIC = "selfemployed_schc_metatopic";
-
-                    public const string MEF_BUSINESSPROFILE = "businessprofile";
-
-                    public const string REL_PATH_CURRENT_COPY_IDS = "clientState.currentCopyIDs";
-
-                    public const string REL_EF_IMPORTED_ADVERTISING_AMT_APPLY = "AdvertisingImportTotalAmt";
-
-                    public const string REL_EF_IMPORTED_INSURANCE_AMT_APPLY = "BusinessInsuranceImportTotalAmt";
-
-                    public const string REL_EF_IMPORTED_COMMISSIONS_AND_FEES_AMT_APPLY = "CommissionsImportTotalAmt";
-
-                    public const string REL_EF_IMPORTED_MACHINERY_AND_EQUIPMENT_RENT_AMT_APPLY = "EquipmentRentalImportTotalAmt";
-
-                    public const string REL_EF_IMPORTED_LEGAL_AND_PROFESSIONAL_SERVICE_AMT_APPLY = "LegalFeesImportTotalAmt";
-
-                    public const string REL_EF_IMPORTED_MEALS_AND_ENTERTAINMENT_AMT_APPLY = "Meals50PercentImportTotalAmt";
-
-                    public const string REL_EF_IMPORTED_OFFICE_EXPENSES_AMT_APPLY = "OfficeImportTotalAmt";
-
-                    public const string REL_EF_IMPORTED_BUILDING_AND_LAND_RENTAL_AMT_APPLY = "OtherRentalImportTotalAmt";
-
-                    public const string REL_EF_IMPORTED_REPAIRS_AND_MAINTENANCE_AMT_APPLY = "RepairsImportTotalAmt";
-
-                    public const string REL_EF_IMPORTED_MATERIAL_AND_SUPPLIES_AMT_APPLY = "SuppliesImportTotalAmt";
-
-                    public const string REL_EF_IMPORTED_TAXES_AND_LICENSES_AMT_APPLY = "TaxLicensesImportTotalAmt";
-
-                    public const string REL_EF_IMPORTED_TRAVEL_AMT_APPLY = "TravelImportTotalAmt";
-
-                    public const string REL_EF_IMPORTED_UTILITIES_AMT_APPLY = "UtilityImportTotalAmt";
-
-                    public static string[] REL_EF_IMPORTED_ALL_SINGLE_LINE_EXPENSES;
-
-                    public const string REL_EF_IMPORTED_MISC_LIST = "MiscXFinderExpenses";
-
-                    public const string REL_SCHEDULE_C_HIDDEN_WORKSHEET = "ScheduleCHiddenWorksheet";
-
-                    public const string REL_MISC_IMPORT_TOTAL_AMT_APPLY = "MiscImportTotalAmt";
-
-                    public const string REL_DELETE_ALL_EXPENSE_FINDER_EXPENSES = "topics.expenses.deleteAllExpenseFinderExpenses";
-
-                    public const string ABS_SCHEDULE_C_CAR_TRUCK_EXPENSE_WORKSHEET = "CarTruckExpensesWorksheet";
-
-                    // Expense Finder Car and Truck
-                    public const string REL_OTHER_ACTUAL_EXPENSES_AMT = "OtherActualExpenses_P4J";
-
-                    public const string REL_OTHER_ACTUAL_EXPENSES_APPLY = "ExpenseFinderWashAndRoadServices";
-
-                    public const string REL_GASOLINE_AMT = "Gasoline";
-
-                    public const string REL_GASOLINE_APPLY = "ExpenseFinderGasoline";
-
-                    public const string REL_LEASE_AMT = "LEASE";
-
-                    public const string REL_LEASE_APPLY = "ExpenseFinderLease";
-
-                    public const string REL_REPAIRS_AMT = "Repairs";
-
-                    public const string REL_REPAIRS_APPLY = "ExpenseFinderRepairs";
-
-                    public const string REL_INSURANCE_AMT = "Insurance";
-
-                    public const string REL_INSURANCE_APPLY = "ExpenseFinderInsurance";
-
-                    public const string REL_REGISTRATION_LICENSE_AMT = "RegistrationLicense";
-
-                    public const string REL_REGISTRATION_LICENSE_APPLY = "ExpenseFinderRegistrationLicense";
-
-                    public const string REL_PARKING_FEES_AMT = "ParkingFees";
-
-                    public const string REL_PARKING_FEES_APPLY = "ExpenseFinderParkingFees";
-
-                    // Expense Finder Vehicle Id
-                    public const string REL_EXPENSE_FINDER_VEHICLE_ID_AMT = "ExpenseFinderVehicleId";
-
-                    public const string REL_EXPENSE_FINDER_VEHICLE_ID_APPLY = "ExpenseFinderVehicleId";
-
-                    public const string REL_UEDATA_DYNAMICBIZDATA = "topics.businessprofile.dynamicBizData";
-
-                    public const string REL_UEDATA_DYNAMICEXENSESEXAMPLE = "topics.selfemployed_schc_metatopic.dynamicExpensesExamples";
-
-                    public const string REL_UEDATA_EXPENSES = "topics.selfemployed_schc_metatopic.expenses";
-
-                    public const string REL_TKEMETADATA_DYNAMICBIZDATA = "TKEMetaData.PrincipalBusinessActivityDesc.KeyXmlValue.dynamicBizDataKey.dynamicBizData";
-
-                    public const string REL_TKEMETADATA_DYNAMICEXENSESEXAMPLE = "TKEMetaData.PrincipalBusinessActivityDesc.KeyXmlValue.dynamicExpensesExamplesKey.dynamicExpensesExamples";
-
-                    public const string REL_TKEMETADATA_EXPENSES = "TKEMetaData.PrincipalBusinessActivityDesc.KeyXmlValue.expensesKey.expenses";
-
-                    [Signature("Ljava/util/Set<Ljava/util/Map$Entry<Ljava/lang/String;Ljava/lang/String;>;>;")]
-                    public static Set VEHICLE_ENTRIES;
-
-                    [MethodImpl(MethodImplOptions.NoInlining)]
-                    [LineNumberTable(new byte[] {94, 108, 108})]
-                    public static string getCurrentScheduleCUuid(UeData ueData)
-                    {
-                        // The path is relative here because the UeData overload starts below
-                        // "returns.IRS1040.ueData"; the FuegoData overload reaches the same
-                        // clientState node from the return root.
-                        JsonNode jsonNode = DataUtils.getPathValue(ueData, REL_PATH_CURRENT_COPY_IDS);
-                        // The copy-ID map is keyed by the full dotted Schedule C path as one
-                        // literal property name, so get() looks up that single key and does not
-                        // walk the path. When no Schedule C copy is current, an empty string is
-                        // returned, never null.
-                        JsonNode jsonNode2 = jsonNode.get(ABS_PATH_SCHEDULE_C);
-                        return ((jsonNode2 != null) ? jsonNode2.textValue() : "");
-                    }
-
-                    [MethodImpl(MethodImplOptions.NoInlining)]
-                    [LineNumberTable(new byte[] {106, 108, 108})]
-                    public static string getCurrentScheduleCUuid(FuegoData data)
-                    {
-                        // The absolute path starts at the return root, so it suits a full
-                        // FuegoData and not a UeData node.
-                        JsonNode jsonNode = DataUtils.getPathValue(data, ABS_PATH_CURRENT_COPY_IDS);
-                        // The same literal-key lookup is used as in the UeData overload, with an
-                        // empty string when the key is absent.
-                        JsonNode jsonNode2 = jsonNode.get(ABS_PATH_SCHEDULE_C);
-                        return ((jsonNode2 != null) ? jsonNode2.textValue() : "");
-                    }
-
-                    [MethodImpl(MethodImplOptions.NoInlining)]
-                    [LineNumberTable(new byte[] {161, 2, 109, 161, 108})]
-                    public static void cleanDynamicDescriptionsList(JsonNode ueData)
-                    {
-                        // A missing or null UE data node is left alone, so calling this before the
-                        // topic exists does nothing.
-                        if (DataUtils.notExists(ueData).booleanValue())
-                        {
-                            return;
-                        }
-                        // Only the stored business-description list under the business profile
-                        // topic is removed, and the rest of the topic stays.
-                        DataUtils.deletePath(ueData, "topics.businessprofile.dynamicBizData");
-                    }
-
-                    [MethodImpl(MethodImplOptions.NoInlining)]
-                    [LineNumberTable(new byte[] {161, 10, 109, 161, 108})]
-                    public static void cleanDynamicDescriptionsListInScheduleC(JsonNode scheduleC)
-                    {
-                        // A missing Schedule C node is skipped, just as a missing UE data node is
-                        // skipped in the non-Schedule C variant.
-                        if (DataUtils.notExists(scheduleC).booleanValue())
-                        {
-                            return;
-                        }
-                        // This deletes the same business-description list as the UE data variant,
-                        // but at the location where Schedule C keeps it under its metadata for the
-                        // principal business activity.
-                        DataUtils.deletePath(scheduleC, "TKEMetaData.PrincipalBusinessActivityDesc.KeyXmlValue.dynamicBizDataKey.dynamicBizData");
-                    }
-
-                    [MethodImpl(MethodImplOptions.NoInlining)]
-                    [LineNumberTable(new byte[] {161, 19, 109, 161, 108, 108})]
-                    public static void cleanDynamicExamplesList(JsonNode ueData)
-                    {
-                        if (DataUtils.notExists(ueData).booleanValue())
-                        {
-                            return;
-                        }
-                        // The examples and the expenses list are deleted together, so a later
-                        // visit does not show expenses that are left over without their examples.
-                        DataUtils.deletePath(ueData, "topics.selfemployed_schc_metatopic.dynamicExpensesExamples");
-                        DataUtils.deletePath(ueData, "topics.selfemployed_schc_metatopic.expenses");
-                    }
-
-                    [MethodImpl(MethodImplOptions.NoInlining)]
-                    [LineNumberTable(new byte[] {161, 28, 109, 161, 108, 108})]
-                    public static void cleanDynamicExamplesListInScheduleC(JsonNode ueData)
-                    {
-                        if (DataUtils.notExists(ueData).booleanValue())
-                        {
-                            return;
-                        }
-                        // This mirrors the UE data variant for the copy stored in Schedule C
-                        // metadata. The examples and expenses are removed as a pair.
-                        DataUtils.deletePath(ueData, "TKEMetaData.PrincipalBusinessActivityDesc.KeyXmlValue.dynamicExpensesExamplesKey.dynamicExpensesExamples");
-                        DataUtils.deletePath(ueData, "TKEMetaData.PrincipalBusinessActivityDesc.KeyXmlValue.expensesKey.expenses");
-                    }
-
-                    [MethodImpl(MethodImplOptions.NoInlining)]
-                    [LineNumberTable(new byte[] {161, 42, 102, 102})]
-                    public static bool isSelfEmployedProduct(FuegoData mef)
-                    {
-                        // parseBoolean yields true only for the text "true" in any letter case, so
-                        // a missing, empty or other value means the product does not apply.
-                        string pathValueAsString = DataUtils.getPathValueAsString(mef, "returns.IRS1040.Return.ReturnData.Purgatory.SEAndHomeAndBizSkuInd");
-                        return java.lang.Boolean.parseBoolean(pathValueAsString);
-                    }
-
-                    /// <summary>
-                    /// The static initializer fills the list of imported single-line expense totals
-                    /// once, when the class loads.
-                    /// </summary>
-                    static SelfEmployedUtils()
-                    {
-                        REL_EF_IMPORTED_ALL_SINGLE_LINE_EXPENSES = new string[12]
-                        {
-                            "AdvertisingImportTotalAmt",
-                            "BusinessInsuranceImportTotalAmt",
-                            "CommissionsImportTotalAmt",
-                            "EquipmentRentalImportTotalAmt",
-                            "LegalFeesImportTotalAmt",
-                            "Meals50PercentImportTotalAmt",
-                            "OfficeImportTotalAmt",
-                            "OtherRentalImportTotalAmt",
-                            "RepairsImportTotalAmt",
-                            "SuppliesImportTotalAmt",
-                            "TaxLicensesImportTotalAmt",
-                            "TravelImportTotalAmt"
-                        };
-                    }
-                }
-
                 public class MultipleCopyUtils : java.lang.Object
                 {
                     private const string MEF_PATH_DELIMITER = ".";
@@ -304,7 +77,7 @@ namespace com
                     }
 
                     [MethodImpl(MethodImplOptions.NoInlining)]
-                    [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Synthetic)]
+                    [IKVM.Attributes.ModifiersAttribute(Modifiers.Private | Modifiers.Static | Modifiers.Synthetic)]
                     [LineNumberTable(100)]
                     private static bool matchesPropertyNameValue(string propertyName, string propertyValue, JsonNode node, string name)
                     {
@@ -347,17 +120,17 @@ namespace com
 
                     private const string SPACE_OR_TXT = " or";
 
-                    [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
+                    [IKVM.Attributes.ModifiersAttribute(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
                     [Signature("Ljava/util/List<Ljava/lang/String;>;")]
                     private static List STATE_LIST_NO_INCOME_TAX;
 
-                    [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
+                    [IKVM.Attributes.ModifiersAttribute(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
                     private static FuegoData stateListJson;
 
-                    [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
+                    [IKVM.Attributes.ModifiersAttribute(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
                     private static FuegoData militaryListJson;
 
-                    [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
+                    [IKVM.Attributes.ModifiersAttribute(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
                     private static FuegoData foreignListJson;
 
                     [LineNumberTable(new byte[] {
@@ -381,7 +154,7 @@ namespace com
 
                 public class MailingAddressTypeUtils : SharedContentUtils
                 {
-                    [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
+                    [IKVM.Attributes.ModifiersAttribute(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
                     [Signature("Ljava/util/List<Ljava/lang/String;>;")]
                     private static List ADDRESS_TYPES_TO_REMOVE;
 
@@ -414,7 +187,7 @@ namespace com
 
                     private const string FILE_LOCALITY_CHOICES = "locality_choices.json";
 
-                    [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
+                    [IKVM.Attributes.ModifiersAttribute(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
                     private static com.intuit.lorlaro.models.interfaces.TransactionContext defaultTx;
 
                     [MethodImpl(MethodImplOptions.NoInlining)]

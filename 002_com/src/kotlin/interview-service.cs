@@ -86,7 +86,7 @@ namespace kotlin
 }
 namespace com.intuit.lorlaro.interview.topic {
 
-    public interface TopicController
+    public partial interface TopicController
     {
 
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public)]

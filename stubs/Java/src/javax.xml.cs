@@ -1,4 +1,4 @@
-// Stand-in for javax.xml.stream (StAX event reader, writer and factory), javax.xml.namespace, and the exception types that 001 names, on System.Xml.
+// Stand-in for javax.xml.stream (StAX event and stream readers, writer and factory), javax.xml.namespace, and the exception types that 001 names, on System.Xml.
 using System.Collections.Generic;
 using System.Xml;
 using javax.xml.@namespace;
@@ -10,6 +10,7 @@ namespace javax.xml.@namespace
 	{
 		private readonly string namespaceURI, localPart, prefix;
 		public QName(string localPart) : this("", localPart, "") { }
+		public QName(string namespaceURI, string localPart) : this(namespaceURI, localPart, "") { }
 		public QName(string namespaceURI, string localPart, string prefix)
 		{
 			this.namespaceURI = namespaceURI ?? "";
@@ -109,6 +110,24 @@ namespace javax.xml.stream
 		void close();
 	}
 
+	/// <summary>The event types of the StAX cursor (IKVM puts an interface's constants in __Fields).</summary>
+	public interface XMLStreamConstants
+	{
+		public static class __Fields
+		{
+			public const int START_ELEMENT = 1, END_ELEMENT = 2, CHARACTERS = 4, COMMENT = 5, START_DOCUMENT = 7, END_DOCUMENT = 8, CDATA = 12;
+		}
+	}
+
+	public interface XMLStreamReader : XMLStreamConstants
+	{
+		int getEventType();
+		string getText();
+		bool hasNext();
+		int next();
+		void close();
+	}
+
 	public interface XMLEventWriter
 	{
 		void add(XMLEvent xmlEvent);
@@ -124,6 +143,79 @@ namespace javax.xml.stream
 		public static XMLInputFactory newInstance() => new XMLInputFactory();
 		public void setProperty(string name, object value) => properties[name] = value;
 		private bool flag(string name, bool otherwise) => properties.TryGetValue(name, out var v) ? v is global::java.lang.Boolean b ? b.booleanValue() : (bool)v : otherwise;
+
+		/// <summary>A cursor over the text; with supportDTD false a DTD is an error, with isCoalescing adjacent text is one event.</summary>
+		public XMLStreamReader createXMLStreamReader(global::java.io.Reader reader)
+		{
+			var settings = new XmlReaderSettings { DtdProcessing = flag(SUPPORT_DTD, true) ? DtdProcessing.Parse : DtdProcessing.Prohibit, XmlResolver = null, CloseInput = false };
+			try { return new StreamReader(XmlReader.Create(reader.TextReader, settings), flag(IS_COALESCING, false)); }
+			catch (XmlException x) { throw new XMLStreamException(x.Message, x); }
+		}
+
+		public const string IS_COALESCING = "javax.xml.stream.isCoalescing";
+
+		/// <summary>StAX's cursor API over an XmlReader.</summary>
+		private sealed class StreamReader : global::java.lang.Object, XMLStreamReader
+		{
+			private readonly XmlReader reader;
+			private readonly bool coalescing;
+			private int eventType = XMLStreamConstants.__Fields.START_DOCUMENT;
+			private string text;
+			private bool pendingEnd, positioned, pendingDocumentEnd;
+
+			internal StreamReader(XmlReader reader, bool coalescing) { this.reader = reader; this.coalescing = coalescing; }
+
+			public int getEventType() => eventType;
+			public string getText() => text;
+			public bool hasNext() => eventType != XMLStreamConstants.__Fields.END_DOCUMENT;
+			public void close() => reader.Close();
+
+			public int next()
+			{
+				if (!hasNext()) throw new global::java.util.NoSuchElementException();
+				try
+				{
+					if (pendingEnd) { pendingEnd = false; return eventType = XMLStreamConstants.__Fields.END_ELEMENT; }
+					if (pendingDocumentEnd) return eventType = XMLStreamConstants.__Fields.END_DOCUMENT;
+					// After a text event the reader already stands on the next node.
+					bool moved = positioned || reader.Read();
+					positioned = false;
+					text = null;
+					while (moved)
+					{
+						switch (reader.NodeType)
+						{
+							case XmlNodeType.Element:
+								pendingEnd = reader.IsEmptyElement;
+								return eventType = XMLStreamConstants.__Fields.START_ELEMENT;
+							case XmlNodeType.EndElement:
+								return eventType = XMLStreamConstants.__Fields.END_ELEMENT;
+							case XmlNodeType.Text:
+							case XmlNodeType.Whitespace:
+							case XmlNodeType.SignificantWhitespace:
+							case XmlNodeType.CDATA:
+								bool cdata = reader.NodeType == XmlNodeType.CDATA;
+								text = reader.Value;
+								if (!coalescing) return eventType = cdata ? XMLStreamConstants.__Fields.CDATA : XMLStreamConstants.__Fields.CHARACTERS;
+								positioned = true;
+								bool more;
+								while ((more = reader.Read()) && (reader.NodeType == XmlNodeType.Text || reader.NodeType == XmlNodeType.CDATA || reader.NodeType == XmlNodeType.Whitespace || reader.NodeType == XmlNodeType.SignificantWhitespace)) text += reader.Value;
+								positioned = more;
+								if (!more) pendingDocumentEnd = true;
+								return eventType = XMLStreamConstants.__Fields.CHARACTERS;
+							case XmlNodeType.Comment:
+								text = reader.Value;
+								return eventType = XMLStreamConstants.__Fields.COMMENT;
+							default:
+								moved = reader.Read();
+								break;
+						}
+					}
+					return eventType = XMLStreamConstants.__Fields.END_DOCUMENT;
+				}
+				catch (XmlException x) { throw new XMLStreamException(x.Message, x); }
+			}
+		}
 
 		public XMLEventReader createXMLEventReader(global::java.io.InputStream stream)
 		{

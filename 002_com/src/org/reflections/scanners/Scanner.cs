@@ -6,7 +6,6 @@ using java.util.function;
 using javassist.bytecode;
 using org.reflections;
 using org.reflections.vfs;
-using Runtime = global::IKVM.Runtime.Runtime;
 #pragma warning disable CS0626, CS1591, CS0108, CS0626, CS0169, CS0649
 
 namespace org.reflections.scanners

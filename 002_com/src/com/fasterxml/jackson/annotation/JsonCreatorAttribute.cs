@@ -31,6 +31,17 @@ namespace com.fasterxml.jackson.annotation
 		// The mode says how the creator's parameters are bound; it is read back as the stored enum
 		// object.
 		JsonCreator.Mode JsonCreator.mode() => (JsonCreator.Mode)this.getValue("mode");
+
+		// Own code names the mode through the .NET enum; it is kept as the Java constant that
+		// mode() reads.
+		[HideFromJava]
+		public JsonCreator.Mode.__Enum mode
+		{
+			[HideFromJava]
+			get => (JsonCreator.Mode.__Enum)((JsonCreator.Mode)this.getValue("mode")).ordinal();
+			[HideFromJava]
+			set => this.setValue("mode", java.lang.Enum.valueOf(ClassLiteral<JsonCreator.Mode>.Value, value.ToString()));
+		}
 	}
 
 }

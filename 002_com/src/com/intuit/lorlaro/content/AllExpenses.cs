@@ -17,7 +17,7 @@ namespace com.intuit.lorlaro.content {
 	/// </summary>
 	[Serializable]
 	[Specification(path = "com/intuit/lorlaro/concern/all_expenses_schema.json")]
-	public class AllExpenses : java.lang.Object, ContentProvider, Function2, java.util.function.BiFunction {
+	public partial class AllExpenses : java.lang.Object, ContentProvider, Function2, java.util.function.BiFunction {
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
 		private static Logger log = LoggerFactory.getLogger(ClassLiteral<AllExpenses>.Value);
 

@@ -12,7 +12,7 @@ namespace com.intuit.lorlaro.content
         "onNode;>;")]
     [global::IKVM.Attributes.ImplementsAttribute(new string[] {
         "io.vavr.Function2"})]
-    public interface ContentProvider : global::io.vavr.Function2, global::java.util.function.BiFunction
+    public partial interface ContentProvider : global::io.vavr.Function2, global::java.util.function.BiFunction
     {
         // Dotted path under which fetched content is merged into the return's calculated data;
         // each dot separates one nested object level.

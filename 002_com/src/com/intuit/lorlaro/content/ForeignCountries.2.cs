@@ -111,9 +111,9 @@ namespace com.intuit.lorlaro.content
 		}
 
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
-		java.util.function.BiFunction java.util.function.BiFunction.andThen(java.util.function.Function a)
+		public virtual global::io.vavr.Function2 andThen(global::java.util.function.Function a)
 		{
-			return io.vavr.Function2.durf(this, a);
+			return global::io.vavr.Function2.__DefaultMethods.andThen(this, a);
 		}
 
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
@@ -144,12 +144,6 @@ namespace com.intuit.lorlaro.content
 		public virtual io.vavr.Function2 memoized()
 		{
 			return io.vavr.Function2.duqu(this);
-		}
-
-		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
-		public virtual io.vavr.Function2 andThen(java.util.function.Function a)
-		{
-			return io.vavr.Function2.duqy(this, a);
 		}
 
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]

@@ -82,8 +82,9 @@ namespace com.intuit.lorlaro.content {
             return io.vavr.Lambda.__Dispatch_Static_isMemoized(this);
         }
         [IKVM.Attributes.HideFromJava(IKVM.Attributes.HideFromJavaFlags.Reflection | IKVM.Attributes.HideFromJavaFlags.StackWalk | IKVM.Attributes.HideFromJavaFlags.StackTrace)]
-        java.util.function.BiFunction java.util.function.BiFunction.andThen(java.util.function.Function after) {
-            return io.vavr.Function2.__Dispatch_Static_andThen(this, after);
+        public virtual global::io.vavr.Function2 andThen(global::java.util.function.Function after)
+        {
+        	return global::io.vavr.Function2.__DefaultMethods.andThen(this, after);
         }
         // Partial application. It fixes the TransactionContext and returns a Function1 that still
         // awaits fuegoData.
@@ -106,10 +107,6 @@ namespace com.intuit.lorlaro.content {
         [IKVM.Attributes.HideFromJava(IKVM.Attributes.HideFromJavaFlags.Reflection | IKVM.Attributes.HideFromJavaFlags.StackWalk | IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         public virtual io.vavr.Function2 memoized() {
             return io.vavr.Function2.__Dispatch_Static_memoized(this);
-        }
-        [IKVM.Attributes.HideFromJava(IKVM.Attributes.HideFromJavaFlags.Reflection | IKVM.Attributes.HideFromJavaFlags.StackWalk | IKVM.Attributes.HideFromJavaFlags.StackTrace)]
-        public virtual io.vavr.Function2 andThen(java.util.function.Function after) {
-            return io.vavr.Function2.__Dispatch_Static_andThen(this, after);
         }
         [IKVM.Attributes.HideFromJava(IKVM.Attributes.HideFromJavaFlags.Reflection | IKVM.Attributes.HideFromJavaFlags.StackWalk | IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         public virtual System.String getResourceAsString(com.intuit.lorlaro.models.interfaces.TransactionContext transactionContext, System.String resourceName) {

@@ -93,25 +93,25 @@ namespace com.intuit.lorlaro.content
 		}
 
 		[global::IKVM.Attributes.HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
-		public virtual global::io.vavr.Lambda curried()
+		global::io.vavr.Lambda global::io.vavr.Lambda.curried()
 		{
 			return global::io.vavr.Function2.dure(this);
 		}
 
 		[global::IKVM.Attributes.HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
-		public virtual global::io.vavr.Lambda tupled()
+		global::io.vavr.Lambda global::io.vavr.Lambda.tupled()
 		{
 			return global::io.vavr.Function2.durd(this);
 		}
 
 		[global::IKVM.Attributes.HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
-		public virtual global::io.vavr.Lambda reversed()
+		global::io.vavr.Lambda global::io.vavr.Lambda.reversed()
 		{
 			return global::io.vavr.Function2.durc(this);
 		}
 
 		[global::IKVM.Attributes.HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
-		public virtual global::io.vavr.Lambda memoized()
+		global::io.vavr.Lambda global::io.vavr.Lambda.memoized()
 		{
 			return global::io.vavr.Function2.durb(this);
 		}
@@ -122,11 +122,6 @@ namespace com.intuit.lorlaro.content
 			return global::io.vavr.Lambda.dtlc(this);
 		}
 
-		[global::IKVM.Attributes.HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
-		public virtual global::java.util.function.BiFunction andThen(global::java.util.function.Function after)
-		{
-			return global::io.vavr.Function2.durf(this, after);
-		}
 
 		[global::IKVM.Attributes.HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual global::io.vavr.Function1 apply(object argument)

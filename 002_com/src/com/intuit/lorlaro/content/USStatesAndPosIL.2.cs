@@ -144,9 +144,9 @@ namespace com.intuit.lorlaro.content
 		}
 		
 		[global::IKVM.Attributes.HideFromJava(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
-		global::java.util.function.BiFunction global::java.util.function.BiFunction.andThen(global::java.util.function.Function after)
+		public virtual global::io.vavr.Function2 andThen(global::java.util.function.Function after)
 		{
-			return this.andThen(after);
+			return global::io.vavr.Function2.__DefaultMethods.andThen(this, after);
 		}
 		
 		[global::IKVM.Attributes.HideFromJava(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
@@ -181,12 +181,6 @@ namespace com.intuit.lorlaro.content
 			// Memoization comes from the Function2 default. The class declares no fields, but the
 			// states array is rebuilt and edited on every call.
 			return global::io.vavr.Function2.__DefaultMethods.memoized(this);
-		}
-		
-		[global::IKVM.Attributes.HideFromJava(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
-		public virtual global::io.vavr.Function2 andThen(global::java.util.function.Function after)
-		{
-			return global::io.vavr.Function2.__DefaultMethods.andThen(this, after);
 		}
 		
 		[global::IKVM.Attributes.HideFromJava(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]

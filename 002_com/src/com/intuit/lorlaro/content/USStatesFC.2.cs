@@ -156,9 +156,6 @@ namespace com.intuit.lorlaro.content
 		[global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
 		public virtual bool isMemoized() => global::io.vavr.Lambda.__disMemoized(this);
 		
-		[global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
-		global::java.util.function.BiFunction global::java.util.function.BiFunction.andThen(global::java.util.function.Function arg0) => global::io.vavr.Function2.__candThenAsBiFunction(this, arg0);
-		
 		global::java.util.function.BiFunction global::io.vavr.Function2.__n752439bcfa6bc12f528ecc41(global::java.util.function.Function arg0) => this.andThen(arg0);
 		
 		// Writes through IKVM Serialization.writeObject. The protected constructor at the end

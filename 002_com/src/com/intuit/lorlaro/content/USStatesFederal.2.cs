@@ -117,25 +117,25 @@ namespace com.intuit.lorlaro.content
 		}
 
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
-		public virtual Lambda curried()
+		Lambda Lambda.curried()
 		{
 			return Function2.dure(this);
 		}
 
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
-		public virtual Lambda tupled()
+		Lambda Lambda.tupled()
 		{
 			return Function2.durd(this);
 		}
 
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
-		public virtual Lambda reversed()
+		Lambda Lambda.reversed()
 		{
 			return Function2.durc(this);
 		}
 
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
-		public virtual Lambda memoized()
+		Lambda Lambda.memoized()
 		{
 			return Function2.durb(this);
 		}
@@ -146,11 +146,6 @@ namespace com.intuit.lorlaro.content
 			return Lambda.dtlc((Lambda)(object)this);
 		}
 
-		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
-		public virtual BiFunction andThen(Function function)
-		{
-			return Function2.durf(this, function);
-		}
 
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual Function1 apply(object first)

@@ -178,9 +178,9 @@ namespace com.intuit.lorlaro.content
 		}
 		
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
-		BiFunction BiFunction.andThen(Function after)
+		public virtual global::io.vavr.Function2 andThen(global::java.util.function.Function after)
 		{
-			return Function2.durf(this, after);
+			return global::io.vavr.Function2.__DefaultMethods.andThen(this, after);
 		}
 		
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
@@ -211,12 +211,6 @@ namespace com.intuit.lorlaro.content
 		public virtual Function2 memoized()
 		{
 			return Function2.duqu(this);
-		}
-		
-		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
-		public virtual Function2 andThen(Function after)
-		{
-			return Function2.duqy(this, after);
 		}
 		
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]

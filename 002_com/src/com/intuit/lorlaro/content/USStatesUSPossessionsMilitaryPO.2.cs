@@ -136,7 +136,7 @@ namespace com.intuit.lorlaro.content
 		}
 		
 		[global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
-		global::java.util.function.BiFunction global::java.util.function.BiFunction.andThen(global::java.util.function.Function a)
+		public virtual global::io.vavr.Function2 andThen(global::java.util.function.Function a)
 		{
 			return global::io.vavr.Function2.__DefaultMethods.andThen(this, a);
 		}
@@ -169,12 +169,6 @@ namespace com.intuit.lorlaro.content
 		public virtual global::io.vavr.Function2 memoized()
 		{
 			return global::io.vavr.Function2.__DefaultMethods.memoized(this);
-		}
-		
-		[global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
-		public virtual global::io.vavr.Function2 andThen(global::java.util.function.Function a)
-		{
-			return global::io.vavr.Function2.__DefaultMethods.andThen(this, a);
 		}
 		
 		[global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]

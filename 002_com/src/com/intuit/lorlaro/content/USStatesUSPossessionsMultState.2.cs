@@ -167,11 +167,6 @@ namespace com.intuit.lorlaro.content
             return this.curried();
         }
 
-        global::java.util.function.BiFunction global::java.util.function.BiFunction.andThen(global::java.util.function.Function arg0)
-        {
-            return this.andThen(arg0);
-        }
-
         [global::System.Security.SecurityCritical]
         [global::IKVM.Attributes.HideFromJava]
         protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
@@ -197,5 +192,31 @@ namespace com.intuit.lorlaro.content
         public const string USPOSSESSIONS_PATH = "com/intuit/lorlaro/content/uspossession_choices.json";
 
         public const string MULTIPLE_STATE_PATH = "com/intuit/lorlaro/content/multiple_state_choice.json";
+
+        // vavr's bridges under IKVM's names: each returns the typed form.
+        global::io.vavr.Lambda global::io.vavr.Function2.__nf084a836735ecc4b64ccb983()
+        {
+            return this.memoized();
+        }
+
+        global::io.vavr.Lambda global::io.vavr.Function2.__nab84b775ddf2badbe80b95ec()
+        {
+            return this.reversed();
+        }
+
+        global::io.vavr.Lambda global::io.vavr.Function2.__nf78b8219abfad3dc60e40785()
+        {
+            return this.tupled();
+        }
+
+        global::io.vavr.Lambda global::io.vavr.Function2.__nbff4740d6702da11d15ad3a8()
+        {
+            return this.curried();
+        }
+
+        global::java.util.function.BiFunction global::io.vavr.Function2.__n752439bcfa6bc12f528ecc41(global::java.util.function.Function after)
+        {
+            return this.andThen(after);
+        }
     }
 }

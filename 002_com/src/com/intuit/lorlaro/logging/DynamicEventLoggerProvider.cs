@@ -5,7 +5,6 @@ using java.lang;
 using java.util;
 using java.util.concurrent;
 using java.util.function;
-using com.intuit.lorlaro.logging.sanitization;
 
 namespace com.intuit.lorlaro.logging
 {

@@ -4,7 +4,6 @@ using com.intuit.lorlaro.navalgorithm;
 using javaslang;
 using javaslang.collection;
 using javaslang.control;
-using java.beans;
 using java.lang;
 using java.util;
 using java.util.function;

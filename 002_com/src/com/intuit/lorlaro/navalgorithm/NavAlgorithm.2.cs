@@ -37,7 +37,7 @@ namespace com.intuit.lorlaro.navalgorithm
         [Signature("Lcom/intuit/navigator/interview/Provider<Lcom/intuit/lorlaro/navalgorithm/prioritylist/action/ActionHandler;>;")]
         private global::com.intuit.navigator.interview.Provider actionHandlerProvider;
 
-        private global::DataStoreProvider dataStoreProvider;
+        private global::com.intuit.lorlaro.navalgorithm.DataStoreProvider dataStoreProvider;
 
         [LineNumberTable(new byte[]
         {
@@ -66,14 +66,14 @@ namespace com.intuit.lorlaro.navalgorithm
             this.actionHandlerProvider.put(actionType, handler);
         }
 
-        public virtual global::DataStoreProvider getDataStoreProvider()
+        public virtual global::com.intuit.lorlaro.navalgorithm.DataStoreProvider getDataStoreProvider()
         {
             return this.dataStoreProvider;
         }
 
         [LineNumberTable(new byte[] { 33, 111 })]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual void addDataStore(string type, global::DataStore dataStore)
+        public virtual void addDataStore(string type, global::com.intuit.lorlaro.navalgorithm.DataStore dataStore)
         {
             this.dataStoreProvider.put(type, dataStore);
         }
@@ -121,7 +121,7 @@ namespace com.intuit.lorlaro.navalgorithm
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual global::com.intuit.lorlaro.navalgorithm.prioritylist.PriorityListEntry getNextField(global::com.intuit.lorlaro.navalgorithm.prioritylist.PriorityList priorityList, global::java.util.Optional cursor, global::com.intuit.navigator.core.operation.NavOperation operation)
         {
-            global::com.intuit.navigator.java.interview.NavigatorNavListWrapper navigatorNavListWrapper = new global::com.intuit.navigator.java.interview.NavigatorNavListWrapper(this, priorityList);
+            global::com.intuit.lorlaro.navalgorithm.NavigatorNavListWrapper navigatorNavListWrapper = new global::com.intuit.lorlaro.navalgorithm.NavigatorNavListWrapper(this, priorityList);
             return this.getNextField(navigatorNavListWrapper.getNavList(), cursor, operation);
         }
 
@@ -146,7 +146,7 @@ namespace com.intuit.lorlaro.navalgorithm
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void createDataStoreMap()
         {
-            this.dataStoreProvider = new global::DataStoreProvider();
+            this.dataStoreProvider = new global::com.intuit.lorlaro.navalgorithm.DataStoreProvider();
             this.dataStoreProvider.put("DATA_STORE_NAV", new global::InMemoryDataStore());
         }
 
@@ -173,9 +173,9 @@ namespace com.intuit.lorlaro.navalgorithm
 
         [LineNumberTable(74)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual global::DataStore getNavDataStore()
+        public virtual global::com.intuit.lorlaro.navalgorithm.DataStore getNavDataStore()
         {
-            return (global::DataStore)this.dataStoreProvider.get("DATA_STORE_NAV");
+            return (global::com.intuit.lorlaro.navalgorithm.DataStore)this.dataStoreProvider.get("DATA_STORE_NAV");
         }
 
         [Signature("(Ljava/util/Optional<Ljava/lang/String;>;Lcom/intuit/navigator/core/operation/NavOperation<Ljava/lang/Object;>;)Lcom/intuit/navigator/core/NavData<Ljava/lang/Object;>;")]
@@ -196,7 +196,7 @@ namespace com.intuit.lorlaro.navalgorithm
         {
             try
             {
-                return global::com.intuit.navigator.java.interview.NavigatorNavEntryWrapper.toPriorityListEntry((global::com.intuit.navigator.core.navlist.NavEntry)((global::java.util.concurrent.CompletableFuture)navMethod.get()).get());
+                return global::com.intuit.lorlaro.navalgorithm.NavigatorNavEntryWrapper.toPriorityListEntry((global::com.intuit.navigator.core.navlist.NavEntry)((global::java.util.concurrent.CompletableFuture)navMethod.get()).get());
             }
             catch (global::java.lang.Exception ex) when (ex is global::java.lang.InterruptedException || ex is global::java.util.concurrent.ExecutionException)
             {
@@ -242,14 +242,14 @@ namespace com.intuit.lorlaro.navalgorithm
 
         [LineNumberTable(new byte[] { 16, 110 })]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual void setReadDataStore(global::DataStore dataStore)
+        public virtual void setReadDataStore(global::com.intuit.lorlaro.navalgorithm.DataStore dataStore)
         {
             this.addDataStore("DATA_STORE_READ", dataStore);
         }
 
         [LineNumberTable(new byte[] { 20, 110 })]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual void setScratchDataStore(global::DataStore dataStore)
+        public virtual void setScratchDataStore(global::com.intuit.lorlaro.navalgorithm.DataStore dataStore)
         {
             this.addDataStore("DATA_STORE_SCRATCH", dataStore);
         }

@@ -158,10 +158,18 @@ namespace com.intuit.lorlaro.processor
 					return this.memoized();
 				}
 
-				BiFunction BiFunction.andThen(Function after)
+				BiFunction Function2.__n752439bcfa6bc12f528ecc41(Function after)
 				{
 					return this.andThen(after);
 				}
+
+				Lambda Function2.__nf084a836735ecc4b64ccb983() => memoized();
+
+				Lambda Function2.__nab84b775ddf2badbe80b95ec() => reversed();
+
+				Lambda Function2.__nf78b8219abfad3dc60e40785() => tupled();
+
+				Lambda Function2.__nbff4740d6702da11d15ad3a8() => curried();
 			}
 
 			/// <summary>
@@ -467,6 +475,16 @@ namespace com.intuit.lorlaro.processor
 				public Spliterator spliterator()
 				{
 					return Iterable.__DefaultMethods.spliterator(this);
+				}
+
+				System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+				{
+					var fields = new System.Collections.Generic.List<object>();
+					for (Iterator it = iterator(); it.hasNext();)
+					{
+						fields.Add(it.next());
+					}
+					return fields.GetEnumerator();
 				}
 			}
 
@@ -1054,6 +1072,14 @@ namespace com.intuit.lorlaro.processor
 			{
 				return this.curried();
 			}
+
+			Lambda Function3.__nf084a836735ecc4b64ccb983() => memoized();
+
+			Lambda Function3.__nab84b775ddf2badbe80b95ec() => reversed();
+
+			Lambda Function3.__nf78b8219abfad3dc60e40785() => tupled();
+
+			Lambda Function3.__nbff4740d6702da11d15ad3a8() => curried();
 		}
 	}
 }

@@ -35,7 +35,7 @@ namespace com.intuit.lorlaro.util
 
 		public static List toStringList(JsonNode json)
 		{
-			return toList(json, typeof(String));
+			return toList(json, (Class)typeof(String));
 		}
 
 

@@ -8,6 +8,30 @@ namespace com.intuit.navigator.core
         private readonly NavOperation operation;
         private readonly string cursor;
 
+        public NavData(object userData, NavOperation operation, string cursor)
+        {
+            global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(operation, "operation");
+            this.userData = userData;
+            this.operation = operation;
+            this.cursor = cursor;
+        }
+
+        public NavData(object userData, NavOperation operation, string cursor, int mask, global::kotlin.jvm.@internal.DefaultConstructorMarker marker)
+            : this(userData, (mask & 2) != 0 ? new NavOperationNext() : operation, (mask & 4) != 0 ? null : cursor)
+        {
+        }
+
+        public object getUserData() => userData;
+
+        public NavOperation getOperation() => operation;
+
+        public string getCursor() => cursor;
+
+        public static NavData copyDefault(NavData data, object userData, NavOperation operation, string cursor, int mask, object marker)
+        {
+            return data.copy((mask & 1) != 0 ? data.userData : userData, (mask & 2) != 0 ? data.operation : operation, (mask & 4) != 0 ? data.cursor : cursor);
+        }
+
         public NavData(object userData)
             : this(userData, (NavOperation)null, (string)null, 6, (global::kotlin.jvm.@internal.DefaultConstructorMarker)null)
         {

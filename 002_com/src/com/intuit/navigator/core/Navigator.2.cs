@@ -17,6 +17,13 @@ namespace com.intuit.navigator.core
 		[Signature("Ljava/util/List<Lcom/intuit/navigator/core/navlist/Modifier<TTData;>;>;")]
 		private global::java.util.List modifiers;
 
+		private global::com.intuit.navigator.core.NavigatorHooksImpl hooks;
+
+		public Navigator(global::com.intuit.navigator.core.plugins.NavigatorPlugin[] plugins, int mask, global::kotlin.jvm.@internal.DefaultConstructorMarker marker)
+			: this((mask & 1) != 0 ? new global::com.intuit.navigator.core.plugins.NavigatorPlugin[0] : plugins)
+		{
+		}
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Signature("(Lcom/intuit/navigator/core/navlist/Modifier<TTData;>;)V")]
 		[LineNumberTable(new byte[] { 159, 137, 139, 109 })]
@@ -167,7 +174,7 @@ namespace com.intuit.navigator.core
 			}
 			com.intuit.navigator.core.navlist.EntryResult entryResult = (com.intuit.navigator.core.navlist.EntryResult)obj;
 			com.intuit.navigator.core.navlist.GlobalEntryResult globalEntryResult = new com.intuit.navigator.core.navlist.GlobalEntryResult(entryResult);
-			return global::com.intuit.navigator.core.navlist.GlobalEntryResult.copyDefault(globalEntryResult, null, NavData.copyDefault(globalEntryResult.getUpdatedNavData(), null, data.getOperation(), null, 5, null), 1, null);
+			return global::com.intuit.navigator.core.navlist.GlobalEntryResult.agvs(globalEntryResult, null, NavData.copyDefault(globalEntryResult.getUpdatedNavData(), null, data.getOperation(), null, 5, null), 1, null);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -310,6 +317,101 @@ namespace com.intuit.navigator.core
 			modifiers.clear();
 		}
 
+		// Runs the modifiers, lands on the relevant global entries, then on the entry that the operation picks.
+		public object navigate(global::com.intuit.navigator.core.navlist.NavList navList, NavData data, global::kotlin.coroutines.Continuation continuation)
+		{
+			NavigateContinuation state = continuation as NavigateContinuation;
+			if (state != null && (state.label & int.MinValue) != 0)
+			{
+				state.label -= int.MinValue;
+			}
+			else
+			{
+				state = new NavigateContinuation(this, continuation);
+			}
+			object result = state.result;
+			object coroutine_SUSPENDED = global::kotlin.coroutines.intrinsics.IntrinsicsKt__IntrinsicsKt.getCOROUTINE_SUSPENDED();
+			switch (state.label)
+			{
+			case 0:
+				global::kotlin.ResultKt.throwOnFailure(result);
+				hooks.getBeforeNavigate().call(navList, data);
+				state.label = 1;
+				result = processGlobalEntries(executeModifiers(navList, data.getOperation()), data, state);
+				if (result == coroutine_SUSPENDED)
+				{
+					return coroutine_SUSPENDED;
+				}
+				break;
+			case 1:
+				global::kotlin.ResultKt.throwOnFailure(result);
+				break;
+			case 2:
+				global::kotlin.ResultKt.throwOnFailure(result);
+				return new global::com.intuit.navigator.core.navlist.NavResult((global::com.intuit.navigator.core.navlist.EntryResult)result);
+			default:
+				throw new global::java.lang.IllegalStateException("call to 'resume' before 'invoke' with coroutine");
+			}
+			global::com.intuit.navigator.core.navlist.GlobalEntryResult globalEntryResult = (global::com.intuit.navigator.core.navlist.GlobalEntryResult)result;
+			state.label = 2;
+			result = navigateEntries(globalEntryResult.getModifiedList(), globalEntryResult.getUpdatedNavData(), state);
+			if (result == coroutine_SUSPENDED)
+			{
+				return coroutine_SUSPENDED;
+			}
+			return new global::com.intuit.navigator.core.navlist.NavResult((global::com.intuit.navigator.core.navlist.EntryResult)result);
+		}
+
+		private object processGlobalEntries(global::com.intuit.navigator.core.navlist.NavList navList, NavData data, global::kotlin.coroutines.Continuation continuation)
+		{
+			ProcessGlobalEntriesContinuation state = continuation as ProcessGlobalEntriesContinuation;
+			if (state != null && (state.label & int.MinValue) != 0)
+			{
+				state.label -= int.MinValue;
+			}
+			else
+			{
+				state = new ProcessGlobalEntriesContinuation(this, continuation);
+			}
+			object result = state.result;
+			object coroutine_SUSPENDED = global::kotlin.coroutines.intrinsics.IntrinsicsKt__IntrinsicsKt.getCOROUTINE_SUSPENDED();
+			global::com.intuit.navigator.core.navlist.GlobalEntryResult current;
+			global::java.util.Iterator iterator;
+			switch (state.label)
+			{
+			case 0:
+				global::kotlin.ResultKt.throwOnFailure(result);
+				hooks.getBeforeHandleGlobalEntries().call(navList, data);
+				current = new global::com.intuit.navigator.core.navlist.GlobalEntryResult(navList, data);
+				iterator = navList.getGlobalEntries().iterator();
+				break;
+			case 1:
+				global::kotlin.ResultKt.throwOnFailure(result);
+				current = (global::com.intuit.navigator.core.navlist.GlobalEntryResult)result;
+				iterator = (global::java.util.Iterator)state.savedLocal;
+				break;
+			default:
+				throw new global::java.lang.IllegalStateException("call to 'resume' before 'invoke' with coroutine");
+			}
+			while (iterator.hasNext())
+			{
+				global::com.intuit.navigator.core.navlist.NavEntry entry = (global::com.intuit.navigator.core.navlist.NavEntry)iterator.next();
+				if (!isRelevant(entry, current.getUpdatedNavData(), global::kotlin.collections.CollectionsKt__CollectionsKt.emptyList()))
+				{
+					continue;
+				}
+				state.savedLocal = iterator;
+				state.label = 1;
+				result = handleLandOnGlobalEntry(entry, current.getModifiedList(), current.getUpdatedNavData(), state);
+				if (result == coroutine_SUSPENDED)
+				{
+					return coroutine_SUSPENDED;
+				}
+				current = (global::com.intuit.navigator.core.navlist.GlobalEntryResult)result;
+			}
+			return current;
+		}
+
 		[Serializable]
 		[InnerClass(null, Modifiers.Static | Modifiers.Final)]
 		[EnclosingMethod(null, "navigate", "(Lcom.intuit.navigator.core.navlist.NavList;Lcom.intuit.navigator.core.NavData;Lkotlin.coroutines.Continuation;)Ljava.lang.Object;")]
@@ -337,7 +439,7 @@ namespace com.intuit.navigator.core
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			protected internal sealed override object invokeSuspend(object result)
+			protected sealed override object invokeSuspend(object result)
 			{
 				this.result = result;
 				label |= int.MinValue;
@@ -380,7 +482,7 @@ namespace com.intuit.navigator.core
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			protected internal sealed override object invokeSuspend(object result)
+			protected sealed override object invokeSuspend(object result)
 			{
 				this.result = result;
 				label |= int.MinValue;
@@ -419,7 +521,7 @@ namespace com.intuit.navigator.core
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			protected internal sealed override object invokeSuspend(object result)
+			protected sealed override object invokeSuspend(object result)
 			{
 				this.result = result;
 				label |= int.MinValue;

@@ -12,6 +12,11 @@ using global::kotlin.jvm.@internal;
 [global::System.SerializableAttribute]
 public sealed class NavigatorBoundaryException : global::com.intuit.navigator.core.NavigatorException
 {
+    public NavigatorBoundaryException(string boundary) : base(new global::java.lang.StringBuilder().append("Navigated past the list and no ").append(boundary).append(" is set").toString())
+    {
+        global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(boundary, "boundary");
+    }
+
     [global::IKVM.Attributes.HideFromJavaAttribute]
     protected NavigatorBoundaryException(global::System.Runtime.Serialization.SerializationInfo a, global::System.Runtime.Serialization.StreamingContext b) : base(a, b)
     {

@@ -21,15 +21,10 @@ public abstract class NavigatorHooks : Hooks
     {
     }
 
-    public abstract global::com.intuit.hooks.Hook getBeforeNavigate();
 
-    public abstract global::com.intuit.hooks.Hook getBeforeHandleGlobalEntries();
 
-    public abstract global::com.intuit.hooks.Hook getBeforeNavigateEntries();
 
-    public abstract global::com.intuit.hooks.Hook getEvaluatedEntry();
 
-    public abstract global::com.intuit.hooks.Hook getLandedOnEntry();
 
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     [global::System.ObsoleteAttribute]

@@ -48,31 +48,6 @@ namespace com.intuit.navigator.core
             return beforeNavigateEntries;
         }
 
-        Hook NavigatorHooks.getBeforeNavigate()
-        {
-            return getBeforeNavigate();
-        }
-
-        Hook NavigatorHooks.getBeforeHandleGlobalEntries()
-        {
-            return getBeforeHandleGlobalEntries();
-        }
-
-        Hook NavigatorHooks.getBeforeNavigateEntries()
-        {
-            return getBeforeNavigateEntries();
-        }
-
-        Hook NavigatorHooks.getEvaluatedEntry()
-        {
-            return getEvaluatedEntry();
-        }
-
-        Hook NavigatorHooks.getLandedOnEntry()
-        {
-            return getLandedOnEntry();
-        }
-
         public sealed class BeforeNavigateSyncHook : SyncHook
         {
             private readonly NavigatorHooksImpl owner;

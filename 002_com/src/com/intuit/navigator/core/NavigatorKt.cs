@@ -8,7 +8,6 @@ using global::java.util.concurrent.atomic;
 using global::kotlin.collections;
 using global::kotlin.jvm.functions;
 using global::kotlin.jvm.@internal;
-using global::kotlin.ranges;
 using global::kotlin.text;
 
 /*

@@ -122,4 +122,9 @@ public sealed partial class SuppressibleBoolean : Object
     public SuppressibleBoolean() : this(false, false, 3, null)
     {
     }
+
+    public SuppressibleBoolean(bool value, bool suppressed, int mask, DefaultConstructorMarker marker)
+        : this((mask & 1) == 0 && value, (mask & 2) == 0 && suppressed)
+    {
+    }
 }

@@ -18,6 +18,21 @@ namespace com.intuit.navigator.dsl
 			internal readonly Function1 f;
 			internal readonly string description;
 
+			public FunctionCondition(Function1 f, string description)
+			{
+				Intrinsics.checkNotNullParameter(f, "f");
+				this.f = f;
+				this.description = description;
+			}
+
+			// f answers whether the entry's NavData meets the condition
+			public override bool test(global::com.intuit.navigator.core.navlist.NavEntry entry, global::com.intuit.navigator.core.NavData data)
+			{
+				Intrinsics.checkNotNullParameter(entry, "entry");
+				Intrinsics.checkNotNullParameter(data, "data");
+				return ((global::java.lang.Boolean)this.f.invoke(data)).booleanValue();
+			}
+
 			public override string toString()
 			{
 				return this.description != null ? this.description : global::java.lang.Object.instancehelper_getClass(this.f).toString();
@@ -32,6 +47,19 @@ namespace com.intuit.navigator.dsl
 			internal ConditionAction action;
 			internal ConditionAction failAction;
 			internal string prefix;
+
+			public PrefixedCondition(NavConditionCreator creator, ConditionAction action, ConditionAction failAction, string prefix)
+			{
+				this.creator = creator;
+				this.innerCondition = creator.getInner();
+				this.action = action;
+				this.failAction = failAction;
+				this.prefix = prefix;
+			}
+
+			public ConditionAction getAction() => this.action;
+
+			public ConditionAction getFailAction() => this.failAction;
 
 			/// <summary>
 			/// Called when the entry is included in a relevant list
@@ -75,6 +103,24 @@ namespace com.intuit.navigator.dsl
 
 		private readonly NavCondition inner;
 
+		public NavConditionCreator(NavCondition inner)
+		{
+			Intrinsics.checkNotNullParameter(inner, "inner");
+			this.inner = inner;
+		}
+
+		public NavConditionCreator(string description, Function1 f)
+			: this(new FunctionCondition(f, description))
+		{
+		}
+
+		public NavConditionCreator(string description, Function1 f, int mask, global::kotlin.jvm.@internal.DefaultConstructorMarker marker)
+			: this((mask & 1) != 0 ? null : description, f)
+		{
+		}
+
+		public NavCondition getInner() => this.inner;
+
 		/// <summary>
 		/// Convenience method to create the NavCondition, and put the prefix 
 		/// specified to the public on the toString method.
@@ -103,6 +149,13 @@ namespace com.intuit.navigator.dsl
 		private readonly object entryId;
 
 		private readonly global::java.util.List conditions = new global::java.util.ArrayList();
+
+		public ConditionsDSL(NavListDSLConfig config, object entryId)
+		{
+			Intrinsics.checkNotNullParameter(config, "config");
+			this.config = config;
+			this.entryId = entryId;
+		}
 
 		public void always()
 		{
@@ -144,7 +197,7 @@ namespace com.intuit.navigator.dsl
 		public void includeIf(NavConditionCreator navConditionCreator)
 		{
 			Intrinsics.checkNotNullParameter(navConditionCreator, "navConditionCreator");
-			this.condition("Include if", ConditionAction.RETURN_INCLUDE, ConditionAction.NEXT_ENTRY, navConditionCreator);
+			this.condition("Include if", ConditionAction.Include, ConditionAction.NoChange, navConditionCreator);
 		}
 
 		public void condition(string description, ConditionAction pass, ConditionAction fail, NavConditionCreator creator)
@@ -159,7 +212,7 @@ namespace com.intuit.navigator.dsl
 		public void excludeIf(NavConditionCreator navConditionCreator)
 		{
 			Intrinsics.checkNotNullParameter(navConditionCreator, "navConditionCreator");
-			this.condition("Exclude if", ConditionAction.RETURN_EXCLUDE, ConditionAction.NEXT_ENTRY, navConditionCreator);
+			this.condition("Exclude if", ConditionAction.Exclude, ConditionAction.NoChange, navConditionCreator);
 		}
 
 

@@ -10,6 +10,7 @@ using IKVM.Runtime;
 
 namespace com.intuit.navigator.dsl
 {
+    using java = global::java;
 	[Signature("<TConfig::Lcom/intuit/navigator/dsl/NavListDSLConfig;TPages:Ljava/lang/Object;TData:Ljava/lang/Object;>Ljava/lang/Object;")]
 	[SourceFile("HasConditionsDSL.kt")]
 	[kotlin.Metadata(mv = new int[]
@@ -66,5 +67,24 @@ namespace com.intuit.navigator.dsl
 
 		[Signature("Lcom/intuit/navigator/dsl/ConditionsDSL<TTConfig;TTPages;TTData;>;")]
 		private ConditionsDSL conditionsDSL;
+
+		public HasConditionsDSL(object id, NavListDSLConfig config)
+		{
+			Intrinsics.checkNotNullParameter(config, "config");
+			this.id = id;
+			this.config = config;
+			this.conditionsDSL = new ConditionsDSL(config, id);
+		}
+
+		public object getId() => id;
+
+		public NavListDSLConfig getConfig() => config;
+
+		/// <summary>Specifies the conditions of this entry.</summary>
+		public void conditions(global::kotlin.jvm.functions.Function1 init)
+		{
+			Intrinsics.checkNotNullParameter(init, "init");
+			init.invoke(conditionsDSL);
+		}
 	}
 }

@@ -145,6 +145,11 @@ namespace com.intuit.navigator.dsl
 			public Config() : this(false, 1, null)
 			{
 			}
+
+			public Config(bool implicitAlways, int mask, global::kotlin.jvm.@internal.DefaultConstructorMarker marker)
+				: this((mask & 1) == 0 && implicitAlways)
+			{
+			}
 		}
 	}
 }

@@ -1,5 +1,6 @@
 namespace com.intuit.navigator.dsl
 {
+    using java = global::java;
     using System.Runtime.CompilerServices;
 
     using IKVM.Attributes;
@@ -10,6 +11,14 @@ namespace com.intuit.navigator.dsl
     public sealed partial class NavListKt : java.lang.Object
     {
 #region Component declarations
+
+        /// <summary>Creates a [NavListDSL] whose entries the creator makes, and applies init to it.</summary>
+        public static global::com.intuit.navigator.dsl.NavListDSL navList(global::com.intuit.navigator.dsl.NavListDSLConfig config, kotlin.jvm.functions.Function2 creator, kotlin.jvm.functions.Function1 init)
+        {
+            global::com.intuit.navigator.dsl.NavListDSL navListDSL = new global::com.intuit.navigator.dsl.NavListDSL(config, creator);
+            init.invoke(navListDSL);
+            return navListDSL;
+        }
 
         public static global::com.intuit.navigator.dsl.NavListDSL navList(global::com.intuit.navigator.dsl.NavListDSLConfig config, kotlin.jvm.functions.Function1/* <NavListDSL<NavListDSLConfig, dynamic, dynamic, NavEntry, NavEntryDSL, NavEntriesDSL>> */ init)
         {
@@ -29,7 +38,7 @@ namespace com.intuit.navigator.dsl
 
 #region Nested classes
 
-        [System.Serializable]
+        [global::System.Serializable]
         [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Synthetic)]
         [global::IKVM.Attributes.Signature(@"Lkotlin/jvm/internal/FunctionReferenceImpl;Lkotlin/jvm/functions/Function2<TTPages;TTConfig;Lcom/intuit/navigator/dsl/NavEntryDSL<TTConfig;TTPages;TTData;Lcom/intuit/navigator/core/navlist/NavEntry<TTData;>;>;>;")]
         [Implements(new string[] {
@@ -67,7 +76,7 @@ namespace com.intuit.navigator.dsl
 #endregion
         }
 
-        [System.Serializable]
+        [global::System.Serializable]
         [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Synthetic)]
         [global::IKVM.Attributes.Signature(@"Lkotlin/jvm/internal/FunctionReferenceImpl;Lkotlin/jvm/functions/Function2<TTPages;Lcom/intuit/navigator/dsl/NavListDSL$Config;Lcom/intuit/navigator/dsl/NavEntryDSL<Lcom/intuit/navigator/dsl/NavListDSL$Config;TTPages;TTData;Lcom/intuit/navigator/core/navlist/NavEntry<TTData;>;>;>;")]
         [Implements(new string[] {

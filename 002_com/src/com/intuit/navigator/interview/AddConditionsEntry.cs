@@ -4,10 +4,8 @@ using System.Runtime.CompilerServices;
 using com.intuit.navigator.core.condition;
 using com.intuit.navigator.core.navlist;
 using com.intuit.navigator.core.operation;
-using com.intuit.navigator.core.util;
 using com.intuit.navigator.interview.mcui;
 using com.intuit.navigator.interview.modifiers;
-using com.intuit.navigator.java.interview;
 using com.intuit.navigator.java.navlist;
 using IKVM.Attributes;
 using IKVM.Runtime;
@@ -19,6 +17,7 @@ using kotlin.jvm.@internal;
 
 namespace com.intuit.navigator.interview
 {
+    using java = global::java;
 	[SourceFile("AddConditionsEntry.kt")]
 	[Signature("<T:Ljava/lang/Object;>Lcom/intuit/navigator/interview/InterviewNavEntry<TT;>;")]
 	public sealed partial class AddConditionsEntry : InterviewNavEntry
@@ -28,6 +27,16 @@ namespace com.intuit.navigator.interview
 		{
 			159, 138, 127, 15, 239, 58
 		})]
+		public AddConditionsEntry(string id, string pageId, string type, global::java.util.List navConditions, global::com.intuit.navigator.interview.InterviewNavEntryData navEntryData, int mask, global::kotlin.jvm.@internal.DefaultConstructorMarker marker)
+		    : this(id, pageId, type, navConditions, (mask & 16) != 0 ? new global::com.intuit.navigator.interview.InterviewNavEntryData() : navEntryData)
+		{
+		}
+
+		public AddConditionsEntry(InterviewNavEntry entry)
+		    : this(entry.getId(), entry.getPageId(), entry.getType(), entry.getConditions(), entry.getNavEntryData())
+		{
+		}
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public AddConditionsEntry(string id, string pageId, string type, global::java.util.List navConditions, global::com.intuit.navigator.interview.InterviewNavEntryData navEntryData) : base(id, pageId, type, navConditions, navEntryData)
 		{

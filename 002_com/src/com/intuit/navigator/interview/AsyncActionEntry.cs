@@ -5,6 +5,12 @@ namespace com.intuit.navigator.interview
         private readonly string actionId;
         private readonly global::java.util.List postProcess;
 
+        public AsyncActionEntry(InterviewNavEntry entry, string actionId, global::java.util.List postProcess) : base(entry)
+        {
+            this.actionId = actionId;
+            this.postProcess = postProcess;
+        }
+
         public string getActionId()
         {
             return this.actionId;

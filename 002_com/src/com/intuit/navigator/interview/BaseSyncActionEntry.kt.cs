@@ -1,6 +1,7 @@
 using com.intuit.navigator.core;
 using com.intuit.navigator.core.navlist;
 using com.intuit.navigator.java.navlist;
+using NavMethods = com.intuit.navigator.java.navlist.NavMethods;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using System.Runtime.CompilerServices;
@@ -15,10 +16,26 @@ namespace com.intuit.navigator.interview
 		[Signature("(Lcom/intuit/navigator/java/navlist/NavMethods<TT;>;Lcom/intuit/navigator/core/navlist/NavList<TT;>;Lcom/intuit/navigator/core/NavData<TT;>;)V")]
 		public abstract void handleSyncAction(NavMethods nm, NavList nl, NavData nd);
 
+		protected BaseSyncActionEntry(string id, string pageId, string type, global::java.util.List navConditions, InterviewNavEntryData navEntryData)
+			: base(id, pageId, type, navConditions, navEntryData)
+		{
+		}
+
+		protected BaseSyncActionEntry(InterviewNavEntry entry) : base(entry)
+		{
+		}
+
+		// an action is no screen: it runs when the navigation lands on it, and the navigation goes on
+		public override global::java.util.concurrent.CompletableFuture handleEntry(NavMethods navMethods, NavList navList, NavData navData)
+		{
+			handleSyncAction(navMethods, navList, navData);
+			return navMethods.navigateAsync();
+		}
+
 		[HideFromJava]
 		static BaseSyncActionEntry()
 		{
-			InterviewNavEntry.initializeClass();
+			InterviewNavEntry.ensureInitialized();
 		}
 	}
 }

@@ -1,6 +1,7 @@
 using com.intuit.navigator.core;
 using com.intuit.navigator.core.navlist;
 using com.intuit.navigator.java.navlist;
+using NavMethods = com.intuit.navigator.java.navlist.NavMethods;
 using com.intuit.lorlaro.navalgorithm;
 using com.intuit.lorlaro.navalgorithm.datastore;
 using kotlin.jvm.@internal;
@@ -23,6 +24,12 @@ namespace com.intuit.navigator.interview
         static DataStoreActionEntry()
         {
             Companion = new CompanionObject((DefaultConstructorMarker)null);
+        }
+
+        public DataStoreActionEntry(InterviewNavEntry entry, List operation, DataStoreProvider dataStoreProvider) : base(entry)
+        {
+            this.operation = operation;
+            this.dataStoreProvider = dataStoreProvider;
         }
 
         public override void handleSyncAction(NavMethods navMethods, NavList navList, NavData navData)

@@ -27,7 +27,7 @@ namespace com.intuit.navigator.interview
         [global::IKVM.Attributes.HideFromJava]
         static FilterAndReorderEntry()
         {
-            InterviewNavEntry.InitializeClass();
+            InterviewNavEntry.ensureInitialized();
         }
         
         [global::IKVM.Attributes.Modifiers(Modifiers.Private | Modifiers.Final)]
@@ -37,6 +37,16 @@ namespace com.intuit.navigator.interview
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.Runtime.CompilerServices.SpecialName]
         public static void InitializeClass()
+        {
+        }
+
+        public FilterAndReorderEntry(string id, string pageId, string type, global::java.util.List navConditions, global::com.intuit.navigator.interview.InterviewNavEntryData navEntryData, global::java.util.List ids, int mask, global::kotlin.jvm.@internal.DefaultConstructorMarker marker)
+            : this(id, pageId, type, navConditions, (mask & 16) != 0 ? new global::com.intuit.navigator.interview.InterviewNavEntryData() : navEntryData, ids)
+        {
+        }
+
+        public FilterAndReorderEntry(InterviewNavEntry entry, global::java.util.List ids)
+            : this(entry.getId(), entry.getPageId(), entry.getType(), entry.getConditions(), entry.getNavEntryData(), ids)
         {
         }
 

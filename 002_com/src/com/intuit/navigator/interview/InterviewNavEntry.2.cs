@@ -5,6 +5,7 @@ using com.intuit.navigator.core;
 using com.intuit.navigator.core.condition;
 using com.intuit.navigator.core.navlist;
 using com.intuit.navigator.java.navlist;
+using NavMethods = com.intuit.navigator.java.navlist.NavMethods;
 using java.lang;
 using java.util;
 using java.util.concurrent;
@@ -122,6 +123,24 @@ namespace com.intuit.navigator.interview
         }
 
         [Signature("(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/util/List<+Lcom/intuit/navigator/core/condition/NavCondition<TT;>;>;)V")]
+        public InterviewNavEntry(
+          string id,
+          string pageId,
+          string type,
+          global::java.util.List navConditions,
+          InterviewNavEntryData navEntryData,
+          int mask,
+          DefaultConstructorMarker marker)
+          : this(id, pageId, type, navConditions, (mask & 16) != 0 ? new InterviewNavEntryData() : navEntryData)
+        {
+        }
+
+        // the entry that a parser or DSL built, taken over by a subclass that handles it
+        protected InterviewNavEntry(InterviewNavEntry entry)
+          : this(entry.getId(), entry.getPageId(), entry.getType(), entry.getConditions(), entry.getNavEntryData())
+        {
+        }
+
         public InterviewNavEntry(
           string id,
           string pageId,

@@ -40,6 +40,11 @@ namespace com.intuit.navigator.interview
         })]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [Signature("(Ljava/util/List<Ljava/lang/String;>;Ljava/util/Map<Ljava/lang/String;+Ljava/lang/Object;>;Ljava/util/List<Lcom/intuit/navigator/interview/flows/FlowParticipation<TT;>;>;)V")]
+        public InterviewNavEntryData(List bindings, Map args, List flows, int mask, DefaultConstructorMarker marker)
+            : this((mask & 1) != 0 ? (List)kotlin.collections.CollectionsKt.emptyList() : bindings, (mask & 2) != 0 ? (Map)kotlin.collections.MapsKt.emptyMap() : args, (mask & 4) != 0 ? (List)kotlin.collections.CollectionsKt.emptyList() : flows)
+        {
+        }
+
         public InterviewNavEntryData(List bindings, Map args, List flows)
         {
             Intrinsics.checkNotNullParameter(bindings, "bindings");

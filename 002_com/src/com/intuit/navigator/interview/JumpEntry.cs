@@ -4,6 +4,7 @@ using com.intuit.navigator.core;
 using com.intuit.navigator.core.navlist;
 using com.intuit.navigator.core.operation;
 using com.intuit.navigator.java.navlist;
+using NavMethods = com.intuit.navigator.java.navlist.NavMethods;
 using java.util.concurrent;
 using kotlin.jvm.@internal;
 
@@ -19,6 +20,16 @@ namespace com.intuit.navigator.interview
         [MethodImpl(MethodImplOptions.NoInlining)]
         [SpecialName]
         public static new void ensureInitialized()
+        {
+        }
+
+        public JumpEntry(string id, string pageId, string type, global::java.util.List navConditions, global::com.intuit.navigator.interview.InterviewNavEntryData navEntryData, string target, int mask, global::kotlin.jvm.@internal.DefaultConstructorMarker marker)
+            : this(id, pageId, type, navConditions, (mask & 16) != 0 ? new global::com.intuit.navigator.interview.InterviewNavEntryData() : navEntryData, target)
+        {
+        }
+
+        public JumpEntry(InterviewNavEntry entry, string target)
+            : this(entry.getId(), entry.getPageId(), entry.getType(), entry.getConditions(), entry.getNavEntryData(), target)
         {
         }
 

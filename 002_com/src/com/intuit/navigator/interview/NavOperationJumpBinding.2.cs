@@ -12,6 +12,7 @@ using static com.intuit.navigator.core.condition.ConditionAction;
 
 namespace com.intuit.navigator.interview
 {
+    using java = global::java;
     public sealed class NavOperationJumpBinding : AbstractNavOperation
     {
         private static readonly CompanionObject companion;
@@ -19,6 +20,12 @@ namespace com.intuit.navigator.interview
         private readonly string jumpTargetBinding;
 
         private const int NOT_FOUND_INDEX = -1;
+
+        public NavOperationJumpBinding(string jumpTargetBinding) : base(NavOperationDirection.RandomAccess)
+        {
+            Intrinsics.checkNotNullParameter(jumpTargetBinding, "jumpTargetBinding");
+            this.jumpTargetBinding = jumpTargetBinding;
+        }
 
         public static CompanionObject Companion => companion;
 
@@ -50,7 +57,7 @@ namespace com.intuit.navigator.interview
         public override List getExtraConditions(NavData navData)
         {
             Intrinsics.checkNotNullParameter(navData, "navData");
-            return CollectionsKt.plus((Collection)base.getExtraConditions(navData), (object)ExplainConditionKt.explain((NavCondition)new HasIdCondition(this.jumpTargetBinding, CONTINUE, ELEMENT_SHOWN), "Added by Jump(" + this.jumpTargetBinding + ')'));
+            return CollectionsKt.plus((Collection)base.getExtraConditions(navData), (object)ExplainConditionKt.explain((NavCondition)new HasIdCondition(this.jumpTargetBinding, IncludeAbsolutely, NoChange), "Added by Jump(" + this.jumpTargetBinding + ')'));
         }
 
         public override int getNextEntryIndex(List relevantSet, Integer cursorIndex)

@@ -50,6 +50,16 @@ namespace com.intuit.navigator.interview
         [Signature("(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/util/List<+Lcom/intuit/navigator/core/condition/NavCondition<TT;>;>;Ljava/lang/String;Lcom/intuit/navigator/interview/InterviewNavEntryData<TT;>;Lcom/intuit/lorlaro/navalgorithm/DataStoreProvider;)V")]
         [LineNumberTable(new byte[] {
                 159, 138, 159, 39, 239, 61, 136, 232, 57})]
+        public SnapshotValueActionEntry(string id, string pageId, string type, global::java.util.List navConditions, string fieldId, global::com.intuit.navigator.interview.InterviewNavEntryData navEntryData, global::com.intuit.lorlaro.navalgorithm.DataStoreProvider dataStoreProvider, int mask, global::kotlin.jvm.@internal.DefaultConstructorMarker marker)
+            : this(id, pageId, type, navConditions, fieldId, (mask & 32) != 0 ? new global::com.intuit.navigator.interview.InterviewNavEntryData() : navEntryData, dataStoreProvider)
+        {
+        }
+
+        public SnapshotValueActionEntry(InterviewNavEntry entry, string fieldId, global::com.intuit.lorlaro.navalgorithm.DataStoreProvider dataStoreProvider)
+            : this(entry.getId(), entry.getPageId(), entry.getType(), entry.getConditions(), fieldId, entry.getNavEntryData(), dataStoreProvider)
+        {
+        }
+
         public SnapshotValueActionEntry(string id, string pageId, string type, global::java.util.List navConditions, string fieldId, global::com.intuit.navigator.interview.InterviewNavEntryData navEntryData, global::com.intuit.lorlaro.navalgorithm.DataStoreProvider dataStoreProvider) : 
                 base(id, pageId, type, navConditions, navEntryData)
         {
@@ -120,7 +130,7 @@ namespace com.intuit.navigator.interview
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             [Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic)]
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public CompanionObject(DefaultConstructorMarker marker) : 
                     this()
             {

@@ -44,6 +44,16 @@ namespace com.intuit.navigator.interview
         [Signature("(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/util/List<+Lcom/intuit/navigator/core/condition/NavCondition<TT;>;>;Lcom/intuit/navigator/interview/InterviewNavEntryData<TT;>;Lcom/intuit/navigator/interview/Provider<Lcom/intuit/lorlaro/navalgorithm/prioritylist/action/ActionHandler;>;)V")]
         [LineNumberTable(new byte[] {
                 159, 138, 159, 27, 47, 232, 58})]
+        public SyncActionEntry(string id, string pageId, string type, global::java.util.List navConditions, global::com.intuit.navigator.interview.InterviewNavEntryData navEntryData, global::com.intuit.navigator.interview.Provider provider, int mask, global::kotlin.jvm.@internal.DefaultConstructorMarker marker)
+            : this(id, pageId, type, navConditions, (mask & 16) != 0 ? new global::com.intuit.navigator.interview.InterviewNavEntryData() : navEntryData, provider)
+        {
+        }
+
+        public SyncActionEntry(InterviewNavEntry entry, global::com.intuit.navigator.interview.Provider provider)
+            : this(entry.getId(), entry.getPageId(), entry.getType(), entry.getConditions(), entry.getNavEntryData(), provider)
+        {
+        }
+
         public SyncActionEntry(string id, string pageId, string type, global::java.util.List navConditions, global::com.intuit.navigator.interview.InterviewNavEntryData navEntryData, global::com.intuit.navigator.interview.Provider provider) : 
                 base(id, pageId, type, navConditions, navEntryData)
         {

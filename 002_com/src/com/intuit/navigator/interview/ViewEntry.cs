@@ -28,6 +28,16 @@ namespace com.intuit.navigator.interview
         [Signature("(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/util/List<+Lcom/intuit/navigator/core/condition/NavCondition<TT;>;>;Lcom/intuit/navigator/interview/InterviewNavEntryData<TT;>;)V")]
         [LineNumberTable(new byte[] {
                 159, 140, 191, 15, 239, 58})]
+        public ViewEntry(string id, string pageId, string type, global::java.util.List navConditions, global::com.intuit.navigator.interview.InterviewNavEntryData navEntryData, int mask, global::kotlin.jvm.@internal.DefaultConstructorMarker marker)
+            : this(id, pageId, type, navConditions, (mask & 16) != 0 ? new global::com.intuit.navigator.interview.InterviewNavEntryData() : navEntryData)
+        {
+        }
+
+        public ViewEntry(InterviewNavEntry entry)
+            : this(entry.getId(), entry.getPageId(), entry.getType(), entry.getConditions(), entry.getNavEntryData())
+        {
+        }
+
         public ViewEntry(string id, string pageId, string type, global::java.util.List navConditions, global::com.intuit.navigator.interview.InterviewNavEntryData navEntryData) : 
                 base(id, pageId, type, navConditions, navEntryData)
         {

@@ -8,19 +8,13 @@ using java.lang.invoke;
 using java.util.concurrent;
 using kotlin;
 using kotlin.collections;
-using kotlin.collections.builders;
 using kotlin.comparisons;
 using kotlin.coroutines;
 using kotlin.coroutines.@intrinsics;
 using kotlin.coroutines.jvm.@internal;
-using kotlin.@internal;
-using kotlin.jdk7;
 using kotlin.jvm;
 using kotlin.jvm.@internal;
-using kotlin.jvm.@internal.@unsafe;
 using kotlin.jvm.functions;
-using kotlin.ranges;
-using kotlin.sequences;
 using kotlin.text;
 using kotlinx.coroutines;
 
@@ -31,6 +25,15 @@ namespace com.intuit.navigator.java
     [MetadataAttribute(new object[] { (byte)64, "Lkotlin/Metadata;", "mv", new object[] { (byte)91, 1, 7, 1 }, "k", 1, "xi", 48, "d1", new object[] { (byte)91, "" }, "d2", new object[] { (byte)91, "Lcom/intuit/navigator/java/Navigator;", "TData", "Lcom/intuit/navigator/core/Navigator;", "plugins", "", "Lcom/intuit/navigator/core/plugins/NavigatorPlugin;", "([Lcom/intuit/navigator/core/plugins/NavigatorPlugin;)V", "createNavMethods", "Lcom/intuit/navigator/core/navlist/NavMethods;", "navigator", "entry", "Lcom/intuit/navigator/core/navlist/NavEntry;", "navList", "Lcom/intuit/navigator/core/navlist/NavList;", "data", "Lcom/intuit/navigator/core/NavData;", "navigateAsync", "Ljava/util/concurrent/CompletableFuture;", "Lcom/intuit/navigator/core/navlist/NavResult;", "navigator-java" } })]
     public partial class Navigator : com.intuit.navigator.core.Navigator
     {
+        public Navigator(params com.intuit.navigator.core.plugins.NavigatorPlugin[] plugins) : base(plugins)
+        {
+        }
+
+        public static object accessNavigateEntries(Navigator navigator, com.intuit.navigator.core.navlist.NavList navList, com.intuit.navigator.core.NavData data, Continuation completion)
+        {
+            return navigator.navigateEntries(navList, data, completion);
+        }
+
         [LineNumberTable(17)]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Signature("(Lcom/intuit/navigator/core/navlist/NavList<TTData;>;Lcom/intuit/navigator/core/NavData<TTData;>;)Ljava/util/concurrent/CompletableFuture<Lcom/intuit/navigator/core/navlist/NavResult<TTData;>;>;")]
@@ -87,6 +90,26 @@ namespace com.intuit.navigator.java
             private object scope;
             internal int label;
 
+            internal NavigateAsyncBlock(Navigator owner, com.intuit.navigator.core.navlist.NavList navList, com.intuit.navigator.core.NavData data, Continuation completion) : base(2, completion)
+            {
+                this.owner = owner;
+                this.navList = navList;
+                this.data = data;
+            }
+
+            // runBlocking { future { navigate(navList, data) } }
+            protected override object invokeSuspend(object result)
+            {
+                switch (this.label)
+                {
+                    case 0:
+                        ResultKt.throwOnFailure(result);
+                        return kotlinx.coroutines.future.FutureKt.future((CoroutineScope)this.scope, EmptyCoroutineContext.INSTANCE, CoroutineStart.DEFAULT, new Navigator.NavigateAsyncBlock.NavigateFutureBlock(owner, navList, data, null));
+                    default:
+                        throw new IllegalStateException("call to 'resume' before 'invoke' with coroutine");
+                }
+            }
+
             [MethodImpl(MethodImplOptions.NoInlining)]
             [Signature("(Ljava/lang/Object;Lkotlin/coroutines/Continuation<*>;)Lkotlin/coroutines/Continuation<Lkotlin/Unit;>;")]
             public sealed override Continuation create(object a, Continuation b)
@@ -128,6 +151,35 @@ namespace com.intuit.navigator.java
                 [Modifiers(Modifiers.Final | Modifiers.Synthetic)]
                 [Signature("Lcom/intuit/navigator/core/NavData<TTData;>;")]
                 internal readonly /* synthetic */ com.intuit.navigator.core.NavData data;
+
+                internal NavigateFutureBlock(Navigator owner, com.intuit.navigator.core.navlist.NavList navList, com.intuit.navigator.core.NavData data, Continuation completion) : base(2, completion)
+                {
+                    this.owner = owner;
+                    this.navList = navList;
+                    this.data = data;
+                }
+
+                protected override object invokeSuspend(object result)
+                {
+                    object suspended = IntrinsicsKt__IntrinsicsKt.getCOROUTINE_SUSPENDED();
+                    switch (this.label)
+                    {
+                        case 0:
+                            ResultKt.throwOnFailure(result);
+                            this.label = 1;
+                            result = owner.navigate(navList, data, this);
+                            if (result == suspended)
+                            {
+                                return suspended;
+                            }
+                            return result;
+                        case 1:
+                            ResultKt.throwOnFailure(result);
+                            return result;
+                        default:
+                            throw new IllegalStateException("call to 'resume' before 'invoke' with coroutine");
+                    }
+                }
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Signature("(Ljava/lang/Object;Lkotlin/coroutines/Continuation<*>;)Lkotlin/coroutines/Continuation<Lkotlin/Unit;>;")]

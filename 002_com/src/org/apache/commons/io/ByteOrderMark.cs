@@ -9,7 +9,7 @@ namespace org.apache.commons.io;
 
 [Serializable]
 [Implements(new string[] { "java.io.Serializable" })]
-public partial class ByteOrderMark : Object, Serializable.__Interface, ISerializable
+public partial class ByteOrderMark : Object, Serializable.__Interface
 {
     private const long serialVersionUID = 1L;
 
@@ -31,6 +31,26 @@ public partial class ByteOrderMark : Object, Serializable.__Interface, ISerializ
 
     [Modifiers(Modifiers.Private | Modifiers.Final)]
     private int[] bytes;
+
+    // The copy holds only the fields; the constructor and the two readers that own code calls
+    // (ExtraEncodingUtils) complete it.
+    public ByteOrderMark(string charsetName, int[] bytes)
+    {
+        this.charsetName = charsetName;
+        this.bytes = (int[])bytes.Clone();
+    }
+
+    public virtual string getCharsetName() => charsetName;
+
+    public virtual byte[] getBytes()
+    {
+        byte[] result = new byte[bytes.Length];
+        for (int i = 0; i < bytes.Length; i++)
+        {
+            result[i] = (byte)bytes[i];
+        }
+        return result;
+    }
 
 
     [LineNumberTable(new byte[] { 10, 255, 19, 75, 255, 11, 75, 255, 11, 77, 255, 14, 77 })]

@@ -2,16 +2,10 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
-using com.intuit.dtc;
-using com.intuit.efidevutil.annotations;
-using com.intuit.lorlaro.client.consumertaxdocuments.converters;
-using com.intuit.lorlaro.client.core.io;
 using com.intuit.lorlaro.util;
-using com.intuit.taxservices.efidevutil.exception;
 using ikvm.@internal;
 using IKVM.Attributes;
 using IKVM.Runtime;
-using org.apache.commons.lang;
 
 #pragma warning disable CS0626, CS1591, CS8981, CS0105
 

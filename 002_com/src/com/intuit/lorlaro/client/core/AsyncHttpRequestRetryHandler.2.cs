@@ -16,12 +16,12 @@ namespace com.intuit.lorlaro.client.core
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable((ushort)17)]
-        public virtual bool test(System.Exception throwable)
+        public virtual bool test(global::System.Exception throwable)
         {
             return this.retry(throwable);
         }
         
-        public abstract bool retry(System.Exception t);
+        public abstract bool retry(global::System.Exception t);
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable((ushort)9)]
@@ -36,7 +36,7 @@ namespace com.intuit.lorlaro.client.core
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual bool test(object obj)
         {
-            return this.test((System.Exception)obj);
+            return this.test((global::System.Exception)obj);
         }
         
         /// <summary>

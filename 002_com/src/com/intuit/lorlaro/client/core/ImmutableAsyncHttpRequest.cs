@@ -155,7 +155,7 @@ namespace com.intuit.lorlaro.client.core
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl (global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public com.google.common.collect.ImmutableMap queryParameters()
+        public java.util.Map queryParameters()
         {
             var shim = this.initShim;
             return ((object)shim == null)
@@ -164,7 +164,7 @@ namespace com.intuit.lorlaro.client.core
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl (global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public com.google.common.collect.ImmutableMap uriTemplateParameters()
+        public java.util.Map uriTemplateParameters()
         {
             var shim = this.initShim;
             return ((object)shim == null)
@@ -173,7 +173,7 @@ namespace com.intuit.lorlaro.client.core
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl (global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public com.google.common.collect.ImmutableMap headers()
+        public java.util.Map headers()
         {
             var shim = this.initShim;
             return ((object)shim == null)

@@ -103,13 +103,13 @@ namespace com.intuit.lorlaro.client.core
             }
 
             [SpecialName]
-            global::java.util.function.Function java.util.function.Function.compose(global::java.util.function.Function a)
+            public global::java.util.function.Function compose(global::java.util.function.Function a)
             {
                 return global::java.util.function.Function.__n67dba47f1395bfb0dcac5b18((global::java.util.function.Function)(object)this, a);
             }
 
             [SpecialName]
-            global::java.util.function.Function java.util.function.Function.andThen(global::java.util.function.Function a)
+            public global::java.util.function.Function andThen(global::java.util.function.Function a)
             {
                 return global::java.util.function.Function.__n371e0bbe69d3da72c8a9571a((global::java.util.function.Function)(object)this, a);
             }
@@ -132,13 +132,13 @@ namespace com.intuit.lorlaro.client.core
             }
 
             [SpecialName]
-            global::java.util.function.Function java.util.function.Function.compose(global::java.util.function.Function a)
+            public global::java.util.function.Function compose(global::java.util.function.Function a)
             {
                 return global::java.util.function.Function.__n67dba47f1395bfb0dcac5b18((global::java.util.function.Function)(object)this, a);
             }
 
             [SpecialName]
-            global::java.util.function.Function java.util.function.Function.andThen(global::java.util.function.Function a)
+            public global::java.util.function.Function andThen(global::java.util.function.Function a)
             {
                 return global::java.util.function.Function.__n371e0bbe69d3da72c8a9571a((global::java.util.function.Function)(object)this, a);
             }
@@ -158,13 +158,13 @@ namespace com.intuit.lorlaro.client.core
             }
 
             [SpecialName]
-            global::java.util.function.Function java.util.function.Function.compose(global::java.util.function.Function a)
+            public global::java.util.function.Function compose(global::java.util.function.Function a)
             {
                 return global::java.util.function.Function.__n67dba47f1395bfb0dcac5b18((global::java.util.function.Function)(object)this, a);
             }
 
             [SpecialName]
-            global::java.util.function.Function java.util.function.Function.andThen(global::java.util.function.Function a)
+            public global::java.util.function.Function andThen(global::java.util.function.Function a)
             {
                 return global::java.util.function.Function.__n371e0bbe69d3da72c8a9571a((global::java.util.function.Function)(object)this, a);
             }
@@ -184,13 +184,13 @@ namespace com.intuit.lorlaro.client.core
             }
 
             [SpecialName]
-            global::java.util.function.Function java.util.function.Function.compose(global::java.util.function.Function a)
+            public global::java.util.function.Function compose(global::java.util.function.Function a)
             {
                 return global::java.util.function.Function.__n67dba47f1395bfb0dcac5b18((global::java.util.function.Function)(object)this, a);
             }
 
             [SpecialName]
-            global::java.util.function.Function java.util.function.Function.andThen(global::java.util.function.Function a)
+            public global::java.util.function.Function andThen(global::java.util.function.Function a)
             {
                 return global::java.util.function.Function.__n371e0bbe69d3da72c8a9571a((global::java.util.function.Function)(object)this, a);
             }

@@ -13,6 +13,7 @@ using org.apache.commons.lang3;
 using org.slf4j;
 
 
+using TransactionContext = com.intuit.lorlaro.models.interfaces.TransactionContext;
 namespace com.intuit.lorlaro.fuego.dataCleanup{
 
 

@@ -29,6 +29,12 @@ namespace com.intuit.lorlaro.fuego.schema
 		private ContentSchema annotatedSchema;
 		private JsonNode schema;
 
+		// The JSON this value stands for.
+		public override JsonNode get()
+		{
+			return this.schema;
+		}
+
 		/// <summary>
 		/// Constructor using ObjectNode passed.
 		/// </summary>

@@ -11,6 +11,12 @@ namespace com.intuit.lorlaro.interview.model
 	{
 		private global::com.fasterxml.jackson.databind.JsonNode contentAssetFragment;
 
+		// The JSON this value stands for.
+		public override global::com.fasterxml.jackson.databind.JsonNode get()
+		{
+			return this.contentAssetFragment;
+		}
+
 		[LineNumberTable(new byte[]
 		{
 			159, 159, 104, 108

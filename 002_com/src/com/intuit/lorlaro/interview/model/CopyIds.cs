@@ -9,6 +9,12 @@ namespace com.intuit.lorlaro.interview.model
     {
         private JsonNode copyIds;
 
+        // The JSON this value stands for.
+        public override JsonNode get()
+        {
+        	return this.copyIds;
+        }
+
         [LineNumberTable(new byte[] { 
         159, 168, 104, 103
      }), MethodImpl(MethodImplOptions.NoInlining)]

@@ -43,7 +43,7 @@ namespace com.intuit.lorlaro.interview.model {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(31)]
 		[Modifiers(Modifiers.Synthetic)]
-		internal ImmutableGetNavListModel(TransactionContext transactionContext, TopicController topicController, UeData ueData, FuegoData fuegoData, ClientContext context, iy marker)
+		internal ImmutableGetNavListModel(TransactionContext transactionContext, TopicController topicController, UeData ueData, FuegoData fuegoData, ClientContext context, object marker)
 			: this(transactionContext, topicController, ueData, fuegoData, context) {
 		}
 		

@@ -11,6 +11,12 @@ namespace com.intuit.lorlaro.interview.model
 	{
 		private JsonNode priorityList;
 
+		// The JSON this value stands for.
+		public override JsonNode get()
+		{
+			return this.priorityList;
+		}
+
 		public PriorityList(JsonNode priorityList)
 		{
 			// The node is deep-copied so later edits by the caller do not change this list, and

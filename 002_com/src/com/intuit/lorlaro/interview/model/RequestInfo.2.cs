@@ -1,6 +1,6 @@
 namespace com.intuit.lorlaro.interview.model
 {
-    public partial class RequestInfo : com.intuit.lorlaro.client.corewebclient.identifier.IntuitRequestInfo
+    public partial class RequestInfo : com.intuit.lorlaro.client.core.identifier.IntuitRequestInfo
     {
         private static org.slf4j.Logger LOGGER;
         
@@ -697,7 +697,7 @@ namespace com.intuit.lorlaro.interview.model
             // 42:xyz. If there is no colon, or no userId, nothing is appended.
             string j = this.getAuthSuffix(b.path(com.intuit.lorlaro.interview.model.RequestInfo.USER_ID).textValue());
             this.tkeRoutingInfo.setUserInfo(new global::java.lang.StringBuilder().append(i).append(j).toString());
-            this.setUserAuth(new com.intuit.lorlaro.client.corewebclient.identifier.UserAuth(new com.intuit.lorlaro.client.corewebclient.identifier.AuthId(i), (string)h.get((object)com.intuit.lorlaro.interview.model.RequestInfo.INTUIT_TOKEN)));
+            this.setUserAuth(new com.intuit.lorlaro.client.core.identifier.UserAuth(new com.intuit.lorlaro.client.core.identifier.AuthId(i), (string)h.get((object)com.intuit.lorlaro.interview.model.RequestInfo.INTUIT_TOKEN)));
             // Identifiers already filled from the body take precedence, and the header value is
             // used only when the body left them blank. asText on a missing body field gives "",
             // which counts as blank here. So setRequestBody must run before this method, or the

@@ -5,7 +5,7 @@ namespace com.intuit.lorlaro.interview.model
     /// <summary>
     /// Ordered through compareTo so bundle versions can be sorted and compared.
     /// </summary>
-    public interface TopicBundleVersion : global::java.lang.Comparable
+    public partial interface TopicBundleVersion : global::java.lang.Comparable
     {
         /// <summary>
         /// Version string reserved for locally run bundles.

@@ -15,6 +15,12 @@ namespace com.intuit.lorlaro.interview.model
 	{
 		
 		private JsonNode ueData;
+
+		// The JSON this value stands for.
+		public override JsonNode get()
+		{
+			return this.ueData;
+		}
 		
 		private TopicId topicId;
 		

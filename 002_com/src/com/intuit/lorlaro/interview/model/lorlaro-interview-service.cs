@@ -98,7 +98,7 @@ namespace com.intuit.lorlaro.interview.model {
 
     [ParametersAreNonnullByDefault]
     [CheckReturnValue]
-    public sealed class ImmutableTopicBundleVersion : java.lang.Object, TopicBundleVersion, java.lang.Comparable {
+    public sealed class ImmutableTopicBundleVersion : java.lang.Object, TopicBundleVersion, java.lang.Comparable, global::System.IComparable {
         private readonly string storedValue;
 
         internal ImmutableTopicBundleVersion(ImmutableTopicBundleVersion original, string value, AccessTag tag)

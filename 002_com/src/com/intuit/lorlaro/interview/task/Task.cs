@@ -4,10 +4,10 @@ namespace com.intuit.lorlaro.interview.task
     public partial interface Task
     {
         /// <summary>
-        /// Returns a Flux, so one input can yield zero, one or many outputs, and nothing runs until
-        /// it is subscribed.
+        /// Returns a Mono, so one input yields zero or one output, and nothing runs until it is
+        /// subscribed (TaskDeprecated returns a Flux).
         /// </summary>
-        [global::IKVM.Attributes.SignatureAttribute("(TINPUT;)Lreactor/core/publisher/Flux<TOUTPUT;>;")]
-        global::reactor.core.publisher.Flux runTask(global::System.Object obj);
+        [global::IKVM.Attributes.SignatureAttribute("(TINPUT;)Lreactor/core/publisher/Mono<TOUTPUT;>;")]
+        global::reactor.core.publisher.Mono runTask(global::System.Object obj);
     }
 }

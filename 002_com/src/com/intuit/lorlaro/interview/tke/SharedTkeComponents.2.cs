@@ -9,7 +9,7 @@ namespace com.intuit.lorlaro.interview.tke
 	/// <summary>
 	/// This class has only a default constructor and holds no state.
 	/// </summary>
-	public class SharedTkeComponents : Object
+	public partial class SharedTkeComponents : Object
 	{
 		[LineNumberTable(7)]
 		[MethodImpl(MethodImplOptions.NoInlining)]

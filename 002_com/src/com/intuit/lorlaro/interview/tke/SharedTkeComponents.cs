@@ -3,7 +3,7 @@ using com.intuit.lorlaro.interview.tke.model;
 
 namespace com.intuit.lorlaro.interview.tke
 {
-    public class SharedTkeComponents
+    public partial class SharedTkeComponents
     {
         /// <summary>
         /// Throws NullPointerException for a null model. Fills a new TkeOrchestrationData with the

@@ -17,6 +17,8 @@ using java.util;
 using javaslang;
 using org.slf4j;
 
+using ClientContext = com.intuit.lorlaro.interview.model.ClientContext;
+using ResourceLoader = com.intuit.lorlaro.interview.model.ResourceLoader;
 namespace com.intuit.lorlaro.interview.topic {
     /// <summary>
     /// Base for interview topic controllers. It loads each topic's schema, priority list and page

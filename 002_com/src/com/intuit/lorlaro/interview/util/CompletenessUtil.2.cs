@@ -125,12 +125,12 @@ namespace com.intuit.lorlaro.interview.util
                 return CompletenessUtil.stripXmlAttributes((MefPath) t);
             }
 
-            Function Function.andThen(Function after)
+            public Function andThen(Function after)
             {
                 return Function.__DefaultMethods.andThen(this, after);
             }
 
-            Function Function.compose(Function before)
+            public Function compose(Function before)
             {
                 return Function.__DefaultMethods.compose(this, before);
             }
@@ -151,17 +151,17 @@ namespace com.intuit.lorlaro.interview.util
                 return isPriorityField(omittedFields, priorityListBindings, (string) t);
             }
 
-            Predicate Predicate.@and(Predicate other)
+            public Predicate @and(Predicate other)
             {
                 return Predicate.__DefaultMethods.@and(this, other);
             }
 
-            Predicate Predicate.negate()
+            public Predicate negate()
             {
                 return Predicate.__DefaultMethods.negate(this);
             }
 
-            Predicate Predicate.@or(Predicate other)
+            public Predicate @or(Predicate other)
             {
                 return Predicate.__DefaultMethods.@or(this, other);
             }
@@ -184,17 +184,17 @@ namespace com.intuit.lorlaro.interview.util
                 return isRelevantField(ignoredPaths, topicBindings, (MefPath) t);
             }
 
-            Predicate Predicate.@and(Predicate other)
+            public Predicate @and(Predicate other)
             {
                 return Predicate.__DefaultMethods.@and(this, other);
             }
 
-            Predicate Predicate.negate()
+            public Predicate negate()
             {
                 return Predicate.__DefaultMethods.negate(this);
             }
 
-            Predicate Predicate.@or(Predicate other)
+            public Predicate @or(Predicate other)
             {
                 return Predicate.__DefaultMethods.@or(this, other);
             }
@@ -216,17 +216,17 @@ namespace com.intuit.lorlaro.interview.util
                 return isOmittedPath(pathToCheck, (MefPath) t);
             }
 
-            Predicate Predicate.@and(Predicate other)
+            public Predicate @and(Predicate other)
             {
                 return Predicate.__DefaultMethods.@and(this, other);
             }
 
-            Predicate Predicate.negate()
+            public Predicate negate()
             {
                 return Predicate.__DefaultMethods.negate(this);
             }
 
-            Predicate Predicate.@or(Predicate other)
+            public Predicate @or(Predicate other)
             {
                 return Predicate.__DefaultMethods.@or(this, other);
             }
@@ -246,17 +246,17 @@ namespace com.intuit.lorlaro.interview.util
                 return isPriorityPath(pathToCheck, (MefPath) t);
             }
 
-            Predicate Predicate.@and(Predicate other)
+            public Predicate @and(Predicate other)
             {
                 return Predicate.__DefaultMethods.@and(this, other);
             }
 
-            Predicate Predicate.negate()
+            public Predicate negate()
             {
                 return Predicate.__DefaultMethods.negate(this);
             }
 
-            Predicate Predicate.@or(Predicate other)
+            public Predicate @or(Predicate other)
             {
                 return Predicate.__DefaultMethods.@or(this, other);
             }

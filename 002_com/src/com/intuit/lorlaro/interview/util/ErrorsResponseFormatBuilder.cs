@@ -21,9 +21,6 @@ using com.intuit.lorlaro.fuego.model;
 using com.intuit.lorlaro.util;
 using com.intuit.lorlaro.fuego.model;
 using com.intuit.lorlaro.interview.model;
-using com.intuit.lorlaro.scopes.model;
-using com.intuit.lorlaro.scopes.model;
-using com.intuit.lorlaro.navalgorithm.navaction;
 using com.intuit.lorlaro.interview.model;
 using com.intuit.lorlaro.interview.model;
 using com.intuit.lorlaro.interview.model;
@@ -52,7 +49,7 @@ namespace com.intuit.lorlaro.interview.util {
             6, 135, 110, 103, 119, 232, 61})]
         private global::com.intuit.lorlaro.fuego.model.FuegoData getFuegoData(global::com.intuit.lorlaro.interview.model.FuegoResponseFormatModel model) {
             global::com.intuit.lorlaro.interview.topic.TopicController topicController = (com.intuit.lorlaro.interview.topic.TopicController)model.getTopicController();
-            return (object)topicController.getKnowledgeEngineType() != (object)global::com.intuit.lorlaro.interview.model.KnowledgeEngineType.ageu || (object)model.getFuegoData() == (object)null ? model.getFuegoData() : new global::com.intuit.lorlaro.fuego.model.FuegoData(model.getFuegoData().getPathValue("returns"));
+            return (object)topicController.getKnowledgeEngineType() != (object)global::com.intuit.lorlaro.interview.model.KnowledgeEngineType.KE || (object)model.getFuegoData() == (object)null ? model.getFuegoData() : new global::com.intuit.lorlaro.fuego.model.FuegoData(model.getFuegoData().getPathValue("returns"));
         }
     }
 }

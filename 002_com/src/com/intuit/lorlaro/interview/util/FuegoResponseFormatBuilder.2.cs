@@ -21,6 +21,7 @@ using org.apache.commons.codec.digest;
 using org.slf4j;
 using Object = System.Object;
 
+using TransactionContext = com.intuit.lorlaro.models.interfaces.TransactionContext;
 namespace com.intuit.lorlaro.interview.util
 {
 	public class FuegoResponseFormatBuilder : Object

@@ -79,12 +79,12 @@ namespace com.intuit.lorlaro.interview.util
                 return LambdaExceptionHelper.applyRethrowing(function, t);
             }
 
-            Function Function.andThen(Function after)
+            public Function andThen(Function after)
             {
                 return Function.__DefaultMethods.andThen(this, after);
             }
 
-            Function Function.compose(Function before)
+            public Function compose(Function before)
             {
                 return Function.__DefaultMethods.compose(this, before);
             }

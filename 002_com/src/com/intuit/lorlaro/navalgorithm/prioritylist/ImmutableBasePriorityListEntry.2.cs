@@ -1,6 +1,5 @@
 namespace com.intuit.lorlaro.navalgorithm.prioritylist
 {
-	[javax.annotation.ParametersAreNonnullByDefault]
 	public sealed partial class ImmutableBasePriorityListEntry : global::java.lang.Object, global::com.intuit.lorlaro.navalgorithm.prioritylist.BasePriorityListEntry, global::com.intuit.lorlaro.navalgorithm.prioritylist.PriorityListEntry
 	{
 		public sealed partial class Builder : global::com.intuit.lorlaro.navalgorithm.prioritylist.BasePriorityListEntry.Builder

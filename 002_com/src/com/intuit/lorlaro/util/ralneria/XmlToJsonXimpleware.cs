@@ -161,6 +161,11 @@ namespace com.intuit.lorlaro.util.ralneria
 				this.multicopyHandling = multicopyHandling;
 				this.pathString = pathString;
 			}
+
+			public bool test(object vtdNav)
+			{
+				return outer.isContentNode(multicopyHandling, (com.ximpleware.VTDNav)vtdNav, pathString);
+			}
 		}
 
 		private sealed class TupleFunction : java.util.function.Function

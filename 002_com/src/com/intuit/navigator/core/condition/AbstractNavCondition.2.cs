@@ -73,4 +73,9 @@ public abstract partial class AbstractNavCondition : Object, NavCondition
     public AbstractNavCondition() : this(null, null, 3, null)
     {
     }
+
+    public AbstractNavCondition(global::com.intuit.navigator.core.condition.ConditionAction action, global::com.intuit.navigator.core.condition.ConditionAction failAction, int mask, global::kotlin.jvm.@internal.DefaultConstructorMarker marker)
+        : this((mask & 1) != 0 ? global::com.intuit.navigator.core.condition.ConditionAction.Include : action, (mask & 2) != 0 ? global::com.intuit.navigator.core.condition.ConditionAction.NoChange : failAction)
+    {
+    }
 }

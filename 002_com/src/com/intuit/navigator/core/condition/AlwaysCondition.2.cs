@@ -18,6 +18,15 @@ public sealed partial class AlwaysCondition : global::com.intuit.navigator.core.
     {
     }
 
+    public AlwaysCondition(global::com.intuit.navigator.core.condition.ConditionAction action) : base(action)
+    {
+    }
+
+    public AlwaysCondition(global::com.intuit.navigator.core.condition.ConditionAction action, int mask, global::kotlin.jvm.@internal.DefaultConstructorMarker marker)
+        : this((mask & 1) != 0 ? global::com.intuit.navigator.core.condition.ConditionAction.Include : action)
+    {
+    }
+
     public override string toString()
     {
         return "Always";

@@ -80,7 +80,7 @@ namespace com.intuit.navigator.core.condition
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ConditionAction valueOf(string value)
         {
-            return (ConditionAction)(object)java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<ConditionAction>.Value, value);
+            return (ConditionAction)(object)global::java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<ConditionAction>.Value, value);
         }
 
         [LineNumberTable(new byte[]

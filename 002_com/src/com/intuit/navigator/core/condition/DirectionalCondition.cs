@@ -8,6 +8,7 @@ using StringBuilder = java.lang.StringBuilder;
 
 namespace com.intuit.navigator.core.condition
 {
+    using java = global::java;
     [Signature("<TData:Ljava/lang/Object;>Lcom/intuit/navigator/core/condition/AbstractNavCondition<TTData;>;")]
     [SourceFile("DirectionalCondition.kt")]
     [Metadata(k = 1, mv = new[]

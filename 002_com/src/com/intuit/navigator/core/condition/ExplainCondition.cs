@@ -51,6 +51,14 @@ namespace com.intuit.navigator.core.condition
         [Signature("Lcom/intuit/navigator/core/condition/NavCondition<TT;>;")]
         private NavCondition inner;
 
+        public ExplainCondition(NavCondition inner, string reason)
+        {
+            Intrinsics.checkNotNullParameter(inner, "inner");
+            Intrinsics.checkNotNullParameter(reason, "reason");
+            this.inner = inner;
+            this.reason = reason;
+        }
+
         [Modifiers(Modifiers.Private | Modifiers.Final)] private string reason;
 
         [MethodImpl(MethodImplOptions.NoInlining)]

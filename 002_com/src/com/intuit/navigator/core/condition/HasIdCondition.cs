@@ -37,6 +37,12 @@ namespace com.intuit.navigator.core.condition
     })]
     public sealed class HasIdCondition : AbstractNavCondition
     {
+        public HasIdCondition(string id, ConditionAction action, ConditionAction failAction) : base(action, failAction)
+        {
+            Intrinsics.checkNotNullParameter(id, "id");
+            this.id = id;
+        }
+
         [Modifiers(Modifiers.Private | Modifiers.Final)] private string id;
 
         [MethodImpl(MethodImplOptions.NoInlining)]

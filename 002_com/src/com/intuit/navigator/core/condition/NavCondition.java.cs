@@ -5,7 +5,6 @@ using IKVM.Attributes;
 using global::com.intuit.navigator.core.navlist;
 using global::java.lang;
 using global::kotlin;
-using global::kotlin.@internal;
 using global::kotlin.jvm;
 using global::kotlin.jvm.functions;
 using global::kotlin.jvm.@internal;
@@ -151,8 +150,8 @@ namespace com.intuit.navigator.core.condition
 			public AbstractNavCondition includeIf(Function1 f)
 			{
 				Intrinsics.checkNotNullParameter(f, "f");
-				ConditionAction action = ConditionAction.INCLUDE;
-				ConditionAction failAction = ConditionAction.NONE;
+				ConditionAction action = ConditionAction.Include;
+				ConditionAction failAction = ConditionAction.NoChange;
 				return new NavCondition.Helpers.IncludeIfPredicateCondition(f, action, failAction);
 			}
 
@@ -169,8 +168,8 @@ namespace com.intuit.navigator.core.condition
 			{
 				Intrinsics.checkNotNullParameter(description, "description");
 				Intrinsics.checkNotNullParameter(f, "f");
-				ConditionAction action = ConditionAction.INCLUDE;
-				ConditionAction failAction = ConditionAction.NONE;
+				ConditionAction action = ConditionAction.Include;
+				ConditionAction failAction = ConditionAction.NoChange;
 				return new NavCondition.Helpers.IncludeIfDescribedCondition(f, description, action, failAction);
 			}
 
@@ -186,8 +185,8 @@ namespace com.intuit.navigator.core.condition
 			public AbstractNavCondition includeIf(NavCondition other)
 			{
 				Intrinsics.checkNotNullParameter(other, "other");
-				ConditionAction action = ConditionAction.INCLUDE;
-				ConditionAction failAction = ConditionAction.NONE;
+				ConditionAction action = ConditionAction.Include;
+				ConditionAction failAction = ConditionAction.NoChange;
 				return new NavCondition.Helpers.IncludeIfOtherCondition(other, action, failAction);
 			}
 
@@ -203,8 +202,8 @@ namespace com.intuit.navigator.core.condition
 			public AbstractNavCondition excludeIf(Function1 f)
 			{
 				Intrinsics.checkNotNullParameter(f, "f");
-				ConditionAction action = ConditionAction.EXCLUDE;
-				ConditionAction failAction = ConditionAction.NONE;
+				ConditionAction action = ConditionAction.Exclude;
+				ConditionAction failAction = ConditionAction.NoChange;
 				return new NavCondition.Helpers.ExcludeIfPredicateCondition(f, action, failAction);
 			}
 
@@ -221,8 +220,8 @@ namespace com.intuit.navigator.core.condition
 			{
 				Intrinsics.checkNotNullParameter(description, "description");
 				Intrinsics.checkNotNullParameter(f, "f");
-				ConditionAction action = ConditionAction.EXCLUDE;
-				ConditionAction failAction = ConditionAction.NONE;
+				ConditionAction action = ConditionAction.Exclude;
+				ConditionAction failAction = ConditionAction.NoChange;
 				return new NavCondition.Helpers.ExcludeIfDescribedCondition(f, description, action, failAction);
 			}
 
@@ -238,8 +237,8 @@ namespace com.intuit.navigator.core.condition
 			public AbstractNavCondition excludeIf(NavCondition other)
 			{
 				Intrinsics.checkNotNullParameter(other, "other");
-				ConditionAction action = ConditionAction.EXCLUDE;
-				ConditionAction failAction = ConditionAction.NONE;
+				ConditionAction action = ConditionAction.Exclude;
+				ConditionAction failAction = ConditionAction.NoChange;
 				return new NavCondition.Helpers.ExcludeIfOtherCondition(other, action, failAction);
 			}
 

@@ -73,5 +73,14 @@ namespace com.intuit.navigator.core.condition
 		public NeverCondition() : this(null, 1, null)
 		{
 		}
+
+		public NeverCondition(ConditionAction failAction) : base(ConditionAction.Include, failAction)
+		{
+		}
+
+		public NeverCondition(ConditionAction failAction, int mask, DefaultConstructorMarker marker)
+			: this((mask & 1) != 0 ? ConditionAction.Exclude : failAction)
+		{
+		}
 	}
 }

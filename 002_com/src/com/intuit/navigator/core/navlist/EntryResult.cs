@@ -1,5 +1,6 @@
 namespace com.intuit.navigator.core.navlist
 {
+    using java = global::java;
     [IKVM.Attributes.SourceFileAttribute("Results.kt")]
     [IKVM.Attributes.SignatureAttribute("<TData:Ljava/lang/Object;>Ljava/lang/Object;")]
     [kotlin.MetadataAttribute(new object[]

@@ -36,6 +36,11 @@ public sealed class GlobalEntryResult : global::java.lang.Object
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Signature("(Lcom/intuit/navigator/core/navlist/NavList<TTData;>;Lcom/intuit/navigator/core/NavData<TTData;>;)V")]
         [LineNumberTable(new byte[] { 159, 140, 150, 104, 103, 7 })]
+        public GlobalEntryResult(EntryResult entryResult)
+            : this(entryResult.getModifiedList(), entryResult.getUpdatedNavData())
+        {
+        }
+
         public GlobalEntryResult(NavList modifiedList, NavData updatedNavData)
         {
             Intrinsics.checkNotNullParameter((object)modifiedList, "modifiedList");

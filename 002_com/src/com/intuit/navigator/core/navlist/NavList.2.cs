@@ -72,7 +72,7 @@ namespace com.intuit.navigator.core.navlist
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static NavList agvr(NavList navList, List entries, List globalEntries, NavEntry leftBoundary, NavEntry rightBoundary, int mask, object marker)
+    public static NavList copyDefault(NavList navList, List entries, List globalEntries, NavEntry leftBoundary, NavEntry rightBoundary, int mask, object marker)
     {
       if ((mask & 1) != 0)
         entries = navList.entries;

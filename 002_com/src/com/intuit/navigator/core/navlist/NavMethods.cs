@@ -40,7 +40,7 @@ namespace com.intuit.navigator.core.navlist
       NavList navList = this.navList;
       NavData navData = this.navData;
       string id = this.entry.getId();
-      return navigateMethod.invoke((object) navList, (object) NavData.agtx(navData, null, operation, id, 1, null), (object) continuation);
+      return navigateMethod.invoke((object) navList, (object) NavData.copyDefault(navData, null, operation, id, 1, null), (object) continuation);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -85,7 +85,7 @@ namespace com.intuit.navigator.core.navlist
     [LineNumberTable((ushort) 34)]
     public object navigate(NavData navData, Continuation continuation)
     {
-      return this.navigateMethod.invoke((object) this.navList, (object) NavData.agtx(navData, null, null, this.entry.getId(), 3, null), (object) continuation);
+      return this.navigateMethod.invoke((object) this.navList, (object) NavData.copyDefault(navData, null, null, this.entry.getId(), 3, null), (object) continuation);
     }
 
     [Signature("()Lcom/intuit/navigator/core/Navigator<TTData;>;")]

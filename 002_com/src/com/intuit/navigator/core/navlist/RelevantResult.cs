@@ -1,5 +1,6 @@
 namespace com.intuit.navigator.core.navlist
 {
+    using java = global::java;
     [IKVM.Attributes.SourceFileAttribute("Results.kt")]
     [kotlin.MetadataAttribute(new object[]
                     {
@@ -93,6 +94,11 @@ namespace com.intuit.navigator.core.navlist
             return rr.copy(str, sb, l);
         }
 
+        public RelevantResult(string id, SuppressibleBoolean included, java.util.List conditionResults, int mask, kotlin.jvm.@internal.DefaultConstructorMarker marker)
+            : this(id, (mask & 2) != 0 ? new SuppressibleBoolean() : included, (mask & 4) != 0 ? kotlin.collections.CollectionsKt__CollectionsKt.emptyList() : conditionResults)
+        {
+        }
+
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.SignatureAttribute("(Ljava/lang/String;Lcom/intuit/navigator/core/SuppressibleBoolean;Ljava/util/List<Lcom/intuit/navigator/core/navlist/ConditionResult;>;)Lcom/intuit/navigator/core/navlist/RelevantResult;")]
         public RelevantResult copy(string id, SuppressibleBoolean included, java.util.List conditionResults)
@@ -138,19 +144,19 @@ namespace com.intuit.navigator.core.navlist
                     result = appended;
                     break;
                 case 2:
-                    result = copyWithDefaults(appended, null, SuppressibleBoolean.agur(included, true, false, 2, null), 
+                    result = copyWithDefaults(appended, null, SuppressibleBoolean.copy_default(included, true, false, 2, null), 
                             null, 5, null);
                     break;
                 case 3:
-                    result = copyWithDefaults(appended, null, SuppressibleBoolean.agur(included, false, false, 2, null), 
+                    result = copyWithDefaults(appended, null, SuppressibleBoolean.copy_default(included, false, false, 2, null), 
                             null, 5, null);
                     break;
                 case 4:
-                    result = copyWithDefaults(appended, null, SuppressibleBoolean.agur(included, false, true, 1, null), 
+                    result = copyWithDefaults(appended, null, SuppressibleBoolean.copy_default(included, false, true, 1, null), 
                             null, 5, null);
                     break;
                 case 5:
-                    result = copyWithDefaults(appended, null, SuppressibleBoolean.agur(included, false, false, 1, null), 
+                    result = copyWithDefaults(appended, null, SuppressibleBoolean.copy_default(included, false, false, 1, null), 
                             null, 5, null);
                     break;
                 case 6:
@@ -342,8 +348,8 @@ namespace com.intuit.navigator.core.navlist
                 {
                     int[] a = new int[com.intuit.navigator.core.condition.ConditionAction.values().
                                 Length];
-                    a[com.intuit.navigator.core.condition.ConditionAction.aguu.ordinal()] = 1;
-                    a[com.intuit.navigator.core.condition.ConditionAction.aguv.ordinal()] = 2;
+                    a[com.intuit.navigator.core.condition.ConditionAction.IncludeAbsolutely.ordinal()] = 1;
+                    a[com.intuit.navigator.core.condition.ConditionAction.ExcludeAbsolutely.ordinal()] = 2;
                     switchMapping = a;
                 }
 
@@ -401,13 +407,13 @@ namespace com.intuit.navigator.core.navlist
             static WhenMappings()
                 {
                     int[] a = new int[com.intuit.navigator.core.condition.ConditionAction.values().Length];
-                a[com.intuit.navigator.core.condition.ConditionAction.aguw.ordinal()] = 1;
-                    a[com.intuit.navigator.core.condition.ConditionAction.agus.ordinal()] = 2;
-                    a[com.intuit.navigator.core.condition.ConditionAction.agut.ordinal()] = 3;
-                    a[com.intuit.navigator.core.condition.ConditionAction.agux.ordinal()] = 4;
-                    a[com.intuit.navigator.core.condition.ConditionAction.aguy.ordinal()] = 5;
-                    a[com.intuit.navigator.core.condition.ConditionAction.aguu.ordinal()] = 6;
-                    a[com.intuit.navigator.core.condition.ConditionAction.aguv.ordinal()] = 7;
+                a[com.intuit.navigator.core.condition.ConditionAction.NoChange.ordinal()] = 1;
+                    a[com.intuit.navigator.core.condition.ConditionAction.Include.ordinal()] = 2;
+                    a[com.intuit.navigator.core.condition.ConditionAction.Exclude.ordinal()] = 3;
+                    a[com.intuit.navigator.core.condition.ConditionAction.Suppress.ordinal()] = 4;
+                    a[com.intuit.navigator.core.condition.ConditionAction.Unsuppress.ordinal()] = 5;
+                    a[com.intuit.navigator.core.condition.ConditionAction.IncludeAbsolutely.ordinal()] = 6;
+                    a[com.intuit.navigator.core.condition.ConditionAction.ExcludeAbsolutely.ordinal()] = 7;
                     switchMapping = a;
                 }
 

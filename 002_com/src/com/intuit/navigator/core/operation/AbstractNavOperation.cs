@@ -11,6 +11,7 @@ using kotlin.jvm.@internal;
 
 namespace com.intuit.navigator.core.operation
 {
+    using java = global::java;
     [Signature("<TData:Ljava/lang/Object;>Ljava/lang/Object;Lcom/intuit/navigator/core/operation/NavOperation<TTData;>;")]
     [SourceFile("AbstractNavOperation.kt")]
     [Metadata(new object[]
@@ -67,6 +68,25 @@ namespace com.intuit.navigator.core.operation
     {
         [Modifiers(Modifiers.Private | Modifiers.Final)]
         private NavOperationDirection direction;
+
+        public AbstractNavOperation(NavOperationDirection direction)
+        {
+            Intrinsics.checkNotNullParameter(direction, "direction");
+            this.direction = direction;
+        }
+
+        public AbstractNavOperation(NavOperationDirection direction, int mask, DefaultConstructorMarker marker)
+            : this((mask & 1) != 0 ? NavOperationDirection.Forward : direction)
+        {
+        }
+
+        public virtual NavOperationDirection getDirection() => direction;
+
+        // A blank cursor lands on no index of its own unless the operation says one.
+        public virtual Integer getIndexForBlankCursor(java.util.List relevantSet) => null;
+
+        // Without a move of its own, an operation stays on the cursor's entry.
+        public virtual int getNextEntryIndex(java.util.List relevantSet, Integer cursorIndex) => cursorIndex == null ? 0 : cursorIndex.intValue();
         
         [Signature("(Lcom/intuit/navigator/core/NavData<TTData;>;)Ljava/util/List<Lcom/intuit/navigator/core/condition/ExplainCondition<TTData;>;>;")]
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -78,7 +98,7 @@ namespace com.intuit.navigator.core.operation
         public virtual java.util.List getExtraConditions(NavData navData)
         {
             Intrinsics.checkNotNullParameter(navData, "navData");
-            return (!(navData.getCursor() != null)) ? CollectionsKt.emptyList() : CollectionsKt.listOf(ExplainConditionKt.explain(new HasIdCondition(navData.getCursor(), ConditionAction.NEXT_ENTRY, ConditionAction.PREVIOUS_ENTRY), new StringBuilder().append(this).append(" required current cursor").toString()));
+            return (!(navData.getCursor() != null)) ? CollectionsKt.emptyList() : CollectionsKt.listOf(ExplainConditionKt.explain(new HasIdCondition(navData.getCursor(), ConditionAction.IncludeAbsolutely, ConditionAction.NoChange), new StringBuilder().append(this).append(" required current cursor").toString()));
         }
     }
 }

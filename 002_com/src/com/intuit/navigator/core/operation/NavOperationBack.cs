@@ -8,6 +8,7 @@ using kotlin.jvm.@internal;
 
 namespace com.intuit.navigator.core.operation
 {
+    using java = global::java;
     [Signature("<TData:Ljava/lang/Object;>Lcom/intuit/navigator/core/operation/AbstractNavOperation<TTData;>;")]
     [SourceFile("NavOperationBack.kt")]
     [Metadata(new object[]
@@ -49,7 +50,7 @@ namespace com.intuit.navigator.core.operation
         [LineNumberTable(5)]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public NavOperationBack()
-            : base(NavOperationDirection.BACK)
+            : base(NavOperationDirection.Backward)
         {
         }
         

@@ -3,12 +3,19 @@ using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 namespace com.intuit.navigator.core.operation
 {
+    using java = global::java;
 	[Signature("<TData:Ljava/lang/Object;>Lcom/intuit/navigator/core/operation/AbstractNavOperation<TTData;>;")]
 	[SourceFile("NavOperationJump.kt")]
 	public sealed class NavOperationJump : global::com.intuit.navigator.core.operation.AbstractNavOperation
 	{
 		[Modifiers(Modifiers.Private | Modifiers.Final)]
 		private string jumpTargetId;
+
+		public NavOperationJump(string jumpTargetId) : base(NavOperationDirection.RandomAccess)
+		{
+			global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(jumpTargetId, "jumpTargetId");
+			this.jumpTargetId = jumpTargetId;
+		}
 
 		[LineNumberTable(new byte[]
 		{
@@ -25,7 +32,7 @@ namespace com.intuit.navigator.core.operation
 		public override global::java.util.List getExtraConditions(global::com.intuit.navigator.core.NavData navData)
 		{
 			global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(navData, "navData");
-			global::com.intuit.navigator.core.condition.ExplainCondition explainCondition = global::com.intuit.navigator.core.condition.ExplainConditionKt.explain(new global::com.intuit.navigator.core.condition.HasIdCondition(jumpTargetId, global::com.intuit.navigator.core.condition.ConditionAction.aguu, global::com.intuit.navigator.core.condition.ConditionAction.aguw), new global::java.lang.StringBuilder().append("Added by ").append(this).append(", which required the target of ").append(jumpTargetId).toString());
+			global::com.intuit.navigator.core.condition.ExplainCondition explainCondition = global::com.intuit.navigator.core.condition.ExplainConditionKt.explain(new global::com.intuit.navigator.core.condition.HasIdCondition(jumpTargetId, global::com.intuit.navigator.core.condition.ConditionAction.IncludeAbsolutely, global::com.intuit.navigator.core.condition.ConditionAction.NoChange), new global::java.lang.StringBuilder().append("Added by ").append(this).append(", which required the target of ").append(jumpTargetId).toString());
 			return (global::java.util.List)global::kotlin.collections.CollectionsKt___CollectionsKt.plus((global::java.util.Collection)base.getExtraConditions(navData), (object)explainCondition);
 		}
 

@@ -1,12 +1,13 @@
 namespace com.intuit.navigator.core.plugins {
+    using java = global::java;
     using System;
     using System.Runtime.CompilerServices;
     
     using com.intuit.navigator.core;
     using com.intuit.navigator.core.navlist;
     
-    using java.io;
-    using java.util;
+    using global::java.io;
+    using global::java.util;
     
     using kotlin;
     
@@ -24,6 +25,10 @@ namespace com.intuit.navigator.core.plugins {
         private readonly List _log;
         
         [MethodImpl(MethodImplOptions.NoInlining)]
+        public DebugLogger(PrintStream @out, bool autoFlush, int mask, kotlin.jvm.@internal.DefaultConstructorMarker marker)
+            : this((mask & 1) != 0 ? global::java.lang.System.@out : @out, (mask & 2) == 0 && autoFlush) {
+        }
+
         public DebugLogger(PrintStream @out, bool autoFlush) {
             Intrinsics.checkNotNullParameter(@out, "out");
             this.@out = @out;

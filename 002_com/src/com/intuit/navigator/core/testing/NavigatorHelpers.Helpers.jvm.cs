@@ -3,7 +3,7 @@ namespace com.intuit.navigator.core.testing {
 
   [global::IKVM.Attributes.SourceFileAttribute(@"NavigatorHelpers.kt")]
   public sealed partial class NavigatorHelpers : global::java.lang.Object {
-    internal static NavigatorHelpers Instance;
+    internal static NavigatorHelpers Instance = new NavigatorHelpers();
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     [global::IKVM.Attributes.Signature(@"<TData:Ljava/lang/Object;>(Lcom/intuit/navigator/core/Navigator<TTData;>;Lcom/intuit/navigator/core/navlist/NavList<TTData;>;Lcom/intuit/navigator/core/NavData<TTData;>;)Lcom/intuit/navigator/core/navlist/NavResult<TTData;>;")]
@@ -38,6 +38,29 @@ namespace com.intuit.navigator.core.testing {
 
       [global::IKVM.Attributes.Signature(@"Lcom/intuit/navigator/core/NavData<TTData;>;")]
       internal global::com.intuit.navigator.core.NavData navData;
+
+      internal NavigateSyncLambda(global::com.intuit.navigator.core.Navigator navigator, global::com.intuit.navigator.core.navlist.NavList navList, global::com.intuit.navigator.core.NavData navData, global::kotlin.coroutines.Continuation continuation) : base(2, continuation) {
+        this.navigator = navigator;
+        this.navList = navList;
+        this.navData = navData;
+      }
+
+      // runBlocking { navigator.navigate(navList, navData) }
+      protected override object invokeSuspend(object result) {
+        object suspended = global::kotlin.coroutines.intrinsics.IntrinsicsKt__IntrinsicsKt.getCOROUTINE_SUSPENDED();
+        switch (label) {
+          case 0:
+            global::kotlin.ResultKt.throwOnFailure(result);
+            label = 1;
+            result = navigator.navigate(navList, navData, this);
+            return result == suspended ? suspended : result;
+          case 1:
+            global::kotlin.ResultKt.throwOnFailure(result);
+            return result;
+          default:
+            throw new global::java.lang.IllegalStateException("call to 'resume' before 'invoke' with coroutine");
+        }
+      }
 
       [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       [global::IKVM.Attributes.Signature(@"(Ljava/lang/Object;Lkotlin/coroutines/Continuation<*>;)Lkotlin/coroutines/Continuation<Lkotlin/Unit;>;")]

@@ -49,6 +49,11 @@ namespace com.intuit.navigator.dsl.condition
 			[Signature("Ljava/util/Set<Lcom/intuit/navigator/core/operation/NavOperationDirection;>;")]
 			internal Set directions;
 
+			internal DirectionMatcher(Set directions) : base(1)
+			{
+				this.directions = directions;
+			}
+
 			[LineNumberTable(19)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[Signature("(Lcom/intuit/navigator/core/NavData<TTData;>;)Ljava/lang/Boolean;")]

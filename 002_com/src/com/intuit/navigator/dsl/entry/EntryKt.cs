@@ -56,7 +56,11 @@ namespace com.intuit.navigator.dsl.entry
 		internal sealed class EmptyEntryInit : Lambda, Function1, kotlin.Function
 		{
 			[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final)]
-			public static EmptyEntryInit INSTANCE;
+			public static EmptyEntryInit INSTANCE = new EmptyEntryInit();
+
+			internal EmptyEntryInit() : base(1)
+			{
+			}
 
 			[Signature("(TTEntryDSL;)V")]
 			[LineNumberTable(25)]
@@ -88,6 +92,13 @@ namespace com.intuit.navigator.dsl.entry
 			[Modifiers(Modifiers.Synthetic | Modifiers.Final)]
 			internal NavEntryDSL entryDsl;
 
+			internal EntryBuildAdapter(NavEntryDSL entryDsl)
+			{
+				this.entryDsl = entryDsl;
+			}
+
+			public navigator.core.navlist.NavEntry build() => entryDsl.build();
+
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[Signature("()Lkotlin/Function<*>;")]
 			public kotlin.Function getFunctionDelegate()
@@ -110,6 +121,22 @@ namespace com.intuit.navigator.dsl.entry
 		}
 
 		[SpecialName]
+		public static void entry(NavEntriesDSL @this, object id, Function1 init)
+		{
+			Intrinsics.checkNotNullParameter(@this, "<this>");
+			Intrinsics.checkNotNullParameter(init, "init");
+			@this.add((EntryBuildFunction)new EntryBuilder(@this, id, init, null));
+		}
+
+		// Creates the entry's DSL for the id, applies init to it, builds it and hands the entry to transform (if any).
+		internal static navigator.core.navlist.NavEntry buildEntry(NavEntriesDSL dsl, object id, Function1 init, Function1 transform)
+		{
+			NavEntryDSL entryDsl = dsl.createEntryDSL(id);
+			init.invoke(entryDsl);
+			navigator.core.navlist.NavEntry entry = entryDsl.build();
+			return transform == null ? entry : (navigator.core.navlist.NavEntry)transform.invoke(entry);
+		}
+
 		private sealed class EntryBuilder : EntryBuildFunction
 		{
 			private readonly NavEntriesDSL dsl;

@@ -32,6 +32,17 @@ namespace com.intuit.navigator.extras.action
 		[Signature("Lkotlin/jvm/functions/Function4<-Lcom/intuit/navigator/core/navlist/NavMethods<TTData;>;-Lcom/intuit/navigator/core/navlist/NavList<TTData;>;-Lcom/intuit/navigator/core/NavData<TTData;>;-Lkotlin/coroutines/Continuation<-Lcom/intuit/navigator/core/navlist/EntryResult<TTData;>;>;+Ljava/lang/Object;>;")]
 		private Function4 handle;
 
+		public ActionDSL(object id, NavListDSLConfig config) : base(id, config)
+		{
+		}
+
+		/// <summary>The suspending handle (navMethods, navList, navData) of the entry that this DSL builds.</summary>
+		public void run(Function4 handle)
+		{
+			Intrinsics.checkNotNullParameter(handle, "handle");
+			this.handle = handle;
+		}
+
 		[LineNumberTable(28)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Signature("()Lcom/intuit/navigator/core/navlist/NavEntry<TTData;>;")]
@@ -63,6 +74,11 @@ namespace com.intuit.navigator.extras.action
 			[Modifiers(Modifiers.Final | Modifiers.Synthetic)]
 			[Signature("Lcom/intuit/navigator/extras/action/ActionDSL<TTConfig;TTPages;TTData;>;")]
 			internal ActionDSL outer;
+
+			internal anonymous(ActionDSL outer, string id, global::java.util.List conditions) : base(id, conditions)
+			{
+				this.outer = outer;
+			}
 
 			[LineNumberTable(33)]
 			[MethodImpl(MethodImplOptions.NoInlining)]

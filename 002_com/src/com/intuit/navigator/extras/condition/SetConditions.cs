@@ -143,9 +143,22 @@ namespace com.intuit.navigator.extras.condition
 			[Signature("Lkotlin/jvm/functions/Function1<Lcom/intuit/navigator/core/NavData<TTData;>;TT;>;")]
 			internal Function1 provider;
 
+			internal NotContainsPredicate(global::java.util.Set set, Function1 provider) : base(1)
+			{
+				this.set = set;
+				this.provider = provider;
+			}
+
 			[LineNumberTable(17)]
 			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
+			// the provider's value of the data is not in the set
+			public global::java.lang.Boolean invoke(NavData data)
+			{
+				Intrinsics.checkNotNullParameter(data, "data");
+				return global::java.lang.Boolean.valueOf(!set.contains(provider.invoke(data)));
+			}
+
 			public object invoke(object p1)
 			{
 				return invoke((NavData)p1);
@@ -180,9 +193,22 @@ namespace com.intuit.navigator.extras.condition
 			[Signature("Lkotlin/jvm/functions/Function1<Lcom/intuit/navigator/core/NavData<TTData;>;TT;>;")]
 			internal Function1 provider;
 
+			internal ContainsPredicate(global::java.util.Set set, Function1 provider) : base(1)
+			{
+				this.set = set;
+				this.provider = provider;
+			}
+
 			[LineNumberTable(29)]
 			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
+			// the provider's value of the data is in the set
+			public global::java.lang.Boolean invoke(NavData data)
+			{
+				Intrinsics.checkNotNullParameter(data, "data");
+				return global::java.lang.Boolean.valueOf(set.contains(provider.invoke(data)));
+			}
+
 			public object invoke(object p1)
 			{
 				return invoke((NavData)p1);

@@ -75,7 +75,7 @@ namespace com.intuit.navigator.extras.filterandreorder
 				.sorted(new PositionComparator(this))
 				.collect(Collectors.toList());
 			Intrinsics.checkNotNullExpressionValue(newList, "newList");
-			return NavList.copyWithDefault(navList, newList, null, null, null, 14, null);
+			return NavList.copyDefault(navList, newList, null, null, null, 14, null);
 		}
 
 		[SpecialName]

@@ -4,6 +4,7 @@ using com.intuit.navigator.core.operation;
 
 namespace com.intuit.navigator.extras.jump
 {
+    using java = global::java;
 	public sealed partial class Jump : NavEntry
 	{
 		private readonly string target;
@@ -24,6 +25,11 @@ namespace com.intuit.navigator.extras.jump
 		public override object handle(NavMethods navMethods, NavList navList, NavData navData, kotlin.coroutines.Continuation continuation)
 		{
 			return navMethods.navigate(new NavOperationJump(target), continuation);
+		}
+
+		public Jump(string id, string target, java.util.List conditions, int mask, kotlin.jvm.@internal.DefaultConstructorMarker marker)
+			: this(id, target, (mask & 4) != 0 ? kotlin.collections.CollectionsKt.emptyList() : conditions)
+		{
 		}
 
 		public Jump(string id, string target) : this(id, target, null, 4, null)

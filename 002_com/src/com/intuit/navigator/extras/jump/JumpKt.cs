@@ -51,6 +51,11 @@ namespace com.intuit.navigator.extras.jump
 			[global::IKVM.Attributes.Modifiers(IKVM.Attributes.Modifiers.Final | IKVM.Attributes.Modifiers.Synthetic)]
 			[global::IKVM.Attributes.Signature("TTPages;")]
 			internal object target;
+
+			internal JumpEntryMapper(object target) : base(1)
+			{
+				this.target = target;
+			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.Signature("(Lcom/intuit/navigator/core/navlist/NavEntry<TTData;>;)Lcom/intuit/navigator/core/navlist/NavEntry<TTData;>;")]
@@ -79,6 +84,10 @@ namespace com.intuit.navigator.extras.jump
 		[global::IKVM.Attributes.Implements(new string[] { "kotlin.jvm.functions.Function1" })]
 		internal sealed partial class JumpDefaultInit : global::kotlin.jvm.@internal.Lambda, global::kotlin.jvm.functions.Function1, global::kotlin.Function
 		{
+
+			internal JumpDefaultInit() : base(1)
+			{
+			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.Signature("(Lcom/intuit/navigator/dsl/NavEntryDSL<TTConfig;TTPages;TTData;Lcom/intuit/navigator/core/navlist/NavEntry<TTData;>;>;)V")]
@@ -97,7 +106,7 @@ namespace com.intuit.navigator.extras.jump
 				return global::kotlin.Unit.dbrn;
 			}
 			[global::IKVM.Attributes.Modifiers(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Final | IKVM.Attributes.Modifiers.Static)]
-			public static global::com.intuit.navigator.extras.jump.JumpKt.JumpDefaultInit INSTANCE;
+			public static global::com.intuit.navigator.extras.jump.JumpKt.JumpDefaultInit INSTANCE = new global::com.intuit.navigator.extras.jump.JumpKt.JumpDefaultInit();
 		}
 		
 		[global::System.Serializable]
@@ -109,6 +118,10 @@ namespace com.intuit.navigator.extras.jump
 		[global::IKVM.Attributes.Implements(new string[] { "kotlin.jvm.functions.Function1" })]
 		internal sealed partial class PairJumpDefaultInit : global::kotlin.jvm.@internal.Lambda, global::kotlin.jvm.functions.Function1, global::kotlin.Function
 		{
+
+			internal PairJumpDefaultInit() : base(1)
+			{
+			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.Signature("(Lcom/intuit/navigator/dsl/NavEntryDSL<TTConfig;TTPages;TTData;Lcom/intuit/navigator/core/navlist/NavEntry<TTData;>;>;)V")]
@@ -127,7 +140,7 @@ namespace com.intuit.navigator.extras.jump
 				return global::kotlin.Unit.dbrn;
 			}
 			[global::IKVM.Attributes.Modifiers(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Final | IKVM.Attributes.Modifiers.Static)]
-			public static global::com.intuit.navigator.extras.jump.JumpKt.PairJumpDefaultInit INSTANCE;
+			public static global::com.intuit.navigator.extras.jump.JumpKt.PairJumpDefaultInit INSTANCE = new global::com.intuit.navigator.extras.jump.JumpKt.PairJumpDefaultInit();
 		}
 		
 		[global::System.Serializable]
@@ -142,6 +155,11 @@ namespace com.intuit.navigator.extras.jump
 			[global::IKVM.Attributes.Modifiers(IKVM.Attributes.Modifiers.Final | IKVM.Attributes.Modifiers.Synthetic)]
 			[global::IKVM.Attributes.Signature("TTPages;")]
 			internal object target;
+
+			internal JumpToEntryMapper(object target) : base(1)
+			{
+				this.target = target;
+			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.Signature("(Lcom/intuit/navigator/core/navlist/NavEntry<TTData;>;)Lcom/intuit/navigator/core/navlist/NavEntry<TTData;>;")]
@@ -170,6 +188,10 @@ namespace com.intuit.navigator.extras.jump
 		[global::IKVM.Attributes.Implements(new string[] { "kotlin.jvm.functions.Function1" })]
 		internal sealed partial class JumpToDefaultInit : global::kotlin.jvm.@internal.Lambda, global::kotlin.jvm.functions.Function1, global::kotlin.Function
 		{
+
+			internal JumpToDefaultInit() : base(1)
+			{
+			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.Signature("(Lcom/intuit/navigator/dsl/NavEntryDSL<TTConfig;TTPages;TTData;Lcom/intuit/navigator/core/navlist/NavEntry<TTData;>;>;)V")]
@@ -188,7 +210,7 @@ namespace com.intuit.navigator.extras.jump
 				return global::kotlin.Unit.dbrn;
 			}
 			[global::IKVM.Attributes.Modifiers(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Final | IKVM.Attributes.Modifiers.Static)]
-			public static global::com.intuit.navigator.extras.jump.JumpKt.JumpToDefaultInit INSTANCE;
+			public static global::com.intuit.navigator.extras.jump.JumpKt.JumpToDefaultInit INSTANCE = new global::com.intuit.navigator.extras.jump.JumpKt.JumpToDefaultInit();
 		}
 	}
 }

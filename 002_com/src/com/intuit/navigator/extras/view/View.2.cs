@@ -25,6 +25,11 @@ namespace com.intuit.navigator.extras.view
         {
             159, 140, 150, 42, 231, 61
         })]
+        public View(string id, global::java.util.List conditions, string pageId, int mask, global::kotlin.jvm.@internal.DefaultConstructorMarker marker)
+            : this(id, (mask & 2) != 0 ? global::kotlin.collections.CollectionsKt.emptyList() : conditions, (mask & 4) != 0 ? null : pageId)
+        {
+        }
+
         public View(string id, global::java.util.List conditions, string pageId) : base(id, conditions)
         {
             global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(id, "id");

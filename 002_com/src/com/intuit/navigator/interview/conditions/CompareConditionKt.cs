@@ -2,6 +2,7 @@ using IKVM.Attributes;
 
 namespace com.intuit.navigator.interview.conditions
 {
+    using java = global::java;
 	[SourceFile("CompareCondition.kt")]
 	[kotlin.Metadata(new object[]
 	{

@@ -95,14 +95,9 @@ namespace com.intuit.navigator.interview.conditions
             global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(value, "value");
         }
         
-        [global::IKVM.Attributes.Signature("(Ljava/util/Set<Ljava/lang/String;>;Ljava/lang/String;)V")]
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining, MethodCodeType = global::System.Runtime.CompilerServices.MethodCodeType.IL)]
-        public ContainsCondition(global::java.util.Set set, global::System.String value) : this(set,
-            value, false, 4, (global::kotlin.jvm.@internal.DefaultConstructorMarker)null)
-
+        public ContainsCondition(global::java.util.Set set, global::com.intuit.navigator.interview.datastore.ValueReference value, bool ignoreCase, global::com.intuit.navigator.core.condition.ConditionAction action, global::com.intuit.navigator.core.condition.ConditionAction failAction, int mask, global::kotlin.jvm.@internal.DefaultConstructorMarker marker)
+            : this(set, value, (mask & 4) == 0 && ignoreCase, (mask & 8) != 0 ? global::com.intuit.navigator.core.condition.ConditionAction.Include : action, (mask & 16) != 0 ? global::com.intuit.navigator.core.condition.ConditionAction.NoChange : failAction)
         {
-            global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(set, "set");
-            global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(value, "value");
         }
     }
 }

@@ -95,11 +95,20 @@ namespace com.intuit.navigator.interview.conditions
     [global::IKVM.Attributes.SourceFile("DirectionalCondition.kt")]
     sealed public partial class IncludeDirectionsCondition : global::com.intuit.navigator.interview.conditions.DirectionalCondition
     {
+        // the entry stays out unless the navigation goes in one of the directions
+        public IncludeDirectionsCondition(global::java.util.Set directions)
+          : base(directions, global::com.intuit.navigator.core.condition.ConditionAction.NoChange, global::com.intuit.navigator.core.condition.ConditionAction.Exclude)
+        {
+        }
     }
     
     [global::IKVM.Attributes.Signature("<T:Ljava/lang/Object;>Lcom/intuit/navigator/interview/conditions/DirectionalCondition<TT;>;")]
     [global::IKVM.Attributes.SourceFile("DirectionalCondition.kt")]
     sealed public partial class ExcludeDirectionsCondition : global::com.intuit.navigator.interview.conditions.DirectionalCondition
     {
+        public ExcludeDirectionsCondition(global::java.util.Set directions)
+          : base(directions, global::com.intuit.navigator.core.condition.ConditionAction.Exclude, global::com.intuit.navigator.core.condition.ConditionAction.NoChange)
+        {
+        }
     }
 }

@@ -10,7 +10,7 @@ namespace com.intuit.navigator.interview.conditions
     /// <summary>
     /// If Empty means the value that was kept is actually empty
     /// </summary>
-    public sealed class IfEmptyCondition<T> : com.intuit.navigator.core.condition.AbstractNavCondition<T>
+    public sealed class IfEmptyCondition : com.intuit.navigator.core.condition.AbstractNavCondition
     {
 
 
@@ -41,7 +41,7 @@ namespace com.intuit.navigator.interview.conditions
             return (new StringBuilder()).Append("IfEmpty {").Append(value).Append('}').ToString();
         }
 
-        public override bool test(NavEntry<T> entry, NavData<T> data)
+        public override bool test(NavEntry entry, NavData data)
         {
             Intrinsics.checkNotNullParameter(entry, "entry");
             Intrinsics.checkNotNullParameter(data, "data");

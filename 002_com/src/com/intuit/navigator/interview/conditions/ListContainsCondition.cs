@@ -1,14 +1,15 @@
 namespace com.intuit.navigator.interview.conditions
 {
+    using java = global::java;
     using com.intuit.navigator.core;
     using com.intuit.navigator.core.condition;
     using com.intuit.navigator.core.navlist;
     using com.intuit.navigator.interview.datastore;
     using System.Text;
-    using List = java.util.List;
-    using Set = java.util.Set;
-    using Iterator = java.util.Iterator;
-    using ArrayList = java.util.ArrayList;
+    using List = global::java.util.List;
+    using Set = global::java.util.Set;
+    using Iterator = global::java.util.Iterator;
+    using ArrayList = global::java.util.ArrayList;
     using DefaultConstructorMarker = kotlin.jvm.@internal.DefaultConstructorMarker;
     using Intrinsics = kotlin.jvm.@internal.Intrinsics;
     using CollectionsKt = kotlin.collections.CollectionsKt;
@@ -16,7 +17,7 @@ namespace com.intuit.navigator.interview.conditions
     /// <summary>
     /// Checks if the list contains any of the values in the set.  The list is resolved at run time.
     /// </summary>
-    public sealed partial class ListContainsCondition<T> : com.intuit.navigator.core.condition.AbstractNavCondition<T>
+    public sealed partial class ListContainsCondition : com.intuit.navigator.core.condition.AbstractNavCondition
     {
 
 
@@ -25,6 +26,11 @@ namespace com.intuit.navigator.interview.conditions
         private ListReference listReference;
 
         private bool ignoreCase;
+
+        public ListContainsCondition(Set @set, ListReference listReference, bool ignoreCase, ConditionAction action, ConditionAction failAction, int mask, DefaultConstructorMarker marker)
+            : this(@set, listReference, (mask & 4) == 0 && ignoreCase, (mask & 8) != 0 ? ConditionAction.Include : action, (mask & 16) != 0 ? ConditionAction.NoChange : failAction)
+        {
+        }
 
         public ListContainsCondition(Set @set, ListReference listReference, bool ignoreCase, ConditionAction action, ConditionAction failAction) : base(action, failAction)
         {
@@ -90,7 +96,7 @@ namespace com.intuit.navigator.interview.conditions
             return this.ignoreCase;
         }
 
-        public override bool test(NavEntry<T> entry, NavData<T> data)
+        public override bool test(NavEntry entry, NavData data)
         {
             Intrinsics.checkNotNullParameter(entry, "entry");
             Intrinsics.checkNotNullParameter(data, "data");

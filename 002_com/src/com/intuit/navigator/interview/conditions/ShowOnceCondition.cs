@@ -1,29 +1,38 @@
 namespace com.intuit.navigator.interview.conditions
 {
+    using java = global::java;
     using com.intuit.navigator.core;
     using com.intuit.navigator.core.navlist;
     using System.Text;
     using DataStoreProvider = com.intuit.lorlaro.navalgorithm.DataStoreProvider;
     using Intrinsics = kotlin.jvm.@internal.Intrinsics;
 
-    public class BaseShowOnceCondition<T> : com.intuit.navigator.core.condition.AbstractNavCondition<T>
+    public class BaseShowOnceCondition : com.intuit.navigator.core.condition.AbstractNavCondition
     {
 
         private ShowOnceDataProvider showOnceDataProvider;
+
+        // the entry leaves the list once it has been landed on: its mark is kept under the store's name and the group
+        public BaseShowOnceCondition(string showOnceGroup, string storeName, DataStoreProvider dataStoreProvider)
+            : base(com.intuit.navigator.core.condition.ConditionAction.NoChange, com.intuit.navigator.core.condition.ConditionAction.Exclude)
+        {
+            Intrinsics.checkNotNullParameter(showOnceGroup, "showOnceGroup");
+            this.showOnceDataProvider = new ShowOnceDataProvider(dataStoreProvider, storeName + "." + showOnceGroup);
+        }
 
         public ShowOnceDataProvider getShowOnceDataProvider()
         {
             return this.showOnceDataProvider;
         }
 
-        public override bool test(NavEntry<T> entry, NavData<T> data)
+        public override bool test(NavEntry entry, NavData data)
         {
             Intrinsics.checkNotNullParameter(entry, "entry");
             Intrinsics.checkNotNullParameter(data, "data");
             return this.showOnceDataProvider.hasBeenShown();
         }
 
-        public override NavData<T> onLandOnEntry(NavEntry<T> entry, NavData<T> data)
+        public override NavData onLandOnEntry(NavEntry entry, NavData data)
         {
             Intrinsics.checkNotNullParameter(entry, "entry");
             Intrinsics.checkNotNullParameter(data, "data");

@@ -7,14 +7,14 @@ using kotlin;
 using kotlin.jvm;
 using kotlin.jvm.functions;
 using kotlin.jvm.@internal;
-using kotlin.jvm.@internal.markers;
 using kotlin.collections;
 
 namespace com.intuit.navigator.interview.conditions
 {
-    [kotlin.Metadata(mv: new int[] { 1, 9, 0 }, k: 1, xi: 48, d1: new string[] { """
+    using java = global::java;
+    [kotlin.Metadata(mv = new int[] { 1, 9, 0 }, k = 1, xi = 48, d1 = new string[] { """
     
-    """ }, d2: new string[] { "Lcom/intuit/navigator/interview/conditions/StateCondition;", "T", "Lcom/intuit/navigator/core/condition/AbstractNavCondition;", "stateId", "", "fieldsInState", "", "action", "Lcom/intuit/navigator/core/condition/ConditionAction;", "failAction", "(Ljava/lang/String;Ljava/util/Collection;Lcom/intuit/navigator/core/condition/ConditionAction;Lcom/intuit/navigator/core/condition/ConditionAction;)V", "getStateId", "()Ljava/lang/String;", "test", "", "entry", "Lcom/intuit/navigator/core/navlist/NavEntry;", "data", "Lcom/intuit/navigator/core/NavData;", "toString", "do-nav-algorithm" })]
+    """ }, d2 = new string[] { "Lcom/intuit/navigator/interview/conditions/StateCondition;", "T", "Lcom/intuit/navigator/core/condition/AbstractNavCondition;", "stateId", "", "fieldsInState", "", "action", "Lcom/intuit/navigator/core/condition/ConditionAction;", "failAction", "(Ljava/lang/String;Ljava/util/Collection;Lcom/intuit/navigator/core/condition/ConditionAction;Lcom/intuit/navigator/core/condition/ConditionAction;)V", "getStateId", "()Ljava/lang/String;", "test", "", "entry", "Lcom/intuit/navigator/core/navlist/NavEntry;", "data", "Lcom/intuit/navigator/core/NavData;", "toString", "do-nav-algorithm" })]
     [SourceFile("StateCondition.kt")]
     public sealed partial class StateCondition : com.intuit.navigator.core.condition.AbstractNavCondition
     {
@@ -39,6 +39,12 @@ namespace com.intuit.navigator.interview.conditions
         public StateCondition(java.util.Collection fieldsInState) : this((string)null, fieldsInState, (com.intuit.navigator.core.condition.ConditionAction)null, (com.intuit.navigator.core.condition.ConditionAction)null, (int)13, (DefaultConstructorMarker)null)
         {
             Intrinsics.checkNotNullParameter((object)fieldsInState, "fieldsInState");
+        }
+
+        // by default an entry shows when a field it binds is in the state, and leaves the list when none is
+        public StateCondition(string stateId, java.util.Collection fieldsInState, com.intuit.navigator.core.condition.ConditionAction action, com.intuit.navigator.core.condition.ConditionAction failAction, int mask, DefaultConstructorMarker marker)
+            : this((mask & 1) != 0 ? null : stateId, fieldsInState, (mask & 4) != 0 ? com.intuit.navigator.core.condition.ConditionAction.Include : action, (mask & 8) != 0 ? com.intuit.navigator.core.condition.ConditionAction.Exclude : failAction)
+        {
         }
 
         public string getStateId()

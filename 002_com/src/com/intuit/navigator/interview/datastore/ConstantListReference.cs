@@ -6,7 +6,6 @@ using kotlin;
 using kotlin.jvm;
 using kotlin.jvm.functions;
 using kotlin.jvm.@internal;
-using kotlin.jvm.@internal.markers;
 using com.intuit.lorlaro.navalgorithm;
 using java.lang;
 using org.apache.commons.lang3.math;
@@ -14,9 +13,10 @@ using java.math;
 
 namespace com.intuit.navigator.interview.datastore
 {
-    [kotlin.Metadata(mv: new int[] { 1, 9, 0 }, k: 1, xi: 48, d1: new string[] { """
+    using java = global::java;
+    [kotlin.Metadata(mv = new int[] { 1, 9, 0 }, k = 1, xi = 48, d1 = new string[] { """
     
-    """ }, d2: new string[] { "Lcom/intuit/navigator/interview/datastore/ConstantListReference;", "Lcom/intuit/navigator/interview/datastore/ListReference;", "values", "", "", "([Ljava/lang/String;)V", "value", "", "(Ljava/util/List;)V", "getValue", "()Ljava/util/List;", "resolveValue", "toString", "do-nav-algorithm" })]
+    """ }, d2 = new string[] { "Lcom/intuit/navigator/interview/datastore/ConstantListReference;", "Lcom/intuit/navigator/interview/datastore/ListReference;", "values", "", "", "([Ljava/lang/String;)V", "value", "", "(Ljava/util/List;)V", "getValue", "()Ljava/util/List;", "resolveValue", "toString", "do-nav-algorithm" })]
     [SourceFile("DataStoreReference.kt")]
     public sealed class ConstantListReference : java.lang.Object, ListReference
     {

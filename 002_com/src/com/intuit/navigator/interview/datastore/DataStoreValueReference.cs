@@ -6,7 +6,6 @@ using kotlin;
 using kotlin.jvm;
 using kotlin.jvm.functions;
 using kotlin.jvm.@internal;
-using kotlin.jvm.@internal.markers;
 using com.intuit.lorlaro.navalgorithm;
 using java.lang;
 using org.apache.commons.lang3.math;
@@ -15,12 +14,13 @@ using java.math;
 
 namespace com.intuit.navigator.interview.datastore
 {
-    [kotlin.Metadata(mv: new int[] { 1, 9, 0 }, k: 1, xi: 48, d1: new string[] { """
+    using java = global::java;
+    [kotlin.Metadata(mv = new int[] { 1, 9, 0 }, k = 1, xi = 48, d1 = new string[] { """
     
-    """ }, d2: new string[] { "Lcom/intuit/navigator/interview/datastore/DataStoreValueReference;", "Lcom/intuit/navigator/interview/datastore/ValueReference;", "dataStoreProvider", "Lcom/intuit/lorlaro/navalgorithm/DataStoreProvider;", "input", "", "(Lcom/intuit/lorlaro/navalgorithm/DataStoreProvider;Ljava/lang/String;)V", "getDataStoreProvider", "()Lcom/intuit/lorlaro/navalgorithm/DataStoreProvider;", "getInput", "()Ljava/lang/String;", "equals", "", "other", "", "hashCode", "", "resolveValue", "toString", "do-nav-algorithm" })]
+    """ }, d2 = new string[] { "Lcom/intuit/navigator/interview/datastore/DataStoreValueReference;", "Lcom/intuit/navigator/interview/datastore/ValueReference;", "dataStoreProvider", "Lcom/intuit/lorlaro/navalgorithm/DataStoreProvider;", "input", "", "(Lcom/intuit/lorlaro/navalgorithm/DataStoreProvider;Ljava/lang/String;)V", "getDataStoreProvider", "()Lcom/intuit/lorlaro/navalgorithm/DataStoreProvider;", "getInput", "()Ljava/lang/String;", "equals", "", "other", "", "hashCode", "", "resolveValue", "toString", "do-nav-algorithm" })]
     [SourceFile("DataStoreReference.kt")]
     [Implements(new string[] { "com.intuit.navigator.interview.datastore.ValueReference" })]
-    public sealed class DataStoreValueReference : java.lang.Object, ValueReference, Comparable
+    public sealed class DataStoreValueReference : java.lang.Object, ValueReference, Comparable, System.IComparable
     {
         [Modifiers(Modifiers.Private | Modifiers.Final)]
         private DataStoreProvider dataStoreProvider;

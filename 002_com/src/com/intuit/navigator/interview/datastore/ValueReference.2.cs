@@ -7,6 +7,7 @@ using org.apache.commons.lang3.math;
 
 namespace com.intuit.navigator.interview.datastore
 {
+    using java = global::java;
 	[Implements(new string[] { "java.lang.Comparable" })]
 	[Signature("Ljava/lang/Object;Ljava/lang/Comparable<Lcom/intuit/navigator/interview/datastore/ValueReference;>;")]
 	[SourceFile("DataStoreReference.kt")]

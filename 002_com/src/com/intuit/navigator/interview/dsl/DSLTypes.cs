@@ -12,6 +12,7 @@ using com.intuit.lorlaro.navalgorithm;
 
 namespace com.intuit.navigator.interview.dsl
 {
+    using java = global::java;
 	[SourceFile("DSLTypes.kt")]
 	public sealed class InterviewNavConfig : java.lang.Object, NavListDSLConfig
 	{
@@ -263,7 +264,7 @@ namespace com.intuit.navigator.interview.dsl
 		})]
 		public virtual InterviewNavEntry build()
 		{
-			InterviewNavEntry.agnx();
+			InterviewNavEntry.ensureInitialized();
 			string valueOf = String.valueOf(getId());
 			string pageId = this.pageId;
 			string type = this.type;
@@ -281,7 +282,7 @@ namespace com.intuit.navigator.interview.dsl
 				obj = CollectionsKt.emptyList();
 			}
 
-			InterviewNavEntry entry = new InterviewNavEntry(valueOf, pageId, type, conditions, bindings, args, (List)obj);
+			InterviewNavEntry entry = new InterviewNavEntry(valueOf, pageId, type, conditions, new InterviewNavEntryData(bindings, args, (List)obj));
 			return transform(entry);
 		}
 

@@ -14,6 +14,7 @@ using System.Runtime.Serialization;
 
 namespace com.intuit.navigator.interview.dsl
 {
+    using java = global::java;
     [SourceFile("DSLTypes.kt")]
     [MetadataAttribute(new object[] { (byte)64, "Lkotlin/Metadata;", "mv", new object[] { (byte)91, 1, 9, 0 }, "k", 1, "xi", 48, "d1", new object[] { (byte)91, "" }, "d2", new object[] { (byte)91, "Lcom/intuit/navigator/interview/dsl/AsyncActionEntryDSL;", "TPages", "TData", "Lcom/intuit/navigator/interview/dsl/InterviewNavEntryDSL;", "id", "actionId", "", "config", "Lcom/intuit/navigator/interview/dsl/InterviewNavConfig;", "(Ljava/lang/Object;Ljava/lang/String;Lcom/intuit/navigator/interview/dsl/InterviewNavConfig;)V", "getActionId", "()Ljava/lang/String;", "postProcess", "Lcom/intuit/navigator/dsl/NavEntriesDSL;", "Lcom/intuit/navigator/core/navlist/NavEntry;", "Lcom/intuit/navigator/dsl/NavEntryDSL;", "Lcom/intuit/navigator/interview/dsl/InterviewNavEntriesDSL;", "getPostProcess", "()Lcom/intuit/navigator/dsl/NavEntriesDSL;", "setPostProcess", "(Lcom/intuit/navigator/dsl/NavEntriesDSL;)V", "build", "Lcom/intuit/navigator/interview/InterviewNavEntry;", "", "init", "Lkotlin/Function1;", "Lkotlin/ExtensionFunctionType;", "do-nav-algorithm" } })]
     [Signature(
@@ -32,7 +33,7 @@ namespace com.intuit.navigator.interview.dsl
             "(TTPages;Ljava/lang/String;Lcom/intuit/navigator/interview/dsl/InterviewNavConfig;)V")]
         public AsyncActionEntryDSL(global::System.Object id, global::System.String actionId,
             global::com.intuit.navigator.interview.dsl.InterviewNavConfig config) :
-            base(id, (global::com.intuit.navigator.dsl.NavEntryDSLConfig) config)
+            base(id, config)
         {
             Intrinsics.checkNotNullParameter((global::System.Object) (object) actionId, "actionId");
             Intrinsics.checkNotNullParameter((global::System.Object) (object) config, "config");
@@ -49,7 +50,6 @@ namespace com.intuit.navigator.interview.dsl
                 entries = this.postProcessEntries.buildEntries();
             if (entries == null)
                 entries = (List) CollectionsKt.emptyList();
-            global::com.intuit.navigator.interview.dsl.AsyncActionEntry.agnq();
             return (InterviewNavEntry) (object) new AsyncActionEntry(nav, this.actionId, entries);
         }
 
@@ -149,7 +149,7 @@ namespace com.intuit.navigator.interview.dsl
         [Signature(
             "(TTPages;Ljava/lang/String;Lcom/intuit/navigator/interview/dsl/InterviewNavConfig;)V")]
         public SyncActionEntryDSL(object id, global::System.String actionId, InterviewNavConfig config) :
-            base(id, (NavEntryDSLConfig) config)
+            base(id, config)
         {
             Intrinsics.checkNotNullParameter((object) actionId, "actionId");
             Intrinsics.checkNotNullParameter((object) config, "config");
@@ -164,7 +164,6 @@ namespace com.intuit.navigator.interview.dsl
                 (object) this.actionId)));
             this.setArgs((Map) hashMap);
             InterviewNavEntry nav = base.build();
-            global::com.intuit.navigator.interview.dsl.SyncActionEntry.agof();
             return (InterviewNavEntry) (object) new SyncActionEntry(nav,
                 ((InterviewNavConfig) (object) this.getConfig()).getActionHandlerProvider());
         }
@@ -190,7 +189,7 @@ namespace com.intuit.navigator.interview.dsl
         {
             Intrinsics.checkNotNullParameter((global::System.Object) (object) config, "config");
             Intrinsics.checkNotNullParameter((global::System.Object) (object) init, "init");
-            return NavListKt.navList((NavListDSLConfig) (object) config, init);
+            return global::com.intuit.navigator.dsl.NavListKt.navList((NavListDSLConfig) (object) config, init);
         }
     }
 }

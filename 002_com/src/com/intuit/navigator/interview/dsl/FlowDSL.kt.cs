@@ -52,6 +52,14 @@ public sealed class FlowDSL : com.intuit.navigator.dsl.HasConditionsDSL {
     [IKVM.Attributes.SignatureAttribute("Ljava/util/Map<Ljava/lang/String;+Ljava/lang/Object;>;")]
     private global::java.util.Map args;
 
+    // a flow's conditions carry no implicit ones
+    public FlowDSL(string flowId, object entryId) : base(entryId, new com.intuit.navigator.dsl.NavListDSL.Config())
+    {
+        kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(flowId, "flowId");
+        this.flowId = flowId;
+        this.args = kotlin.collections.MapsKt.emptyMap();
+    }
+
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     [IKVM.Attributes.SignatureAttribute("()Lcom/intuit/navigator/interview/flows/FlowParticipation<TTData;>;")]
     [IKVM.Attributes.LineNumberTableAttribute(new byte[] {
@@ -70,7 +78,7 @@ public sealed class FlowDSL : com.intuit.navigator.dsl.HasConditionsDSL {
         while (iterator.hasNext()) {
             global::java.util.Map.Entry entry = (global::java.util.Map.Entry)iterator.next();
             object key = entry.getKey();
-            string text = global::java.lang.Object.instancehelper_toString((object)entry);
+            string text = global::java.lang.Object.instancehelper_toString(entry.getValue());
             args0.put(key, (object)text);
         }
         return new com.intuit.navigator.interview.flows.FlowParticipation(flowId, buildConditions, args0);

@@ -71,6 +71,10 @@ public sealed partial class FlowParticipation : global::java.lang.Object {
     [IKVM.Attributes.LineNumberTableAttribute(new byte[] {
             159, 141, 127, 2, 104, 103, 103, 231, 61
         })]
+    public FlowParticipation(string id, global::java.util.List conditions, global::java.util.Map args, int mask, kotlin.jvm.@internal.DefaultConstructorMarker marker)
+        : this(id, (mask & 2) != 0 ? kotlin.collections.CollectionsKt.emptyList() : conditions, (mask & 4) != 0 ? kotlin.collections.MapsKt.emptyMap() : args) {
+    }
+
     public FlowParticipation(string id, global::java.util.List conditions, global::java.util.Map args) {
         kotlin.jvm.@internal.Intrinsics.checkNotNullParameter((object)id, "id");
         kotlin.jvm.@internal.Intrinsics.checkNotNullParameter((object)conditions, "conditions");

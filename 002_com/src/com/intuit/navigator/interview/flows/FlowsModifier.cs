@@ -11,7 +11,7 @@ namespace com.intuit.navigator.interview.flows {
         public FlowsModifier(params string[] activeFlowIds) {
             kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(activeFlowIds, "activeFlowIds");
             matchAnyFlow = "*";
-            suppressCondition = new AlwaysCondition(ConditionAction.SUPPRESS);
+            suppressCondition = new AlwaysCondition(ConditionAction.Suppress);
             global::java.util.Set requestedFlowIds = kotlin.collections.SetsKt__SetsKt.setOf((object[])activeFlowIds);
             global::java.util.Set wildcardFlowIds = kotlin.collections.SetsKt__SetsJVMKt.setOf(matchAnyFlow);
             this.activeFlowIds = kotlin.collections.SetsKt___SetsKt.plus(requestedFlowIds, (global::java.lang.Iterable)wildcardFlowIds);
@@ -39,7 +39,7 @@ namespace com.intuit.navigator.interview.flows {
                 mergedArgs = kotlin.collections.MapsKt__MapsKt.plus(mergedArgs, flowArgs);
             }
 
-            NavEntry.addConditions_default(entry, (global::java.util.List)conditions, false, 2, null);
+            NavEntry.agvq(entry, (global::java.util.List)conditions, false, 2, null);
             entry.putArgs(mergedArgs);
             return entry;
         }
@@ -67,10 +67,10 @@ namespace com.intuit.navigator.interview.flows {
                 global::java.util.List activeFlows = (global::java.util.List)matchingFlows;
                 NavEntry modifiedEntry = !activeFlows.isEmpty()
                     ? addConditionsAndArgsFromFlows(entry, activeFlows)
-                    : NavEntry.addCondition_default(entry, suppressCondition, false, 2, null);
+                    : NavEntry.agvp(entry, suppressCondition, false, 2, null);
                 modifiedEntries.add(modifiedEntry);
             }
-            return NavList.copy_default(navList, (global::java.util.List)modifiedEntries, null, null, null, 14, null);
+            return NavList.copyDefault(navList, (global::java.util.List)modifiedEntries, null, null, null, 14, null);
         }
     }
 }

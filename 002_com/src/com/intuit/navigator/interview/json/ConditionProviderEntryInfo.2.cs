@@ -1,5 +1,6 @@
 namespace com.intuit.navigator.interview.json
 {
+    using java = global::java;
     using System.ComponentModel;
     using global::java.util;
     using IKVM.Attributes;

@@ -83,6 +83,11 @@ namespace com.intuit.navigator.interview.json
             function.invoke(entry);
         }
         
+        public bool getArgAsBoolean(global::com.fasterxml.jackson.databind.JsonNode node, string fieldName, bool defaultValue) {
+            global::java.lang.Boolean value = (global::java.lang.Boolean)getArg(node, fieldName, global::com.intuit.navigator.interview.json.JsonUtilities.AsBooleanReference.INSTANCE);
+            return value != null ? value.booleanValue() : defaultValue;
+        }
+
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.SignatureAttribute(@"<V:Ljava/lang/Object;>(Lcom/fasterxml/jackson/databind/JsonNode;Ljava/lang/String;Lkotlin/jvm/functions/Function1<-Lcom/fasterxml/jackson/databind/JsonNode;+TV;>;)TV;")]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 120, 95, 2, 239, 79, 226, 49, 69, 82, 97, 104, 229, 77, 226, 51, 71, 66 })]

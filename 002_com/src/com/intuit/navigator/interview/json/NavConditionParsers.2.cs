@@ -36,7 +36,7 @@ namespace com.intuit.navigator.interview.json
             public List invoke(JsonNode it)
             {
                 Intrinsics.checkNotNullParameter(it, "it");
-                return global::com.intuit.navigator.interview.json.JsonUtilities.agpg.toStringArray(it);
+                return global::com.intuit.navigator.interview.json.JsonUtilities.INSTANCE.toStringArray(it);
             }
             
             [global::IKVM.Attributes.LineNumberTable(26)]
@@ -104,8 +104,8 @@ namespace com.intuit.navigator.interview.json
         [Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
         private Set getNavOperationDirections(JsonNode node, string field)
         {
-            List names = (List) JsonUtilities.agpg.getArg(node, field, NavConditionParsers.StringListParser.INSTANCE) ?? global::kotlin.collections.CollectionsKt.emptyList();
-            global::com.intuit.navigator.interview.conditions.DirectionalCondition.oz directionParser = global::com.intuit.navigator.interview.conditions.DirectionalCondition.agou;
+            List names = (List) JsonUtilities.INSTANCE.getArg(node, field, NavConditionParsers.StringListParser.INSTANCE) ?? global::kotlin.collections.CollectionsKt.emptyList();
+            global::com.intuit.navigator.interview.conditions.DirectionalCondition.CompanionObject directionParser = global::com.intuit.navigator.interview.conditions.DirectionalCondition.Companion;
             ArrayList directions = new ArrayList(global::kotlin.collections.CollectionsKt.collectionSizeOrDefault(names, 10));
             Iterator iterator = names.iterator();
 
@@ -160,7 +160,7 @@ namespace com.intuit.navigator.interview.json
             Set excludeDirections = parsers.getNavOperationDirections(node, "excludeDirections");
             Set includeDirections = parsers.getNavOperationDirections(node, "includeDirections");
 
-            DirectionalCondition condition;
+            global::com.intuit.navigator.interview.conditions.DirectionalCondition condition;
 
             if (!excludeDirections.isEmpty() && includeDirections.isEmpty())
             {

@@ -47,7 +47,6 @@ namespace com.intuit.navigator.interview.json
             Intrinsics.checkNotNullParameter((object)owner, "this$0");
             Intrinsics.checkNotNullParameter((object)entry, "entry");
             Intrinsics.checkNotNullParameter((object)node, "<anonymous parameter 1>");
-            SyncActionEntry.migrate();
             return (InterviewNavEntry)(object)new SyncActionEntry(entry, owner.actionHandlerProvider);
         }
         

@@ -1,11 +1,12 @@
 namespace com.intuit.navigator.interview.json
 {
+    using java = global::java;
     using com.fasterxml.jackson.databind;
     using com.intuit.navigator.interview.mcui;
     using com.intuit.lorlaro.navalgorithm;
     using com.intuit.lorlaro.util;
     using kotlin.jvm.functions;
-    using java.lang;
+    using global::java.lang;
 
     /// <summary>
     /// Used to parse a json node representing a <seealso cref="InterviewNavEntry"/> into an actual object

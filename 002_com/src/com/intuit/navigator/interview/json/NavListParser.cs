@@ -19,6 +19,67 @@ namespace com.intuit.navigator.interview.json
 
         private NavListParser.DefaultNavConditions navConditionProviderMap;
 
+        public NavListParser(DataStoreProvider dataStoreProvider, Provider actionHandlerProvider)
+        {
+            Intrinsics.checkNotNullParameter(dataStoreProvider, "dataStoreProvider");
+            Intrinsics.checkNotNullParameter(actionHandlerProvider, "actionHandlerProvider");
+            this.dataStoreProvider = dataStoreProvider;
+            this.actionHandlerProvider = actionHandlerProvider;
+            navEntryCreatorMap = new DefaultNavEntries(this);
+            navConditionProviderMap = new DefaultNavConditions(this);
+        }
+
+        public DataStoreProvider getDataStoreProvider() => dataStoreProvider;
+
+        public NavListParser.DefaultNavEntries getNavEntryCreatorMap() => navEntryCreatorMap;
+
+        public NavListParser.DefaultNavConditions getNavConditionProviderMap() => navConditionProviderMap;
+
+        // {"entries": [entry...], "globalEntries": [entry...], "leftBoundary": entry, "rightBoundary": entry}
+        public global::com.intuit.navigator.core.navlist.NavList createNavList(JsonNode node)
+        {
+            Intrinsics.checkNotNullParameter(node, "node");
+            return new global::com.intuit.navigator.core.navlist.NavList(createNavEntries(node.get("entries")), createNavEntries(node.get("globalEntries")), createBoundaryEntry(node, "leftBoundary"), createBoundaryEntry(node, "rightBoundary"));
+        }
+
+        private global::java.util.List createNavEntries(JsonNode entries)
+        {
+            global::java.util.List list = new global::java.util.ArrayList();
+            if (entries != null)
+            {
+                global::java.util.Iterator iterator = entries.iterator();
+                while (iterator.hasNext())
+                {
+                    list.add(createNavEntry((JsonNode)iterator.next()));
+                }
+            }
+            return list;
+        }
+
+        // {"id", "pageId" (else the id), "type" (picks the entry's creator), "conditions": [id or {"id", ...}], "args": {}, "bindings": [], "flows": []}
+        public InterviewNavEntry createNavEntry(JsonNode node)
+        {
+            Intrinsics.checkNotNullParameter(node, "node");
+            string id = node.get("id").asText();
+            string pageId = node.has("pageId") ? node.get("pageId").asText() : id;
+            string type = node.has("type") ? node.get("type").asText() : "";
+            global::java.util.Map args = JsonUtilities.INSTANCE.parseArgs(node, dataStoreProvider);
+            global::java.util.List conditions = node.has("conditions") ? JsonUtilities.INSTANCE.mapAsList(node.get("conditions"), new EntryConditionFactory(this, id, args)) : global::kotlin.collections.CollectionsKt.emptyList();
+            global::java.util.List bindings = node.has("bindings") ? JsonUtilities.INSTANCE.toStringArray(node.get("bindings")) : global::kotlin.collections.CollectionsKt.emptyList();
+            global::java.util.List flows = node.has("flows") ? JsonUtilities.INSTANCE.mapAsList(node.get("flows"), new FlowParticipationFactory(this, id)) : global::kotlin.collections.CollectionsKt.emptyList();
+            InterviewNavEntry entry = new InterviewNavEntry(id, pageId, type, conditions, new InterviewNavEntryData(bindings, args, flows));
+            return navEntryCreatorMap.get(type, args).create(entry, node);
+        }
+
+        // {"id": the flow's id, "conditions": [...], "args": {}}
+        public FlowParticipation createFlowParticipation(JsonNode node, string entryId)
+        {
+            Intrinsics.checkNotNullParameter(node, "node");
+            global::java.util.Map args = JsonUtilities.INSTANCE.parseArgs(node, dataStoreProvider);
+            global::java.util.List conditions = node.has("conditions") ? JsonUtilities.INSTANCE.mapAsList(node.get("conditions"), new FlowConditionFactory(this, entryId, args)) : global::kotlin.collections.CollectionsKt.emptyList();
+            return new FlowParticipation(node.get("id").asText(), conditions, args);
+        }
+
         public InterviewNavEntry createBoundaryEntry(JsonNode node, string name)
         {
             Intrinsics.checkNotNullParameter(node, "node");
@@ -53,6 +114,12 @@ namespace com.intuit.navigator.interview.json
 
             internal string entryId;
 
+            internal FlowParticipationFactory(NavListParser parser, string entryId) : base(1)
+            {
+                this.parser = parser;
+                this.entryId = entryId;
+            }
+
             public FlowParticipation invoke(JsonNode node)
             {
                 Intrinsics.checkNotNullParameter(node, "it");
@@ -73,6 +140,13 @@ namespace com.intuit.navigator.interview.json
 
             internal global::java.util.Map properties;
 
+            internal EntryConditionFactory(NavListParser parser, string entryId, global::java.util.Map properties) : base(1)
+            {
+                this.parser = parser;
+                this.entryId = entryId;
+                this.properties = properties;
+            }
+
             public global::com.intuit.navigator.core.condition.NavCondition invoke(JsonNode node)
             {
                 Intrinsics.checkNotNullParameter(node, "it");
@@ -87,7 +161,11 @@ namespace com.intuit.navigator.interview.json
 
         internal sealed class TextValueMapper : Lambda, Function2, Function
         {
-            public static TextValueMapper INSTANCE;
+            public static TextValueMapper INSTANCE = new TextValueMapper();
+
+            internal TextValueMapper() : base(2)
+            {
+            }
 
             public string invoke(string key, JsonNode value)
             {
@@ -109,6 +187,13 @@ namespace com.intuit.navigator.interview.json
 
             internal global::java.util.Map properties;
 
+            internal FlowConditionFactory(NavListParser parser, string entryId, global::java.util.Map properties) : base(1)
+            {
+                this.parser = parser;
+                this.entryId = entryId;
+                this.properties = properties;
+            }
+
             public global::com.intuit.navigator.core.condition.NavCondition invoke(JsonNode node)
             {
                 Intrinsics.checkNotNullParameter(node, "it");
@@ -126,6 +211,22 @@ namespace com.intuit.navigator.interview.json
             private NavEntryParsers parsers;
 
             internal NavListParser outer;
+
+            // The entry types of the JSON nav list; an "ACTION" entry picks its creator by its actionId arg.
+            internal DefaultNavEntries(NavListParser outer) : base(outer.actionHandlerProvider)
+            {
+                this.outer = outer;
+                parsers = new NavEntryParsers(outer.dataStoreProvider);
+                addEntry("JUMP", new JumpEntryCreator(parsers));
+                addEntry("VIEW", new ViewActionCreator(this));
+                addEntry("SNAPSHOT_VALUE", new SnapshotValueCreator(this));
+                addEntry("DATA_STORE_ACTION", new DataStoreActionCreator(this, outer));
+                addEntry("MCUI", new McuiActionCreator(this, outer));
+                addEntry("ITERATE", new IterateActionCreator(this, outer));
+                addActionEntry("VIEW", new LegacyViewActionCreator(this));
+                addActionEntry("ADD_CONDITIONS", new LegacyAddConditionsActionCreator());
+                addActionEntry("FILTER_AND_REORDER", new LegacyFilterAndReorderActionCreator(this));
+            }
 
             private static InterviewNavEntry createLegacyViewAction(NavListParser.DefaultNavEntries owner, InterviewNavEntry entry, JsonNode node)
             {
@@ -234,6 +335,13 @@ namespace com.intuit.navigator.interview.json
             internal sealed class JumpEntryCreator : global::java.lang.Object, NavEntryCreator, FunctionAdapter
             {
                 internal NavEntryParsers parsers;
+
+                internal JumpEntryCreator(NavEntryParsers parsers)
+                {
+                    this.parsers = parsers;
+                }
+
+                public InterviewNavEntry create(InterviewNavEntry entry, JsonNode node) => parsers.createJumpEntry(entry, node);
 
                 public Function getFunctionDelegate()
                 {
@@ -346,6 +454,21 @@ namespace com.intuit.navigator.interview.json
         {
             private NavConditionParsers navConditionParsers;
 
+            internal DefaultNavConditions(NavListParser outer)
+            {
+                this.outer = outer;
+                navConditionParsers = new NavConditionParsers(outer.dataStoreProvider);
+                put("ALWAYS", new AlwaysConditionProvider());
+                put("NEVER", new NeverConditionProvider());
+                put("ALWAYS_ACTION", new AlwaysActionConditionProvider());
+                put("DIRECTIONAL", navConditionParsers.createDirectionalConditionProvider());
+                put("IF_MODIFIED", navConditionParsers.createIfModifiedConditionProvider());
+                put("SHOW_ONCE", navConditionParsers.createShowOnceConditionProvider());
+                putAll(new conditions.ContainsConditionProviderBundle(outer.dataStoreProvider));
+                putAll(new conditions.ContainsAnyConditionProviderBundle(outer.dataStoreProvider));
+                putAll(new conditions.IfEmptyConditionProviderBundle(outer.dataStoreProvider));
+            }
+
             internal NavListParser outer;
 
             private static global::com.intuit.navigator.core.condition.NavCondition createAlwaysCondition(JsonNode node, ConditionProviderEntryInfo args)
@@ -366,7 +489,7 @@ namespace com.intuit.navigator.interview.json
             {
                 Intrinsics.checkNotNullParameter(node, "<anonymous parameter 0>");
                 Intrinsics.checkNotNullParameter(args, "<anonymous parameter 1>");
-                return (global::com.intuit.navigator.core.condition.NavCondition)(object)new AlwaysCondition(ConditionAction.aguu);
+                return (global::com.intuit.navigator.core.condition.NavCondition)(object)new AlwaysCondition(ConditionAction.IncludeAbsolutely);
             }
 
             internal sealed class AlwaysConditionProvider : NavConditionProvider

@@ -2,6 +2,7 @@ using com.intuit.navigator.core;
 using com.intuit.navigator.core.navlist;
 using com.intuit.navigator.core.operation;
 using com.intuit.navigator.java.navlist;
+using NavMethods = com.intuit.navigator.java.navlist.NavMethods;
 using com.intuit.lorlaro.navalgorithm;
 using IKVM.Attributes;
 using java.lang;
@@ -73,23 +74,23 @@ namespace com.intuit.navigator.interview.mcui
             bool shouldIterate = IterateDataUtils.shouldIterate(dataStoreProvider, getStartEntry().getId());
             if (shouldIterate)
             {
-                if (navData.getOperation().getDirection() == NavOperationDirection.BACKWARD)
+                if (navData.getOperation().getDirection() == NavOperationDirection.Backward)
                 {
                     return navMethods.navigateAsync(new NavOperationBack());
                 }
-                if (navData.getOperation().getDirection() == NavOperationDirection.FORWARD)
+                if (navData.getOperation().getDirection() == NavOperationDirection.Forward)
                 {
                     return navMethods.navigateAsync(new NavOperationIterateLoopForward());
                 }
             }
             else
             {
-                if (navData.getOperation().getDirection() == NavOperationDirection.FORWARD)
+                if (navData.getOperation().getDirection() == NavOperationDirection.Forward)
                 {
                     IterateDataUtils.resetIterateIndex(dataStoreProvider, getStartEntry().getId());
                     return navMethods.navigateAsync(new NavOperationNext());
                 }
-                if (navData.getOperation().getDirection() == NavOperationDirection.BACKWARD)
+                if (navData.getOperation().getDirection() == NavOperationDirection.Backward)
                 {
                     return navMethods.navigateAsync(new NavOperationJump(getStartEntry().getId()));
                 }

@@ -26,6 +26,16 @@ namespace com.intuit.navigator.interview.mcui
 			return baseCopyIdPath;
 		}
 
+		public IterateEntry(string id, string pageId, string type, global::java.util.List navConditions, global::com.intuit.navigator.interview.InterviewNavEntryData navEntryData, global::java.util.List instancePages, string baseCopyIdPath, com.intuit.lorlaro.navalgorithm.DataStoreProvider dataStoreProvider, int mask, global::kotlin.jvm.@internal.DefaultConstructorMarker marker)
+		    : this(id, pageId, type, navConditions, (mask & 16) != 0 ? new global::com.intuit.navigator.interview.InterviewNavEntryData() : navEntryData, instancePages, baseCopyIdPath, dataStoreProvider)
+		{
+		}
+
+		public IterateEntry(com.intuit.navigator.interview.InterviewNavEntry entry, global::java.util.List instancePages, string baseCopyIdPath, com.intuit.lorlaro.navalgorithm.DataStoreProvider dataStoreProvider)
+		    : this(entry.getId(), entry.getPageId(), entry.getType(), entry.getConditions(), entry.getNavEntryData(), instancePages, baseCopyIdPath, dataStoreProvider)
+		{
+		}
+
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[IKVM.Attributes.SignatureAttribute("(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/util/List<+Lcom/intuit/navigator/core/condition/NavCondition<TT;>;>;Lcom/intuit/navigator/interview/InterviewNavEntryData<TT;>;Ljava/util/List<+Lcom/intuit/navigator/core/navlist/NavEntry<TT;>;>;Ljava/lang/String;Lcom/intuit/lorlaro/navalgorithm/DataStoreProvider;)V")]
 		[IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 136, 191, 51, 17, 104, 232, 82, 253, 38 })]
@@ -66,13 +76,13 @@ namespace com.intuit.navigator.interview.mcui
 			bool shouldIterate = com.intuit.lorlaro.navalgorithm.IterateDataUtils.shouldIterate(dataStoreProvider, getId());
 			if (shouldIterate)
 			{
-				if (global::kotlin.jvm.@internal.Intrinsics.areEqual((object)navData.getOperation().getDirection(), (object)com.intuit.navigator.core.operation.NavOperationDirection.FORWARD))
+				if (global::kotlin.jvm.@internal.Intrinsics.areEqual((object)navData.getOperation().getDirection(), (object)com.intuit.navigator.core.operation.NavOperationDirection.Forward))
 				{
 					return navMethods.navigateAsync((com.intuit.navigator.core.operation.NavOperation)new com.intuit.navigator.core.operation.NavOperationNext());
 				}
 				else 
 				{
-					if (global::kotlin.jvm.@internal.Intrinsics.areEqual((object)navData.getOperation().getDirection(), (object)com.intuit.navigator.core.operation.NavOperationDirection.BACKWARD))
+					if (global::kotlin.jvm.@internal.Intrinsics.areEqual((object)navData.getOperation().getDirection(), (object)com.intuit.navigator.core.operation.NavOperationDirection.Backward))
 					{
 						return navMethods.navigateAsync((com.intuit.navigator.core.operation.NavOperation)new com.intuit.navigator.interview.mcui.NavOperationIterateLoopBack());
 					}
@@ -82,11 +92,11 @@ namespace com.intuit.navigator.interview.mcui
 			{
 				com.intuit.lorlaro.navalgorithm.IterateDataUtils.resetIterateIndex(dataStoreProvider, getId());
 				{
-					if (global::kotlin.jvm.@internal.Intrinsics.areEqual((object)navData.getOperation().getDirection(), (object)com.intuit.navigator.core.operation.NavOperationDirection.JUMP) || global::kotlin.jvm.@internal.Intrinsics.areEqual((object)navData.getOperation().getDirection(), (object)com.intuit.navigator.core.operation.NavOperationDirection.BACKWARD))
+					if (global::kotlin.jvm.@internal.Intrinsics.areEqual((object)navData.getOperation().getDirection(), (object)com.intuit.navigator.core.operation.NavOperationDirection.RandomAccess) || global::kotlin.jvm.@internal.Intrinsics.areEqual((object)navData.getOperation().getDirection(), (object)com.intuit.navigator.core.operation.NavOperationDirection.Backward))
 					{
 						return navMethods.navigateAsync((com.intuit.navigator.core.operation.NavOperation)new com.intuit.navigator.core.operation.NavOperationBack());
 					}
-					else if (global::kotlin.jvm.@internal.Intrinsics.areEqual((object)navData.getOperation().getDirection(), (object)com.intuit.navigator.core.operation.NavOperationDirection.FORWARD))
+					else if (global::kotlin.jvm.@internal.Intrinsics.areEqual((object)navData.getOperation().getDirection(), (object)com.intuit.navigator.core.operation.NavOperationDirection.Forward))
 						{
 							return navMethods.navigateAsync((com.intuit.navigator.core.operation.NavOperation)new com.intuit.navigator.interview.mcui.NavOperationDoneWithMcui());
 						}

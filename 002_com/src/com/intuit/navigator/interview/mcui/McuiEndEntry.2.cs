@@ -11,6 +11,13 @@ namespace com.intuit.navigator.interview.mcui
 		[IKVM.Attributes.SignatureAttribute("Lcom/intuit/navigator/interview/mcui/McuiEntry<TT;>;")]
 		private com.intuit.navigator.interview.mcui.McuiEntry startEntry;
 
+		// the end of an MCUI loop: it shows with its start entry and jumps back to it
+		public McuiEndEntry(com.intuit.navigator.interview.mcui.McuiEntry startEntry)
+			: base(_Companion.createEndId(startEntry.getId(), startEntry.getType()), startEntry.getPageId(), startEntry.getType(), startEntry.getConditions(), startEntry.getNavEntryData())
+		{
+			this.startEntry = startEntry;
+		}
+
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName]
 		public static void ensureInitialized()

@@ -10,6 +10,8 @@ using com.intuit.navigator.core;
 using com.intuit.navigator.core.navlist;
 using com.intuit.navigator.core.operation;
 using com.intuit.navigator.java.navlist;
+using NavMethods = com.intuit.navigator.java.navlist.NavMethods;
+using NavEntry = com.intuit.navigator.core.navlist.NavEntry;
 namespace com.intuit.navigator.interview.mcui {
 	/// <summary>
 	/// * MCUI NavEntry that extends the regular InterviewNavEntry.
@@ -25,6 +27,16 @@ namespace com.intuit.navigator.interview.mcui {
 		/// * @param navEntryData {@link InterviewNavEntryData}
 		/// * @param instancePages list of instance pages
 		/// *  </summary>
+		public McuiEntry(string id, string pageId, string type, global::java.util.List navConditions, global::com.intuit.navigator.interview.InterviewNavEntryData navEntryData, global::java.util.List instancePages, int mask, global::kotlin.jvm.@internal.DefaultConstructorMarker marker)
+		    : this(id, pageId, type, navConditions, (mask & 16) != 0 ? new global::com.intuit.navigator.interview.InterviewNavEntryData() : navEntryData, instancePages)
+		{
+		}
+
+		public McuiEntry(com.intuit.navigator.interview.InterviewNavEntry entry, global::java.util.List instancePages)
+		    : this(entry.getId(), entry.getPageId(), entry.getType(), entry.getConditions(), entry.getNavEntryData(), instancePages)
+		{
+		}
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public McuiEntry(string id, string pageId, string type, List navConditions, InterviewNavEntryData navEntryData, List instancePages) : base(id, pageId, type, navConditions, navEntryData){
 			Intrinsics.checkNotNullParameter(id, "id");

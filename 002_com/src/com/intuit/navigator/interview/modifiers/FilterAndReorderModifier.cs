@@ -290,7 +290,7 @@ namespace com.intuit.navigator.interview.modifiers
                 .collect(Collectors.toList());
             var navList2 = navList;
             Intrinsics.checkNotNull(result);
-            return NavList.agvr(navList2, result, null, null, null, 14, null);
+            return NavList.copyDefault(navList2, result, null, null, null, 14, null);
         }
 
         [LineNumberTable(9)]

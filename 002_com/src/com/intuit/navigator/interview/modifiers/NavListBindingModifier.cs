@@ -8,6 +8,7 @@ using kotlin.jvm.@internal;
 
 namespace com.intuit.navigator.interview.modifiers
 {
+    using java = global::java;
     [kotlin.MetadataAttribute(new object[]
     {
         (byte) 64, "Lkotlin/Metadata;", "mv", new object[]
@@ -43,6 +44,11 @@ namespace com.intuit.navigator.interview.modifiers
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
+        public NavListBindingModifier(List exceptionEntryIds, int mask, kotlin.jvm.@internal.DefaultConstructorMarker marker)
+            : this((mask & 1) != 0 ? (List)kotlin.collections.CollectionsKt.emptyList() : exceptionEntryIds)
+        {
+        }
+
         public NavListBindingModifier()
             : this(null, 1, null)
         {
@@ -59,7 +65,7 @@ namespace com.intuit.navigator.interview.modifiers
         {
             Intrinsics.checkNotNullParameter(navList, "navList");
             Intrinsics.checkNotNullParameter(navOperation, "navOperation");
-            Iterable filterInterviewNavEntries = InterviewNavEntry.agnw.filterInterviewNavEntries(navList);
+            Iterable filterInterviewNavEntries = InterviewNavEntry.Companion.filterInterviewNavEntries(navList);
             Iterable iterable = filterInterviewNavEntries;
             var destination = new ArrayList();
             var it = iterable.iterator();
@@ -81,7 +87,7 @@ namespace com.intuit.navigator.interview.modifiers
             }
 
             var result = (List) destination;
-            return NavList.agvr(navList, result, null, null, null, 14, null);
+            return NavList.copyDefault(navList, result, null, null, null, 14, null);
         }
     }
 }

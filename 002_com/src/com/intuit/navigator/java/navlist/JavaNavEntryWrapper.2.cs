@@ -23,6 +23,11 @@ namespace com.intuit.navigator.java.navlist
 		[global::IKVM.Attributes.Signature("Lcom/intuit/navigator/core/navlist/NavEntry<TT;>;")]
 		private global::com.intuit.navigator.core.navlist.NavEntry navEntry;
 
+		public JavaNavEntryWrapper(global::com.intuit.navigator.core.navlist.NavEntry navEntry) : base(navEntry.getId(), navEntry.getConditions())
+		{
+			this.navEntry = navEntry;
+		}
+
 		[global::IKVM.Attributes.Signature("()Lcom/intuit/navigator/core/navlist/NavEntry<TT;>;")]
 		public global::com.intuit.navigator.core.navlist.NavEntry getNavEntry()
 		{
@@ -103,7 +108,7 @@ namespace com.intuit.navigator.java.navlist
 			{
 				159, 138, 69, 95, 5
 			})]
-			protected internal override sealed object invokeSuspend(object result)
+			protected override sealed object invokeSuspend(object result)
 			{
 				global::kotlin.coroutines.intrinsics.IntrinsicsKt__IntrinsicsKt.getCOROUTINE_SUSPENDED();
 				switch (label)
@@ -198,7 +203,7 @@ namespace com.intuit.navigator.java.navlist
 					159, 138, 69, 92, 95,
 					25, 77
 				})]
-				protected internal override sealed object invokeSuspend(object result)
+				protected override sealed object invokeSuspend(object result)
 				{
 					object suspended = global::kotlin.coroutines.intrinsics.IntrinsicsKt__IntrinsicsKt.getCOROUTINE_SUSPENDED();
 					object entryResult;

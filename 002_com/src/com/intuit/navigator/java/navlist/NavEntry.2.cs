@@ -126,7 +126,7 @@ namespace com.intuit.navigator.java.navlist
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			protected internal override sealed object invokeSuspend(object value)
+			protected override sealed object invokeSuspend(object value)
 			{
 				result = value;
 				label |= int.MinValue;

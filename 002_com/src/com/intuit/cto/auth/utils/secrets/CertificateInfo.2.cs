@@ -89,7 +89,7 @@ public class CertificateInfo : Object {
 					stringBuilder.append(" serialNumberBase16=").append(x509Certificate.getSerialNumber().toString(16));
 				}
 			}
-		} catch (System.Exception x2) {
+		} catch (global::System.Exception x2) {
 			// Only exceptions that map to RuntimeException are absorbed; anything else, such as an
 			// Error, is rethrown unchanged.
 			RuntimeException ex3 = ByteCodeHelper.MapException<RuntimeException>(x2, ByteCodeHelper.MapFlags.None);

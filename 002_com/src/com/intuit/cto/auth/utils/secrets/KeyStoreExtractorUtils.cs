@@ -29,7 +29,7 @@ internal class KeyStoreExtractorUtils : Object
 		InputStream stream = resourceLoader.loadResourceAsStream(cl, resourceName);
 		// Holds the failure in flight so that a close error is attached to it as suppressed
 		// instead of hiding it.
-		System.Exception primary = null;
+		global::System.Exception primary = null;
 		try
 		{
 			if (stream == null)
@@ -41,7 +41,7 @@ internal class KeyStoreExtractorUtils : Object
 			keyStore.load(stream, pass.getArray());
 			return keyStore;
 		}
-		catch (System.Exception ex)
+		catch (global::System.Exception ex)
 		{
 			primary = ex;
 			throw;
@@ -56,7 +56,7 @@ internal class KeyStoreExtractorUtils : Object
 					{
 						stream.close();
 					}
-					catch (System.Exception closeEx)
+					catch (global::System.Exception closeEx)
 					{
 						Throwable.instancehelper_addSuppressed(primary, closeEx);
 					}

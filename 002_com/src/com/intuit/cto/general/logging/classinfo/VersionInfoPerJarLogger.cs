@@ -87,7 +87,7 @@ namespace com.intuit.cto.general.logging.classinfo
             // A logging failure must never escape. The caller gets false and carries on.
             try
             {
-                VersionInfoPerJarLogger.regularLogger.error(message, ((System.Exception)(ex)));
+                VersionInfoPerJarLogger.regularLogger.error(message, ((global::System.Exception)(ex)));
                 return false;
             }
             catch (java.lang.Exception nested_ex)
@@ -115,7 +115,7 @@ namespace com.intuit.cto.general.logging.classinfo
                 // The flag is set before any logging. logJarInfoJson/NV below call logMyself
                 // again, and this makes those nested calls return at once instead of recursing.
                 this.loggedMyself = true;
-                System.Threading.Thread.MemoryBarrier();
+                global::System.Threading.Thread.MemoryBarrier();
                 ((ClassPathLogger)(ClassPathLogger.getInstance())).logJVMClassPathJars(format);
                 // These classes' jars are logged right after the classpath jars. Each is skipped
                 // if its jar was already recorded.
@@ -253,8 +253,8 @@ namespace com.intuit.cto.general.logging.classinfo
             }
             // Locks on this, not on the set. The check and the add must stay inside one block so
             // two threads can't both claim the same jar.
-            System.Object jarPathHashes_lockobj = this;
-            System.Threading.Monitor.Enter(jarPathHashes_lockobj);
+            global::System.Object jarPathHashes_lockobj = this;
+            global::System.Threading.Monitor.Enter(jarPathHashes_lockobj);
             try
             {
                 if (this.jarPathHashes.contains(jarPathHash))
@@ -268,7 +268,7 @@ namespace com.intuit.cto.general.logging.classinfo
             }
             finally
             {
-                System.Threading.Monitor.Exit(jarPathHashes_lockobj);
+                global::System.Threading.Monitor.Exit(jarPathHashes_lockobj);
             }
             VersionInfoPerJarLogger.regularLogger.debug("addIfMissing: class={} returning={}", new object[] {
                         klass, 
@@ -307,7 +307,7 @@ namespace com.intuit.cto.general.logging.classinfo
             this.classInfo = new ClassInfo();
             this.loggedMyself = false;
             // Publishes the initial flag like every other write to loggedMyself.
-            System.Threading.Thread.MemoryBarrier();
+            global::System.Threading.Thread.MemoryBarrier();
         }
         
         [LineNumberTable(new byte[] {
@@ -374,7 +374,7 @@ namespace com.intuit.cto.general.logging.classinfo
             // Lets tests force or re-enable the one-time classpath logging. The barrier matches
             // the other writes.
             this.loggedMyself = hasLogged;
-            System.Threading.Thread.MemoryBarrier();
+            global::System.Threading.Thread.MemoryBarrier();
         }
         
         /// <summary>

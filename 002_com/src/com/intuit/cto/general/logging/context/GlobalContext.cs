@@ -9,16 +9,16 @@ namespace com.intuit.cto.general.logging.context
 	/// </summary>
 	public class GlobalContext : java.lang.Object, org.slf4j.spi.MDCAdapter
 	{
-		[IKVM.Attributes.Modifiers(Modifiers = global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
+		[IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
 		private static GlobalContext INSTANCE = null;
-		[IKVM.Attributes.Modifiers(Modifiers = global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
+		[IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		[IKVM.Attributes.Signature("Ljava/util/HashMap<Ljava/lang/String;Ljava/lang/String;>;")]
 		private java.util.HashMap contextMap;
-		[IKVM.Attributes.Modifiers(Modifiers = global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
+		[IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private java.util.concurrent.locks.ReadWriteLock lock_Renamed;
-		[IKVM.Attributes.Modifiers(Modifiers = global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
+		[IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private java.util.concurrent.locks.Lock readLock;
-		[IKVM.Attributes.Modifiers(Modifiers = global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
+		[IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private java.util.concurrent.locks.Lock writeLock;
 
 

@@ -180,46 +180,46 @@ namespace com.intuit.cto.general.logging.privacy
 
 		public static string hide(string label, CharSequence value, Obfuscation obfusc, int limit)
 		{
-			if (obfusc == Obfuscation.NOTHING)
+			if (obfusc == Obfuscation.NONE)
 			{
 				return hideNothing(label, value, limit);
 			}
-			if (obfusc == Obfuscation.HALF)
+			if (obfusc == Obfuscation.LOW)
 			{
 				return hideHalf(label, value, limit);
 			}
-			if (obfusc == Obfuscation.MOST)
+			if (obfusc == Obfuscation.MEDIUM)
 			{
 				return hideMost(label, value, limit);
 			}
-			if (obfusc == Obfuscation.ALL)
+			if (obfusc == Obfuscation.HIGH)
 			{
 				return hideAll(label, value, limit);
 			}
-			if (obfusc == Obfuscation.CG24)
+			if (obfusc == Obfuscation.CG24_HASH)
 			{
 				return cg24Hash(label, value);
 			}
-			if (obfusc == Obfuscation.INTERNAL_SIMPLE)
+			if (obfusc == Obfuscation.SIMPLE_HASH)
 			{
 				return simpleHash(label, value);
 			}
 			// This kind is no longer honoured: it logs a warning and hashes with SHA-256 instead.
-			if (obfusc == Obfuscation.INTERNAL_MD5)
+			if (obfusc == Obfuscation.REPORTS_HASH_MD5)
 			{
 				LOG.warn(new StringBuilder().append("Obsolete obfuscation=").append((object)obfusc).append(" for '").append(label).append("' len=")
 					.append(StringUtils.length(value)).append(" limit=").append(limit).append(", will used SHA-256 hash instead").toString());
 				return sha256Hash(label, value);
 			}
-			if (obfusc == Obfuscation.MD5)
+			if (obfusc == Obfuscation.HASH_MD5_HEX)
 			{
 				return md5Hash(label, value);
 			}
-			if (obfusc == Obfuscation.SHA1)
+			if (obfusc == Obfuscation.HASH_SHA1_HEX)
 			{
 				return sha1Hash(label, value);
 			}
-			if (obfusc == Obfuscation.SHA256)
+			if (obfusc == Obfuscation.HASH_SHA256_HEX)
 			{
 				return sha256Hash(label, value);
 			}

@@ -182,24 +182,24 @@ namespace com.intuit.cto.general.logging.privacy
 			// Ordinals must run 0 to 20 in the same order as allValues, since Java enum rules tie
 			// ordinal() to the position in values().
 			authId = new CommonTags("AUTH_ID", 0, "authId", Obfuscation.NONE);
-			cbt = new CommonTags("CBT", 1, "cbt", Obfuscation.PARTIAL);
+			cbt = new CommonTags("CBT", 1, "cbt", Obfuscation.MEDIUM);
 			deviceId = new CommonTags("DEVICE_ID", 2, "devId", Obfuscation.NONE);
 			dpEntityKey = new CommonTags("DP_ENTITY_KEY", 3, "ekey", Obfuscation.NONE);
 			dpEntityType = new CommonTags("DP_ENTITY_TYPE", 4, "eType", Obfuscation.NONE);
 			dpEntityVersion = new CommonTags("DP_ENTITY_VERSION", 5, "eVers", Obfuscation.NONE);
-			ticket = new CommonTags("TICKET", 6, "ticket", Obfuscation.PARTIAL);
-			userAddress = new CommonTags("USER_ADDRESS", 7, "uAddr", Obfuscation.PARTIAL);
-			userCityState = new CommonTags("USER_CITY_STATE", 8, "uCitySt", Obfuscation.PARTIAL);
-			userFilename = new CommonTags("USER_FILENAME", 9, "uFilename", Obfuscation.HASH);
-			userFirstName = new CommonTags("USER_FIRST_NAME", 10, "uFirstName", Obfuscation.REDACT);
-			userFullName = new CommonTags("USER_FULL_NAME", 11, "uFullName", Obfuscation.REDACT);
-			userId = new CommonTags("USER_ID", 12, "MemberID", Obfuscation.HASH);
+			ticket = new CommonTags("TICKET", 6, "ticket", Obfuscation.MEDIUM);
+			userAddress = new CommonTags("USER_ADDRESS", 7, "uAddr", Obfuscation.MEDIUM);
+			userCityState = new CommonTags("USER_CITY_STATE", 8, "uCitySt", Obfuscation.MEDIUM);
+			userFilename = new CommonTags("USER_FILENAME", 9, "uFilename", Obfuscation.LOW);
+			userFirstName = new CommonTags("USER_FIRST_NAME", 10, "uFirstName", Obfuscation.HIGH);
+			userFullName = new CommonTags("USER_FULL_NAME", 11, "uFullName", Obfuscation.HIGH);
+			userId = new CommonTags("USER_ID", 12, "MemberID", Obfuscation.LOW);
 			userIdForAudit = new CommonTags("USER_ID_FOR_AUDIT", 13, "MemberId", Obfuscation.NONE);
 			userIpAddr = new CommonTags("USER_IP_ADDR", 14, "IP", Obfuscation.NONE);
 			userXForwardedFor = new CommonTags("USER_XFORWARDEDFOR", 15, "XFwd", Obfuscation.NONE);
-			userLastName = new CommonTags("USER_LAST_NAME", 16, "uLastName", Obfuscation.REDACT);
-			userPhone = new CommonTags("USER_PHONE", 17, "uPhone", Obfuscation.PARTIAL);
-			userZipcode = new CommonTags("USER_ZIPCODE", 18, "uZip", Obfuscation.PARTIAL);
+			userLastName = new CommonTags("USER_LAST_NAME", 16, "uLastName", Obfuscation.HIGH);
+			userPhone = new CommonTags("USER_PHONE", 17, "uPhone", Obfuscation.MEDIUM);
+			userZipcode = new CommonTags("USER_ZIPCODE", 18, "uZip", Obfuscation.MEDIUM);
 			visitorId = new CommonTags("VISITOR_ID", 19, "visId", Obfuscation.NONE);
 			year = new CommonTags("YEAR", 20, "year", Obfuscation.NONE);
 			// Built only after every constant is assigned. Placed earlier, it would hold nulls.

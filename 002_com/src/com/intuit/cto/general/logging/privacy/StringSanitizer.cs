@@ -15,12 +15,12 @@ namespace com.intuit.cto.general.logging.privacy
 		/// </summary>
 		public const string MICROSECS = "μsecs";
 
-		[System.Obsolete]
+		[global::System.Obsolete]
 		internal static Character[] specialRegexCharClassChars;
 
 		internal static string specialRegexCharClassStr;
 
-		[System.Obsolete]
+		[global::System.Obsolete]
 		internal static char[] sanitizedPunctuationChars;
 
 		internal static string sanitizedPunctuationStr;
@@ -28,7 +28,7 @@ namespace com.intuit.cto.general.logging.privacy
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
 		private static string SANITIZED_PUNCTUATION_REGEX;
 
-		[System.Obsolete]
+		[global::System.Obsolete]
 		internal static char[] unmodifiedPunctuationChars;
 
 		internal static string unmodifiedPunctuationStr;

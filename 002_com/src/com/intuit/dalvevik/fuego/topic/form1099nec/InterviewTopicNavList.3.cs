@@ -38,7 +38,7 @@ namespace com.intuit.dalvevik.fuego.topic.form1099nec
 
                         [LineNumberTable((ushort)41)]
                         [Modifiers(Modifiers.Synthetic | Modifiers.Bridge | Modifiers.Public)]
-                        public virtual object invoke(object obj)
+                        public object invoke(object obj)
                         {
                             return invoke((NavData)obj);
                         }
@@ -48,7 +48,7 @@ namespace com.intuit.dalvevik.fuego.topic.form1099nec
                         159, 132, 107, 242, 72
                     })]
                     [Signature("(Lcom/intuit/navigator/dsl/ConditionsDSL<Lcom/intuit/navigator/interview/dsl/InterviewNavConfig;Ljava/lang/String;Lcom/intuit/lorlaro/interview/topic/TopicContext;>;)V")]
-                    public virtual void invoke(ConditionsDSL conditionsDSL)
+                    public void invoke(ConditionsDSL conditionsDSL)
                     {
                         Intrinsics.checkNotNullParameter(conditionsDSL, "$this$conditions");
                         conditionsDSL.includeIf((Function1) dm.INSTANCE);
@@ -56,7 +56,7 @@ namespace com.intuit.dalvevik.fuego.topic.form1099nec
 
                     [LineNumberTable((ushort)40)]
                     [Modifiers(Modifiers.Synthetic | Modifiers.Bridge | Modifiers.Public)]
-                    public virtual object invoke(object obj)
+                    public object invoke(object obj)
                     {
                         invoke((ConditionsDSL) obj);
                         return Unit.INSTANCE;
@@ -80,7 +80,7 @@ namespace com.intuit.dalvevik.fuego.topic.form1099nec
                     internal object navData;
 
                     [Signature("(Lcom/intuit/navigator/core/navlist/NavMethods<Lcom/intuit/lorlaro/interview/topic/TopicContext;>;Lcom/intuit/navigator/core/navlist/NavList<Lcom/intuit/lorlaro/interview/topic/TopicContext;>;Lcom/intuit/navigator/core/NavData<Lcom/intuit/lorlaro/interview/topic/TopicContext;>;Lkotlin/coroutines/Continuation<-Lcom/intuit/navigator/core/navlist/EntryResult<Lcom/intuit/lorlaro/interview/topic/TopicContext;>;>;)Ljava/lang/Object;")]
-                    public virtual object invoke(NavMethods navMethod, NavList navList, NavData navData, Continuation continuation)
+                    public object invoke(NavMethods navMethod, NavList navList, NavData navData, Continuation continuation)
                     {
                         checked
                         {
@@ -92,7 +92,7 @@ namespace com.intuit.dalvevik.fuego.topic.form1099nec
                     }
 
                     [Modifiers(Modifiers.Synthetic | Modifiers.Bridge | Modifiers.Public)]
-                    public virtual object invoke(object obj, object obj2, object obj3, object obj4)
+                    public object invoke(object obj, object obj2, object obj3, object obj4)
                     {
                         return invoke((NavMethods) obj, (NavList) obj2, (NavData) obj3, (Continuation) obj4);
                     }
@@ -114,7 +114,7 @@ namespace com.intuit.dalvevik.fuego.topic.form1099nec
                     159, 128, 107, 242, 69
                 })]
                 [Signature("(Lcom/intuit/navigator/interview/dsl/InterviewNavEntryDSL<Ljava/lang/String;Lcom/intuit/lorlaro/interview/topic/TopicContext;>;)V")]
-                public virtual void invoke(InterviewNavEntryDSL interviewNavEntryDSL)
+                public void invoke(InterviewNavEntryDSL interviewNavEntryDSL)
                 {
                     Intrinsics.checkNotNullParameter(interviewNavEntryDSL, "$this$view");
                     interviewNavEntryDSL.conditions((Function1) dx.INSTANCE);
@@ -122,7 +122,7 @@ namespace com.intuit.dalvevik.fuego.topic.form1099nec
 
                 [LineNumberTable((ushort)56)]
                 [Modifiers(Modifiers.Synthetic | Modifiers.Bridge | Modifiers.Public)]
-                public virtual object invoke(object obj)
+                public object invoke(object obj)
                 {
                     invoke((InterviewNavEntryDSL) obj);
                     return Unit.INSTANCE;
@@ -152,7 +152,7 @@ namespace com.intuit.dalvevik.fuego.topic.form1099nec
 
                         [LineNumberTable((ushort)59)]
                         [Signature("(Lcom/intuit/navigator/core/NavData<Lcom/intuit/lorlaro/interview/topic/TopicContext;>;)Ljava/lang/Boolean;")]
-                        public virtual java.lang.Boolean invoke(NavData it)
+                        public java.lang.Boolean invoke(NavData it)
                         {
                             Intrinsics.checkNotNullParameter(it, "it");
                             DataStore dataStore = (DataStore) ((TopicContext) it.getUserData()).getDataStoreProvider().get("DATA_STORE_READ");
@@ -162,7 +162,7 @@ namespace com.intuit.dalvevik.fuego.topic.form1099nec
 
                         [LineNumberTable((ushort)58)]
                         [Modifiers(Modifiers.Synthetic | Modifiers.Bridge | Modifiers.Public)]
-                        public virtual object invoke(object obj)
+                        public object invoke(object obj)
                         {
                             return invoke((NavData) obj);
                         }
@@ -172,7 +172,7 @@ namespace com.intuit.dalvevik.fuego.topic.form1099nec
                         159, 128, 139, 178
                     })]
                     [Signature("(Lcom/intuit/navigator/dsl/ConditionsDSL<Lcom/intuit/navigator/interview/dsl/InterviewNavConfig;Ljava/lang/String;Lcom/intuit/lorlaro/interview/topic/TopicContext;>;)V")]
-                    public virtual void invoke(ConditionsDSL conditionsDSL)
+                    public void invoke(ConditionsDSL conditionsDSL)
                     {
                         Intrinsics.checkNotNullParameter(conditionsDSL, "$this$conditions");
                         conditionsDSL.includeIf((Function1) dy.INSTANCE);
@@ -180,7 +180,7 @@ namespace com.intuit.dalvevik.fuego.topic.form1099nec
 
                     [LineNumberTable((ushort)57)]
                     [Modifiers(Modifiers.Synthetic | Modifiers.Bridge | Modifiers.Public)]
-                    public virtual object invoke(object obj)
+                    public object invoke(object obj)
                     {
                         invoke((ConditionsDSL) obj);
                         return Unit.INSTANCE;

@@ -27,12 +27,9 @@ namespace com.intuit.dalvevik.fuego.topic.form1099nec
         [Implements(new[] { "kotlin.jvm.functions.Function1" })]
         internal sealed partial class cw : Lambda, Function1, kotlin.Function
         {
-            [Serializable]
-            [SpecialName]
             [InnerClass(null, Modifiers.Static | Modifiers.Final)]
             [Signature("Lkotlin/jvm/internal/Lambda;Lkotlin/jvm/functions/Function1<Lcom/intuit/navigator/interview/dsl/InterviewNavEntryDSL<Ljava/lang/String;Lcom/intuit/lorlaro/interview/topic/TopicContext;>;Lkotlin/Unit;>;")]
             [EnclosingMethod(null, "invoke", "(Lcom.intuit.navigator.dsl.NavListDSL;)V")]
-            [MetadataAttribute(new object[] { (byte)64, "Lkotlin/Metadata;", "mv", new object[] { (byte)91, 1, 8, 0 }, "k", 3, "xi", 48, "d1", new object[] { (byte)91, "" }, "d2", new object[] { (byte)91, "<anonymous>", "", "Lcom/intuit/navigator/interview/dsl/InterviewNavEntryDSL;", "", "Lcom/intuit/lorlaro/interview/topic/TopicContext;", "invoke" } })]
             [Implements(new[] { "kotlin.jvm.functions.Function1" })]
             internal sealed partial class fq : Lambda, Function1, kotlin.Function
             {

@@ -17,22 +17,17 @@ namespace com.intuit.dalvevik.fuego.topic.form1099nec
     using global::kotlin.text;
 
     [global::IKVM.Attributes.SourceFile("InterviewTopicNavList.kt")]
-    [global::kotlin.Metadata(mv = new int[] { 1, 8, 0 }, k = 1, xi = 48, d1 = new string[] { "" }, d2 = new string[] { "Lcom/intuit/dalvevik/fuego/topic/form1099nec/InterviewTopicNavList;", "", "()V", "getNavList", "Lcom/intuit/navigator/core/navlist/NavList;", "Lcom/intuit/lorlaro/interview/topic/TopicContext;", "config", "Lcom/intuit/navigator/interview/dsl/InterviewNavConfig;", "has1099MiscOCR", "", "navData", "Lcom/intuit/navigator/core/NavData;", "is1099MiscOcrFeature", "isCallingFromIncomeLanding", "isCallingFromLowsScheduleC", "isCallingFromScheduleC", "isCallingFromScheduleF", "isCallingFromTPSScheduleC", "isFilingStatusCdMFJ", "isOCRchosen", "showDedupe", "CallingTopics", "form1099nec" })]
     public sealed partial class InterviewTopicNavList : java.lang.Object
     {
 #pragma warning disable 0109
 
-        [global::System.Serializable]
         [global::IKVM.Attributes.Signature("Lkotlin/jvm/internal/Lambda;Lkotlin/jvm/functions/Function1<Lcom/intuit/navigator/dsl/NavListDSL<Lcom/intuit/navigator/interview/dsl/InterviewNavConfig;Ljava/lang/String;Lcom/intuit/lorlaro/interview/topic/TopicContext;Lcom/intuit/navigator/core/navlist/NavEntry<Lcom/intuit/lorlaro/interview/topic/TopicContext;>;Lcom/intuit/navigator/dsl/NavEntryDSL<Lcom/intuit/navigator/interview/dsl/InterviewNavConfig;Ljava/lang/String;Lcom/intuit/lorlaro/interview/topic/TopicContext;Lcom/intuit/navigator/core/navlist/NavEntry<Lcom/intuit/lorlaro/interview/topic/TopicContext;>;>;Lcom/intuit/navigator/dsl/NavEntriesDSL<Lcom/intuit/navigator/interview/dsl/InterviewNavConfig;Ljava/lang/String;Lcom/intuit/lorlaro/interview/topic/TopicContext;Lcom/intuit/navigator/core/navlist/NavEntry<Lcom/intuit/lorlaro/interview/topic/TopicContext;>;Lcom/intuit/navigator/dsl/NavEntryDSL<Lcom/intuit/navigator/interview/dsl/InterviewNavConfig;Ljava/lang/String;Lcom/intuit/lorlaro/interview/topic/TopicContext;Lcom/intuit/navigator/core/navlist/NavEntry<Lcom/intuit/lorlaro/interview/topic/TopicContext;>;>;>;>;Lkotlin/Unit;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getNavList", "(Lcom.intuit.navigator.interview.dsl.InterviewNavConfig;)Lcom.intuit.navigator.core.navlist.NavList;")]
-        [global::kotlin.Metadata(mv = new int[] { 1, 8, 0 }, k = 3, xi = 48, d1 = new string[] { "" }, d2 = new string[] { "<anonymous>", "", "Lcom/intuit/navigator/dsl/NavListDSL;", "Lcom/intuit/navigator/interview/dsl/InterviewNavConfig;", "", "Lcom/intuit/lorlaro/interview/topic/TopicContext;", "Lcom/intuit/navigator/core/navlist/NavEntry;", "Lcom/intuit/navigator/dsl/NavEntryDSL;", "Lcom/intuit/navigator/dsl/NavEntriesDSL;", "Lcom/intuit/navigator/dsl/BasicNavListDSL;", "invoke" })]
         [global::IKVM.Attributes.Implements("kotlin.jvm.functions.Function1")]
         internal sealed partial class cw : Lambda, global::kotlin.jvm.functions.Function1, global::kotlin.Function
         {
-            [global::System.Serializable]
             [global::IKVM.Attributes.Signature("Lkotlin/jvm/internal/Lambda;Lkotlin/jvm/functions/Function1<Lcom/intuit/navigator/interview/dsl/InterviewNavEntryDSL<Ljava/lang/String;Lcom/intuit/lorlaro/interview/topic/TopicContext;>;Lkotlin/Unit;>;")]
             [global::IKVM.Attributes.EnclosingMethod(null, "invoke", "(Lcom.intuit.navigator.dsl.NavListDSL;)V")]
-            [global::kotlin.Metadata(mv = new int[] { 1, 8, 0 }, k = 3, xi = 48, d1 = new string[] { "" }, d2 = new string[] { "<anonymous>", "", "Lcom/intuit/navigator/interview/dsl/InterviewNavEntryDSL;", "", "Lcom/intuit/lorlaro/interview/topic/TopicContext;", "invoke" })]
             [global::IKVM.Attributes.Implements("kotlin.jvm.functions.Function1")]
             internal sealed partial class gi : Lambda, global::kotlin.jvm.functions.Function1, global::kotlin.Function
             {

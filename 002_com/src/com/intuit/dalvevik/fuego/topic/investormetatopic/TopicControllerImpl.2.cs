@@ -1,9 +1,6 @@
 using System;
 using com.fasterxml.jackson.databind;
 using com.fasterxml.jackson.databind.node;
-using com.intuit.dalvevik.fuego.topic.investormetatopic.action;
-using com.intuit.dalvevik.fuego.topic.investormetatopic.action.yoyshells;
-using com.intuit.lorlaro.client.common.http.legacy;
 using com.intuit.lorlaro.client.common.interfaces;
 using com.intuit.lorlaro.fuego.model;
 using com.intuit.lorlaro.interview.mapper;
@@ -16,6 +13,8 @@ using com.intuit.lorlaro.models.interfaces;
 using com.intuit.lorlaro.navalgorithm;
 using com.intuit.lorlaro.util;
 using java.util;
+using TransactionContext = com.intuit.lorlaro.models.interfaces.TransactionContext;
+using ClientContext = com.intuit.lorlaro.interview.model.ClientContext;
 using org.apache.commons.lang3;
 using org.slf4j;
 

@@ -9,7 +9,6 @@ using kotlin.collections;
 namespace com.intuit.dalvevik.fuego.topic.ri_landingtables;
 
 [SourceFile("Rhode_IslandStateLandingTableNavList.kt")]
-[MetadataAttribute(typeof(Metadata))]
 public sealed class Rhode_IslandStateLandingTableNavList : StateLandingTableNavList
 {
     [LineNumberTable(new byte[] { 159, 151, 107, 106, 10, 39 })]

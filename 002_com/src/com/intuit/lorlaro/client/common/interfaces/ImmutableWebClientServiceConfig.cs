@@ -130,22 +130,22 @@ namespace        com.intuit.lorlaro.client.common.interfaces
 
 	private List filtersInitialize()
 	{
-		return WebClientServiceConfig.getFilters(this);
+		return WebClientServiceConfig.__DefaultMethods.getFilters(this);
 	}
 
 	private bool retryOnTimeoutInitialize()
 	{
-		return WebClientServiceConfig.getRetryOnTimeout(this);
+		return WebClientServiceConfig.__DefaultMethods.getRetryOnTimeout(this);
 	}
 
 	private long timeoutMsInitialize()
 	{
-		return WebClientServiceConfig.getTimeoutMs(this);
+		return WebClientServiceConfig.__DefaultMethods.getTimeoutMs(this);
 	}
 
 	private int retryAttemptsInitialize()
 	{
-		return WebClientServiceConfig.getRetryAttempts(this);
+		return WebClientServiceConfig.__DefaultMethods.getRetryAttempts(this);
 	}
 
 	/// <summary>

@@ -5,7 +5,6 @@ using com.google.common.collect;
 using com.intuit.lorlaro.client.baseke.model;
 using com.intuit.lorlaro.client.tke.model;
 using com.intuit.lorlaro.fuego.model;
-using ikvm.lang;
 using IKVM.Attributes;
 using java.lang;
 using java.util;

@@ -22,6 +22,12 @@ namespace com.intuit.lorlaro.client.tke.model
 		[Modifiers(Modifiers.Private | Modifiers.Final)]
 		private JsonNode violationV2;
 
+		// The JSON this value stands for.
+		public override JsonNode get()
+		{
+			return this.violationV2;
+		}
+
 		[LineNumberTable(new byte[]{159, 158, 104, 103})]
 		public TkeViolationV2(JsonNode violationV2)
 		{

@@ -21,6 +21,12 @@ namespace com.intuit.lorlaro.client.tke.model
 	{
 		private JsonNode violations;
 
+		// The JSON this value stands for.
+		public override JsonNode get()
+		{
+			return this.violations;
+		}
+
 		[LineNumberTable(new byte[]{159, 154, 104, 103})]
 		public TkeViolations(JsonNode violations)
 		{

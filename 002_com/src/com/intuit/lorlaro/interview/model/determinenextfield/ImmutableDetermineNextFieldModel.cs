@@ -34,7 +34,7 @@ namespace com.intuit.lorlaro.interview.model.determinenextfield
 		private readonly UeData ueData;
 		[Nullable]
 		private readonly FuegoData fuegoData;
-		private readonly DetermineNextFieldModel.Direction direction;
+		private readonly global::com.intuit.lorlaro.interview.model.Direction direction;
 		private readonly bool isErrorCheckModeValue;
 		private readonly TopicCompletenessInfo topicCompletenessInfo;
 		private readonly RequestInfo requestInfo;
@@ -87,11 +87,11 @@ namespace com.intuit.lorlaro.interview.model.determinenextfield
 			return new ImmutableDetermineNextFieldModel(transactionContext, topicController, ueData, value, direction, isErrorCheckModeValue, topicCompletenessInfo, requestInfo, currentCopyIDs, completenessInfo, priorityList, topicId, topicVersionValue, timeoutValue, customDataStores, navAlgorithmActionHandlerCustomizer, navAlgorithmConditionsCustomizer);
 		}
 		
-		public ImmutableDetermineNextFieldModel withDirection(DetermineNextFieldModel.Direction value)
+		public ImmutableDetermineNextFieldModel withDirection(global::com.intuit.lorlaro.interview.model.Direction value)
 		{
 			// The null check comes before the comparison here, so a null direction always throws,
 			// even though the current field can never be null.
-			DetermineNextFieldModel.Direction newValue = (DetermineNextFieldModel.Direction)Objects.requireNonNull(value, "direction");
+			global::com.intuit.lorlaro.interview.model.Direction newValue = (global::com.intuit.lorlaro.interview.model.Direction)Objects.requireNonNull(value, "direction");
 			if (this.direction == newValue)
 			{
 				return this;
@@ -294,7 +294,7 @@ namespace com.intuit.lorlaro.interview.model.determinenextfield
 			[Nullable]
 			private FuegoData fuegoDataValue;
 			[Nullable]
-			private DetermineNextFieldModel.Direction directionValue;
+			private global::com.intuit.lorlaro.interview.model.Direction directionValue;
 			private bool isErrorCheckModeValue;
 			[Nullable]
 			private TopicCompletenessInfo topicCompletenessInfoValue;
@@ -587,9 +587,9 @@ namespace com.intuit.lorlaro.interview.model.determinenextfield
 			/// </summary>
 			/// <param name="direction"> The value for direction </param>
 			/// <returns> {@code this} builder for use in a chained invocation </returns>
-			public Builder direction(DetermineNextFieldModel.Direction direction)
+			public Builder direction(global::com.intuit.lorlaro.interview.model.Direction direction)
 			{
-				this.directionValue = (DetermineNextFieldModel.Direction)Objects.requireNonNull(direction, "direction");
+				this.directionValue = (global::com.intuit.lorlaro.interview.model.Direction)Objects.requireNonNull(direction, "direction");
 				initBits &= ~INIT_BIT_DIRECTION;
 				return this;
 			}

@@ -39,6 +39,7 @@ using java.util.stream;
 using org.slf4j;
 using reactor.core.publisher;
 
+using Navigator = com.intuit.navigator.core.Navigator;
 namespace com.intuit.lorlaro.interview.task.impl
 {
     public class DetermineNextFieldTask : java.lang.Object, Task

@@ -1,5 +1,4 @@
 using com.fasterxml.jackson.databind;
-using com.intuit.lorlaro.interview.api;
 using com.intuit.lorlaro.interview.model;
 using com.intuit.lorlaro.interview.task;
 using com.intuit.lorlaro.interview.util;

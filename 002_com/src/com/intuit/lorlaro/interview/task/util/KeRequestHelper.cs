@@ -4,7 +4,6 @@ using com.intuit.lorlaro.fuego.model;
 using com.intuit.lorlaro.interview.model;
 using com.intuit.lorlaro.interview.topic;
 using com.intuit.lorlaro.util;
-using ikvm.lang;
 using ikvm.runtime;
 using java.util.function;
 

@@ -2,7 +2,6 @@ using com.intuit.lorlaro.client.tke.model;
 using com.intuit.lorlaro.logging;
 using com.intuit.lorlaro.models.interfaces;
 using ikvm.@internal;
-using ikvm.lang;
 using ikvm.runtime;
 using java.lang;
 using java.util;

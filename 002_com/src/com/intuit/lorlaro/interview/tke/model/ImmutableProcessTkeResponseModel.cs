@@ -5,7 +5,6 @@ using com.intuit.lorlaro.fuego.model;
 using com.intuit.lorlaro.interview.model;
 using com.intuit.lorlaro.interview.topic;
 using com.intuit.lorlaro.models.interfaces;
-using ikvm.lang;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using java.util;

@@ -52,10 +52,10 @@ namespace com.intuit.navigator.interview.json.conditions
         {
             Intrinsics.checkNotNullParameter(dataStoreProvider, "dataStoreProvider");
             this.dataStoreProvider = dataStoreProvider;
-            put("CONTAINS_ANY", ConditionAction.INCLUDE, ConditionAction.NONE);
-            put("NOT_CONTAINS_ANY", ConditionAction.NONE, ConditionAction.INCLUDE);
-            put("EXCLUDE_IF_NOT_CONTAINS_ANY", ConditionAction.NONE, ConditionAction.EXCLUDE);
-            put("EXCLUDE_IF_CONTAINS_ANY", ConditionAction.EXCLUDE, ConditionAction.NONE);
+            put("CONTAINS_ANY", ConditionAction.Include, ConditionAction.NoChange);
+            put("NOT_CONTAINS_ANY", ConditionAction.NoChange, ConditionAction.Include);
+            put("EXCLUDE_IF_NOT_CONTAINS_ANY", ConditionAction.NoChange, ConditionAction.Exclude);
+            put("EXCLUDE_IF_CONTAINS_ANY", ConditionAction.Exclude, ConditionAction.NoChange);
         }
 
         [LineNumberTable(new byte[] { 159, 137, 191, 25, 209, 119, 114 })]

@@ -52,10 +52,10 @@ namespace com.intuit.navigator.interview.json.conditions
         {
             Intrinsics.checkNotNullParameter(dataStoreProvider, "dataStoreProvider");
             this.dataStoreProvider = dataStoreProvider;
-            put("CONTAINS", ConditionAction.INCLUDE, ConditionAction.NONE);
-            put("NOT_CONTAINS", ConditionAction.NONE, ConditionAction.INCLUDE);
-            put("EXCLUDE_IF_NOT_CONTAINS", ConditionAction.NONE, ConditionAction.EXCLUDE);
-            put("EXCLUDE_IF_CONTAINS", ConditionAction.EXCLUDE, ConditionAction.NONE);
+            put("CONTAINS", ConditionAction.Include, ConditionAction.NoChange);
+            put("NOT_CONTAINS", ConditionAction.NoChange, ConditionAction.Include);
+            put("EXCLUDE_IF_NOT_CONTAINS", ConditionAction.NoChange, ConditionAction.Exclude);
+            put("EXCLUDE_IF_CONTAINS", ConditionAction.Exclude, ConditionAction.NoChange);
         }
 
         [LineNumberTable(new byte[] { 159, 137, 159, 25, 113, 119, 114 })]

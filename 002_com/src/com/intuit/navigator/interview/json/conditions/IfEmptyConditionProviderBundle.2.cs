@@ -50,9 +50,9 @@ namespace com.intuit.navigator.interview.json.conditions
         {
             Intrinsics.checkNotNullParameter(dataStoreProvider, "dataStoreProvider");
             this.dataStoreProvider = dataStoreProvider;
-            put("ONLY_IF_EMPTY", ConditionAction.NONE, ConditionAction.EXCLUDE);
-            put("EXCLUDE_IF_EMPTY", ConditionAction.EXCLUDE, ConditionAction.NONE);
-            put("INCLUDE_IF_NOT_EMPTY", ConditionAction.NONE, ConditionAction.INCLUDE);
+            put("ONLY_IF_EMPTY", ConditionAction.NoChange, ConditionAction.Exclude);
+            put("EXCLUDE_IF_EMPTY", ConditionAction.Exclude, ConditionAction.NoChange);
+            put("INCLUDE_IF_NOT_EMPTY", ConditionAction.NoChange, ConditionAction.Include);
         }
 
         [LineNumberTable(new byte[] { 159, 138, 191, 25, 119 })]

@@ -108,6 +108,32 @@ namespace com.intuit.cg.fuego.service.interview.config
     {
       this.determineNextFieldTaskTimeout = determineNextFieldTaskTimeout;
     }
+
+    public static ApplicationInitProperties getInstance() => INSTANCE;
+
+    public virtual void setSupportingDetailsFunctionalityEnabled(bool enabled) => this.supportingDetailsFunctionalityEnabled = enabled;
+
+    public virtual void setTopicLazyLoad(bool topicLazyLoad) => this.topicLazyLoad = topicLazyLoad;
+
+    public virtual void setTkeCRUDMultipleReturnTypesEnabled(bool enabled) => this.dwfx = enabled;
+
+    public virtual string getLocalTopicPath() => this.localTopicPath;
+
+    public virtual com.intuit.lorlaro.interview.util.TkeServiceBusClient getTkeServiceBusClient() => this.tkeServiceBusClient;
+
+    public virtual com.intuit.lorlaro.interview.util.DesktopUeDataClient getDesktopUeDataClient() => this.desktopUeDataClient;
+
+    public virtual com.intuit.lorlaro.interview.tke.TranslationServiceClient getTranslationClient() => this.translationClient;
+
+    public virtual com.google.common.cache.Cache getTopicControllerCache() => this.topicControllerCache;
+
+    public virtual bool isSupportingDetailsFunctionalityEnabled() => this.supportingDetailsFunctionalityEnabled;
+
+    public virtual bool isTopicLazyLoad() => this.topicLazyLoad;
+
+    public virtual int getDetermineNextFieldTaskTimeout() => this.determineNextFieldTaskTimeout;
+
+    public virtual bool isTkeCRUDMultipleReturnTypesEnabled() => this.dwfx;
     
     [MethodImpl(MethodImplOptions.NoInlining)]
     public override bool equals(object o)

@@ -3,13 +3,16 @@ namespace com.intuit.cg.fuego.service.interview.config;
 public partial class ApplicationProperties : java.lang.Object
 {
     private string appId;
+    public virtual string getAppId() => appId;
 
     private string appSecret;
+    public virtual string getAppSecret() => appSecret;
 
     /// <summary>
     /// Defaults to 0 when unset; equality compares it first as the cheapest check.
     /// </summary>
     private int timeout;
+    public virtual int getTimeout() => timeout;
 
     protected internal virtual bool canEqual(object other)
     {

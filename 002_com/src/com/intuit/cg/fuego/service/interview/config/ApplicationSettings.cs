@@ -16,6 +16,7 @@ namespace com.intuit.cg.fuego.service.interview.config
     internal const string MAVEN_DIR1 = ".m2";
     internal const string MAVEN_DIR2 = "repository";
     private string serviceLogLevel;
+    public virtual string getServiceLogLevel() => serviceLogLevel;
     
     [MethodImpl(MethodImplOptions.NoInlining)]
     public virtual string getAppEnvironment()

@@ -8,13 +8,16 @@ public partial class CtdsProperties : Object
     /// passing null is still allowed and handled by equals and hashCode.
     /// </summary>
     private CtdsProperties.Client client = new CtdsProperties.Client();
+    public virtual CtdsProperties.Client getClient() => client;
     /// <summary>
     /// Upper size limit, kept alongside the lower warning threshold below; nothing here enforces
     /// that the warning limit stays under it.
     /// </summary>
     private int maxSize = 100000;
+    public virtual int getMaxSize() => maxSize;
 
     private int ueDataSizeWarningLimit = 75000;
+    public virtual int getUeDataSizeWarningLimit() => ueDataSizeWarningLimit;
 
     protected internal virtual bool canEqual(object other)
     {
@@ -97,16 +100,22 @@ public partial class CtdsProperties : Object
         /// Host, port and scheme start unset (null, 0, null) and must be supplied by configuration.
         /// </summary>
         private string host;
+        public virtual string getHost() => host;
 
         private Max max = new Max();
+        public virtual Max getMax() => max;
 
         private int port;
+        public virtual int getPort() => port;
 
         private string scheme;
+        public virtual string getScheme() => scheme;
 
         private Timeout timeout = new Timeout();
+        public virtual Timeout getTimeout() => timeout;
 
         private UeData ueData = new UeData();
+        public virtual UeData getUeData() => ueData;
 
         protected internal virtual bool canEqual(object other)
         {
@@ -230,6 +239,7 @@ public partial class CtdsProperties : Object
         /// Default connection limit when configuration gives none.
         /// </summary>
         private int connections = 10;
+        public virtual int getConnections() => connections;
 
         protected internal virtual bool canEqual(object other)
         {
@@ -279,12 +289,16 @@ public partial class CtdsProperties : Object
         /// them.
         /// </summary>
         private int delete = 10000;
+        public virtual int getDelete() => delete;
 
         private int get = 10000;
+        public virtual int getGet() => get;
 
         private int post = 10000;
+        public virtual int getPost() => post;
 
         private int put = 10000;
+        public virtual int getPut() => put;
 
         protected internal virtual bool canEqual(object other)
         {
@@ -359,6 +373,7 @@ public partial class CtdsProperties : Object
         /// Starts null; equals treats two null paths as equal.
         /// </summary>
         private string path;
+        public virtual string getPath() => path;
 
         protected internal virtual bool canEqual(object other)
         {

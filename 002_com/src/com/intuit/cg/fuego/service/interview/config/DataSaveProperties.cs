@@ -7,7 +7,9 @@ namespace com.intuit.cg.fuego.service.interview.config
   public partial class DataSaveProperties : java.lang.Object
   {
     private bool enabled;
+    public virtual bool isEnabled() => enabled;
     private java.util.Set viewIds;
+    public virtual java.util.Set getViewIds() => viewIds;
     
     [MethodImpl(MethodImplOptions.NoInlining)]
     public DataSaveProperties()

@@ -9,6 +9,7 @@ namespace com.intuit.cg.fuego.service.interview.config
     /// Timeout for the determine-next-field task. The shown code applies no range check.
     /// </summary>
     private int determineNextFieldTask;
+    public virtual int getDetermineNextFieldTask() => determineNextFieldTask;
     
     protected internal virtual bool canEqual(object other)
     {

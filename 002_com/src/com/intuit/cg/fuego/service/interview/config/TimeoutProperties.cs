@@ -7,6 +7,7 @@ public partial class TimeoutProperties : java.lang.Object
     /// callers must always pass a read value.
     /// </summary>
     private int read = 0;
+    public virtual int getRead() => read;
 
     public TimeoutProperties(int read)
     {

@@ -6,12 +6,14 @@ public partial class TkeProperties : java.lang.Object
     /// Defaults to 0 when configuration gives no value.
     /// </summary>
     private int retryTimes;
+    public virtual int getRetryTimes() => retryTimes;
 
     /// <summary>
     /// Default read timeout of 25000 applies unless configuration replaces the whole
     /// TimeoutProperties object.
     /// </summary>
     private TimeoutProperties timeout = new TimeoutProperties(25000);
+    public virtual TimeoutProperties getTimeout() => timeout;
 
     protected internal virtual bool canEqual(object other)
     {

@@ -27,7 +27,7 @@ namespace com.intuit.cg.fuego.service.interview.config
     
     [MethodImpl(MethodImplOptions.NoInlining)]
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public override object __ncd2833f1648ea169d246a9ca()
+    public virtual object __ncd2833f1648ea169d246a9ca()
     {
       // Delegates to get(), so each call through this path also advances the counter.
       return this.get();

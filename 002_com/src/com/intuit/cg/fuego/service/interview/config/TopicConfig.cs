@@ -11,8 +11,11 @@ namespace com.intuit.cg.fuego.service.interview.config
     /// </summary>
     private const string TOPIC_CONFIG_PATH = "topic.";
     private org.springframework.core.env.Environment env;
+    public virtual org.springframework.core.env.Environment getEnv() => env;
     private java.util.List partners;
+    public virtual java.util.List getPartners() => partners;
     private java.util.Map props;
+    public virtual java.util.Map getProps() => props;
 
     /// <summary>
     /// Subclasses that add state can override this to refuse matching a plain TopicConfig, which
@@ -106,14 +109,19 @@ namespace com.intuit.cg.fuego.service.interview.config
       /// The pons map is kept by reference and compared by value in equals.
       /// </summary>
       private java.util.Map pons;
+      public virtual java.util.Map getPons() => pons;
       private string name;
+      public virtual string getName() => name;
       private string image;
+      public virtual string getImage() => image;
       private string altText;
+      public virtual string getAltText() => altText;
       /// <summary>
       /// Defaults to false until it is set, so a partner counts as disabled unless configured
       /// otherwise.
       /// </summary>
       private bool enabled;
+      public virtual bool isEnabled() => enabled;
 
       protected internal virtual bool canEqual(object other)
       {

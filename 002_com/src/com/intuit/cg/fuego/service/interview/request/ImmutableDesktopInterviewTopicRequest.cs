@@ -94,6 +94,25 @@ namespace com.intuit.cg.fuego.service.interview.request
 			return new ImmutableDesktopInterviewTopicRequest.Builder();
 		}
 
+		public override string outcome() => this.outcomeValue;
+
+		public override RequestInfo requestInfo() => this.requestInfoValue;
+
+		public interface OutcomeBuildStage
+		{
+			RequestInfoBuildStage outcome(string outcome);
+		}
+
+		public interface RequestInfoBuildStage
+		{
+			BuildFinal requestInfo(RequestInfo requestInfo);
+		}
+
+		public interface BuildFinal
+		{
+			ImmutableDesktopInterviewTopicRequest build();
+		}
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[]
 		{

@@ -60,6 +60,12 @@ namespace com.intuit.cg.fuego.service.interview.request
 			return new ImmutableDesktopRequestModel.Builder();
 		}
 
+		public string requestBody() => this.requestBodyValue;
+
+		public string topicId() => this.topicIdValue;
+
+		public string outcome() => this.outcomeValue;
+
 		[LineNumberTable(new byte[]
 		{
 			19,

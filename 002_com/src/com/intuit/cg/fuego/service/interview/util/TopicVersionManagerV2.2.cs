@@ -680,17 +680,17 @@ namespace com.intuit.cg.fuego.service.interview.util
 				return TopicVersionManagerV2.isCompatibleRollbackVersion(this.topicId, this.runtimeFormsetVersion, (global::System.String)obj);
 			}
 
-			global::java.util.function.Predicate global::java.util.function.Predicate.and(global::java.util.function.Predicate other)
+			public global::java.util.function.Predicate and(global::java.util.function.Predicate other)
 			{
 				return global::java.util.function.Predicate.__DefaultMethods.and(this, other);
 			}
 
-			global::java.util.function.Predicate global::java.util.function.Predicate.negate()
+			public global::java.util.function.Predicate negate()
 			{
 				return global::java.util.function.Predicate.__DefaultMethods.negate(this);
 			}
 
-			global::java.util.function.Predicate global::java.util.function.Predicate.or(global::java.util.function.Predicate other)
+			public global::java.util.function.Predicate or(global::java.util.function.Predicate other)
 			{
 				return global::java.util.function.Predicate.__DefaultMethods.or(this, other);
 			}
@@ -717,17 +717,17 @@ namespace com.intuit.cg.fuego.service.interview.util
 				return TopicVersionManagerV2.formsetVersionContainsTopicVersion(this.versionMap, this.topicVersion, (global::com.intuit.cg.fuego.service.interview.model.FormsetVersion)obj);
 			}
 
-			global::java.util.function.Predicate global::java.util.function.Predicate.and(global::java.util.function.Predicate other)
+			public global::java.util.function.Predicate and(global::java.util.function.Predicate other)
 			{
 				return global::java.util.function.Predicate.__DefaultMethods.and(this, other);
 			}
 
-			global::java.util.function.Predicate global::java.util.function.Predicate.negate()
+			public global::java.util.function.Predicate negate()
 			{
 				return global::java.util.function.Predicate.__DefaultMethods.negate(this);
 			}
 
-			global::java.util.function.Predicate global::java.util.function.Predicate.or(global::java.util.function.Predicate other)
+			public global::java.util.function.Predicate or(global::java.util.function.Predicate other)
 			{
 				return global::java.util.function.Predicate.__DefaultMethods.or(this, other);
 			}
@@ -744,12 +744,12 @@ namespace com.intuit.cg.fuego.service.interview.util
 				return ((global::com.intuit.cg.fuego.service.interview.model.FormsetVersion)obj).value();
 			}
 
-			global::java.util.function.Function global::java.util.function.Function.compose(global::java.util.function.Function before)
+			public global::java.util.function.Function compose(global::java.util.function.Function before)
 			{
 				return global::java.util.function.Function.__DefaultMethods.compose(this, before);
 			}
 
-			global::java.util.function.Function global::java.util.function.Function.andThen(global::java.util.function.Function after)
+			public global::java.util.function.Function andThen(global::java.util.function.Function after)
 			{
 				return global::java.util.function.Function.__DefaultMethods.andThen(this, after);
 			}
@@ -772,17 +772,17 @@ namespace com.intuit.cg.fuego.service.interview.util
 				return TopicVersionManagerV2.hasSameTaxYear(this.topicVersion, (global::System.String)obj);
 			}
 
-			global::java.util.function.Predicate global::java.util.function.Predicate.and(global::java.util.function.Predicate other)
+			public global::java.util.function.Predicate and(global::java.util.function.Predicate other)
 			{
 				return global::java.util.function.Predicate.__DefaultMethods.and(this, other);
 			}
 
-			global::java.util.function.Predicate global::java.util.function.Predicate.negate()
+			public global::java.util.function.Predicate negate()
 			{
 				return global::java.util.function.Predicate.__DefaultMethods.negate(this);
 			}
 
-			global::java.util.function.Predicate global::java.util.function.Predicate.or(global::java.util.function.Predicate other)
+			public global::java.util.function.Predicate or(global::java.util.function.Predicate other)
 			{
 				return global::java.util.function.Predicate.__DefaultMethods.or(this, other);
 			}
@@ -805,17 +805,17 @@ namespace com.intuit.cg.fuego.service.interview.util
 				return TopicVersionManagerV2.isNotNewerThan(this.topicVersion, (global::System.String)obj);
 			}
 
-			global::java.util.function.Predicate global::java.util.function.Predicate.and(global::java.util.function.Predicate other)
+			public global::java.util.function.Predicate and(global::java.util.function.Predicate other)
 			{
 				return global::java.util.function.Predicate.__DefaultMethods.and(this, other);
 			}
 
-			global::java.util.function.Predicate global::java.util.function.Predicate.negate()
+			public global::java.util.function.Predicate negate()
 			{
 				return global::java.util.function.Predicate.__DefaultMethods.negate(this);
 			}
 
-			global::java.util.function.Predicate global::java.util.function.Predicate.or(global::java.util.function.Predicate other)
+			public global::java.util.function.Predicate or(global::java.util.function.Predicate other)
 			{
 				return global::java.util.function.Predicate.__DefaultMethods.or(this, other);
 			}
@@ -835,17 +835,17 @@ namespace com.intuit.cg.fuego.service.interview.util
 				return TopicVersionManagerV2.isNotNewerThanRollbackVersion(this.topicVersion, (global::System.String)obj);
 			}
 
-			global::java.util.function.Predicate global::java.util.function.Predicate.and(global::java.util.function.Predicate other)
+			public global::java.util.function.Predicate and(global::java.util.function.Predicate other)
 			{
 				return global::java.util.function.Predicate.__DefaultMethods.and(this, other);
 			}
 
-			global::java.util.function.Predicate global::java.util.function.Predicate.negate()
+			public global::java.util.function.Predicate negate()
 			{
 				return global::java.util.function.Predicate.__DefaultMethods.negate(this);
 			}
 
-			global::java.util.function.Predicate global::java.util.function.Predicate.or(global::java.util.function.Predicate other)
+			public global::java.util.function.Predicate or(global::java.util.function.Predicate other)
 			{
 				return global::java.util.function.Predicate.__DefaultMethods.or(this, other);
 			}
@@ -865,12 +865,12 @@ namespace com.intuit.cg.fuego.service.interview.util
 				return TopicVersionManagerV2.topicContainsVersion(this.version, (global::com.intuit.cg.fuego.service.interview.util.TopicLoaderInfo)obj);
 			}
 
-			global::java.util.function.Function global::java.util.function.Function.compose(global::java.util.function.Function before)
+			public global::java.util.function.Function compose(global::java.util.function.Function before)
 			{
 				return global::java.util.function.Function.__DefaultMethods.compose(this, before);
 			}
 
-			global::java.util.function.Function global::java.util.function.Function.andThen(global::java.util.function.Function after)
+			public global::java.util.function.Function andThen(global::java.util.function.Function after)
 			{
 				return global::java.util.function.Function.__DefaultMethods.andThen(this, after);
 			}
@@ -890,12 +890,12 @@ namespace com.intuit.cg.fuego.service.interview.util
 				return TopicVersionManagerV2.getLowestVersionWithTaxYear(this.taxYear, (global::com.intuit.cg.fuego.service.interview.util.TopicLoaderInfo)obj);
 			}
 
-			global::java.util.function.Function global::java.util.function.Function.compose(global::java.util.function.Function before)
+			public global::java.util.function.Function compose(global::java.util.function.Function before)
 			{
 				return global::java.util.function.Function.__DefaultMethods.compose(this, before);
 			}
 
-			global::java.util.function.Function global::java.util.function.Function.andThen(global::java.util.function.Function after)
+			public global::java.util.function.Function andThen(global::java.util.function.Function after)
 			{
 				return global::java.util.function.Function.__DefaultMethods.andThen(this, after);
 			}
@@ -915,12 +915,12 @@ namespace com.intuit.cg.fuego.service.interview.util
 				return TopicVersionManagerV2.getHighestVersionWithTaxYear(this.taxYear, (global::com.intuit.cg.fuego.service.interview.util.TopicLoaderInfo)obj);
 			}
 
-			global::java.util.function.Function global::java.util.function.Function.compose(global::java.util.function.Function before)
+			public global::java.util.function.Function compose(global::java.util.function.Function before)
 			{
 				return global::java.util.function.Function.__DefaultMethods.compose(this, before);
 			}
 
-			global::java.util.function.Function global::java.util.function.Function.andThen(global::java.util.function.Function after)
+			public global::java.util.function.Function andThen(global::java.util.function.Function after)
 			{
 				return global::java.util.function.Function.__DefaultMethods.andThen(this, after);
 			}
@@ -943,17 +943,17 @@ namespace com.intuit.cg.fuego.service.interview.util
 				return TopicVersionManagerV2.hasTaxYear(this.taxYear, (global::System.String)obj);
 			}
 
-			global::java.util.function.Predicate global::java.util.function.Predicate.and(global::java.util.function.Predicate other)
+			public global::java.util.function.Predicate and(global::java.util.function.Predicate other)
 			{
 				return global::java.util.function.Predicate.__DefaultMethods.and(this, other);
 			}
 
-			global::java.util.function.Predicate global::java.util.function.Predicate.negate()
+			public global::java.util.function.Predicate negate()
 			{
 				return global::java.util.function.Predicate.__DefaultMethods.negate(this);
 			}
 
-			global::java.util.function.Predicate global::java.util.function.Predicate.or(global::java.util.function.Predicate other)
+			public global::java.util.function.Predicate or(global::java.util.function.Predicate other)
 			{
 				return global::java.util.function.Predicate.__DefaultMethods.or(this, other);
 			}
@@ -973,12 +973,12 @@ namespace com.intuit.cg.fuego.service.interview.util
 				return TopicVersionManagerV2.getHighestTopicVersionForFormset(this.formsetVersion, (global::com.intuit.cg.fuego.service.interview.util.FormsetInfo)obj);
 			}
 
-			global::java.util.function.Function global::java.util.function.Function.compose(global::java.util.function.Function before)
+			public global::java.util.function.Function compose(global::java.util.function.Function before)
 			{
 				return global::java.util.function.Function.__DefaultMethods.compose(this, before);
 			}
 
-			global::java.util.function.Function global::java.util.function.Function.andThen(global::java.util.function.Function after)
+			public global::java.util.function.Function andThen(global::java.util.function.Function after)
 			{
 				return global::java.util.function.Function.__DefaultMethods.andThen(this, after);
 			}
@@ -1001,12 +1001,12 @@ namespace com.intuit.cg.fuego.service.interview.util
 				return TopicVersionManagerV2.getHighestFormsetVersionForTaxYear(this.formsetVersion, this.taxYear, (global::com.intuit.cg.fuego.service.interview.util.FormsetInfo)obj);
 			}
 
-			global::java.util.function.Function global::java.util.function.Function.compose(global::java.util.function.Function before)
+			public global::java.util.function.Function compose(global::java.util.function.Function before)
 			{
 				return global::java.util.function.Function.__DefaultMethods.compose(this, before);
 			}
 
-			global::java.util.function.Function global::java.util.function.Function.andThen(global::java.util.function.Function after)
+			public global::java.util.function.Function andThen(global::java.util.function.Function after)
 			{
 				return global::java.util.function.Function.__DefaultMethods.andThen(this, after);
 			}
@@ -1026,12 +1026,12 @@ namespace com.intuit.cg.fuego.service.interview.util
 				return TopicVersionManagerV2.getHighestFormsetVersionForRelease(this.formsetVersion, (global::com.intuit.cg.fuego.service.interview.util.FormsetInfo)obj);
 			}
 
-			global::java.util.function.Function global::java.util.function.Function.compose(global::java.util.function.Function before)
+			public global::java.util.function.Function compose(global::java.util.function.Function before)
 			{
 				return global::java.util.function.Function.__DefaultMethods.compose(this, before);
 			}
 
-			global::java.util.function.Function global::java.util.function.Function.andThen(global::java.util.function.Function after)
+			public global::java.util.function.Function andThen(global::java.util.function.Function after)
 			{
 				return global::java.util.function.Function.__DefaultMethods.andThen(this, after);
 			}
@@ -1048,12 +1048,12 @@ namespace com.intuit.cg.fuego.service.interview.util
 				return ((global::com.intuit.cg.fuego.service.interview.util.TopicLoaderInfo)obj).getLowestVersion();
 			}
 
-			global::java.util.function.Function global::java.util.function.Function.compose(global::java.util.function.Function before)
+			public global::java.util.function.Function compose(global::java.util.function.Function before)
 			{
 				return global::java.util.function.Function.__DefaultMethods.compose(this, before);
 			}
 
-			global::java.util.function.Function global::java.util.function.Function.andThen(global::java.util.function.Function after)
+			public global::java.util.function.Function andThen(global::java.util.function.Function after)
 			{
 				return global::java.util.function.Function.__DefaultMethods.andThen(this, after);
 			}
@@ -1070,12 +1070,12 @@ namespace com.intuit.cg.fuego.service.interview.util
 				return ((global::com.intuit.cg.fuego.service.interview.util.TopicLoaderInfo)obj).getHighestVersion();
 			}
 
-			global::java.util.function.Function global::java.util.function.Function.compose(global::java.util.function.Function before)
+			public global::java.util.function.Function compose(global::java.util.function.Function before)
 			{
 				return global::java.util.function.Function.__DefaultMethods.compose(this, before);
 			}
 
-			global::java.util.function.Function global::java.util.function.Function.andThen(global::java.util.function.Function after)
+			public global::java.util.function.Function andThen(global::java.util.function.Function after)
 			{
 				return global::java.util.function.Function.__DefaultMethods.andThen(this, after);
 			}
@@ -1099,12 +1099,12 @@ namespace com.intuit.cg.fuego.service.interview.util
 				return TopicVersionManagerV2.toTopicVersionTuple(this.versionSelector, (global::com.intuit.cg.fuego.service.interview.util.TopicLoaderInfo)obj);
 			}
 
-			global::java.util.function.Function global::java.util.function.Function.compose(global::java.util.function.Function before)
+			public global::java.util.function.Function compose(global::java.util.function.Function before)
 			{
 				return global::java.util.function.Function.__DefaultMethods.compose(this, before);
 			}
 
-			global::java.util.function.Function global::java.util.function.Function.andThen(global::java.util.function.Function after)
+			public global::java.util.function.Function andThen(global::java.util.function.Function after)
 			{
 				return global::java.util.function.Function.__DefaultMethods.andThen(this, after);
 			}
@@ -1125,17 +1125,17 @@ namespace com.intuit.cg.fuego.service.interview.util
 				return ((global::java.util.Optional)obj).isPresent();
 			}
 
-			global::java.util.function.Predicate global::java.util.function.Predicate.and(global::java.util.function.Predicate other)
+			public global::java.util.function.Predicate and(global::java.util.function.Predicate other)
 			{
 				return global::java.util.function.Predicate.__DefaultMethods.and(this, other);
 			}
 
-			global::java.util.function.Predicate global::java.util.function.Predicate.negate()
+			public global::java.util.function.Predicate negate()
 			{
 				return global::java.util.function.Predicate.__DefaultMethods.negate(this);
 			}
 
-			global::java.util.function.Predicate global::java.util.function.Predicate.or(global::java.util.function.Predicate other)
+			public global::java.util.function.Predicate or(global::java.util.function.Predicate other)
 			{
 				return global::java.util.function.Predicate.__DefaultMethods.or(this, other);
 			}
@@ -1154,12 +1154,12 @@ namespace com.intuit.cg.fuego.service.interview.util
 				return (global::javaslang.Tuple2)((global::java.util.Optional)obj).get();
 			}
 
-			global::java.util.function.Function global::java.util.function.Function.compose(global::java.util.function.Function before)
+			public global::java.util.function.Function compose(global::java.util.function.Function before)
 			{
 				return global::java.util.function.Function.__DefaultMethods.compose(this, before);
 			}
 
-			global::java.util.function.Function global::java.util.function.Function.andThen(global::java.util.function.Function after)
+			public global::java.util.function.Function andThen(global::java.util.function.Function after)
 			{
 				return global::java.util.function.Function.__DefaultMethods.andThen(this, after);
 			}
@@ -1176,12 +1176,12 @@ namespace com.intuit.cg.fuego.service.interview.util
 				return (global::com.intuit.lorlaro.interview.model.TopicId)((global::javaslang.Tuple2)obj)._1();
 			}
 
-			global::java.util.function.Function global::java.util.function.Function.compose(global::java.util.function.Function before)
+			public global::java.util.function.Function compose(global::java.util.function.Function before)
 			{
 				return global::java.util.function.Function.__DefaultMethods.compose(this, before);
 			}
 
-			global::java.util.function.Function global::java.util.function.Function.andThen(global::java.util.function.Function after)
+			public global::java.util.function.Function andThen(global::java.util.function.Function after)
 			{
 				return global::java.util.function.Function.__DefaultMethods.andThen(this, after);
 			}
@@ -1198,12 +1198,12 @@ namespace com.intuit.cg.fuego.service.interview.util
 				return (global::System.String)((global::javaslang.Tuple2)obj)._2();
 			}
 
-			global::java.util.function.Function global::java.util.function.Function.compose(global::java.util.function.Function before)
+			public global::java.util.function.Function compose(global::java.util.function.Function before)
 			{
 				return global::java.util.function.Function.__DefaultMethods.compose(this, before);
 			}
 
-			global::java.util.function.Function global::java.util.function.Function.andThen(global::java.util.function.Function after)
+			public global::java.util.function.Function andThen(global::java.util.function.Function after)
 			{
 				return global::java.util.function.Function.__DefaultMethods.andThen(this, after);
 			}
@@ -1223,12 +1223,12 @@ namespace com.intuit.cg.fuego.service.interview.util
 				return TopicVersionManagerV2.getTopicLoaderForVersion(this.topicVersion, (global::com.intuit.cg.fuego.service.interview.util.TopicLoaderInfo)obj);
 			}
 
-			global::java.util.function.Function global::java.util.function.Function.compose(global::java.util.function.Function before)
+			public global::java.util.function.Function compose(global::java.util.function.Function before)
 			{
 				return global::java.util.function.Function.__DefaultMethods.compose(this, before);
 			}
 
-			global::java.util.function.Function global::java.util.function.Function.andThen(global::java.util.function.Function after)
+			public global::java.util.function.Function andThen(global::java.util.function.Function after)
 			{
 				return global::java.util.function.Function.__DefaultMethods.andThen(this, after);
 			}
@@ -1245,12 +1245,12 @@ namespace com.intuit.cg.fuego.service.interview.util
 				return ((global::com.intuit.cg.fuego.service.interview.util.FormsetInfo)obj).getVersions();
 			}
 
-			global::java.util.function.Function global::java.util.function.Function.compose(global::java.util.function.Function before)
+			public global::java.util.function.Function compose(global::java.util.function.Function before)
 			{
 				return global::java.util.function.Function.__DefaultMethods.compose(this, before);
 			}
 
-			global::java.util.function.Function global::java.util.function.Function.andThen(global::java.util.function.Function after)
+			public global::java.util.function.Function andThen(global::java.util.function.Function after)
 			{
 				return global::java.util.function.Function.__DefaultMethods.andThen(this, after);
 			}
@@ -1270,12 +1270,12 @@ namespace com.intuit.cg.fuego.service.interview.util
 				return TopicVersionManagerV2.toTopicIdVersionTuple(this.topicLoaderInfo, (global::System.String)obj);
 			}
 
-			global::java.util.function.Function global::java.util.function.Function.compose(global::java.util.function.Function before)
+			public global::java.util.function.Function compose(global::java.util.function.Function before)
 			{
 				return global::java.util.function.Function.__DefaultMethods.compose(this, before);
 			}
 
-			global::java.util.function.Function global::java.util.function.Function.andThen(global::java.util.function.Function after)
+			public global::java.util.function.Function andThen(global::java.util.function.Function after)
 			{
 				return global::java.util.function.Function.__DefaultMethods.andThen(this, after);
 			}
@@ -1299,17 +1299,17 @@ namespace com.intuit.cg.fuego.service.interview.util
 				return TopicVersionManagerV2.isCompatibleFormsetVersion(this.runtimeVersion, (global::System.String)obj);
 			}
 
-			global::java.util.function.Predicate global::java.util.function.Predicate.and(global::java.util.function.Predicate other)
+			public global::java.util.function.Predicate and(global::java.util.function.Predicate other)
 			{
 				return global::java.util.function.Predicate.__DefaultMethods.and(this, other);
 			}
 
-			global::java.util.function.Predicate global::java.util.function.Predicate.negate()
+			public global::java.util.function.Predicate negate()
 			{
 				return global::java.util.function.Predicate.__DefaultMethods.negate(this);
 			}
 
-			global::java.util.function.Predicate global::java.util.function.Predicate.or(global::java.util.function.Predicate other)
+			public global::java.util.function.Predicate or(global::java.util.function.Predicate other)
 			{
 				return global::java.util.function.Predicate.__DefaultMethods.or(this, other);
 			}
@@ -1332,17 +1332,17 @@ namespace com.intuit.cg.fuego.service.interview.util
 				return TopicVersionManagerV2.isCompatibleFormsetVersionForTaxYear(this.runtimeVersion, (global::System.String)obj);
 			}
 
-			global::java.util.function.Predicate global::java.util.function.Predicate.and(global::java.util.function.Predicate other)
+			public global::java.util.function.Predicate and(global::java.util.function.Predicate other)
 			{
 				return global::java.util.function.Predicate.__DefaultMethods.and(this, other);
 			}
 
-			global::java.util.function.Predicate global::java.util.function.Predicate.negate()
+			public global::java.util.function.Predicate negate()
 			{
 				return global::java.util.function.Predicate.__DefaultMethods.negate(this);
 			}
 
-			global::java.util.function.Predicate global::java.util.function.Predicate.or(global::java.util.function.Predicate other)
+			public global::java.util.function.Predicate or(global::java.util.function.Predicate other)
 			{
 				return global::java.util.function.Predicate.__DefaultMethods.or(this, other);
 			}
@@ -1366,17 +1366,17 @@ namespace com.intuit.cg.fuego.service.interview.util
 				return TopicVersionManagerV2.matchesTaxYearForHighest(this.taxYear, (global::System.String)obj);
 			}
 
-			global::java.util.function.Predicate global::java.util.function.Predicate.and(global::java.util.function.Predicate other)
+			public global::java.util.function.Predicate and(global::java.util.function.Predicate other)
 			{
 				return global::java.util.function.Predicate.__DefaultMethods.and(this, other);
 			}
 
-			global::java.util.function.Predicate global::java.util.function.Predicate.negate()
+			public global::java.util.function.Predicate negate()
 			{
 				return global::java.util.function.Predicate.__DefaultMethods.negate(this);
 			}
 
-			global::java.util.function.Predicate global::java.util.function.Predicate.or(global::java.util.function.Predicate other)
+			public global::java.util.function.Predicate or(global::java.util.function.Predicate other)
 			{
 				return global::java.util.function.Predicate.__DefaultMethods.or(this, other);
 			}
@@ -1400,17 +1400,17 @@ namespace com.intuit.cg.fuego.service.interview.util
 				return TopicVersionManagerV2.matchesTaxYearForLowest(this.taxYear, (global::System.String)obj);
 			}
 
-			global::java.util.function.Predicate global::java.util.function.Predicate.and(global::java.util.function.Predicate other)
+			public global::java.util.function.Predicate and(global::java.util.function.Predicate other)
 			{
 				return global::java.util.function.Predicate.__DefaultMethods.and(this, other);
 			}
 
-			global::java.util.function.Predicate global::java.util.function.Predicate.negate()
+			public global::java.util.function.Predicate negate()
 			{
 				return global::java.util.function.Predicate.__DefaultMethods.negate(this);
 			}
 
-			global::java.util.function.Predicate global::java.util.function.Predicate.or(global::java.util.function.Predicate other)
+			public global::java.util.function.Predicate or(global::java.util.function.Predicate other)
 			{
 				return global::java.util.function.Predicate.__DefaultMethods.or(this, other);
 			}

@@ -6,7 +6,7 @@ using com.intuit.lorlaro.util;
 
 namespace com.intuit.dalvevik.fuego.topic.personalinfo.dependents
 {
-	public class DependentWorksheet : java.lang.@object
+	public class DependentWorksheet : java.lang.Object
 	{
 		public DependentWorksheet(FuegoData mef)
 		{

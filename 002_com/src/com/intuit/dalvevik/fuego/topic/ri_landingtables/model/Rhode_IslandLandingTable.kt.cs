@@ -45,7 +45,7 @@ namespace com.intuit.dalvevik.fuego.topic.ri_landingtables.model {
             public override com.intuit.tax.taxdev.landingtable.starter.core.model.LandingTableContainer info(com.intuit.lorlaro.interview.topic.TopicContext topicContext) {
                 kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(topicContext, "topicContext");
                 string tableID = "I";
-                java.lang.Iterable sections = (java.lang.Iterable)kotlin.collections.CollectionsKt__CollectionsKt.listOf(new object[] { Rhode_IslandSection.BENE, Rhode_IslandSection.PAY, Rhode_IslandSection.CTBF, Rhode_IslandSection.VAP });
+                java.lang.Iterable sections = (java.lang.Iterable)kotlin.collections.CollectionsKt__CollectionsKt.listOf(new object[] { Rhode_IslandSection.GENERAL_INFO, Rhode_IslandSection.INCOME_ADJUSTMENTS, Rhode_IslandSection.CREDITS, Rhode_IslandSection.OTHER });
                 java.util.Collection containers = new java.util.ArrayList(kotlin.collections.CollectionsKt__IterablesKt.collectionSizeOrDefault(sections, 10));
                 java.util.Iterator iterator = sections.iterator();
                 while (iterator.hasNext()) {

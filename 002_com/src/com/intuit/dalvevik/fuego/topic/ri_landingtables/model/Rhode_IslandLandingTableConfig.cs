@@ -7,7 +7,6 @@ using kotlin.jvm.@internal;
 namespace com.intuit.dalvevik.fuego.topic.ri_landingtables.model;
 
 [SourceFile("Rhode_IslandLandingTableConfig.kt")]
-[MetadataAttribute(typeof(Metadata))]
 public sealed class Rhode_IslandLandingTableConfig : LandingTableConfig
 {
     [LineNumberTable(5)]

@@ -70,7 +70,7 @@ namespace com.intuit.dalvevik.fuego.topic.ri_landingtables.model
             public override SectionContainer info(TopicContext topicContext)
             {
                 return Collect("GENERAL_INFO", topicContext,
-                    Rhode_IslandTopic.dwyu);
+                    Rhode_IslandTopic.TOPIC_RI_GENERALINFO);
             }
         }
 
@@ -83,33 +83,33 @@ namespace com.intuit.dalvevik.fuego.topic.ri_landingtables.model
             public override SectionContainer info(TopicContext topicContext)
             {
                 return Collect("INCOME_ADJUSTMENTS", topicContext,
-                    Rhode_IslandTopic.dwyw,
-                    Rhode_IslandTopic.dwyx,
-                    Rhode_IslandTopic.dwyy,
-                    Rhode_IslandTopic.dwyz,
-                    Rhode_IslandTopic.dwza,
-                    Rhode_IslandTopic.dwzb,
-                    Rhode_IslandTopic.dwzc,
-                    Rhode_IslandTopic.dwzd,
-                    Rhode_IslandTopic.dwze,
-                    Rhode_IslandTopic.dwzf,
-                    Rhode_IslandTopic.dwzg,
-                    Rhode_IslandTopic.dwzh,
-                    Rhode_IslandTopic.dwzi,
-                    Rhode_IslandTopic.dwzj,
-                    Rhode_IslandTopic.dwzk,
-                    Rhode_IslandTopic.dwzl,
-                    Rhode_IslandTopic.dwzm,
-                    Rhode_IslandTopic.dwzn,
-                    Rhode_IslandTopic.dwzo,
-                    Rhode_IslandTopic.dwzp,
-                    Rhode_IslandTopic.dwzq,
-                    Rhode_IslandTopic.dwzr,
-                    Rhode_IslandTopic.dwzs,
-                    Rhode_IslandTopic.dwzt,
-                    Rhode_IslandTopic.dwzu,
-                    Rhode_IslandTopic.dwzv,
-                    Rhode_IslandTopic.dwzw);
+                    Rhode_IslandTopic.TOPIC_RI_TUITIONSAVINGS,
+                    Rhode_IslandTopic.TOPIC_RI_TUITIONRECAPTURE,
+                    Rhode_IslandTopic.TOPIC_RI_FAMILYEDUCATIONINCOME,
+                    Rhode_IslandTopic.TOPIC_RI_FAMILYEDUCATIONRECAPTURE,
+                    Rhode_IslandTopic.TOPIC_RI_SCITUATEMSAEXEMPT,
+                    Rhode_IslandTopic.TOPIC_RI_SCITUATEMSARECAPTURE,
+                    Rhode_IslandTopic.TOPIC_RI_MILITARYSPOUSE,
+                    Rhode_IslandTopic.TOPIC_RI_MILITARYPAYNONRES,
+                    Rhode_IslandTopic.TOPIC_RI_RAILROADRETIREMENT,
+                    Rhode_IslandTopic.TOPIC_RI_DOMESTICPARTNERHINS,
+                    Rhode_IslandTopic.TOPIC_RI_ARTS,
+                    Rhode_IslandTopic.TOPIC_RI_ORGANTRANSPLANT,
+                    Rhode_IslandTopic.TOPIC_RI_JOBGROWTH,
+                    Rhode_IslandTopic.TOPIC_RI_EMPLOYERTAXINCENTIVES,
+                    Rhode_IslandTopic.TOPIC_RI_PAYCHECKPROTECTION,
+                    Rhode_IslandTopic.TOPIC_RI_RESEARCH,
+                    Rhode_IslandTopic.TOPIC_RI_CAPITALINVESTEXCL,
+                    Rhode_IslandTopic.TOPIC_RI_VENTURECAPITAL,
+                    Rhode_IslandTopic.TOPIC_RI_HISTORICPRODUCTIONINC,
+                    Rhode_IslandTopic.TOPIC_RI_HISTORICPRODUCTIONRECAPTURE,
+                    Rhode_IslandTopic.TOPIC_RI_DEPRECIATIONADJ,
+                    Rhode_IslandTopic.TOPIC_RI_FIDUCIARYINCOME,
+                    Rhode_IslandTopic.TOPIC_RI_FIDUCIARYINCOMELOSS,
+                    Rhode_IslandTopic.TOPIC_RI_PASSTHRUTAX,
+                    Rhode_IslandTopic.TOPIC_RI_PASSTHRUCASHBASIS,
+                    Rhode_IslandTopic.TOPIC_RI_PYINCOMEADJ,
+                    Rhode_IslandTopic.TOPIC_RI_NRINCOMEADJ);
             }
         }
 
@@ -122,22 +122,22 @@ namespace com.intuit.dalvevik.fuego.topic.ri_landingtables.model
             public override SectionContainer info(TopicContext topicContext)
             {
                 return Collect("CREDITS", topicContext,
-                    Rhode_IslandTopic.dwzx,
-                    Rhode_IslandTopic.dwzy,
-                    Rhode_IslandTopic.dwzz,
-                    Rhode_IslandTopic.dxaa,
-                    Rhode_IslandTopic.dxab,
-                    Rhode_IslandTopic.dxac,
-                    Rhode_IslandTopic.dxad,
-                    Rhode_IslandTopic.dxae,
-                    Rhode_IslandTopic.dxaf,
-                    Rhode_IslandTopic.dxag,
-                    Rhode_IslandTopic.dxah,
-                    Rhode_IslandTopic.dxai,
-                    Rhode_IslandTopic.dxaj,
-                    Rhode_IslandTopic.dxak,
-                    Rhode_IslandTopic.dxal,
-                    Rhode_IslandTopic.dxam);
+                    Rhode_IslandTopic.TOPIC_RI_USETAX,
+                    Rhode_IslandTopic.TOPIC_RI_OTHERPAYMENTS,
+                    Rhode_IslandTopic.TOPIC_RI_PROPERTYTAXRELIEF,
+                    Rhode_IslandTopic.TOPIC_RI_OTHERSTATE,
+                    Rhode_IslandTopic.TOPIC_RI_PASSTHRUWH,
+                    Rhode_IslandTopic.TOPIC_RI_NRREALESTATEWH,
+                    Rhode_IslandTopic.TOPIC_RI_WAVEMAKER,
+                    Rhode_IslandTopic.TOPIC_RI_HOMEOWNER,
+                    Rhode_IslandTopic.TOPIC_RI_SCHOLARSHIPS,
+                    Rhode_IslandTopic.TOPIC_RI_LOWINCOMEHOUSING,
+                    Rhode_IslandTopic.TOPIC_RI_HISTORICPRESERVATION,
+                    Rhode_IslandTopic.TOPIC_RI_JOBSINCENTIVE,
+                    Rhode_IslandTopic.TOPIC_RI_REBUILDCREDIT,
+                    Rhode_IslandTopic.TOPIC_RI_MOTIONPICTURE,
+                    Rhode_IslandTopic.TOPIC_RI_LEADPAINT,
+                    Rhode_IslandTopic.TOPIC_RI_CREDITRECAPTURE);
             }
         }
 
@@ -150,14 +150,14 @@ namespace com.intuit.dalvevik.fuego.topic.ri_landingtables.model
             public override SectionContainer info(TopicContext topicContext)
             {
                 return Collect("OTHER", topicContext,
-                    Rhode_IslandTopic.dwyv,
-                    Rhode_IslandTopic.dxan,
-                    Rhode_IslandTopic.dxao,
-                    Rhode_IslandTopic.dxap,
-                    Rhode_IslandTopic.dxaq,
-                    Rhode_IslandTopic.dxar,
-                    Rhode_IslandTopic.dxas,
-                    Rhode_IslandTopic.dxat);
+                    Rhode_IslandTopic.TOPIC_RI_HEALTHINSURANCE,
+                    Rhode_IslandTopic.TOPIC_RI_ELECTORAL,
+                    Rhode_IslandTopic.TOPIC_RI_DONATIONS,
+                    Rhode_IslandTopic.TOPIC_RI_UNDERPAY,
+                    Rhode_IslandTopic.TOPIC_RI_OVERPAY,
+                    Rhode_IslandTopic.TOPIC_RI_ESTIMATED,
+                    Rhode_IslandTopic.TOPIC_RI_EXTENSION,
+                    Rhode_IslandTopic.TOPIC_RI_AMEND);
             }
         }
     }

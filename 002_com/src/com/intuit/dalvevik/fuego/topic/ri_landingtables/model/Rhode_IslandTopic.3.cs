@@ -47,7 +47,7 @@ namespace com.intuit.dalvevik.fuego.topic.ri_landingtables.model
 			"ri_landingtables"
 		}
 	})]
-		internal sealed partial class MilitarySpouseTopic : Rhode_IslandTopic
+		internal sealed partial class MilitarySpouse : Rhode_IslandTopic
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(new byte[]

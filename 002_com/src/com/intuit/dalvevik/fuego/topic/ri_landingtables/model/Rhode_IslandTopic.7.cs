@@ -13,7 +13,7 @@ namespace com.intuit.dalvevik.fuego.topic.ri_landingtables.model
         /// <summary>
         /// Java class Rhode_IslandTopic.RI_REBUILDCREDIT extends Rhode_IslandTopic
         /// </summary>
-        internal sealed partial class RebuildCredit : Rhode_IslandTopic
+        internal sealed partial class RebuildCreditTopic : Rhode_IslandTopic
         {
             [LineNumberTable(new byte[] {158, 105, 107, 240, 70, 37, 130, 97, 97, 225, 60, 232, 71, 97, 97, 97, 97, 97, 101, 229, 57, 230, 49, 101, 101, 101, 225, 70, 225, 59, 225, 75, 225, 54, 101, 101, 97, 225, 55, 231, 89})]
             [MethodImpl(MethodImplOptions.NoInlining)]

@@ -5,7 +5,6 @@ using System;
 using System.Runtime.CompilerServices;
 using java.lang;
 using kotlin.collections;
-using kotlin.enums;
 using kotlin.jvm;
 using kotlin.jvm.functions;
 using kotlin.jvm.@internal;

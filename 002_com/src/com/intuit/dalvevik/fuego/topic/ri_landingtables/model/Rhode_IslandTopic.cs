@@ -26,160 +26,160 @@ namespace com.intuit.dalvevik.fuego.topic.ri_landingtables.model
 		private string topicId;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_GENERALINFO;
+		internal static Rhode_IslandTopic TOPIC_RI_GENERALINFO;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_HEALTHINSURANCE;
+		internal static Rhode_IslandTopic TOPIC_RI_HEALTHINSURANCE;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_TUITIONSAVINGS;
+		internal static Rhode_IslandTopic TOPIC_RI_TUITIONSAVINGS;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_TUITIONRECAPTURE;
+		internal static Rhode_IslandTopic TOPIC_RI_TUITIONRECAPTURE;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_FAMILYEDUCATIONINCOME;
+		internal static Rhode_IslandTopic TOPIC_RI_FAMILYEDUCATIONINCOME;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_FAMILYEDUCATIONRECAPTURE;
+		internal static Rhode_IslandTopic TOPIC_RI_FAMILYEDUCATIONRECAPTURE;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_SCITUATEMSAEXEMPT;
+		internal static Rhode_IslandTopic TOPIC_RI_SCITUATEMSAEXEMPT;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_SCITUATEMSARECAPTURE;
+		internal static Rhode_IslandTopic TOPIC_RI_SCITUATEMSARECAPTURE;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_MILITARYSPOUSE;
+		internal static Rhode_IslandTopic TOPIC_RI_MILITARYSPOUSE;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_MILITARYPAYNONRES;
+		internal static Rhode_IslandTopic TOPIC_RI_MILITARYPAYNONRES;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_RAILROADRETIREMENT;
+		internal static Rhode_IslandTopic TOPIC_RI_RAILROADRETIREMENT;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_DOMESTICPARTNERHINS;
+		internal static Rhode_IslandTopic TOPIC_RI_DOMESTICPARTNERHINS;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_ARTS;
+		internal static Rhode_IslandTopic TOPIC_RI_ARTS;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_ORGANTRANSPLANT;
+		internal static Rhode_IslandTopic TOPIC_RI_ORGANTRANSPLANT;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_JOBGROWTH;
+		internal static Rhode_IslandTopic TOPIC_RI_JOBGROWTH;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_EMPLOYERTAXINCENTIVES;
+		internal static Rhode_IslandTopic TOPIC_RI_EMPLOYERTAXINCENTIVES;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_PAYCHECKPROTECTION;
+		internal static Rhode_IslandTopic TOPIC_RI_PAYCHECKPROTECTION;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_RESEARCH;
+		internal static Rhode_IslandTopic TOPIC_RI_RESEARCH;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_CAPITALINVESTEXCL;
+		internal static Rhode_IslandTopic TOPIC_RI_CAPITALINVESTEXCL;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_VENTURECAPITAL;
+		internal static Rhode_IslandTopic TOPIC_RI_VENTURECAPITAL;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_HISTORICPRODUCTIONINC;
+		internal static Rhode_IslandTopic TOPIC_RI_HISTORICPRODUCTIONINC;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_HISTORICPRODUCTIONRECAPTURE;
+		internal static Rhode_IslandTopic TOPIC_RI_HISTORICPRODUCTIONRECAPTURE;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_DEPRECIATIONADJ;
+		internal static Rhode_IslandTopic TOPIC_RI_DEPRECIATIONADJ;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_FIDUCIARYINCOME;
+		internal static Rhode_IslandTopic TOPIC_RI_FIDUCIARYINCOME;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_FIDUCIARYINCOMELOSS;
+		internal static Rhode_IslandTopic TOPIC_RI_FIDUCIARYINCOMELOSS;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_PASSTHRUTAX;
+		internal static Rhode_IslandTopic TOPIC_RI_PASSTHRUTAX;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_PASSTHRUCASHBASIS;
+		internal static Rhode_IslandTopic TOPIC_RI_PASSTHRUCASHBASIS;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_PYINCOMEADJ;
+		internal static Rhode_IslandTopic TOPIC_RI_PYINCOMEADJ;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_NRINCOMEADJ;
+		internal static Rhode_IslandTopic TOPIC_RI_NRINCOMEADJ;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_USETAX;
+		internal static Rhode_IslandTopic TOPIC_RI_USETAX;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_OTHERPAYMENTS;
+		internal static Rhode_IslandTopic TOPIC_RI_OTHERPAYMENTS;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_PROPERTYTAXRELIEF;
+		internal static Rhode_IslandTopic TOPIC_RI_PROPERTYTAXRELIEF;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_OTHERSTATE;
+		internal static Rhode_IslandTopic TOPIC_RI_OTHERSTATE;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_PASSTHRUWH;
+		internal static Rhode_IslandTopic TOPIC_RI_PASSTHRUWH;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_NRREALESTATEWH;
+		internal static Rhode_IslandTopic TOPIC_RI_NRREALESTATEWH;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_WAVEMAKER;
+		internal static Rhode_IslandTopic TOPIC_RI_WAVEMAKER;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_HOMEOWNER;
+		internal static Rhode_IslandTopic TOPIC_RI_HOMEOWNER;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_SCHOLARSHIPS;
+		internal static Rhode_IslandTopic TOPIC_RI_SCHOLARSHIPS;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_LOWINCOMEHOUSING;
+		internal static Rhode_IslandTopic TOPIC_RI_LOWINCOMEHOUSING;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_HISTORICPRESERVATION;
+		internal static Rhode_IslandTopic TOPIC_RI_HISTORICPRESERVATION;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_JOBSINCENTIVE;
+		internal static Rhode_IslandTopic TOPIC_RI_JOBSINCENTIVE;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_REBUILDCREDIT;
+		internal static Rhode_IslandTopic TOPIC_RI_REBUILDCREDIT;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_MOTIONPICTURE;
+		internal static Rhode_IslandTopic TOPIC_RI_MOTIONPICTURE;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_LEADPAINT;
+		internal static Rhode_IslandTopic TOPIC_RI_LEADPAINT;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_CREDITRECAPTURE;
+		internal static Rhode_IslandTopic TOPIC_RI_CREDITRECAPTURE;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_ELECTORAL;
+		internal static Rhode_IslandTopic TOPIC_RI_ELECTORAL;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_DONATIONS;
+		internal static Rhode_IslandTopic TOPIC_RI_DONATIONS;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_UNDERPAY;
+		internal static Rhode_IslandTopic TOPIC_RI_UNDERPAY;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_OVERPAY;
+		internal static Rhode_IslandTopic TOPIC_RI_OVERPAY;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_ESTIMATED;
+		internal static Rhode_IslandTopic TOPIC_RI_ESTIMATED;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_EXTENSION;
+		internal static Rhode_IslandTopic TOPIC_RI_EXTENSION;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-		internal static Rhode_IslandTopic RI_AMEND;
+		internal static Rhode_IslandTopic TOPIC_RI_AMEND;
 
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final | Modifiers.Synthetic)]
 		private static Rhode_IslandTopic[] allValues;
@@ -191,58 +191,58 @@ namespace com.intuit.dalvevik.fuego.topic.ri_landingtables.model
 		private static Rhode_IslandTopic[] createValues()
 		{
 			Rhode_IslandTopic[] array = new Rhode_IslandTopic[52];
-			array[0] = RI_GENERALINFO;
-			array[1] = RI_HEALTHINSURANCE;
-			array[2] = RI_TUITIONSAVINGS;
-			array[3] = RI_TUITIONRECAPTURE;
-			array[4] = RI_FAMILYEDUCATIONINCOME;
-			array[5] = RI_FAMILYEDUCATIONRECAPTURE;
-			array[6] = RI_SCITUATEMSAEXEMPT;
-			array[7] = RI_SCITUATEMSARECAPTURE;
-			array[8] = RI_MILITARYSPOUSE;
-			array[9] = RI_MILITARYPAYNONRES;
-			array[10] = RI_RAILROADRETIREMENT;
-			array[11] = RI_DOMESTICPARTNERHINS;
-			array[12] = RI_ARTS;
-			array[13] = RI_ORGANTRANSPLANT;
-			array[14] = RI_JOBGROWTH;
-			array[15] = RI_EMPLOYERTAXINCENTIVES;
-			array[16] = RI_PAYCHECKPROTECTION;
-			array[17] = RI_RESEARCH;
-			array[18] = RI_CAPITALINVESTEXCL;
-			array[19] = RI_VENTURECAPITAL;
-			array[20] = RI_HISTORICPRODUCTIONINC;
-			array[21] = RI_HISTORICPRODUCTIONRECAPTURE;
-			array[22] = RI_DEPRECIATIONADJ;
-			array[23] = RI_FIDUCIARYINCOME;
-			array[24] = RI_FIDUCIARYINCOMELOSS;
-			array[25] = RI_PASSTHRUTAX;
-			array[26] = RI_PASSTHRUCASHBASIS;
-			array[27] = RI_PYINCOMEADJ;
-			array[28] = RI_NRINCOMEADJ;
-			array[29] = RI_USETAX;
-			array[30] = RI_OTHERPAYMENTS;
-			array[31] = RI_PROPERTYTAXRELIEF;
-			array[32] = RI_OTHERSTATE;
-			array[33] = RI_PASSTHRUWH;
-			array[34] = RI_NRREALESTATEWH;
-			array[35] = RI_WAVEMAKER;
-			array[36] = RI_HOMEOWNER;
-			array[37] = RI_SCHOLARSHIPS;
-			array[38] = RI_LOWINCOMEHOUSING;
-			array[39] = RI_HISTORICPRESERVATION;
-			array[40] = RI_JOBSINCENTIVE;
-			array[41] = RI_REBUILDCREDIT;
-			array[42] = RI_MOTIONPICTURE;
-			array[43] = RI_LEADPAINT;
-			array[44] = RI_CREDITRECAPTURE;
-			array[45] = RI_ELECTORAL;
-			array[46] = RI_DONATIONS;
-			array[47] = RI_UNDERPAY;
-			array[48] = RI_OVERPAY;
-			array[49] = RI_ESTIMATED;
-			array[50] = RI_EXTENSION;
-			array[51] = RI_AMEND;
+			array[0] = TOPIC_RI_GENERALINFO;
+			array[1] = TOPIC_RI_HEALTHINSURANCE;
+			array[2] = TOPIC_RI_TUITIONSAVINGS;
+			array[3] = TOPIC_RI_TUITIONRECAPTURE;
+			array[4] = TOPIC_RI_FAMILYEDUCATIONINCOME;
+			array[5] = TOPIC_RI_FAMILYEDUCATIONRECAPTURE;
+			array[6] = TOPIC_RI_SCITUATEMSAEXEMPT;
+			array[7] = TOPIC_RI_SCITUATEMSARECAPTURE;
+			array[8] = TOPIC_RI_MILITARYSPOUSE;
+			array[9] = TOPIC_RI_MILITARYPAYNONRES;
+			array[10] = TOPIC_RI_RAILROADRETIREMENT;
+			array[11] = TOPIC_RI_DOMESTICPARTNERHINS;
+			array[12] = TOPIC_RI_ARTS;
+			array[13] = TOPIC_RI_ORGANTRANSPLANT;
+			array[14] = TOPIC_RI_JOBGROWTH;
+			array[15] = TOPIC_RI_EMPLOYERTAXINCENTIVES;
+			array[16] = TOPIC_RI_PAYCHECKPROTECTION;
+			array[17] = TOPIC_RI_RESEARCH;
+			array[18] = TOPIC_RI_CAPITALINVESTEXCL;
+			array[19] = TOPIC_RI_VENTURECAPITAL;
+			array[20] = TOPIC_RI_HISTORICPRODUCTIONINC;
+			array[21] = TOPIC_RI_HISTORICPRODUCTIONRECAPTURE;
+			array[22] = TOPIC_RI_DEPRECIATIONADJ;
+			array[23] = TOPIC_RI_FIDUCIARYINCOME;
+			array[24] = TOPIC_RI_FIDUCIARYINCOMELOSS;
+			array[25] = TOPIC_RI_PASSTHRUTAX;
+			array[26] = TOPIC_RI_PASSTHRUCASHBASIS;
+			array[27] = TOPIC_RI_PYINCOMEADJ;
+			array[28] = TOPIC_RI_NRINCOMEADJ;
+			array[29] = TOPIC_RI_USETAX;
+			array[30] = TOPIC_RI_OTHERPAYMENTS;
+			array[31] = TOPIC_RI_PROPERTYTAXRELIEF;
+			array[32] = TOPIC_RI_OTHERSTATE;
+			array[33] = TOPIC_RI_PASSTHRUWH;
+			array[34] = TOPIC_RI_NRREALESTATEWH;
+			array[35] = TOPIC_RI_WAVEMAKER;
+			array[36] = TOPIC_RI_HOMEOWNER;
+			array[37] = TOPIC_RI_SCHOLARSHIPS;
+			array[38] = TOPIC_RI_LOWINCOMEHOUSING;
+			array[39] = TOPIC_RI_HISTORICPRESERVATION;
+			array[40] = TOPIC_RI_JOBSINCENTIVE;
+			array[41] = TOPIC_RI_REBUILDCREDIT;
+			array[42] = TOPIC_RI_MOTIONPICTURE;
+			array[43] = TOPIC_RI_LEADPAINT;
+			array[44] = TOPIC_RI_CREDITRECAPTURE;
+			array[45] = TOPIC_RI_ELECTORAL;
+			array[46] = TOPIC_RI_DONATIONS;
+			array[47] = TOPIC_RI_UNDERPAY;
+			array[48] = TOPIC_RI_OVERPAY;
+			array[49] = TOPIC_RI_ESTIMATED;
+			array[50] = TOPIC_RI_EXTENSION;
+			array[51] = TOPIC_RI_AMEND;
 			return array;
 		}
 
@@ -272,58 +272,58 @@ namespace com.intuit.dalvevik.fuego.topic.ri_landingtables.model
 		})]
 		static Rhode_IslandTopic()
 		{
-			RI_GENERALINFO = new GeneralInfo("RI_GENERALINFO", 0);
-			RI_HEALTHINSURANCE = new HealthInsurance("RI_HEALTHINSURANCE", 1);
-			RI_TUITIONSAVINGS = new jik("RI_TUITIONSAVINGS", 2);
-			RI_TUITIONRECAPTURE = new jil("RI_TUITIONRECAPTURE", 3);
-			RI_FAMILYEDUCATIONINCOME = new jim("RI_FAMILYEDUCATIONINCOME", 4);
-			RI_FAMILYEDUCATIONRECAPTURE = new jin("RI_FAMILYEDUCATIONRECAPTURE", 5);
-			RI_SCITUATEMSAEXEMPT = new jio("RI_SCITUATEMSAEXEMPT", 6);
-			RI_SCITUATEMSARECAPTURE = new jip("RI_SCITUATEMSARECAPTURE", 7);
-			RI_MILITARYSPOUSE = new jiq("RI_MILITARYSPOUSE", 8);
-			RI_MILITARYPAYNONRES = new jir("RI_MILITARYPAYNONRES", 9);
-			RI_RAILROADRETIREMENT = new jis("RI_RAILROADRETIREMENT", 10);
-			RI_DOMESTICPARTNERHINS = new jit("RI_DOMESTICPARTNERHINS", 11);
-			RI_ARTS = new jiu("RI_ARTS", 12);
-			RI_ORGANTRANSPLANT = new jiw("RI_ORGANTRANSPLANT", 13);
-			RI_JOBGROWTH = new jix("RI_JOBGROWTH", 14);
-			RI_EMPLOYERTAXINCENTIVES = new jiy("RI_EMPLOYERTAXINCENTIVES", 15);
-			RI_PAYCHECKPROTECTION = new jiz("RI_PAYCHECKPROTECTION", 16);
-			RI_RESEARCH = new jja("RI_RESEARCH", 17);
-			RI_CAPITALINVESTEXCL = new jjb("RI_CAPITALINVESTEXCL", 18);
-			RI_VENTURECAPITAL = new jjc("RI_VENTURECAPITAL", 19);
-			RI_HISTORICPRODUCTIONINC = new jjd("RI_HISTORICPRODUCTIONINC", 20);
-			RI_HISTORICPRODUCTIONRECAPTURE = new jje("RI_HISTORICPRODUCTIONRECAPTURE", 21);
-			RI_DEPRECIATIONADJ = new jjf("RI_DEPRECIATIONADJ", 22);
-			RI_FIDUCIARYINCOME = new jjg("RI_FIDUCIARYINCOME", 23);
-			RI_FIDUCIARYINCOMELOSS = new jjh("RI_FIDUCIARYINCOMELOSS", 24);
-			RI_PASSTHRUTAX = new jji("RI_PASSTHRUTAX", 25);
-			RI_PASSTHRUCASHBASIS = new jjj("RI_PASSTHRUCASHBASIS", 26);
-			RI_PYINCOMEADJ = new jjk("RI_PYINCOMEADJ", 27);
-			RI_NRINCOMEADJ = new jjl("RI_NRINCOMEADJ", 28);
-			RI_USETAX = new jjm("RI_USETAX", 29);
-			RI_OTHERPAYMENTS = new jjn("RI_OTHERPAYMENTS", 30);
-			RI_PROPERTYTAXRELIEF = new jjo("RI_PROPERTYTAXRELIEF", 31);
-			RI_OTHERSTATE = new jjp("RI_OTHERSTATE", 32);
-			RI_PASSTHRUWH = new jjq("RI_PASSTHRUWH", 33);
-			RI_NRREALESTATEWH = new jjr("RI_NRREALESTATEWH", 34);
-			RI_WAVEMAKER = new jjs("RI_WAVEMAKER", 35);
-			RI_HOMEOWNER = new jjt("RI_HOMEOWNER", 36);
-			RI_SCHOLARSHIPS = new jju("RI_SCHOLARSHIPS", 37);
-			RI_LOWINCOMEHOUSING = new jjv("RI_LOWINCOMEHOUSING", 38);
-			RI_HISTORICPRESERVATION = new jjw("RI_HISTORICPRESERVATION", 39);
-			RI_JOBSINCENTIVE = new jjx("RI_JOBSINCENTIVE", 40);
-			RI_REBUILDCREDIT = new jjy("RI_REBUILDCREDIT", 41);
-			RI_MOTIONPICTURE = new jjz("RI_MOTIONPICTURE", 42);
-			RI_LEADPAINT = new jka("RI_LEADPAINT", 43);
-			RI_CREDITRECAPTURE = new jkb("RI_CREDITRECAPTURE", 44);
-			RI_ELECTORAL = new jkc("RI_ELECTORAL", 45);
-			RI_DONATIONS = new jkd("RI_DONATIONS", 46);
-			RI_UNDERPAY = new jke("RI_UNDERPAY", 47);
-			RI_OVERPAY = new jkf("RI_OVERPAY", 48);
-			RI_ESTIMATED = new jkg("RI_ESTIMATED", 49);
-			RI_EXTENSION = new jkh("RI_EXTENSION", 50);
-			RI_AMEND = new jki("RI_AMEND", 51);
+			TOPIC_RI_GENERALINFO = new GeneralInfo("RI_GENERALINFO", 0);
+			TOPIC_RI_HEALTHINSURANCE = new HealthInsurance("RI_HEALTHINSURANCE", 1);
+			TOPIC_RI_TUITIONSAVINGS = new TuitionSavings("RI_TUITIONSAVINGS", 2);
+			TOPIC_RI_TUITIONRECAPTURE = new TuitionRecapture("RI_TUITIONRECAPTURE", 3);
+			TOPIC_RI_FAMILYEDUCATIONINCOME = new FamilyEducationIncome("RI_FAMILYEDUCATIONINCOME", 4);
+			TOPIC_RI_FAMILYEDUCATIONRECAPTURE = new FamilyEducationRecapture("RI_FAMILYEDUCATIONRECAPTURE", 5);
+			TOPIC_RI_SCITUATEMSAEXEMPT = new ScituateMsaExempt("RI_SCITUATEMSAEXEMPT", 6);
+			TOPIC_RI_SCITUATEMSARECAPTURE = new ScituateMsaRecapture("RI_SCITUATEMSARECAPTURE", 7);
+			TOPIC_RI_MILITARYSPOUSE = new MilitarySpouse("RI_MILITARYSPOUSE", 8);
+			TOPIC_RI_MILITARYPAYNONRES = new MilitaryPayNonresTopic("RI_MILITARYPAYNONRES", 9);
+			TOPIC_RI_RAILROADRETIREMENT = new RailroadRetirementTopic("RI_RAILROADRETIREMENT", 10);
+			TOPIC_RI_DOMESTICPARTNERHINS = new DomesticPartnerHinsTopic("RI_DOMESTICPARTNERHINS", 11);
+			TOPIC_RI_ARTS = new ArtsTopic("RI_ARTS", 12);
+			TOPIC_RI_ORGANTRANSPLANT = new OrganTransplantTopic("RI_ORGANTRANSPLANT", 13);
+			TOPIC_RI_JOBGROWTH = new JobGrowthTopic("RI_JOBGROWTH", 14);
+			TOPIC_RI_EMPLOYERTAXINCENTIVES = new EmployerTaxIncentivesTopic("RI_EMPLOYERTAXINCENTIVES", 15);
+			TOPIC_RI_PAYCHECKPROTECTION = new PaycheckProtectionTopic("RI_PAYCHECKPROTECTION", 16);
+			TOPIC_RI_RESEARCH = new ResearchTopic("RI_RESEARCH", 17);
+			TOPIC_RI_CAPITALINVESTEXCL = new CapitalInvestExclTopic("RI_CAPITALINVESTEXCL", 18);
+			TOPIC_RI_VENTURECAPITAL = new VentureCapitalTopic("RI_VENTURECAPITAL", 19);
+			TOPIC_RI_HISTORICPRODUCTIONINC = new HistoricProductionIncTopic("RI_HISTORICPRODUCTIONINC", 20);
+			TOPIC_RI_HISTORICPRODUCTIONRECAPTURE = new HistoricProductionRecaptureTopic("RI_HISTORICPRODUCTIONRECAPTURE", 21);
+			TOPIC_RI_DEPRECIATIONADJ = new RI_DEPRECIATIONADJ("RI_DEPRECIATIONADJ", 22);
+			TOPIC_RI_FIDUCIARYINCOME = new RI_FIDUCIARYINCOME("RI_FIDUCIARYINCOME", 23);
+			TOPIC_RI_FIDUCIARYINCOMELOSS = new RI_FIDUCIARYINCOMELOSS("RI_FIDUCIARYINCOMELOSS", 24);
+			TOPIC_RI_PASSTHRUTAX = new RI_PASSTHRUTAX("RI_PASSTHRUTAX", 25);
+			TOPIC_RI_PASSTHRUCASHBASIS = new RI_PASSTHRUCASHBASIS("RI_PASSTHRUCASHBASIS", 26);
+			TOPIC_RI_PYINCOMEADJ = new RI_PYINCOMEADJ("RI_PYINCOMEADJ", 27);
+			TOPIC_RI_NRINCOMEADJ = new NrIncomeAdjTopic("RI_NRINCOMEADJ", 28);
+			TOPIC_RI_USETAX = new UseTaxTopic("RI_USETAX", 29);
+			TOPIC_RI_OTHERPAYMENTS = new OtherPaymentsTopic("RI_OTHERPAYMENTS", 30);
+			TOPIC_RI_PROPERTYTAXRELIEF = new PropertyTaxReliefTopic("RI_PROPERTYTAXRELIEF", 31);
+			TOPIC_RI_OTHERSTATE = new OtherStateTopic("RI_OTHERSTATE", 32);
+			TOPIC_RI_PASSTHRUWH = new PassThruWithholdingTopic("RI_PASSTHRUWH", 33);
+			TOPIC_RI_NRREALESTATEWH = new NrRealEstateWithholdingTopic("RI_NRREALESTATEWH", 34);
+			TOPIC_RI_WAVEMAKER = new WavemakerTopic("RI_WAVEMAKER", 35);
+			TOPIC_RI_HOMEOWNER = new HomeownerTopic("RI_HOMEOWNER", 36);
+			TOPIC_RI_SCHOLARSHIPS = new ScholarshipsTopic("RI_SCHOLARSHIPS", 37);
+			TOPIC_RI_LOWINCOMEHOUSING = new LowIncomeHousingTopic("RI_LOWINCOMEHOUSING", 38);
+			TOPIC_RI_HISTORICPRESERVATION = new HistoricPreservationTopic("RI_HISTORICPRESERVATION", 39);
+			TOPIC_RI_JOBSINCENTIVE = new JobsIncentiveTopic("RI_JOBSINCENTIVE", 40);
+			TOPIC_RI_REBUILDCREDIT = new RebuildCreditTopic("RI_REBUILDCREDIT", 41);
+			TOPIC_RI_MOTIONPICTURE = new MotionPicture("RI_MOTIONPICTURE", 42);
+			TOPIC_RI_LEADPAINT = new LeadPaint("RI_LEADPAINT", 43);
+			TOPIC_RI_CREDITRECAPTURE = new CreditRecapture("RI_CREDITRECAPTURE", 44);
+			TOPIC_RI_ELECTORAL = new Electoral("RI_ELECTORAL", 45);
+			TOPIC_RI_DONATIONS = new Donations("RI_DONATIONS", 46);
+			TOPIC_RI_UNDERPAY = new Underpay("RI_UNDERPAY", 47);
+			TOPIC_RI_OVERPAY = new RI_OVERPAY("RI_OVERPAY", 48);
+			TOPIC_RI_ESTIMATED = new RI_ESTIMATED("RI_ESTIMATED", 49);
+			TOPIC_RI_EXTENSION = new RI_EXTENSION("RI_EXTENSION", 50);
+			TOPIC_RI_AMEND = new RI_AMEND("RI_AMEND", 51);
 			Rhode_IslandTopic[] array = createValues();
 			allValues = array;
 		}

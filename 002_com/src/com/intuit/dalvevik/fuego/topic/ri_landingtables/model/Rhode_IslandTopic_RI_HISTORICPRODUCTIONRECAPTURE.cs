@@ -7,7 +7,7 @@ namespace com.intuit.dalvevik.fuego.topic.ri_landingtables.model;
 
 public abstract partial class Rhode_IslandTopic
 {
-    internal sealed class RI_HISTORICPRODUCTIONRECAPTURE : Rhode_IslandTopic
+    internal sealed partial class HistoricProductionRecaptureTopic : Rhode_IslandTopic
     {
         public override TopicContainer info(TopicContext topicContext)
         {

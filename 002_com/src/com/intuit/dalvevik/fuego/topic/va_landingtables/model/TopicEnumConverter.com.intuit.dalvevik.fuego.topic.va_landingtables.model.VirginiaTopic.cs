@@ -11,7 +11,6 @@ using kotlin;
 using kotlin.collections;
 using kotlin.jvm.functions;
 using kotlin.jvm.@internal;
-using kotlin.ranges;
 
 namespace com.intuit.dalvevik.fuego.topic.va_landingtables.model
 {

@@ -153,7 +153,7 @@ namespace com.intuit.dalvevik.fuego.topic.va_landingtables.model
             {
                 Intrinsics.checkNotNullParameter(topicContext, "topicContext");
                 return BuildContainer("GENERAL_INFORMATION", topicContext, new com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic[] {
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxfp});
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_GENERALINFO});
             }
         }
 
@@ -167,8 +167,8 @@ namespace com.intuit.dalvevik.fuego.topic.va_landingtables.model
             {
                 Intrinsics.checkNotNullParameter(topicContext, "topicContext");
                 return BuildContainer("HOME_FAMILY_ADJUSTMENTS", topicContext, new com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic[] {
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxfr,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxfs});
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_DEPCARE,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_FOSTERCARE});
             }
         }
 
@@ -182,11 +182,11 @@ namespace com.intuit.dalvevik.fuego.topic.va_landingtables.model
             {
                 Intrinsics.checkNotNullParameter(topicContext, "topicContext");
                 return BuildContainer("EDUCATION_ADJUSTMENTS", topicContext, new com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic[] {
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxft,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxfu,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxfv,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxfw,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxfx});
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_COLLEGE529,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VCSPDIST,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_PUBSCHOOL,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_EDUCATOREXP,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_TEACHER});
             }
         }
 
@@ -200,10 +200,10 @@ namespace com.intuit.dalvevik.fuego.topic.va_landingtables.model
             {
                 Intrinsics.checkNotNullParameter(topicContext, "topicContext");
                 return BuildContainer("MILITARY_ADJUSTMENTS", topicContext, new com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic[] {
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxfy,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxfz,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxga,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxgb});
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_MILBENSUB,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_NTNGUARD,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_WAR,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_MEDALHONOR});
             }
         }
 
@@ -217,10 +217,10 @@ namespace com.intuit.dalvevik.fuego.topic.va_landingtables.model
             {
                 Intrinsics.checkNotNullParameter(topicContext, "topicContext");
                 return BuildContainer("RETIREMENT_ADJUSTMENTS", topicContext, new com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic[] {
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxgc,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxgd,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxge,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxgf});
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_RETIREMENTINCADJ,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_DEATHBENEFIT,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_LUMPSUM,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_RRBDEDUCTION});
             }
         }
 
@@ -234,11 +234,11 @@ namespace com.intuit.dalvevik.fuego.topic.va_landingtables.model
             {
                 Intrinsics.checkNotNullParameter(topicContext, "topicContext");
                 return BuildContainer("MEDICAL_ADJUSTMENTS", topicContext, new com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic[] {
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxgg,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxgh,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxgi,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxgj,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxgk});
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_FUNERAL,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_BONEMARROW,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_LTCARECRDED,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_DISABILITY,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_DONOR});
             }
         }
 
@@ -252,13 +252,13 @@ namespace com.intuit.dalvevik.fuego.topic.va_landingtables.model
             {
                 Intrinsics.checkNotNullParameter(topicContext, "topicContext");
                 return BuildContainer("INVESTMENT_ADJUSTMENTS", topicContext, new com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic[] {
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxgl,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxgm,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxgn,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxgo,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxgp,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxgq,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxgr});
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_EXEMPTUSBONDINCOME,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_GAINBONDS,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_ABLE,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_DEALER,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_ACCDISTRB,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VALTSUB,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_REALESTATEINVEST});
             }
         }
 
@@ -272,14 +272,14 @@ namespace com.intuit.dalvevik.fuego.topic.va_landingtables.model
             {
                 Intrinsics.checkNotNullParameter(topicContext, "topicContext");
                 return BuildContainer("BUSINESS_ADJUSTMENTS", topicContext, new com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic[] {
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxgs,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxgt,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxgu,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxgv,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxgw,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxgx,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxgy,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxgz});
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_WORKWAGEADJ,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_FEDERALPARTNRINCADD,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_BANKFR,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VENTURECAPITAL,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_FEDERALPARTNRINCSUB,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_PTETAXADDBACK,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_BUSINTDEDRECOVERY,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_BUSINTDEDUCT});
             }
         }
 
@@ -293,24 +293,24 @@ namespace com.intuit.dalvevik.fuego.topic.va_landingtables.model
             {
                 Intrinsics.checkNotNullParameter(topicContext, "topicContext");
                 return BuildContainer("MISCELLANEOUS_ADJUSTMENTS", topicContext, new com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic[] {
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxfq,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxha,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxhb,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxhc,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxhd,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxhe,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxhf,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxhg,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxhh,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxhi,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxhj,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxhk,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxhl,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxhm,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxhn,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxho,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxhp,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxhq});
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_AGEDEDT_LTOFF,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_FEDSTATEEMP,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_FIRSTTIMEHOMEBUYER,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_CHARITY,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_STUDENTLOANDISCHARGE,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_ENERGYTAX,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_HISTORICREHABSUB,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_LOTTERYPRIZES,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_FOODDONATE,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_LANDTRANSFER,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_TOBACCO,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_HOLOCAUSTVICTIMS,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_EMINENTDOMAIN,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_OTHERADDS,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_OTHERSUBS,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_OTHERCONFORMADDS,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_OTHERCONFORMSUBS,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_OTHERDEDS});
             }
         }
 
@@ -324,10 +324,10 @@ namespace com.intuit.dalvevik.fuego.topic.va_landingtables.model
             {
                 Intrinsics.checkNotNullParameter(topicContext, "topicContext");
                 return BuildContainer("HOME_FAMILY_CREDITS", topicContext, new com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic[] {
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxhr,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxhs,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxht,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxhu});
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_RESOSTCGATEWAY,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_LOWINCOMECR,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_LIVABLEHOME,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_NEIGHBORHOOD});
             }
         }
 
@@ -341,9 +341,9 @@ namespace com.intuit.dalvevik.fuego.topic.va_landingtables.model
             {
                 Intrinsics.checkNotNullParameter(topicContext, "topicContext");
                 return BuildContainer("ENERGY_CREDITS", topicContext, new com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic[] {
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxhw,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxhx,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxhy});
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_BIODIESEL,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_EMISSIONS,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_MOTOROIL});
             }
         }
 
@@ -357,11 +357,11 @@ namespace com.intuit.dalvevik.fuego.topic.va_landingtables.model
             {
                 Intrinsics.checkNotNullParameter(topicContext, "topicContext");
                 return BuildContainer("EMPLOYER_CREDITS", topicContext, new com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic[] {
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxhz,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxia,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxib,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxic,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxid});
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_WORKERTRAINING,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_COALFIELD,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_GREENJOBS,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_MAJORBUS,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_RDCREDIT});
             }
         }
 
@@ -375,14 +375,14 @@ namespace com.intuit.dalvevik.fuego.topic.va_landingtables.model
             {
                 Intrinsics.checkNotNullParameter(topicContext, "topicContext");
                 return BuildContainer("BUSINESS_INVESTMENT_CREDITS", topicContext, new com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic[] {
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxie,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxif,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxig,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxih,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxii,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxij,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxik,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxil});
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_ENTZONE,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_PORTVOLUME,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_INTERTRADE,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_BARGERAIL,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_MOTIONPICTURE,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_PASSTHRU,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_RECYCLEMATERIALS,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_SUBDEB});
             }
         }
 
@@ -396,12 +396,12 @@ namespace com.intuit.dalvevik.fuego.topic.va_landingtables.model
             {
                 Intrinsics.checkNotNullParameter(topicContext, "topicContext");
                 return BuildContainer("FARM_CREDITS", topicContext, new com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic[] {
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxim,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxin,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxio,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxip,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxiq,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxir});
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_FOODCROP,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_CONSERVATIONTILLAGE,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_TILLAGEEQUIP,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_FERTPEST,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_AGBESTMGMT,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_WINOCREDIT});
             }
         }
 
@@ -415,17 +415,17 @@ namespace com.intuit.dalvevik.fuego.topic.va_landingtables.model
             {
                 Intrinsics.checkNotNullParameter(topicContext, "topicContext");
                 return BuildContainer("OTHER_CREDITS", topicContext, new com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic[] {
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxhv,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxis,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxit,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxiu,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxiv,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxiw,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxix,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxiy,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxiz,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxja,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxjb});
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_FORRET,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_COMMUNITY,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_FIREARM,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_HARDWOOD,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_HISTORICREHABCR,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_HOUSING,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_LANDPRESERVATION,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_RIPARCRED,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_TRUSTBENEFICIARY,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_EISCHOLAR,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_TAXPAYMENTS});
             }
         }
 
@@ -439,7 +439,7 @@ namespace com.intuit.dalvevik.fuego.topic.va_landingtables.model
             {
                 Intrinsics.checkNotNullParameter(topicContext, "topicContext");
                 return BuildContainer("OTHER_TAXES", topicContext, new com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic[] {
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxjc});
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_USETAX});
             }
         }
 
@@ -453,19 +453,19 @@ namespace com.intuit.dalvevik.fuego.topic.va_landingtables.model
             {
                 Intrinsics.checkNotNullParameter(topicContext, "topicContext");
                 return BuildContainer("OTHER_TAX_SITUATIONS", topicContext, new com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic[] {
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxjd,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxje,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxjf,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxjg,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxjh,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxji,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxjj,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxjk,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxjl,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxjm,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxjn,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxjo,
-                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.dxjp});
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_COLLEGESAVINGSDIRECTDEPOSIT,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VOLCONTRIBS_LTOFF,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_WITHHOLDINGADJUSTMENT_LTOFF,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_UNDERPAY_LTOFF,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_ESTIMATEDTAX_NNH,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_HCCCONTACTINFORMATION,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_DECEASED_LTOFF,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_VA_IDPIN,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_BOX1099G,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_EXT_REGULAR,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_OTHERAMENDED,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_PDFATTACH_LTOFF,
+                    com.intuit.dalvevik.fuego.topic.va_landingtables.model.VirginiaTopic.TOPIC_BOTTOMLINERECAP});
             }
         }
 

@@ -5,13 +5,10 @@ using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using com.intuit.lorlaro.interview.topic;
 using com.intuit.tax.taxdev.landingtable.starter.core.model;
-using com.intuit.lorlaro.interview.topic.constants;
-using com.intuit.tax.taxdev.landingtable.starter.core.service;
 using java.lang;
 using kotlin.jvm.@internal;
 using kotlin;
 using kotlin.collections;
-using kotlin.enums;
 using kotlin.reflect;
 using Metadata = com.intuit.tax.taxdev.landingtable.starter.core.model.Metadata;
 

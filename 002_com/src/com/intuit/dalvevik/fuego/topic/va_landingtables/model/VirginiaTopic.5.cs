@@ -8,8 +8,6 @@ using com.intuit.tax.taxdev.landingtable.starter.core.model;
 using kotlin.collections;
 using kotlin.jvm.functions;
 using kotlin.jvm.@internal;
-using kotlin.ranges;
-using kotlin.sequences;
 using kotlin.text;
 using IKVM.Attributes;
 using System;

@@ -7,113 +7,113 @@ namespace com.intuit.dalvevik.fuego.topic.va_landingtables.model
 	{
 		private string topicId;
 
-		internal static VirginiaTopic GENERALINFO;
-		internal static VirginiaTopic AGEDEDT_LTOFF;
-		internal static VirginiaTopic DEPCARE;
-		internal static VirginiaTopic FOSTERCARE;
-		internal static VirginiaTopic COLLEGE529;
-		internal static VirginiaTopic VCSPDIST;
-		internal static VirginiaTopic VA_PUBSCHOOL;
-		internal static VirginiaTopic EDUCATOREXP;
-		internal static VirginiaTopic VA_TEACHER;
-		internal static VirginiaTopic MILBENSUB;
-		internal static VirginiaTopic NTNGUARD;
-		internal static VirginiaTopic WAR;
-		internal static VirginiaTopic MEDALHONOR;
-		internal static VirginiaTopic VA_RETIREMENTINCADJ;
-		internal static VirginiaTopic VA_DEATHBENEFIT;
-		internal static VirginiaTopic LUMPSUM;
-		internal static VirginiaTopic RRBDEDUCTION;
-		internal static VirginiaTopic FUNERAL;
-		internal static VirginiaTopic VA_BONEMARROW;
-		internal static VirginiaTopic LTCARECRDED;
-		internal static VirginiaTopic DISABILITY;
-		internal static VirginiaTopic DONOR;
-		internal static VirginiaTopic VA_EXEMPTUSBONDINCOME;
-		internal static VirginiaTopic VA_GAINBONDS;
-		internal static VirginiaTopic ABLE;
-		internal static VirginiaTopic DEALER;
-		internal static VirginiaTopic ACCDISTRB;
-		internal static VirginiaTopic VALTSUB;
-		internal static VirginiaTopic REALESTATEINVEST;
-		internal static VirginiaTopic WORKWAGEADJ;
-		internal static VirginiaTopic VA_FEDERALPARTNRINCADD;
-		internal static VirginiaTopic BANKFR;
-		internal static VirginiaTopic VENTURECAPITAL;
-		internal static VirginiaTopic VA_FEDERALPARTNRINCSUB;
-		internal static VirginiaTopic PTETAXADDBACK;
-		internal static VirginiaTopic VA_BUSINTDEDRECOVERY;
-		internal static VirginiaTopic VA_BUSINTDEDUCT;
-		internal static VirginiaTopic VA_FEDSTATEEMP;
-		internal static VirginiaTopic FIRSTTIMEHOMEBUYER;
-		internal static VirginiaTopic CHARITY;
-		internal static VirginiaTopic VA_STUDENTLOANDISCHARGE;
-		internal static VirginiaTopic VA_ENERGYTAX;
-		internal static VirginiaTopic VA_HISTORICREHABSUB;
-		internal static VirginiaTopic VA_LOTTERYPRIZES;
-		internal static VirginiaTopic VA_FOODDONATE;
-		internal static VirginiaTopic VA_LANDTRANSFER;
-		internal static VirginiaTopic VA_TOBACCO;
-		internal static VirginiaTopic VA_HOLOCAUSTVICTIMS;
-		internal static VirginiaTopic VA_EMINENTDOMAIN;
-		internal static VirginiaTopic VA_OTHERADDS;
-		internal static VirginiaTopic VA_OTHERSUBS;
-		internal static VirginiaTopic VA_OTHERCONFORMADDS;
-		internal static VirginiaTopic VA_OTHERCONFORMSUBS;
-		internal static VirginiaTopic VA_OTHERDEDS;
-		internal static VirginiaTopic RESOSTCGATEWAY;
-		internal static VirginiaTopic LOWINCOMECR;
-		internal static VirginiaTopic VA_LIVABLEHOME;
-		internal static VirginiaTopic VA_NEIGHBORHOOD;
-		internal static VirginiaTopic FORRET;
-		internal static VirginiaTopic VA_BIODIESEL;
-		internal static VirginiaTopic VA_EMISSIONS;
-		internal static VirginiaTopic VA_MOTOROIL;
-		internal static VirginiaTopic VA_WORKERTRAINING;
-		internal static VirginiaTopic VA_COALFIELD;
-		internal static VirginiaTopic VA_GREENJOBS;
-		internal static VirginiaTopic MAJORBUS;
-		internal static VirginiaTopic RDCREDIT;
-		internal static VirginiaTopic VA_ENTZONE;
-		internal static VirginiaTopic VA_PORTVOLUME;
-		internal static VirginiaTopic VA_INTERTRADE;
-		internal static VirginiaTopic VA_BARGERAIL;
-		internal static VirginiaTopic VA_MOTIONPICTURE;
-		internal static VirginiaTopic PASSTHRU;
-		internal static VirginiaTopic RECYCLEMATERIALS;
-		internal static VirginiaTopic SUBDEB;
-		internal static VirginiaTopic VA_FOODCROP;
-		internal static VirginiaTopic VA_CONSERVATIONTILLAGE;
-		internal static VirginiaTopic VA_TILLAGEEQUIP;
-		internal static VirginiaTopic VA_FERTPEST;
-		internal static VirginiaTopic AGBESTMGMT;
-		internal static VirginiaTopic WINOCREDIT;
-		internal static VirginiaTopic VA_COMMUNITY;
-		internal static VirginiaTopic VA_FIREARM;
-		internal static VirginiaTopic VA_HARDWOOD;
-		internal static VirginiaTopic VA_HISTORICREHABCR;
-		internal static VirginiaTopic VA_HOUSING;
-		internal static VirginiaTopic VA_LANDPRESERVATION;
-		internal static VirginiaTopic VA_RIPARCRED;
-		internal static VirginiaTopic VA_TRUSTBENEFICIARY;
-		internal static VirginiaTopic EISCHOLAR;
-		internal static VirginiaTopic TAXPAYMENTS;
-		internal static VirginiaTopic USETAX;
-		internal static VirginiaTopic COLLEGESAVINGSDIRECTDEPOSIT;
-		internal static VirginiaTopic VOLCONTRIBS_LTOFF;
-		internal static VirginiaTopic WITHHOLDINGADJUSTMENT_LTOFF;
-		internal static VirginiaTopic UNDERPAY_LTOFF;
-		internal static VirginiaTopic ESTIMATEDTAX_NNH;
-		internal static VirginiaTopic HCCCONTACTINFORMATION;
-		internal static VirginiaTopic DECEASED_LTOFF;
-		internal static VirginiaTopic VA_IDPIN;
-		internal static VirginiaTopic BOX1099G;
-		internal static VirginiaTopic EXT_REGULAR;
-		internal static VirginiaTopic OTHERAMENDED;
-		internal static VirginiaTopic PDFATTACH_LTOFF;
-		internal static VirginiaTopic BOTTOMLINERECAP;
+		internal static VirginiaTopic TOPIC_GENERALINFO;
+		internal static VirginiaTopic TOPIC_AGEDEDT_LTOFF;
+		internal static VirginiaTopic TOPIC_DEPCARE;
+		internal static VirginiaTopic TOPIC_FOSTERCARE;
+		internal static VirginiaTopic TOPIC_COLLEGE529;
+		internal static VirginiaTopic TOPIC_VCSPDIST;
+		internal static VirginiaTopic TOPIC_VA_PUBSCHOOL;
+		internal static VirginiaTopic TOPIC_EDUCATOREXP;
+		internal static VirginiaTopic TOPIC_VA_TEACHER;
+		internal static VirginiaTopic TOPIC_MILBENSUB;
+		internal static VirginiaTopic TOPIC_NTNGUARD;
+		internal static VirginiaTopic TOPIC_WAR;
+		internal static VirginiaTopic TOPIC_MEDALHONOR;
+		internal static VirginiaTopic TOPIC_VA_RETIREMENTINCADJ;
+		internal static VirginiaTopic TOPIC_VA_DEATHBENEFIT;
+		internal static VirginiaTopic TOPIC_LUMPSUM;
+		internal static VirginiaTopic TOPIC_RRBDEDUCTION;
+		internal static VirginiaTopic TOPIC_FUNERAL;
+		internal static VirginiaTopic TOPIC_VA_BONEMARROW;
+		internal static VirginiaTopic TOPIC_LTCARECRDED;
+		internal static VirginiaTopic TOPIC_DISABILITY;
+		internal static VirginiaTopic TOPIC_DONOR;
+		internal static VirginiaTopic TOPIC_VA_EXEMPTUSBONDINCOME;
+		internal static VirginiaTopic TOPIC_VA_GAINBONDS;
+		internal static VirginiaTopic TOPIC_ABLE;
+		internal static VirginiaTopic TOPIC_DEALER;
+		internal static VirginiaTopic TOPIC_ACCDISTRB;
+		internal static VirginiaTopic TOPIC_VALTSUB;
+		internal static VirginiaTopic TOPIC_REALESTATEINVEST;
+		internal static VirginiaTopic TOPIC_WORKWAGEADJ;
+		internal static VirginiaTopic TOPIC_VA_FEDERALPARTNRINCADD;
+		internal static VirginiaTopic TOPIC_BANKFR;
+		internal static VirginiaTopic TOPIC_VENTURECAPITAL;
+		internal static VirginiaTopic TOPIC_VA_FEDERALPARTNRINCSUB;
+		internal static VirginiaTopic TOPIC_PTETAXADDBACK;
+		internal static VirginiaTopic TOPIC_VA_BUSINTDEDRECOVERY;
+		internal static VirginiaTopic TOPIC_VA_BUSINTDEDUCT;
+		internal static VirginiaTopic TOPIC_VA_FEDSTATEEMP;
+		internal static VirginiaTopic TOPIC_FIRSTTIMEHOMEBUYER;
+		internal static VirginiaTopic TOPIC_CHARITY;
+		internal static VirginiaTopic TOPIC_VA_STUDENTLOANDISCHARGE;
+		internal static VirginiaTopic TOPIC_VA_ENERGYTAX;
+		internal static VirginiaTopic TOPIC_VA_HISTORICREHABSUB;
+		internal static VirginiaTopic TOPIC_VA_LOTTERYPRIZES;
+		internal static VirginiaTopic TOPIC_VA_FOODDONATE;
+		internal static VirginiaTopic TOPIC_VA_LANDTRANSFER;
+		internal static VirginiaTopic TOPIC_VA_TOBACCO;
+		internal static VirginiaTopic TOPIC_VA_HOLOCAUSTVICTIMS;
+		internal static VirginiaTopic TOPIC_VA_EMINENTDOMAIN;
+		internal static VirginiaTopic TOPIC_VA_OTHERADDS;
+		internal static VirginiaTopic TOPIC_VA_OTHERSUBS;
+		internal static VirginiaTopic TOPIC_VA_OTHERCONFORMADDS;
+		internal static VirginiaTopic TOPIC_VA_OTHERCONFORMSUBS;
+		internal static VirginiaTopic TOPIC_VA_OTHERDEDS;
+		internal static VirginiaTopic TOPIC_RESOSTCGATEWAY;
+		internal static VirginiaTopic TOPIC_LOWINCOMECR;
+		internal static VirginiaTopic TOPIC_VA_LIVABLEHOME;
+		internal static VirginiaTopic TOPIC_VA_NEIGHBORHOOD;
+		internal static VirginiaTopic TOPIC_FORRET;
+		internal static VirginiaTopic TOPIC_VA_BIODIESEL;
+		internal static VirginiaTopic TOPIC_VA_EMISSIONS;
+		internal static VirginiaTopic TOPIC_VA_MOTOROIL;
+		internal static VirginiaTopic TOPIC_VA_WORKERTRAINING;
+		internal static VirginiaTopic TOPIC_VA_COALFIELD;
+		internal static VirginiaTopic TOPIC_VA_GREENJOBS;
+		internal static VirginiaTopic TOPIC_MAJORBUS;
+		internal static VirginiaTopic TOPIC_RDCREDIT;
+		internal static VirginiaTopic TOPIC_VA_ENTZONE;
+		internal static VirginiaTopic TOPIC_VA_PORTVOLUME;
+		internal static VirginiaTopic TOPIC_VA_INTERTRADE;
+		internal static VirginiaTopic TOPIC_VA_BARGERAIL;
+		internal static VirginiaTopic TOPIC_VA_MOTIONPICTURE;
+		internal static VirginiaTopic TOPIC_PASSTHRU;
+		internal static VirginiaTopic TOPIC_RECYCLEMATERIALS;
+		internal static VirginiaTopic TOPIC_SUBDEB;
+		internal static VirginiaTopic TOPIC_VA_FOODCROP;
+		internal static VirginiaTopic TOPIC_VA_CONSERVATIONTILLAGE;
+		internal static VirginiaTopic TOPIC_VA_TILLAGEEQUIP;
+		internal static VirginiaTopic TOPIC_VA_FERTPEST;
+		internal static VirginiaTopic TOPIC_AGBESTMGMT;
+		internal static VirginiaTopic TOPIC_WINOCREDIT;
+		internal static VirginiaTopic TOPIC_VA_COMMUNITY;
+		internal static VirginiaTopic TOPIC_VA_FIREARM;
+		internal static VirginiaTopic TOPIC_VA_HARDWOOD;
+		internal static VirginiaTopic TOPIC_VA_HISTORICREHABCR;
+		internal static VirginiaTopic TOPIC_VA_HOUSING;
+		internal static VirginiaTopic TOPIC_VA_LANDPRESERVATION;
+		internal static VirginiaTopic TOPIC_VA_RIPARCRED;
+		internal static VirginiaTopic TOPIC_VA_TRUSTBENEFICIARY;
+		internal static VirginiaTopic TOPIC_EISCHOLAR;
+		internal static VirginiaTopic TOPIC_TAXPAYMENTS;
+		internal static VirginiaTopic TOPIC_USETAX;
+		internal static VirginiaTopic TOPIC_COLLEGESAVINGSDIRECTDEPOSIT;
+		internal static VirginiaTopic TOPIC_VOLCONTRIBS_LTOFF;
+		internal static VirginiaTopic TOPIC_WITHHOLDINGADJUSTMENT_LTOFF;
+		internal static VirginiaTopic TOPIC_UNDERPAY_LTOFF;
+		internal static VirginiaTopic TOPIC_ESTIMATEDTAX_NNH;
+		internal static VirginiaTopic TOPIC_HCCCONTACTINFORMATION;
+		internal static VirginiaTopic TOPIC_DECEASED_LTOFF;
+		internal static VirginiaTopic TOPIC_VA_IDPIN;
+		internal static VirginiaTopic TOPIC_BOX1099G;
+		internal static VirginiaTopic TOPIC_EXT_REGULAR;
+		internal static VirginiaTopic TOPIC_OTHERAMENDED;
+		internal static VirginiaTopic TOPIC_PDFATTACH_LTOFF;
+		internal static VirginiaTopic TOPIC_BOTTOMLINERECAP;
 
-		private static VirginiaTopic[] allValues;
+		private static VirginiaTopic[] VALUES;
 
 		public abstract global::com.intuit.tax.taxdev.landingtable.starter.core.model.TopicContainer info(global::com.intuit.lorlaro.interview.topic.TopicContext context);
 
@@ -128,26 +128,26 @@ namespace com.intuit.dalvevik.fuego.topic.va_landingtables.model
 		{
 			return new VirginiaTopic[]
 			{
-				GENERALINFO, AGEDEDT_LTOFF, DEPCARE, FOSTERCARE, COLLEGE529, VCSPDIST, VA_PUBSCHOOL, EDUCATOREXP,
-				VA_TEACHER, MILBENSUB, NTNGUARD, WAR, MEDALHONOR, VA_RETIREMENTINCADJ, VA_DEATHBENEFIT, LUMPSUM,
-				RRBDEDUCTION, FUNERAL, VA_BONEMARROW, LTCARECRDED, DISABILITY, DONOR, VA_EXEMPTUSBONDINCOME, VA_GAINBONDS,
-				ABLE, DEALER, ACCDISTRB, VALTSUB, REALESTATEINVEST, WORKWAGEADJ, VA_FEDERALPARTNRINCADD, BANKFR,
-				VENTURECAPITAL, VA_FEDERALPARTNRINCSUB, PTETAXADDBACK, VA_BUSINTDEDRECOVERY, VA_BUSINTDEDUCT, VA_FEDSTATEEMP, FIRSTTIMEHOMEBUYER, CHARITY,
-				VA_STUDENTLOANDISCHARGE, VA_ENERGYTAX, VA_HISTORICREHABSUB, VA_LOTTERYPRIZES, VA_FOODDONATE, VA_LANDTRANSFER, VA_TOBACCO, VA_HOLOCAUSTVICTIMS,
-				VA_EMINENTDOMAIN, VA_OTHERADDS, VA_OTHERSUBS, VA_OTHERCONFORMADDS, VA_OTHERCONFORMSUBS, VA_OTHERDEDS, RESOSTCGATEWAY, LOWINCOMECR,
-				VA_LIVABLEHOME, VA_NEIGHBORHOOD, FORRET, VA_BIODIESEL, VA_EMISSIONS, VA_MOTOROIL, VA_WORKERTRAINING, VA_COALFIELD,
-				VA_GREENJOBS, MAJORBUS, RDCREDIT, VA_ENTZONE, VA_PORTVOLUME, VA_INTERTRADE, VA_BARGERAIL, VA_MOTIONPICTURE,
-				PASSTHRU, RECYCLEMATERIALS, SUBDEB, VA_FOODCROP, VA_CONSERVATIONTILLAGE, VA_TILLAGEEQUIP, VA_FERTPEST, AGBESTMGMT,
-				WINOCREDIT, VA_COMMUNITY, VA_FIREARM, VA_HARDWOOD, VA_HISTORICREHABCR, VA_HOUSING, VA_LANDPRESERVATION, VA_RIPARCRED,
-				VA_TRUSTBENEFICIARY, EISCHOLAR, TAXPAYMENTS, USETAX, COLLEGESAVINGSDIRECTDEPOSIT, VOLCONTRIBS_LTOFF, WITHHOLDINGADJUSTMENT_LTOFF, UNDERPAY_LTOFF,
-				ESTIMATEDTAX_NNH, HCCCONTACTINFORMATION, DECEASED_LTOFF, VA_IDPIN, BOX1099G, EXT_REGULAR, OTHERAMENDED, PDFATTACH_LTOFF,
-				BOTTOMLINERECAP
+				TOPIC_GENERALINFO, TOPIC_AGEDEDT_LTOFF, TOPIC_DEPCARE, TOPIC_FOSTERCARE, TOPIC_COLLEGE529, TOPIC_VCSPDIST, TOPIC_VA_PUBSCHOOL, TOPIC_EDUCATOREXP,
+				TOPIC_VA_TEACHER, TOPIC_MILBENSUB, TOPIC_NTNGUARD, TOPIC_WAR, TOPIC_MEDALHONOR, TOPIC_VA_RETIREMENTINCADJ, TOPIC_VA_DEATHBENEFIT, TOPIC_LUMPSUM,
+				TOPIC_RRBDEDUCTION, TOPIC_FUNERAL, TOPIC_VA_BONEMARROW, TOPIC_LTCARECRDED, TOPIC_DISABILITY, TOPIC_DONOR, TOPIC_VA_EXEMPTUSBONDINCOME, TOPIC_VA_GAINBONDS,
+				TOPIC_ABLE, TOPIC_DEALER, TOPIC_ACCDISTRB, TOPIC_VALTSUB, TOPIC_REALESTATEINVEST, TOPIC_WORKWAGEADJ, TOPIC_VA_FEDERALPARTNRINCADD, TOPIC_BANKFR,
+				TOPIC_VENTURECAPITAL, TOPIC_VA_FEDERALPARTNRINCSUB, TOPIC_PTETAXADDBACK, TOPIC_VA_BUSINTDEDRECOVERY, TOPIC_VA_BUSINTDEDUCT, TOPIC_VA_FEDSTATEEMP, TOPIC_FIRSTTIMEHOMEBUYER, TOPIC_CHARITY,
+				TOPIC_VA_STUDENTLOANDISCHARGE, TOPIC_VA_ENERGYTAX, TOPIC_VA_HISTORICREHABSUB, TOPIC_VA_LOTTERYPRIZES, TOPIC_VA_FOODDONATE, TOPIC_VA_LANDTRANSFER, TOPIC_VA_TOBACCO, TOPIC_VA_HOLOCAUSTVICTIMS,
+				TOPIC_VA_EMINENTDOMAIN, TOPIC_VA_OTHERADDS, TOPIC_VA_OTHERSUBS, TOPIC_VA_OTHERCONFORMADDS, TOPIC_VA_OTHERCONFORMSUBS, TOPIC_VA_OTHERDEDS, TOPIC_RESOSTCGATEWAY, TOPIC_LOWINCOMECR,
+				TOPIC_VA_LIVABLEHOME, TOPIC_VA_NEIGHBORHOOD, TOPIC_FORRET, TOPIC_VA_BIODIESEL, TOPIC_VA_EMISSIONS, TOPIC_VA_MOTOROIL, TOPIC_VA_WORKERTRAINING, TOPIC_VA_COALFIELD,
+				TOPIC_VA_GREENJOBS, TOPIC_MAJORBUS, TOPIC_RDCREDIT, TOPIC_VA_ENTZONE, TOPIC_VA_PORTVOLUME, TOPIC_VA_INTERTRADE, TOPIC_VA_BARGERAIL, TOPIC_VA_MOTIONPICTURE,
+				TOPIC_PASSTHRU, TOPIC_RECYCLEMATERIALS, TOPIC_SUBDEB, TOPIC_VA_FOODCROP, TOPIC_VA_CONSERVATIONTILLAGE, TOPIC_VA_TILLAGEEQUIP, TOPIC_VA_FERTPEST, TOPIC_AGBESTMGMT,
+				TOPIC_WINOCREDIT, TOPIC_VA_COMMUNITY, TOPIC_VA_FIREARM, TOPIC_VA_HARDWOOD, TOPIC_VA_HISTORICREHABCR, TOPIC_VA_HOUSING, TOPIC_VA_LANDPRESERVATION, TOPIC_VA_RIPARCRED,
+				TOPIC_VA_TRUSTBENEFICIARY, TOPIC_EISCHOLAR, TOPIC_TAXPAYMENTS, TOPIC_USETAX, TOPIC_COLLEGESAVINGSDIRECTDEPOSIT, TOPIC_VOLCONTRIBS_LTOFF, TOPIC_WITHHOLDINGADJUSTMENT_LTOFF, TOPIC_UNDERPAY_LTOFF,
+				TOPIC_ESTIMATEDTAX_NNH, TOPIC_HCCCONTACTINFORMATION, TOPIC_DECEASED_LTOFF, TOPIC_VA_IDPIN, TOPIC_BOX1099G, TOPIC_EXT_REGULAR, TOPIC_OTHERAMENDED, TOPIC_PDFATTACH_LTOFF,
+				TOPIC_BOTTOMLINERECAP
 			};
 		}
 
 		public static VirginiaTopic[] values()
 		{
-			return (VirginiaTopic[])allValues.Clone();
+			return (VirginiaTopic[])VALUES.Clone();
 		}
 
 		public static VirginiaTopic valueOf(global::System.String value)

@@ -99,5 +99,14 @@ public abstract partial class WashingtonLandingTable : global::java.lang.Enum, g
         {
 			global::System.GC.KeepAlive(this);
         }
+
+        public override global::com.intuit.tax.taxdev.landingtable.starter.core.model.LandingTableContainer info(global::com.intuit.lorlaro.interview.topic.TopicContext topicContext)
+        {
+            global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(topicContext, "topicContext");
+            global::java.util.ArrayList sectionContainers = new global::java.util.ArrayList();
+            foreach (WashingtonSection section in WashingtonSection.values())
+                sectionContainers.add(section.info(topicContext));
+            return new global::com.intuit.tax.taxdev.landingtable.starter.core.model.LandingTableContainer("I", (string)null, sectionContainers, global::kotlin.collections.CollectionsKt.emptyList());
+        }
     }
 }

@@ -91,5 +91,13 @@ public abstract partial class WashingtonSection : global::java.lang.Enum, global
         {
 			global::System.GC.KeepAlive(this);
         }
+
+        public override global::com.intuit.tax.taxdev.landingtable.starter.core.model.SectionContainer info(global::com.intuit.lorlaro.interview.topic.TopicContext topicContext)
+        {
+            global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(topicContext, "topicContext");
+            global::java.util.ArrayList topicContainers = new global::java.util.ArrayList();
+            topicContainers.add(WashingtonTopic.WA_WFTC.info(topicContext));
+            return new global::com.intuit.tax.taxdev.landingtable.starter.core.model.SectionContainer("CREDITS_AND_TAXES", (string)null, topicContainers);
+        }
     }
 }

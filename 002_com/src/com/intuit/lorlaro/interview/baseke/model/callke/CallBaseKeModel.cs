@@ -10,7 +10,6 @@ using com.intuit.lorlaro.interview.baseke.model.callke;
 using com.intuit.lorlaro.interview.model;
 using com.intuit.lorlaro.navalgorithm.provider;
 using com.intuit.lorlaro.testframework;
-using java.beans;
 using java.lang;
 using java.util;
 using java.util.function;

@@ -7,9 +7,7 @@ using javax.annotation;
 using com.intuit.lorlaro.fuego.model;
 using com.intuit.lorlaro.interview.mapper;
 using com.intuit.lorlaro.interview.topic;
-using com.intuit.lorlaro.models.data;
 using com.intuit.lorlaro.models.interfaces;
-using com.intuit.lorlaro.models.request_info;
 using com.intuit.lorlaro.navalgorithm;
 using org.springframework.web.reactive.function.client;
 

@@ -1,10 +1,10 @@
 namespace com.intuit.lorlaro.interview.model.navigation.actionhandler
 {
+using TransactionContext = com.intuit.lorlaro.models.interfaces.TransactionContext;
     #region Imports
     using com.fasterxml.jackson.databind;
 
     using com.intuit.lorlaro.fuego.model;
-    using com.intuit.lorlaro.interview.annotations;
     using com.intuit.lorlaro.interview.model;
     using com.intuit.lorlaro.interview.topic;
     using com.intuit.lorlaro.interview.util;

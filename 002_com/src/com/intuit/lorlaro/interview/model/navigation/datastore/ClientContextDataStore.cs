@@ -2,7 +2,7 @@ namespace com.intuit.lorlaro.interview.model.navigation.datastore
 {
 	using DataStore = com.intuit.lorlaro.navalgorithm.DataStore;
 
-	public class ClientContextDataStore : object, DataStore
+	public partial class ClientContextDataStore : object, DataStore
 	{
 
 		private ClientContext clientContext;

@@ -9,7 +9,7 @@ namespace com.intuit.lorlaro.interview.model.navigation.datastore {
 /// Data store that reads and writes string values by path inside the session's topic node, so every
 /// key resolves relative to that node.
 /// </summary>
-public class ScratchDataStore : java.lang.Object, com.intuit.lorlaro.navalgorithm.DataStore {
+public partial class ScratchDataStore : java.lang.Object, com.intuit.lorlaro.navalgorithm.DataStore {
 
 	private UeData ueData;
 
@@ -44,7 +44,7 @@ public class ScratchDataStore : java.lang.Object, com.intuit.lorlaro.navalgorith
 /// Data store that turns each apply call into a call on the current topic's controller, using the
 /// key as the method name.
 /// </summary>
-public class ControlLogicDataStore : java.lang.Object, com.intuit.lorlaro.navalgorithm.DataStore {
+public partial class ControlLogicDataStore : java.lang.Object, com.intuit.lorlaro.navalgorithm.DataStore {
 
 	private com.intuit.lorlaro.navalgorithm.DataStoreProvider dataStoreProvider;
 

@@ -11,7 +11,7 @@ namespace com.intuit.lorlaro.interview.model.navigation.datastore
 	/// Exposes feature flags as a lookup store; values come from the supplied BiFunction together
 	/// with the transaction context.
 	/// </summary>
-	public class FeatureFlagDataStore : Object, DataStore
+	public partial class FeatureFlagDataStore : Object, DataStore
 	{
 		private TransactionContext txContext;
 		private BiFunction function;

@@ -12,7 +12,7 @@ using java.util.function;
 namespace com.intuit.lorlaro.interview.model.navigation.datastore
 {
 using com.intuit.lorlaro.util;
-	public class FullModelDataStore : Object, DataStore
+	public partial class FullModelDataStore : Object, DataStore
 	{
 		
 		[LineNumberTable(new byte[]

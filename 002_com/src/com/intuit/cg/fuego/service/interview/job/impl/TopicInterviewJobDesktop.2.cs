@@ -26,31 +26,8 @@ using reactor.core.publisher;
 #nullable disable
 namespace com.intuit.cg.fuego.service.interview.job.impl
 {
-  public partial class TopicInterviewJobDesktop : object, InterviewJob
+  public partial class TopicInterviewJobDesktop : java.lang.Object, InterviewJob
   {
-    private static Logger log;
-    public const string IRS_RETURN_TYPE = "IRS1040";
-    public const string INIT_TOPIC_OUTCOME = "initTopic";
-    private const string CUSTOM_DATA_STORE_FEATURE_FLAG = "FEATURE_FLAG_READ";
-    private const string CHECK_TOPIC_STATUS = "checkTopicStatus";
-    private com.intuit.cg.fuego.service.interview.config.ApplicationSettings applicationSettings;
-    private com.intuit.cg.fuego.service.interview.config.FeatureProperties featureProperties;
-    private com.intuit.cg.fuego.service.interview.config.TaskTimeoutProperties taskTimeoutProperties;
-    private bool navLogDebug;
-    private bool frfCacheEnabled;
-    private WebClient webClient;
-    private Supplier uuidProviderSupplier;
-    private TopicConfig topicConfig;
-    private DataSaveProperties dataSaveProperties;
-    private TkeServiceBusClient tkeServiceBusClient;
-    private DesktopUeDataClient desktopUeDataClient;
-    private bool supportingDetailsFunctionalityEnabled;
-    private WebClientServiceConfig tkeServiceConfig;
-    private ApplicationInitProperties applicationInitProperties;
-    private Cache topicCache;
-    private static Set codelessTopicList;
-    private ServiceConfigModel serviceConfigModel;
-    private TranslationServiceClient translationClient;
 
     public TopicInterviewJobDesktop(
       bool frfCacheEnabled,
@@ -93,11 +70,6 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
       this.translationClient = applicationInitProperties.getTranslationClient();
     }
 
-    /// <summary>
-    /// The returned function is bound to this instance and uses its clients and settings.
-    /// </summary>
-    public Function runV3Tasks() => (Function) new TopicInterviewJobDesktop.RunV3TasksLambda0(this);
-
     public virtual Mono produceInterviewContent(RequestInfo requestInfo, Function function)
     {
       if (requestInfo == null)
@@ -108,17 +80,12 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
       {
         // Mono.defer runs the pipeline once per subscription. The catch turns an exception thrown
         // while the chain is assembled into an error signal instead of a thrown exception.
-        return Mono.defer((Supplier) new TopicInterviewJobDesktop.ProduceInterviewContentLambda0(requestInfo)).map((Function) new TopicInterviewJobDesktop.ProduceInterviewContentLambda1()).doOnNext((Consumer) new TopicInterviewJobDesktop.ProduceInterviewContentLambda2(requestInfo)).map((Function) new TopicInterviewJobDesktop.ProduceInterviewContentLambda3(this)).flatMap((Function) new TopicInterviewJobDesktop.ProduceInterviewContentLambda4(this)).doOnNext((Consumer) new TopicInterviewJobDesktop.ProduceInterviewContentLambda5()).doOnNext((Consumer) new TopicInterviewJobDesktop.ProduceInterviewContentLambda6()).flatMap((Function) new TopicInterviewJobDesktop.ProduceInterviewContentLambda7(this, requestInfo, function)).flatMap((Function) new TopicInterviewJobDesktop.ProduceInterviewContentLambda8(this, requestInfo, function)).flatMap((Function) new TopicInterviewJobDesktop.ProduceInterviewContentLambda9(this, requestInfo, function)).flatMap((Function) new TopicInterviewJobDesktop.ProduceInterviewContentLambda10(this)).flatMap((Function) new TopicInterviewJobDesktop.ProduceInterviewContentLambda11());
+        return Mono.defer((Supplier) new TopicInterviewJobDesktop.JustRequestInfoSupplier(requestInfo)).map((Function) new TopicInterviewJobDesktop.NewJobDataFunction()).doOnNext((Consumer) new TopicInterviewJobDesktop.ApplyTopicIdConsumer(requestInfo)).map((Function) new TopicInterviewJobDesktop.InitializeTopicControllersFunction(this)).flatMap((Function) new TopicInterviewJobDesktop.MaybeLoadUeDataFunction(this)).doOnNext((Consumer) new TopicInterviewJobDesktop.OverrideTopicConsumer()).doOnNext((Consumer) new TopicInterviewJobDesktop.DeriveDirectionConsumer()).flatMap((Function) new TopicInterviewJobDesktop.AdjustSubTopicsFunction(this, requestInfo, function)).flatMap((Function) new TopicInterviewJobDesktop.MaybeInitializeAndRunFunction(this, requestInfo, function)).flatMap((Function) new TopicInterviewJobDesktop.HandleSubTopicFunction(this, requestInfo, function)).flatMap((Function) new TopicInterviewJobDesktop.MaybeSaveUeDataFunction(this)).flatMap((Function) new TopicInterviewJobDesktop.InterviewResponseFunction());
       }
       catch (Exception exception)
       {
         return Mono.error(exception);
       }
-    }
-
-    internal virtual ServiceConfigModel initializeServiceConfigModel()
-    {
-      return ImmutableServiceConfigModel.builder().build();
     }
 
     internal virtual Mono initializeAndRunTasks(
@@ -132,7 +99,7 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
         throw new NullPointerException("requestInfo is marked non-null but is null");
       if (function == null)
         throw new NullPointerException("function is marked non-null but is null");
-      return Mono.defer((Supplier) new TopicInterviewJobDesktop.InitializeAndRunTasksLambda0(jobData)).map((Function) new TopicInterviewJobDesktop.InitializeAndRunTasksLambda1(this)).map((Function) new TopicInterviewJobDesktop.InitializeAndRunTasksLambda2(this, jobData)).flatMap((Function) new TopicInterviewJobDesktop.InitializeAndRunTasksLambda3(this, function));
+      return Mono.defer((Supplier) new TopicInterviewJobDesktop.DeferJobDataSupplier(jobData)).map((Function) new TopicInterviewJobDesktop.TopicControllersFunction(this)).map((Function) new TopicInterviewJobDesktop.WithTopicControllersFunction(this, jobData)).flatMap((Function) new TopicInterviewJobDesktop.InterviewTasksFunction(this, function));
     }
 
     private Mono handleCallTopic(
@@ -152,7 +119,7 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
       List flows = (List) nextEntry.args().get((object) "flows");
       // The topic id argument is resolved through the data store provider. An unresolvable value
       // throws here, and an empty result is rejected just below.
-      string topicId = (string) jobData.getNavAlgorithm().getDataStoreProvider().resolveValue((string) nextEntry.args().get((object) "topicId")).orElseThrow((Supplier) new TopicInterviewJobDesktop.HandleCallTopicLambda0());
+      string topicId = (string) jobData.getNavAlgorithm().getDataStoreProvider().resolveValue((string) nextEntry.args().get((object) "topicId")).orElseThrow((Supplier) new TopicInterviewJobDesktop.MissingCallTopicIdSupplier());
       if (topicId.Length == 0)
         throw new IllegalArgumentException("topicId is empty and is required for CALL_TOPIC");
       // The user data is rebuilt for the called topic with default properties filled in before the
@@ -164,7 +131,7 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
       {
         if (!object.ReferenceEquals(flows.get(0), (object) null))
         {
-          string flowId = (string) jobData.getNavAlgorithm().getDataStoreProvider().resolveValue((string) flows.get(0)).orElseThrow((Supplier) new TopicInterviewJobDesktop.HandleCallTopicLambda1());
+          string flowId = (string) jobData.getNavAlgorithm().getDataStoreProvider().resolveValue((string) flows.get(0)).orElseThrow((Supplier) new TopicInterviewJobDesktop.MissingCallTopicFlowSupplier());
           ueData.setCurrentFlowId(flowId);
         }
         else
@@ -175,7 +142,7 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
       // The job's user data is replaced before the pipeline runs, so every later step sees the
       // called topic rather than the caller.
       jobData.setUeData(ueData);
-      return Mono.just((object) jobData).doOnNext((Consumer) new TopicInterviewJobDesktop.HandleCallTopicLambda2(this, requestInfo, function, topicId)).doOnNext((Consumer) new TopicInterviewJobDesktop.HandleCallTopicLambda3(topicId)).doOnNext((Consumer) new TopicInterviewJobDesktop.HandleCallTopicLambda4()).doOnNext((Consumer) new TopicInterviewJobDesktop.HandleCallTopicLambda5(topicId)).flatMap((Function) new TopicInterviewJobDesktop.HandleCallTopicLambda6(this, requestInfo, function)).doOnNext((Consumer) new TopicInterviewJobDesktop.HandleCallTopicLambda7(this, topicId)).flatMap((Function) new TopicInterviewJobDesktop.HandleCallTopicLambda8(this, requestInfo, function));
+      return Mono.just((object) jobData).doOnNext((Consumer) new TopicInterviewJobDesktop.SaveOnlyBeforeCallTopicConsumer(this, requestInfo, function, topicId)).doOnNext((Consumer) new TopicInterviewJobDesktop.PushCallTopicConsumer(topicId)).doOnNext((Consumer) new TopicInterviewJobDesktop.CallTopicDirectionConsumer()).doOnNext((Consumer) new TopicInterviewJobDesktop.LogCallTopicConsumer(topicId)).flatMap((Function) new TopicInterviewJobDesktop.RunCallTopicTasksFunction(this, requestInfo, function)).doOnNext((Consumer) new TopicInterviewJobDesktop.LogCallTopicUeDataSizeConsumer(this, topicId)).flatMap((Function) new TopicInterviewJobDesktop.HandleSubTopicAfterCallTopicFunction(this, requestInfo, function));
     }
 
     private Mono handleDoneWithTopicInSubflow(
@@ -189,7 +156,7 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
         throw new NullPointerException("requestInfo is marked non-null but is null");
       if (function == null)
         throw new NullPointerException("function is marked non-null but is null");
-      return Mono.just((object) jobData).doOnNext((Consumer) new TopicInterviewJobDesktop.HandleDoneWithTopicInSubflowLambda0(this, requestInfo, function)).doOnNext((Consumer) new TopicInterviewJobDesktop.HandleDoneWithTopicInSubflowLambda1()).doOnNext((Consumer) new TopicInterviewJobDesktop.HandleDoneWithTopicInSubflowLambda2()).flatMap((Function) new TopicInterviewJobDesktop.HandleDoneWithTopicInSubflowLambda3(this, requestInfo, function)).flatMap((Function) new TopicInterviewJobDesktop.HandleDoneWithTopicInSubflowLambda4(this, requestInfo, function));
+      return Mono.just((object) jobData).doOnNext((Consumer) new TopicInterviewJobDesktop.SaveOnlyBeforeNextReturnConsumer(this, requestInfo, function)).doOnNext((Consumer) new TopicInterviewJobDesktop.PopSubTopicConsumer()).doOnNext((Consumer) new TopicInterviewJobDesktop.NextDirectionConsumer()).flatMap((Function) new TopicInterviewJobDesktop.RunTasksAfterNextReturnFunction(this, requestInfo, function)).flatMap((Function) new TopicInterviewJobDesktop.HandleSubTopicAfterNextReturnFunction(this, requestInfo, function));
     }
 
     private Mono handleBackBeforeTopicInSubflow(
@@ -205,7 +172,7 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
         throw new NullPointerException("function is marked non-null but is null");
       // Going back shares its second step with finishing a topic in a sub-flow; the other steps
       // are specific to going back.
-      return Mono.just((object) jobData).doOnNext((Consumer) new TopicInterviewJobDesktop.HandleBackBeforeTopicInSubflowLambda0(this, requestInfo, function)).doOnNext((Consumer) new TopicInterviewJobDesktop.HandleDoneWithTopicInSubflowLambda1()).doOnNext((Consumer) new TopicInterviewJobDesktop.HandleBackBeforeTopicInSubflowLambda2()).flatMap((Function) new TopicInterviewJobDesktop.HandleBackBeforeTopicInSubflowLambda3(this, requestInfo, function)).flatMap((Function) new TopicInterviewJobDesktop.HandleBackBeforeTopicInSubflowLambda4(this, requestInfo, function));
+      return Mono.just((object) jobData).doOnNext((Consumer) new TopicInterviewJobDesktop.SaveOnlyBeforeBackReturnConsumer(this, requestInfo, function)).doOnNext((Consumer) new TopicInterviewJobDesktop.PopSubTopicConsumer()).doOnNext((Consumer) new TopicInterviewJobDesktop.BackDirectionConsumer()).flatMap((Function) new TopicInterviewJobDesktop.RunTasksAfterBackReturnFunction(this, requestInfo, function)).flatMap((Function) new TopicInterviewJobDesktop.HandleSubTopicAfterBackReturnFunction(this, requestInfo, function));
     }
 
     public virtual TopicController getTopicControllerFromCacheOrCreate(
@@ -243,35 +210,6 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
       throw new TopicNotFoundException(message, status);
     }
 
-    private void addTopicControllerToCache(
-      string key,
-      TopicController topicController,
-      TransactionContext transactionContext)
-    {
-      this.topicCache.put((object) key, (object) topicController);
-      // Every cache miss for a versioned topic produces one info-level log entry.
-      EventLogger.info(TopicInterviewJobDesktop.log, transactionContext, String.format("Added Topic version %s to Cache", new object[] { key }), new LogNameValuePair[0]);
-    }
-
-    internal virtual Mono runCommonTasks(JobData jobData)
-    {
-      this.initializeJobData(jobData);
-      // Job data is initialized synchronously before any task runs. The "initTopic" outcome picks
-      // a different second step, while both branches end with the same final step.
-      return "initTopic".Equals((object) jobData.getRequestInfo().getOutcome()) ? this.runInitialTasks(jobData).flatMap((Function) new TopicInterviewJobDesktop.RunCommonTasksLambda0(this)).flatMap((Function) new TopicInterviewJobDesktop.RunCommonTasksLambda1(this)) : this.runInitialTasks(jobData).flatMap((Function) new TopicInterviewJobDesktop.RunCommonTasksLambda2(this)).flatMap((Function) new TopicInterviewJobDesktop.RunCommonTasksLambda1(this));
-    }
-
-    private JobData populateUeData(JobData jobData, JsonNode ueDataNode)
-    {
-      UeData ueData = new UeData(ueDataNode, jobData.getRequestInfo().getTopicId(), jobData.getTopicController().getPrimaryReturnTypeForUeData());
-      // Obsolete nodes are removed before the config is pushed, so the user data handed to the job
-      // has neither the stale field logs nor an outdated config.
-      this.deleteObsoleteUeDataNodes(ueData.get());
-      this.pushConfigToUeData(ueData, jobData.getRequestInfo().getTransactionContext());
-      jobData.setUeData(ueData);
-      return jobData;
-    }
-
     internal virtual void deleteObsoleteUeDataNodes(JsonNode ueDataNode)
     {
       if (ueDataNode == null)
@@ -299,16 +237,6 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
       {
         EventLogger.error(TopicInterviewJobDesktop.log, transactionContext, "Error pushing config to ueData", exception, new LogNameValuePair[0]);
       }
-    }
-
-    private void initializeJobData(JobData jobData)
-    {
-      // Data from the request is used only when the job has none, so data already on the job is
-      // kept.
-      if (jobData.getData() == null)
-        jobData.setData(jobData.getRequestInfo().getData());
-      jobData.setJumpToBindingList(jobData.getTopicController().getJumpToBindingList());
-      jobData.setSubtopicId(jobData.getRequestInfo().getSubTopicId());
     }
   }
 }

@@ -227,12 +227,6 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private static reactor.core.publisher.Mono justRequestInfo(com.intuit.lorlaro.interview.model.RequestInfo requestInfo)
-        {
-            return reactor.core.publisher.Mono.just(requestInfo);
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private static void copyTopicId(com.intuit.lorlaro.interview.model.RequestInfo requestInfo, com.intuit.lorlaro.interview.model.JobData jobData)
         {
             // maybeInitializeAndRunTasks compares this copied id with the id held in UeData to
@@ -284,25 +278,6 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
         private reactor.core.publisher.Mono checkForSubTopicHandlingStep(com.intuit.lorlaro.interview.model.RequestInfo requestInfo, java.util.function.Function interviewTaskChain, com.intuit.lorlaro.interview.model.JobData jobData)
         {
             return checkForSubTopicHandling(jobData, requestInfo, interviewTaskChain);
-        }
-
-        [Signature("(Lcom/intuit/lorlaro/interview/model/JobData;)Lreactor/core/publisher/Mono<Lcom/intuit/lorlaro/interview/model/JobData;>;")]
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal virtual reactor.core.publisher.Mono maybeSaveUeData(com.intuit.lorlaro.interview.model.JobData jobData)
-        {
-            // The save runs as soon as this method is called, not when the returned Mono is
-            // subscribed, and its outcome does not change what is emitted.
-            desktopUeDataClient.saveUeData(com.intuit.lorlaro.util.DataUtils.toString(jobData.getUeData().get()));
-            return reactor.core.publisher.Mono.just(jobData);
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private static reactor.core.publisher.Mono toInterviewResponse(com.intuit.lorlaro.interview.model.JobData jobData)
-        {
-            com.fasterxml.jackson.databind.JsonNode jsonResponse = jobData.getJsonResponse();
-            // A null JSON response completes empty, so no InterviewResponse is emitted for this
-            // job.
-            return jsonResponse != null ? reactor.core.publisher.Mono.just(com.intuit.lorlaro.interview.job.ImmutableInterviewResponse.of(jsonResponse)) : reactor.core.publisher.Mono.empty();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -82,6 +82,15 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 
 		private TranslationServiceClient translationClient;
 
+		private static readonly ObjectMapper MAPPER = new ObjectMapper();
+
+		static TopicInterviewJobDesktop()
+		{
+			log = LoggerFactory.getLogger(ikvm.@internal.ClassLiteral<TopicInterviewJobDesktop>.Value);
+			// Topic versions whose controller is the plain configurable one, kept across jobs.
+			codelessTopicList = new HashSet();
+		}
+
 		public Function runV3Tasks()
 		{
 			return new RunV3TasksFunction(this);
@@ -1189,6 +1198,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 			{
 				this.job = job;
 			}
+
+			public object apply(object jobData)
+			{
+				return job.initializeTopicControllers((JobData) jobData);
+			}
 		}
 
 		private sealed partial class MaybeLoadUeDataFunction : Function
@@ -1239,6 +1253,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 				this.requestInfo = requestInfo;
 				this.requestTransform = requestTransform;
 			}
+
+			public object apply(object jobData)
+			{
+				return job.adjustSubTopics(requestInfo, requestTransform, (JobData) jobData);
+			}
 		}
 
 		private sealed partial class MaybeInitializeAndRunFunction : Function
@@ -1254,6 +1273,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 				this.requestInfo = requestInfo;
 				this.requestTransform = requestTransform;
 			}
+
+			public object apply(object jobData)
+			{
+				return job.maybeInitializeAndRun(requestInfo, requestTransform, (JobData) jobData);
+			}
 		}
 
 		private sealed partial class HandleSubTopicFunction : Function
@@ -1268,6 +1292,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 				this.job = job;
 				this.requestInfo = requestInfo;
 				this.requestTransform = requestTransform;
+			}
+
+			public object apply(object jobData)
+			{
+				return job.handleSubTopic(requestInfo, requestTransform, (JobData) jobData);
 			}
 		}
 
@@ -1317,6 +1346,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 			{
 				this.job = job;
 			}
+
+			public object apply(object jobData)
+			{
+				return job.topicControllersOf((JobData) jobData);
+			}
 		}
 
 		private sealed partial class WithTopicControllersFunction : Function
@@ -1329,6 +1363,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 				this.job = job;
 				this.jobData = jobData;
 			}
+
+			public object apply(object topicInitTuple)
+			{
+				return job.withTopicControllers(jobData, (Tuple2) topicInitTuple);
+			}
 		}
 
 		private sealed partial class InterviewTasksFunction : Function
@@ -1340,6 +1379,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 			{
 				this.job = job;
 				this.requestTransform = requestTransform;
+			}
+
+			public object apply(object jobData)
+			{
+				return job.interviewTasksOf(requestTransform, (JobData) jobData);
 			}
 		}
 
@@ -1368,6 +1412,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 				this.job = job;
 				this.requestTransform = requestTransform;
 			}
+
+			public object apply(object jobData)
+			{
+				return job.reloadedInterviewTasksOf(requestTransform, (JobData) jobData);
+			}
 		}
 
 		private sealed partial class SaveOnlyBeforeNextReturnConsumer : Consumer
@@ -1382,6 +1431,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 				this.job = job;
 				this.requestInfo = requestInfo;
 				this.requestTransform = requestTransform;
+			}
+
+			public void accept(object jobData)
+			{
+				job.saveOnlyBeforeNextReturn(requestInfo, requestTransform, (JobData) jobData);
 			}
 		}
 
@@ -1414,6 +1468,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 				this.requestInfo = requestInfo;
 				this.requestTransform = requestTransform;
 			}
+
+			public object apply(object jobData)
+			{
+				return job.runTasksAfterNextReturn(requestInfo, requestTransform, (JobData) jobData);
+			}
 		}
 
 		private sealed partial class HandleSubTopicAfterNextReturnFunction : Function
@@ -1429,6 +1488,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 				this.requestInfo = requestInfo;
 				this.requestTransform = requestTransform;
 			}
+
+			public object apply(object jobData)
+			{
+				return job.handleSubTopicAfterNextReturn(requestInfo, requestTransform, (JobData) jobData);
+			}
 		}
 
 		private sealed partial class SaveOnlyBeforeBackReturnConsumer : Consumer
@@ -1443,6 +1507,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 				this.job = job;
 				this.requestInfo = requestInfo;
 				this.requestTransform = requestTransform;
+			}
+
+			public void accept(object jobData)
+			{
+				job.saveOnlyBeforeBackReturn(requestInfo, requestTransform, (JobData) jobData);
 			}
 		}
 
@@ -1467,6 +1536,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 				this.requestInfo = requestInfo;
 				this.requestTransform = requestTransform;
 			}
+
+			public object apply(object jobData)
+			{
+				return job.runTasksAfterBackReturn(requestInfo, requestTransform, (JobData) jobData);
+			}
 		}
 
 		private sealed partial class HandleSubTopicAfterBackReturnFunction : Function
@@ -1481,6 +1555,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 				this.job = job;
 				this.requestInfo = requestInfo;
 				this.requestTransform = requestTransform;
+			}
+
+			public object apply(object jobData)
+			{
+				return job.handleSubTopicAfterBackReturn(requestInfo, requestTransform, (JobData) jobData);
 			}
 		}
 
@@ -1512,6 +1591,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 				this.job = job;
 				this.requestInfo = requestInfo;
 				this.requestTransform = requestTransform;
+			}
+
+			public object apply(object jobData)
+			{
+				return job.runTasksAfterRestart(requestInfo, requestTransform, (JobData) jobData);
 			}
 		}
 
@@ -1545,6 +1629,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 				this.requestInfo = requestInfo;
 				this.requestTransform = requestTransform;
 				this.callTopicId = callTopicId;
+			}
+
+			public void accept(object jobData)
+			{
+				job.saveOnlyBeforeCallTopic(requestInfo, requestTransform, callTopicId, (JobData) jobData);
 			}
 		}
 
@@ -1599,6 +1688,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 				this.requestInfo = requestInfo;
 				this.requestTransform = requestTransform;
 			}
+
+			public object apply(object jobData)
+			{
+				return job.runCallTopicTasks(requestInfo, requestTransform, (JobData) jobData);
+			}
 		}
 
 		private sealed partial class LogCallTopicUeDataSizeConsumer : Consumer
@@ -1610,6 +1704,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 			{
 				this.job = job;
 				this.callTopicId = callTopicId;
+			}
+
+			public void accept(object jobData)
+			{
+				job.logCallTopicUeDataSize(callTopicId, (JobData) jobData);
 			}
 		}
 
@@ -1625,6 +1724,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 				this.job = job;
 				this.requestInfo = requestInfo;
 				this.requestTransform = requestTransform;
+			}
+
+			public object apply(object jobData)
+			{
+				return job.handleSubTopicAfterCallTopic(requestInfo, requestTransform, (JobData) jobData);
 			}
 		}
 
@@ -1664,6 +1768,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 				this.requestInfo = requestInfo;
 				this.requestTransform = requestTransform;
 			}
+
+			public object apply(object jobData)
+			{
+				return job.runDataSaveOnlyTasks(requestInfo, requestTransform, (JobData) jobData);
+			}
 		}
 
 		private sealed partial class SubTopicStartDirectionConsumer : Consumer
@@ -1688,6 +1797,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 				this.jobData = jobData;
 				this.requestInfo = requestInfo;
 				this.requestTransform = requestTransform;
+			}
+
+			public object apply(object current)
+			{
+				return job.runSubTopicTasks(jobData, requestInfo, requestTransform, (JobData) current);
 			}
 		}
 
@@ -1727,6 +1841,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 				this.job = job;
 				this.requestInfo = requestInfo;
 				this.requestTransform = requestTransform;
+			}
+
+			public object apply(object jobData)
+			{
+				return job.runRestartTasks(requestInfo, requestTransform, (JobData) jobData);
 			}
 		}
 
@@ -1908,6 +2027,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 				this.job = job;
 				this.jobData = jobData;
 			}
+
+			public object apply(object fuegoData)
+			{
+				return job.runTransformFromApp(jobData, (FuegoData) fuegoData);
+			}
 		}
 
 		private sealed partial class UeDataFromFuegoDataConsumer : Consumer
@@ -1965,6 +2089,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 				this.job = job;
 				this.jobData = jobData;
 			}
+
+			public object apply(object tkeResponse)
+			{
+				return job.maybeRunTkeTaskFor(jobData, (Tuple2) tkeResponse);
+			}
 		}
 
 		private sealed partial class TkeStepFunction : Function
@@ -2004,6 +2133,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 				this.job = job;
 				this.jobData = jobData;
 			}
+
+			public object apply(object current)
+			{
+				return job.runTransformAfterTke(jobData, (JobData) current);
+			}
 		}
 
 		private sealed partial class TransformToAppFunction : Function
@@ -2015,6 +2149,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 			{
 				this.job = job;
 				this.jobData = jobData;
+			}
+
+			public object apply(object mefData)
+			{
+				return job.runTransformToApp(jobData, (MefData) mefData);
 			}
 		}
 
@@ -2078,6 +2217,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 				this.job = job;
 				this.jobData = jobData;
 			}
+
+			public object apply(object errorCheckModeAndUeData)
+			{
+				return job.runPriorityOrNavList(jobData, (Tuple2) errorCheckModeAndUeData);
+			}
 		}
 
 		private sealed partial class TkeRequestsFunction : Function
@@ -2102,6 +2246,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 				this.job = job;
 				this.jobData = jobData;
 			}
+
+			public object apply(object tkeResponse)
+			{
+				return job.runTkeTasksFor(jobData, (Tuple2) tkeResponse);
+			}
 		}
 
 		private sealed partial class ExtraFieldsConsumer : Consumer
@@ -2113,6 +2262,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 			{
 				this.job = job;
 				this.jobData = jobData;
+			}
+
+			public void accept(object current)
+			{
+				job.setExtraFieldsToFuegoData(jobData, (JobData) current);
 			}
 		}
 
@@ -2133,6 +2287,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 			{
 				this.job = job;
 				this.jobData = jobData;
+			}
+
+			public object apply(object current)
+			{
+				return job.runTopicCompleteness(jobData, (JobData) current);
 			}
 		}
 
@@ -2176,6 +2335,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 				this.job = job;
 				this.jobData = jobData;
 			}
+
+			public object apply(object completenessResults)
+			{
+				return job.runTransformAfterTkeAfterCompleteness(jobData, (Tuple3) completenessResults);
+			}
 		}
 
 		private sealed partial class SetMefDataConsumer : Consumer
@@ -2203,6 +2367,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 			{
 				this.job = job;
 				this.jobData = jobData;
+			}
+
+			public object apply(object mefData)
+			{
+				return job.determineNextField(jobData, (MefData) mefData);
 			}
 		}
 
@@ -2241,6 +2410,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 				this.job = job;
 				this.jobData = jobData;
 			}
+
+			public object apply(object contentAsset)
+			{
+				return job.runExplainableCalcs(jobData, (ContentAsset) contentAsset);
+			}
 		}
 
 		private sealed partial class ModifyContentFunction : Function
@@ -2265,6 +2439,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 				this.job = job;
 				this.jobData = jobData;
 			}
+
+			public object apply(object contentAsset)
+			{
+				return job.callErrorsAndWarnings(jobData, (ContentAsset) contentAsset);
+			}
 		}
 
 		private sealed partial class LocalizedStringsFunction : Function
@@ -2276,6 +2455,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 			{
 				this.job = job;
 				this.jobData = jobData;
+			}
+
+			public object apply(object current)
+			{
+				return job.runLocalizedStrings(jobData, (JobData) current);
 			}
 		}
 
@@ -2300,6 +2484,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 			{
 				this.job = job;
 				this.jobData = jobData;
+			}
+
+			public object apply(object ueData)
+			{
+				return job.runTransformToAppForUeData(jobData, (UeData) ueData);
 			}
 		}
 
@@ -2382,6 +2571,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 				this.job = job;
 				this.jobData = jobData;
 			}
+
+			public object apply(object errorCheckModeAndUeData)
+			{
+				return job.runSaveOnlyPriorityOrNavList(jobData, (Tuple2) errorCheckModeAndUeData);
+			}
 		}
 
 		private sealed partial class SaveOnlyTkeFunction : Function
@@ -2406,6 +2600,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 				this.job = job;
 				this.jobData = jobData;
 			}
+
+			public object apply(object current)
+			{
+				return job.runSaveOnlyTransformAfterTke(jobData, (JobData) current);
+			}
 		}
 
 		private sealed partial class SaveOnlyDetermineNextFieldFunction : Function
@@ -2417,6 +2616,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 			{
 				this.job = job;
 				this.jobData = jobData;
+			}
+
+			public object apply(object mefData)
+			{
+				return job.determineSaveOnlyNextField(jobData, (MefData) mefData);
 			}
 		}
 
@@ -2442,6 +2646,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 				this.job = job;
 				this.jobData = jobData;
 			}
+
+			public object apply(object contentAsset)
+			{
+				return job.callSaveOnlyErrorsAndWarnings(jobData, (ContentAsset) contentAsset);
+			}
 		}
 
 		private sealed partial class SaveOnlyLocalizedStringsFunction : Function
@@ -2454,6 +2663,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 				this.job = job;
 				this.jobData = jobData;
 			}
+
+			public object apply(object current)
+			{
+				return job.runSaveOnlyLocalizedStrings(jobData, (JobData) current);
+			}
 		}
 
 		private sealed partial class SaveOnlyTransformToAppFunction : Function
@@ -2465,6 +2679,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 			{
 				this.job = job;
 				this.jobData = jobData;
+			}
+
+			public object apply(object current)
+			{
+				return job.runSaveOnlyTransformToApp(jobData, (JobData) current);
 			}
 		}
 
@@ -2550,6 +2769,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 				this.job = job;
 				this.jobData = jobData;
 			}
+
+			public object apply(object fuegoData)
+			{
+				return job.buildInterviewResponse(jobData, (FuegoData) fuegoData);
+			}
 		}
 
 		private sealed partial class SetJsonResponseConsumer : Consumer
@@ -2592,6 +2816,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 				this.job = job;
 				this.jobData = jobData;
 			}
+
+			public object apply(object tkeResponse)
+			{
+				return job.runTopicStatusTke(jobData, (Tuple2) tkeResponse);
+			}
 		}
 
 		private sealed partial class DetermineTopicStatusFunction : Function
@@ -2603,6 +2832,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 			{
 				this.job = job;
 				this.jobData = jobData;
+			}
+
+			public object apply(object current)
+			{
+				return job.determineTopicStatus(jobData, (JobData) current);
 			}
 		}
 
@@ -2666,6 +2900,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 				this.tkeResponse = tkeResponse;
 				this.topicStatusDasTask = topicStatusDasTask;
 			}
+
+			public object apply(object callTopicId)
+			{
+				return job.callTopicStatusTke(jobData, tkeResponse, topicStatusDasTask, (string) callTopicId);
+			}
 		}
 
 		private sealed partial class SkipTopicStatusTkeSupplier : Supplier
@@ -2679,6 +2918,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 				this.job = job;
 				this.jobData = jobData;
 				this.topicStatusDasTask = topicStatusDasTask;
+			}
+
+			public object get()
+			{
+				return job.skipTopicStatusTke(jobData, topicStatusDasTask);
 			}
 		}
 
@@ -2855,6 +3099,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 			{
 				this.job = job;
 				this.jobData = jobData;
+			}
+
+			public object apply(object topicId)
+			{
+				return job.createTopicLoadContext(jobData, (TopicId) topicId);
 			}
 		}
 

@@ -117,7 +117,7 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.action
 				{
 					json = text5;
 					mapper_ = CustomObjectMapperKt.getMapper();
-					obj3 = mapper_.readValue(json, (TypeReference)(Object)(object)new TkeReadDataHandler.jgk());
+					obj3 = mapper_.readValue(json, (TypeReference)(Object)(object)new JsonNodeTypeReference());
 				}
 			}
 			JsonNode jsonNode = (JsonNode)obj3;

@@ -32,6 +32,11 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.model
             : this(false, false, false, 7, (global::kotlin.jvm.@internal.DefaultConstructorMarker)null)
         {
         }
+
+        public LandingTableConfig(bool ueDataCallEnabled, bool enableOnramp, bool enableOfframp, int mask, global::kotlin.jvm.@internal.DefaultConstructorMarker marker)
+            : this((mask & 1) == 0 && ueDataCallEnabled, (mask & 2) == 0 && enableOnramp, (mask & 4) == 0 && enableOfframp)
+        {
+        }
     }
 
     public class LandingTableFilter : global::java.lang.Object
@@ -101,12 +106,12 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.model
                 {
                     case 1:
                         {
-                            label = NlsKey.Companion.fill(NlsKey.FILTERS_LABEL, new string[] { identifier, tableType, this.getId() });
+                            label = NlsKey.companion.fill(NlsKey.TABLE_FILTER, new string[] { identifier, tableType, this.getId() });
                             break;
                         }
                     case 2:
                         {
-                            label = NlsKey.Companion.fill(NlsKey.STATIC_FILTERS_LABEL, new string[] { identifier, tableType, this.getId() });
+                            label = NlsKey.companion.fill(NlsKey.TABLE_STATIC_FILTER, new string[] { identifier, tableType, this.getId() });
                             break;
                         }
                     default:
@@ -119,7 +124,7 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.model
             string categoryLabel = this.getCategoryLabelKey();
             if (categoryLabel == null)
             {
-                categoryLabel = NlsKey.Companion.fill(NlsKey.CATEGORY_LABEL, new string[] { identifier, tableType, this.getId() });
+                categoryLabel = NlsKey.companion.fill(NlsKey.TABLE_FILTER_CATEGORY, new string[] { identifier, tableType, this.getId() });
             }
             this.setCategoryLabelKey(categoryLabel);
             return this;

@@ -160,7 +160,7 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.model
             {
                 array = new[] { identifier, "" };
                 array[1] = landingTableContainer.getLandingTableType();
-                obj2 = NlsKey.Companion.fill(NlsKey.TITLE_KEY, array);
+                obj2 = NlsKey.companion.fill(NlsKey.TABLE_TITLE, array);
             }
             obj.setTitleKey(obj2);
             LandingTableContainer obj3 = landingTableContainer;
@@ -169,7 +169,7 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.model
             {
                 array = new[] { identifier, "" };
                 array[1] = landingTableContainer.getLandingTableType();
-                obj4 = NlsKey.Companion.fill(NlsKey.SUB_TITLE_KEY, array);
+                obj4 = NlsKey.companion.fill(NlsKey.TABLE_SUB_TITLE, array);
             }
             obj3.setSubTitleKey(obj4);
             LandingTableContainer obj5 = landingTableContainer;
@@ -179,15 +179,15 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.model
             {
                 array = new[] { identifier, "" };
                 array[1] = landingTableContainer.getLandingTableType();
-                obj7 = NlsKey.Companion.fill(NlsKey.DEFAULT_TOPIC_HEADER_KEY, array);
+                obj7 = NlsKey.companion.fill(NlsKey.TABLE_DEFAULT_TOPICS_TITLE, array);
             }
 
             obj5.setDefaultTopicsHeaderKey(obj7);
             LandingTableContainer obj8 = landingTableContainer;
             string obj9 = landingTableContainer.myStuffTitleKey != null
                 ? landingTableContainer.getMyStuffTitleKey()
-                : NlsKey.Companion.fill(
-                    NlsKey.MY_STUFF_TITLE,
+                : NlsKey.companion.fill(
+                    NlsKey.TABLE_MY_STUFF_TITLE,
                     new[] { identifier, landingTableContainer.getLandingTableType() });
             obj8.setMyStuffTitleKey(obj9);
             LandingTableContainer obj10 = landingTableContainer;
@@ -196,7 +196,7 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.model
             {
                 array = new[] { identifier, "" };
                 array[1] = landingTableContainer.getLandingTableType();
-                obj11 = NlsKey.Companion.fill(NlsKey.LABEL_KEY, array);
+                obj11 = NlsKey.companion.fill(NlsKey.TABLE_LABEL, array);
             }
             obj10.setLabelKey(obj11);
             object obj12 = this.getSectionList();
@@ -444,6 +444,11 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.model
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public PonProperties copy(string id, string source) => new PonProperties(id, source);
+
+        public PonProperties(string id, string source, int mask, DefaultConstructorMarker marker)
+            : this((mask & 1) != 0 ? null : id, (mask & 2) != 0 ? null : source)
+        {
+        }
 
         public string getId() => this.id;
 

@@ -8,6 +8,12 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.model
         private readonly Companion.Tag tag;
         private readonly Companion.Label label;
 
+        public Companion.Category getCategory() => category;
+
+        public Companion.Tag getTag() => tag;
+
+        public Companion.Label getLabel() => label;
+
         public LandingTableStatus(Companion.Category category)
         {
             this.category = category;

@@ -189,7 +189,7 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.model
             while (filterTagIterator.hasNext())
             {
                 string tag = (string)filterTagIterator.next();
-                global::kotlin.text.Regex alphaNumericRegex = global::com.intuit.tax.taxdev.landingtable.starter.core.util.LandingTableHelper.Companion.getALPHA_NUMERIC_REGEX();
+                global::kotlin.text.Regex alphaNumericRegex = global::com.intuit.tax.taxdev.landingtable.starter.core.util.LandingTableHelper.INSTANCE.getALPHA_NUMERIC_REGEX();
                 normalizedFilterTags.add(global::java.lang.String.instancehelper_toUpperCase(alphaNumericRegex.replace(global::java.lang.CharSequence.Cast(tag), ""), global::java.util.Locale.ROOT));
             }
 
@@ -198,7 +198,7 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.model
             while (normalizedFilterTagIterator.hasNext())
             {
                 string tag = (string)normalizedFilterTagIterator.next();
-                newFilterTagKeys.add(NlsKey.Companion.fill(NlsKey.FILTER_TAG_KEY, new string[] { identifier, landingTableType, tag }));
+                newFilterTagKeys.add(NlsKey.companion.fill(NlsKey.TABLE_FILTER, new string[] { identifier, landingTableType, tag }));
             }
             setFilterTagKeys(newFilterTagKeys);
 
@@ -207,7 +207,7 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.model
             while (searchTagIterator.hasNext())
             {
                 string tag = (string)searchTagIterator.next();
-                global::kotlin.text.Regex alphaNumericRegex = global::com.intuit.tax.taxdev.landingtable.starter.core.util.LandingTableHelper.Companion.getALPHA_NUMERIC_REGEX();
+                global::kotlin.text.Regex alphaNumericRegex = global::com.intuit.tax.taxdev.landingtable.starter.core.util.LandingTableHelper.INSTANCE.getALPHA_NUMERIC_REGEX();
                 normalizedSearchTags.add(global::java.lang.String.instancehelper_toUpperCase(alphaNumericRegex.replace(global::java.lang.CharSequence.Cast(tag), ""), global::java.util.Locale.ROOT));
             }
 
@@ -216,7 +216,7 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.model
             while (normalizedSearchTagIterator.hasNext())
             {
                 string tag = (string)normalizedSearchTagIterator.next();
-                newSearchTagKeys.add(NlsKey.Companion.fill(NlsKey.SEARCH_TAG_KEY, new string[] { identifier, landingTableType, tag }));
+                newSearchTagKeys.add(NlsKey.companion.fill(NlsKey.TABLE_SEARCH_TAGS, new string[] { identifier, landingTableType, tag }));
             }
             setSearchTagKeys(newSearchTagKeys);
 
@@ -225,6 +225,13 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.model
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Metadata() : this((global::java.lang.Integer)null, false, false, false, false, (global::java.util.List)null, (global::java.util.List)null, 127, (global::kotlin.jvm.@internal.DefaultConstructorMarker)null)
+        {
+        }
+
+        // by default a topic has no order, is on no ramp, shows in both sections and has no tags
+        public Metadata(global::java.lang.Integer order, bool onrampEligible, bool offrampEligible, bool showInMyStuffSection, bool showInLandingTableSection, global::java.util.List filterTags, global::java.util.List searchTags, int mask, global::kotlin.jvm.@internal.DefaultConstructorMarker marker)
+            : this((mask & 1) != 0 ? null : order, (mask & 2) == 0 && onrampEligible, (mask & 4) == 0 && offrampEligible, (mask & 8) != 0 || showInMyStuffSection, (mask & 16) != 0 || showInLandingTableSection,
+                  (mask & 32) != 0 ? global::kotlin.collections.CollectionsKt.emptyList() : filterTags, (mask & 64) != 0 ? global::kotlin.collections.CollectionsKt.emptyList() : searchTags)
         {
         }
     }

@@ -44,6 +44,32 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.model
 		
 		private global::java.lang.Float priorYearValue;
 
+		public MyStuffTopicProperties(string topicId, string backingTopicId, string postLaunchTopicId, string taxYearValuePath, string priorYearValuePath, bool isMultiCopy)
+		{
+			global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter((object)topicId, "topicId");
+			this.topicId = topicId;
+			this.backingTopicId = backingTopicId;
+			this.postLaunchTopicId = postLaunchTopicId;
+			this.taxYearValuePath = taxYearValuePath;
+			this.priorYearValuePath = priorYearValuePath;
+			this.@isMultiCopy = isMultiCopy;
+		}
+
+		public MyStuffTopicProperties(string topicId, string backingTopicId, string postLaunchTopicId, string taxYearValuePath, string priorYearValuePath, bool isMultiCopy, int mask, global::kotlin.jvm.@internal.DefaultConstructorMarker marker)
+			: this(topicId, (mask & 2) != 0 ? null : backingTopicId, (mask & 4) != 0 ? null : postLaunchTopicId, (mask & 8) != 0 ? null : taxYearValuePath, (mask & 16) != 0 ? null : priorYearValuePath, (mask & 32) == 0 && isMultiCopy)
+		{
+		}
+
+		public string getTopicId() => this.topicId;
+		public string getBackingTopicId() => this.backingTopicId;
+		public string getPostLaunchTopicId() => this.postLaunchTopicId;
+		public string getTaxYearValuePath() => this.taxYearValuePath;
+		public string getPriorYearValuePath() => this.priorYearValuePath;
+		public bool getIsMultiCopy() => this.@isMultiCopy;
+		public string getDescriptionKey() => this.descriptionKey;
+		public global::java.lang.Float getCurrentYearValue() => this.currentYearValue;
+		public global::java.lang.Float getPriorYearValue() => this.priorYearValue;
+
 		[global::IKVM.Attributes.LineNumberTable(17)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public string getTitleKey()
@@ -88,9 +114,9 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.model
 			global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter((object)identifier, "identifier");
 			global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter((object)landingTableType, "landingTableType");
 			global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter((object)sectionId, "sectionId");
-			this.setTitleKey((this.titleKey != null) ? this.getTitleKey() : NlsKey.CompanionInstance.fill(NlsKey.TOPIC_TITLE, new string[] { identifier, landingTableType, sectionId, this.getTopicId() }));
+			this.setTitleKey((this.titleKey != null) ? this.getTitleKey() : NlsKey.companion.fill(NlsKey.TOPIC_TITLE, new string[] { identifier, landingTableType, sectionId, this.getTopicId() }));
 			string description = this.getDescriptionKey();
-			this.setDescriptionKey((description != null) ? description : NlsKey.CompanionInstance.fill(NlsKey.TOPIC_DESCRIPTION, new string[] { identifier, landingTableType, sectionId, this.getTopicId() }));
+			this.setDescriptionKey((description != null) ? description : NlsKey.companion.fill(NlsKey.TOPIC_DESCRIPTION, new string[] { identifier, landingTableType, sectionId, this.getTopicId() }));
 			string taxYearPath = this.getTaxYearValuePath();
 			global::java.lang.Float currentValue = null;
 			if (taxYearPath != null)

@@ -65,8 +65,8 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.model
 			}
 			else
 			{
-				NlsKey.jgx keyFiller = NlsKey.dwvf;
-				NlsKey nlsKey = NlsKey.dwvp;
+				NlsKey.Companion keyFiller = NlsKey.companion;
+				NlsKey nlsKey = NlsKey.SECTION_TITLE;
 				string[] array = new string[3];
 				titleArgs = array;
 				array[0] = identifier;
@@ -80,8 +80,8 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.model
 			string[] descriptionArgs;
 			if (text2 == null)
 			{
-				NlsKey.jgx keyFiller2 = NlsKey.dwvf;
-				NlsKey nlsKey2 = NlsKey.dwvq;
+				NlsKey.Companion keyFiller2 = NlsKey.companion;
+				NlsKey nlsKey2 = NlsKey.SECTION_DESCRIPTION;
 				string[] array2 = new string[3];
 				descriptionArgs = array2;
 				array2[0] = identifier;

@@ -110,6 +110,17 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.model
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			// the constant that the TKE's code stands for, or null for a code it does not know
+			public global::com.intuit.tax.taxdev.landingtable.starter.core.model.TaxStatus find(int value)
+			{
+				foreach (global::com.intuit.tax.taxdev.landingtable.starter.core.model.TaxStatus status in TaxStatus.values())
+				{
+					if (status.@value == value)
+						return status;
+				}
+				return null;
+			}
+
 			public Companion(global::kotlin.jvm.@internal.DefaultConstructorMarker __unused0)
 				: this()
 			{

@@ -25,6 +25,40 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.model {
         private NavFlag navFlagStatus;
         [com.fasterxml.jackson.annotation.JsonIgnoreAttribute(new object[] { (byte)64, "Lcom/fasterxml/jackson/annotation/JsonIgnore;" })]
         private java.lang.Boolean hasFormFlag;
+
+        public TopicContainer(string topicId, string backingTopicId, string postLaunchTopicId, bool useConductor, MyStuffTopicProperties myStuffProps, PonProperties pon, Metadata metadata, string taxStatusPath, string navStatusPath, string navFlagPath, string hasFormPath) {
+            kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(topicId, "topicId");
+            this.topicId = topicId;
+            this.backingTopicId = backingTopicId;
+            this.postLaunchTopicId = postLaunchTopicId;
+            this.useConductor = useConductor;
+            this.myStuffProps = myStuffProps;
+            this.pon = pon;
+            this.metadata = metadata;
+            this.taxStatusPath = taxStatusPath;
+            this.navStatusPath = navStatusPath;
+            this.navFlagPath = navFlagPath;
+            this.hasFormPath = hasFormPath;
+            this.taxStatus = TaxStatus.DEFAULT;
+            this.navStatus = NavStatus.DEFAULT;
+        }
+
+        public string getTopicId() => topicId;
+        public string getBackingTopicId() => backingTopicId;
+        public string getPostLaunchTopicId() => postLaunchTopicId;
+        public bool getUseConductor() => useConductor;
+        public MyStuffTopicProperties getMyStuffProps() => myStuffProps;
+        public PonProperties getPon() => pon;
+        public Metadata getMetadata() => metadata;
+        public string getTaxStatusPath() => taxStatusPath;
+        public string getNavStatusPath() => navStatusPath;
+        public string getNavFlagPath() => navFlagPath;
+        public string getHasFormPath() => hasFormPath;
+        public string getDescriptionKey() => descriptionKey;
+        public TaxStatus getTaxStatus() => taxStatus;
+        public NavStatus getNavStatus() => navStatus;
+        public NavFlag getNavFlagStatus() => navFlagStatus;
+        public java.lang.Boolean getHasFormFlag() => hasFormFlag;
         [com.fasterxml.jackson.annotation.JsonPropertyAttribute(new object[] { (byte)64, "Lcom/fasterxml/jackson/annotation/JsonProperty;", "value", "landingTableStatus" })]
         public LandingTableStatus landingTableStatus() {
             return LandingTableStatus.companion.calculateLandingTableStatus(this);
@@ -75,7 +109,7 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.model {
             if (text == null) {
                 text = com.intuit.tax.taxdev.landingtable.starter.core.util.RequestUtil.INSTANCE.findAt(tkeData, navStatusPath)?.textValue();
             }
-            NavStatus found = text == null ? null : NavStatus.companion.find(com.intuit.tax.taxdev.landingtable.starter.core.util.GlobalExtensions.INSTANCE.toIntOrZero(text));
+            NavStatus found = text == null ? null : NavStatus.CompanionInstance.find(com.intuit.tax.taxdev.landingtable.starter.core.util.GlobalExtensions.INSTANCE.toIntOrZero(text));
             return found != null ? found : navStatus;
         }
         public void setNavStatus(NavStatus value) {
@@ -84,7 +118,7 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.model {
         }
         private TaxStatus extractTaxStatus(com.fasterxml.jackson.databind.JsonNode tkeData) {
             string text = com.intuit.tax.taxdev.landingtable.starter.core.util.RequestUtil.INSTANCE.findAt(tkeData, taxStatusPath)?.textValue();
-            TaxStatus found = text == null ? null : TaxStatus.companion.find(com.intuit.tax.taxdev.landingtable.starter.core.util.GlobalExtensions.INSTANCE.toIntOrZero(text));
+            TaxStatus found = text == null ? null : TaxStatus.CompanionInstance.find(com.intuit.tax.taxdev.landingtable.starter.core.util.GlobalExtensions.INSTANCE.toIntOrZero(text));
             return found != null ? found : taxStatus;
         }
         public void setTaxStatus(TaxStatus value) {
@@ -93,7 +127,7 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.model {
         }
         private NavFlag extractNavFlag(com.fasterxml.jackson.databind.JsonNode tkeData) {
             string text = com.intuit.tax.taxdev.landingtable.starter.core.util.RequestUtil.INSTANCE.findAt(tkeData, navFlagPath)?.textValue();
-            return text == null ? null : NavFlag.companion.find(com.intuit.tax.taxdev.landingtable.starter.core.util.GlobalExtensions.INSTANCE.toIntOrZero(text));
+            return text == null ? null : NavFlag.CompanionInstance.find(com.intuit.tax.taxdev.landingtable.starter.core.util.GlobalExtensions.INSTANCE.toIntOrZero(text));
         }
         public void setNavFlagStatus(NavFlag value) {
             navFlagStatus = value;
@@ -119,6 +153,21 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.model {
         }
         public sealed class Companion : java.lang.Object {
             internal Companion() {
+            }
+
+            // the TKE read of every status path that the topics name
+            public com.fasterxml.jackson.databind.JsonNode generateTkeRequest(java.util.List topics) {
+                java.util.List paths = new java.util.ArrayList();
+                java.util.Iterator iterator = topics.iterator();
+                while (iterator.hasNext()) {
+                    TopicContainer topic = (TopicContainer)iterator.next();
+                    foreach (string path in new string[] { topic.taxStatusPath, topic.navStatusPath, topic.navFlagPath, topic.hasFormPath }) {
+                        if (path != null) {
+                            paths.add(path);
+                        }
+                    }
+                }
+                return com.intuit.tax.taxdev.landingtable.starter.core.util.RequestUtil.INSTANCE.createJsonNodeFromList(paths);
             }
         }
     }

@@ -4,6 +4,10 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.util
     {
         internal static CustomObjectMapper instance;
 
+        private static global::com.fasterxml.jackson.databind.ObjectMapper OBJECT_MAPPER;
+
+        private static global::com.fasterxml.jackson.databind.ObjectMapper YAML_MAPPER;
+
         private CustomObjectMapper()
         {
         }

@@ -1,7 +1,6 @@
 using com.fasterxml.jackson.core;
 using com.fasterxml.jackson.databind;
 using com.fasterxml.jackson.dataformat.yaml;
-using com.fasterxml.jackson.datatype.jsr310;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using kotlin;
@@ -9,7 +8,6 @@ using kotlin.collections;
 using kotlin.jvm;
 using kotlin.jvm.functions;
 using kotlin.jvm.@internal;
-using kotlin.jvm.@internal.markers;
 using kotlin.text;
 using java.math;
 using System.ComponentModel;
@@ -36,7 +34,7 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.util
         }
     }
     )]
-    public sealed class CustomObjectMapper : java.lang.Object
+    public sealed partial class CustomObjectMapper : java.lang.Object
     {
         [Signature("Lcom/fasterxml/jackson/databind/JsonDeserializer<Ljava/util/List<+Ljava/lang/String;>;>;")]
         [MetadataAttribute(new object[]

@@ -97,7 +97,7 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.util
 
         private global::com.fasterxml.jackson.databind.JsonNode buildLandingTableDataSection(global::com.intuit.lorlaro.interview.topic.TopicContext topicContext, global::java.util.List landingTables, string stateAbbrev)
         {
-            _ = GlobalExtensions.dwsf;
+            _ = GlobalExtensions.INSTANCE;
             global::com.intuit.lorlaro.navalgorithm.DataStoreProvider dataStoreProvider = topicContext.getDataStoreProvider();
             global::kotlin.jvm.@internal.Intrinsics.checkNotNullExpressionValue(dataStoreProvider, "topicContext.dataStoreProvider");
             global::com.intuit.lorlaro.navalgorithm.DataStore dataStore = (global::com.intuit.lorlaro.navalgorithm.DataStore) dataStoreProvider.@get("DATA_STORE_READ");
@@ -108,17 +108,17 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.util
                 if (ltTkeDataResponse != null)
                 {
                     global::com.fasterxml.jackson.databind.ObjectMapper mapper = CustomObjectMapperKt.getMapper();
-                    tkeResponse = mapper.readValue(ltTkeDataResponse, (global::com.fasterxml.jackson.core.type.TypeReference) (object) new jgo());
+                    tkeResponse = mapper.readValue(ltTkeDataResponse, (global::com.fasterxml.jackson.core.type.TypeReference) (object) new JsonNodeTypeReference());
                 }
             }
-            global::com.fasterxml.jackson.databind.JsonNode tkeData = (global::com.fasterxml.jackson.databind.JsonNode) tkeResponse ?? (global::com.fasterxml.jackson.databind.JsonNode) (object) CustomObjectMapper.dwsj.mapper().createObjectNode();
-            global::com.fasterxml.jackson.databind.JsonNode ueData = topicContext.getUeData().@get() ?? (global::com.fasterxml.jackson.databind.JsonNode) (object) CustomObjectMapper.dwsj.mapper().createObjectNode();
+            global::com.fasterxml.jackson.databind.JsonNode tkeData = (global::com.fasterxml.jackson.databind.JsonNode) tkeResponse ?? (global::com.fasterxml.jackson.databind.JsonNode) (object) CustomObjectMapper.INSTANCE.mapper().createObjectNode();
+            global::com.fasterxml.jackson.databind.JsonNode ueData = topicContext.getUeData().@get() ?? (global::com.fasterxml.jackson.databind.JsonNode) (object) CustomObjectMapper.INSTANCE.mapper().createObjectNode();
             global::com.intuit.tax.taxdev.landingtable.starter.core.model.LandingTableContainer landingTableContainer = this.findLandingTable(landingTables, topicContext);
             global::kotlin.jvm.@internal.Intrinsics.checkNotNullExpressionValue(tkeData, "tkeData");
             global::kotlin.jvm.@internal.Intrinsics.checkNotNullExpressionValue(ueData, "ueData");
             landingTableContainer.setDynamicFields(tkeData, ueData, stateAbbrev);
             this.buildTopics(landingTableContainer, ueData);
-            global::com.fasterxml.jackson.databind.JsonNode result = CustomObjectMapper.dwsj.mapper().valueToTree(landingTableContainer);
+            global::com.fasterxml.jackson.databind.JsonNode result = CustomObjectMapper.INSTANCE.mapper().valueToTree(landingTableContainer);
             global::kotlin.jvm.@internal.Intrinsics.checkNotNullExpressionValue(result, "mapper().valueToTree(landingTableContainer)");
             return result;
         }
@@ -138,7 +138,7 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.util
             catch (global::System.Exception ex)
             {
                 global::System.Exception exception = global::IKVM.Runtime.ByteCodeHelper.MapException<global::System.Exception>(ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-                _ = GlobalExtensions.dwsf;
+                _ = GlobalExtensions.INSTANCE;
                 global::org.slf4j.Logger logger;
                 if (global::kotlin.jvm.@internal.Reflection.getOrCreateKotlinClass(global::ikvm.@internal.ClassLiteral<LandingTableHelper>.Value).isCompanion())
                 {
@@ -168,7 +168,7 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.util
             global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(staticDataFileName, "staticDataFileName");
             global::com.fasterxml.jackson.databind.JsonNode jsonNode = this.buildLandingTableDataSection(topicContext, landingTables, stateAbbrev);
             global::com.fasterxml.jackson.databind.JsonNode jsonNode1 = !doLocalization
-                ? (global::com.fasterxml.jackson.databind.JsonNode) (object) CustomObjectMapper.dwsj.mapper().createObjectNode()
+                ? (global::com.fasterxml.jackson.databind.JsonNode) (object) CustomObjectMapper.INSTANCE.mapper().createObjectNode()
                 : this.buildStaticLocalizationDataSection(topicContext, staticDataFileName);
             global::com.intuit.lorlaro.util.DataUtils.setPathValue((global::com.intuit.lorlaro.fuego.model.JsonData) (object) topicContext.getFuegoData(), LANDING_TABLE_CONTENT_PATH, jsonNode);
             global::com.intuit.lorlaro.util.DataUtils.setPathValue((global::com.intuit.lorlaro.fuego.model.JsonData) (object) topicContext.getFuegoData(), LANDING_TABLE_NLS_CONTENT_PATH, jsonNode1);
@@ -196,7 +196,7 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.util
             catch (global::System.Exception ex)
             {
                 global::System.Exception exception = global::IKVM.Runtime.ByteCodeHelper.MapException<global::System.Exception>(ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-                _ = GlobalExtensions.dwsf;
+                _ = GlobalExtensions.INSTANCE;
                 global::org.slf4j.Logger logger;
                 if (global::kotlin.jvm.@internal.Reflection.getOrCreateKotlinClass(global::ikvm.@internal.ClassLiteral<LandingTableHelper>.Value).isCompanion())
                 {
@@ -227,7 +227,7 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.util
                 while (topics.hasNext())
                 {
                     global::com.intuit.tax.taxdev.landingtable.starter.core.model.TopicContainer topicContainer = (global::com.intuit.tax.taxdev.landingtable.starter.core.model.TopicContainer) topics.next();
-                    if ((object) topicContainer.landingTableStatus().getCategory() == (object) global::com.intuit.tax.taxdev.landingtable.starter.core.model.LandingTableStatus.jgt.Category.dwtp)
+                    if ((object) topicContainer.landingTableStatus().getCategory() == (object) global::com.intuit.tax.taxdev.landingtable.starter.core.model.LandingTableStatus.Companion.Category.MY_STUFF)
                     {
                         myStuffTopics.@add((object) topicContainer);
                     }
@@ -241,16 +241,16 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.util
                     taxStatusArray[0] = global::com.intuit.tax.taxdev.landingtable.starter.core.model.TaxStatus.dwue;
                     taxStatusArray[1] = null;
                     bool hidden = global::kotlin.collections.SetsKt__SetsKt.setOf((object[]) taxStatusArray).contains((object) topicContainer.getTaxStatus())
-                        || (object) topicContainer.landingTableStatus().getCategory() == (object) global::com.intuit.tax.taxdev.landingtable.starter.core.model.LandingTableStatus.jgt.Category.dwtr;
+                        || (object) topicContainer.landingTableStatus().getCategory() == (object) global::com.intuit.tax.taxdev.landingtable.starter.core.model.LandingTableStatus.Companion.Category.REMOVED;
                     if (!hidden)
                     {
                         visibleTopics.@add((object) topicContainer);
                     }
                 }
-                sectionContainer.setTopicList(global::kotlin.collections.CollectionsKt___CollectionsKt.sortedWith((global::java.lang.Iterable) (object) visibleTopics, (global::java.util.Comparator) (object) new jgp()));
+                sectionContainer.setTopicList(global::kotlin.collections.CollectionsKt___CollectionsKt.sortedWith((global::java.lang.Iterable) (object) visibleTopics, (global::java.util.Comparator) (object) new TopicOrderAscendingComparator1()));
                 allTopics.addAll((global::java.util.Collection) (object) sectionContainer.getTopicList());
             }
-            landingTableContainer.setMyStuffTopics(global::kotlin.collections.CollectionsKt___CollectionsKt.sortedWith((global::java.lang.Iterable) (object) myStuffTopics, (global::java.util.Comparator) (object) new jgq()));
+            landingTableContainer.setMyStuffTopics(global::kotlin.collections.CollectionsKt___CollectionsKt.sortedWith((global::java.lang.Iterable) (object) myStuffTopics, (global::java.util.Comparator) (object) new TopicOrderAscendingComparator2()));
             bool hasRampTopics = false;
             global::java.util.Iterator enumerator = ((global::java.lang.Iterable) (object) allTopics).iterator();
             while (enumerator.hasNext())
@@ -288,7 +288,7 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.util
                     onrampTopics.@add((object) topicContainer);
                 }
             }
-            global::java.util.List sortedOnrampTopics = global::kotlin.collections.CollectionsKt___CollectionsKt.sortedWith((global::java.lang.Iterable) (object) onrampTopics, (global::java.util.Comparator) (object) new jgr());
+            global::java.util.List sortedOnrampTopics = global::kotlin.collections.CollectionsKt___CollectionsKt.sortedWith((global::java.lang.Iterable) (object) onrampTopics, (global::java.util.Comparator) (object) new TopicOrderDescendingComparator1());
             global::java.util.Collection onrampLaunchTopics = (global::java.util.Collection) (object) new global::java.util.ArrayList(global::kotlin.collections.CollectionsKt__IterablesKt.collectionSizeOrDefault((global::java.lang.Iterable) (object) sortedOnrampTopics, 10));
             enumerator = ((global::java.lang.Iterable) (object) sortedOnrampTopics).iterator();
             while (enumerator.hasNext())
@@ -297,7 +297,7 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.util
                 onrampLaunchTopics.@add((object) new global::com.intuit.tax.taxdev.landingtable.starter.core.model.LaunchTopicContainer(topicContainer.getTopicId(), topicContainer.getBackingTopicId(), topicContainer.getUseConductor()));
             }
             container.setOnrampTopicList((global::java.util.List) (object) onrampLaunchTopics);
-            _ = GlobalExtensions.dwsf;
+            _ = GlobalExtensions.INSTANCE;
             global::org.slf4j.Logger logger;
             if (global::kotlin.jvm.@internal.Reflection.getOrCreateKotlinClass(global::ikvm.@internal.ClassLiteral<LandingTableHelper>.Value).isCompanion())
             {
@@ -322,7 +322,7 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.util
             global::com.fasterxml.jackson.databind.JsonNode seenTopics = ueData.@get("seenTopics");
             if ((object) seenTopics == null)
             {
-                global::com.fasterxml.jackson.databind.node.ObjectNode objectNode = CustomObjectMapper.dwsj.mapper().createObjectNode();
+                global::com.fasterxml.jackson.databind.node.ObjectNode objectNode = CustomObjectMapper.INSTANCE.mapper().createObjectNode();
                 global::kotlin.jvm.@internal.Intrinsics.checkNotNullExpressionValue(objectNode, "mapper().createObjectNode()");
                 seenTopics = (global::com.fasterxml.jackson.databind.JsonNode) (object) objectNode;
             }
@@ -336,7 +336,7 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.util
                     offrampTopics.@add((object) topicContainer);
                 }
             }
-            global::java.util.List sortedOfframpTopics = global::kotlin.collections.CollectionsKt___CollectionsKt.sortedWith((global::java.lang.Iterable) (object) offrampTopics, (global::java.util.Comparator) (object) new jgs());
+            global::java.util.List sortedOfframpTopics = global::kotlin.collections.CollectionsKt___CollectionsKt.sortedWith((global::java.lang.Iterable) (object) offrampTopics, (global::java.util.Comparator) (object) new TopicOrderDescendingComparator2());
             global::java.util.Collection offrampLaunchTopics = (global::java.util.Collection) (object) new global::java.util.ArrayList(global::kotlin.collections.CollectionsKt__IterablesKt.collectionSizeOrDefault((global::java.lang.Iterable) (object) sortedOfframpTopics, 10));
             enumerator = ((global::java.lang.Iterable) (object) sortedOfframpTopics).iterator();
             while (enumerator.hasNext())
@@ -345,7 +345,7 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.util
                 offrampLaunchTopics.@add((object) new global::com.intuit.tax.taxdev.landingtable.starter.core.model.LaunchTopicContainer(topicContainer.getTopicId(), topicContainer.getBackingTopicId(), topicContainer.getUseConductor()));
             }
             container.setOfframpTopicList((global::java.util.List) (object) offrampLaunchTopics);
-            _ = GlobalExtensions.dwsf;
+            _ = GlobalExtensions.INSTANCE;
             global::org.slf4j.Logger logger1;
             if (global::kotlin.jvm.@internal.Reflection.getOrCreateKotlinClass(global::ikvm.@internal.ClassLiteral<LandingTableHelper>.Value).isCompanion())
             {
@@ -388,7 +388,7 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.util
         {
             global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(topicContext, "topicContext");
             global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(landingTables, "landingTables");
-            global::com.intuit.tax.taxdev.landingtable.starter.core.model.TopicContainer.jgy companion = global::com.intuit.tax.taxdev.landingtable.starter.core.model.TopicContainer.dwwa;
+            global::com.intuit.tax.taxdev.landingtable.starter.core.model.TopicContainer.Companion companion = global::com.intuit.tax.taxdev.landingtable.starter.core.model.TopicContainer.companion;
             global::java.lang.Iterable sections = (global::java.lang.Iterable) (object) this.findLandingTable(landingTables, topicContext).getSectionList();
             global::java.util.Collection topicLists = (global::java.util.Collection) (object) new global::java.util.ArrayList(global::kotlin.collections.CollectionsKt__IterablesKt.collectionSizeOrDefault(sections, 10));
             global::java.util.Iterator enumerator = sections.iterator();

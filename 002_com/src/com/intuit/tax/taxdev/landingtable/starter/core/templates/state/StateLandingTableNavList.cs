@@ -15,6 +15,7 @@ using kotlin.coroutines;
 using kotlin.coroutines.jvm.@internal;
 using kotlin.jvm.functions;
 using kotlin.jvm.@internal;
+using com.intuit.tax.taxdev.landingtable.starter.core.util;
 
 namespace com.intuit.tax.taxdev.landingtable.starter.core.templates.state
 {
@@ -25,6 +26,26 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.templates.state
 		private string stateAbbrev;
 		private java.util.List landingTables;
 		private LandingTableConfig landingTableConfig;
+
+		public StateLandingTableNavList(string assetAlias, string stateAbbrev, java.util.List landingTables, LandingTableConfig landingTableConfig)
+		{
+			Intrinsics.checkNotNullParameter(assetAlias, "assetAlias");
+			Intrinsics.checkNotNullParameter(stateAbbrev, "stateAbbrev");
+			Intrinsics.checkNotNullParameter(landingTables, "landingTables");
+			Intrinsics.checkNotNullParameter(landingTableConfig, "landingTableConfig");
+			this.assetAlias = assetAlias;
+			this.stateAbbrev = stateAbbrev;
+			this.landingTables = landingTables;
+			this.landingTableConfig = landingTableConfig;
+		}
+
+		public string getAssetAlias() => assetAlias;
+
+		public string getStateAbbrev() => stateAbbrev;
+
+		public java.util.List getLandingTables() => landingTables;
+
+		public LandingTableConfig getLandingTableConfig() => landingTableConfig;
 		public const string DATA_STORE_READ_KEY = "DATA_STORE_READ";
 		public const string LT_TKE_DATA_REQUEST = "LT_TKE_DATA_REQUEST";
 		public const string LT_TKE_DATA_RESPONSE = "LT_TKE_DATA_RESPONSE";
@@ -45,6 +66,11 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.templates.state
 		internal sealed partial class BuildNavList : Lambda, Function1, Function
 		{
 			internal StateLandingTableNavList owner;
+
+			internal BuildNavList(StateLandingTableNavList owner) : base(1)
+			{
+				this.owner = owner;
+			}
 
 			public void invoke(NavListDSL a)
 			{
@@ -101,6 +127,11 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.templates.state
 			{
 				internal StateLandingTableNavList owner;
 
+				internal InitMove(StateLandingTableNavList owner) : base(1)
+				{
+					this.owner = owner;
+				}
+
 				public void invoke(ActionDSL a)
 				{
 					Intrinsics.checkNotNullParameter(a, "$this$move");
@@ -147,6 +178,32 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.templates.state
 					internal object navigator;
 					internal object navData;
 					internal StateLandingTableNavList owner;
+
+					internal InitRun(StateLandingTableNavList owner, Continuation completion) : base(4, completion)
+					{
+						this.owner = owner;
+					}
+
+					// The TKE request for the landing table's topics goes into the data store that FETCH_TKE_DATA reads, then on to the next entry
+					protected override object invokeSuspend(object result)
+					{
+						object suspended = kotlin.coroutines.intrinsics.IntrinsicsKt__IntrinsicsKt.getCOROUTINE_SUSPENDED();
+						switch (label)
+						{
+							case 0:
+								ResultKt.throwOnFailure(result);
+								TopicContext topicContext = (TopicContext)((NavData)navData).getUserData();
+								GlobalExtensions.INSTANCE.writeToDataStore(topicContext.getDataStoreProvider(), DATA_STORE_READ_KEY, LT_TKE_DATA_REQUEST, LandingTableHelper.INSTANCE.buildTkeRequest(topicContext, owner.landingTables));
+								label = 1;
+								result = owner.searchForNextFromCurrent((NavMethods)navigator, (NavData)navData, this);
+								return result == suspended ? suspended : result;
+							case 1:
+								ResultKt.throwOnFailure(result);
+								return result;
+							default:
+								throw new java.lang.IllegalStateException("call to 'resume' before 'invoke' with coroutine");
+						}
+					}
 
 					public object invoke(NavMethods navigator, NavList navList, NavData navData, Continuation continuation)
 					{
@@ -227,6 +284,11 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.templates.state
 			{
 				internal StateLandingTableNavList owner;
 
+				internal FetchUeDataAction(StateLandingTableNavList owner) : base(1)
+				{
+					this.owner = owner;
+				}
+
 				public void invoke(InterviewNavEntryDSL a)
 				{
 					Intrinsics.checkNotNullParameter(a, "$this$syncAction");
@@ -277,6 +339,11 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.templates.state
 			{
 				internal StateLandingTableNavList owner;
 
+				internal BuildLandingTableMove(StateLandingTableNavList owner) : base(1)
+				{
+					this.owner = owner;
+				}
+
 				public void invoke(ActionDSL a)
 				{
 					Intrinsics.checkNotNullParameter(a, "$this$move");
@@ -323,6 +390,32 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.templates.state
 					internal object navigator;
 					internal object navData;
 					internal StateLandingTableNavList owner;
+
+					internal BuildLandingTableRun(StateLandingTableNavList owner, Continuation completion) : base(4, completion)
+					{
+						this.owner = owner;
+					}
+
+					// The landing table of the context, filled from the TKE and UE data, goes into the topic's fuego data, then on to the next entry
+					protected override object invokeSuspend(object result)
+					{
+						object suspended = kotlin.coroutines.intrinsics.IntrinsicsKt__IntrinsicsKt.getCOROUTINE_SUSPENDED();
+						switch (label)
+						{
+							case 0:
+								ResultKt.throwOnFailure(result);
+								TopicContext topicContext = (TopicContext)((NavData)navData).getUserData();
+								LandingTableHelper.setLandingTableDataWithDefaults(LandingTableHelper.INSTANCE, topicContext, owner.stateAbbrev, owner.landingTables, null, false, 24, null);
+								label = 1;
+								result = owner.searchForNextFromCurrent((NavMethods)navigator, (NavData)navData, this);
+								return result == suspended ? suspended : result;
+							case 1:
+								ResultKt.throwOnFailure(result);
+								return result;
+							default:
+								throw new java.lang.IllegalStateException("call to 'resume' before 'invoke' with coroutine");
+						}
+					}
 
 					public object invoke(NavMethods navigator, NavList navList, NavData navData, Continuation continuation)
 					{
@@ -491,6 +584,11 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.templates.state
 			{
 				internal StateLandingTableNavList owner;
 
+				internal OnrampView(StateLandingTableNavList owner) : base(1)
+				{
+					this.owner = owner;
+				}
+
 				public void invoke(InterviewNavEntryDSL a)
 				{
 					Intrinsics.checkNotNullParameter(a, "$this$view");
@@ -506,6 +604,11 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.templates.state
 				internal sealed partial class OnrampViewConditions : Lambda, Function1, Function
 				{
 					internal StateLandingTableNavList owner;
+
+					internal OnrampViewConditions(StateLandingTableNavList owner) : base(1)
+					{
+						this.owner = owner;
+					}
 
 					public void invoke(ConditionsDSL a)
 					{
@@ -523,6 +626,11 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.templates.state
 					internal sealed partial class OnrampEnabled : Lambda, Function1, Function
 					{
 						internal StateLandingTableNavList owner;
+
+						internal OnrampEnabled(StateLandingTableNavList owner) : base(1)
+						{
+							this.owner = owner;
+						}
 
 						public java.lang.Boolean invoke(NavData a)
 						{
@@ -622,6 +730,11 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.templates.state
 			{
 				internal StateLandingTableNavList owner;
 
+				internal OfframpView(StateLandingTableNavList owner) : base(1)
+				{
+					this.owner = owner;
+				}
+
 				public void invoke(InterviewNavEntryDSL a)
 				{
 					Intrinsics.checkNotNullParameter(a, "$this$view");
@@ -637,6 +750,11 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.templates.state
 				internal sealed partial class OfframpViewConditions : Lambda, Function1, Function
 				{
 					internal StateLandingTableNavList owner;
+
+					internal OfframpViewConditions(StateLandingTableNavList owner) : base(1)
+					{
+						this.owner = owner;
+					}
 
 					public void invoke(ConditionsDSL a)
 					{
@@ -654,6 +772,11 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.templates.state
 					internal sealed partial class OfframpEnabled : Lambda, Function1, Function
 					{
 						internal StateLandingTableNavList owner;
+
+						internal OfframpEnabled(StateLandingTableNavList owner) : base(1)
+						{
+							this.owner = owner;
+						}
 
 						public java.lang.Boolean invoke(NavData a)
 						{
@@ -710,6 +833,8 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.templates.state
 			public sealed partial class Entries : java.lang.Enum
 			{
 				private string id;
+
+				public string getId() => id;
 				internal static Entries INIT;
 				internal static Entries FETCH_TKE_DATA;
 				internal static Entries FETCH_UE_DATA;

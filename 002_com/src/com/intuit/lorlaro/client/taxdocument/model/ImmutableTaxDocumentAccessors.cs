@@ -1,0 +1,50 @@
+using System;
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+using com.fasterxml.jackson.annotation;
+using com.google.common.@base;
+using com.google.common.collect;
+using java.lang;
+using java.util;
+
+namespace com.intuit.lorlaro.client.taxdocument.model
+{
+	// The accessors of the immutable value; the values are the fields that its constructor sets.
+	public partial class ImmutableTaxDocument
+	{
+		public string taxDocumentId()
+		{
+			return this.taxDocumentIdValue;
+		}
+
+		public java.lang.Integer taxYear()
+		{
+			return this.taxYearValue;
+		}
+
+		public string name()
+		{
+			return this.nameValue;
+		}
+
+		public string taxCountry()
+		{
+			return this.taxCountryValue;
+		}
+
+		public string taxDocumentType()
+		{
+			return this.taxDocumentTypeValue;
+		}
+
+		public string taxReturnType()
+		{
+			return this.taxReturnTypeValue;
+		}
+
+		public string lastSaveTime()
+		{
+			return this.lastSaveTimeValue;
+		}
+	}
+}

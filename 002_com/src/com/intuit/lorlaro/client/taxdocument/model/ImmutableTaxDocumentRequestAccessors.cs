@@ -1,0 +1,28 @@
+
+
+namespace com.intuit.lorlaro.client.taxdocument.model
+{
+	// The accessors of the immutable value; the values are the fields that its constructor sets.
+	public partial class ImmutableTaxDocumentRequest
+	{
+		public string country()
+		{
+			return this.countryValue;
+		}
+
+		public global::java.lang.Integer taxYear()
+		{
+			return this.taxYearValue;
+		}
+
+		public string taxDocumentType()
+		{
+			return this.taxDocumentTypeValue;
+		}
+
+		public string taxDocumentName()
+		{
+			return this.taxDocumentNameValue;
+		}
+	}
+}

@@ -1,0 +1,16 @@
+using com.fasterxml.jackson.annotation;
+using com.google.common.@base;
+using com.google.common.collect;
+using javax.annotation;
+
+namespace com.intuit.lorlaro.client.taxdocument.model
+{
+	// The accessors of the immutable value; the values are the fields that its constructor sets.
+	public partial class ImmutableTaxDocumentResponse
+	{
+		public TaxDocument taxDocument()
+		{
+			return this.taxDocumentValue;
+		}
+	}
+}

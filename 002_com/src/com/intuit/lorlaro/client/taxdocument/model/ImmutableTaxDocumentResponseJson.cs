@@ -1,0 +1,17 @@
+using com.fasterxml.jackson.annotation;
+using com.google.common.@base;
+using com.google.common.collect;
+using javax.annotation;
+
+namespace com.intuit.lorlaro.client.taxdocument.model
+{
+	public partial class ImmutableTaxDocumentResponse
+	{
+		// The values that Jackson reads for fromJson, by their JSON names.
+		internal sealed class Json : java.lang.Object
+		{
+			[global::com.fasterxml.jackson.annotation.JsonProperty("taxDocument")]
+			public TaxDocument taxDocumentValue;
+		}
+	}
+}

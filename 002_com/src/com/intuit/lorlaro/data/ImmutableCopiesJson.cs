@@ -1,0 +1,27 @@
+using System;
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using java.lang;
+using java.util;
+using com.intuit.lorlaro.data;
+using javax.annotation;
+using com.fasterxml.jackson.annotation;
+using com.fasterxml.jackson.databind.annotation;
+using com.google.common.collect;
+
+namespace com.intuit.lorlaro.data
+{
+	public partial class ImmutableCopies
+	{
+		// The values that Jackson reads for fromJson, by their JSON names.
+		internal sealed class Json : java.lang.Object
+		{
+			[global::com.fasterxml.jackson.annotation.JsonProperty("copyId")]
+			public string copyId;
+
+			[global::com.fasterxml.jackson.annotation.JsonProperty("fields")]
+			public object fields;
+		}
+	}
+}

@@ -1,0 +1,41 @@
+using com.google.common.collect;
+using com.intuit.lorlaro.client.ke.model;
+using com.intuit.lorlaro.fuego.model;
+using com.intuit.lorlaro.interview.model;
+using IKVM.Attributes;
+using javax.annotation;
+using java.lang;
+using java.util;
+using System.Runtime.CompilerServices;
+
+namespace com.intuit.lorlaro.interview.ke.model.callke
+{
+	// The accessors of the immutable value; the values are the fields that its constructor sets.
+	public partial class ImmutableCallKeTaskResult
+	{
+		public CompletenessInfo completenessInfo()
+		{
+			return this.completenessInfoValue;
+		}
+
+		public TopicCompletenessInfo topicCompletenessInfo()
+		{
+			return this.topicCompletenessInfoValue;
+		}
+
+		public MefData mefData()
+		{
+			return this.mefDataValue;
+		}
+
+		public KeResponseData rawKeResponseData()
+		{
+			return this.rawKeResponseDataValue;
+		}
+
+		public Map keCompletenessGraphInfoResponse()
+		{
+			return this.keCompletenessGraphInfoResponseValue;
+		}
+	}
+}

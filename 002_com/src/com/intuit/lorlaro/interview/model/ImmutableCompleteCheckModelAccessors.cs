@@ -1,0 +1,48 @@
+using System.Runtime.CompilerServices;
+using com.intuit.lorlaro.fuego.model;
+using com.intuit.lorlaro.interview.topic;
+using com.intuit.lorlaro.models.interfaces;
+using com.intuit.lorlaro.navalgorithm.prioritylist;
+using IKVM.Attributes;
+using java.lang;
+using java.util;
+using javax.annotation;
+using javax.annotation.meta;
+using Object = java.lang.Object;
+
+namespace com.intuit.lorlaro.interview.model
+{
+	// The accessors of the immutable value; the values are the fields that its constructor sets.
+	public partial class ImmutableCompleteCheckModel
+	{
+		public TransactionContext getTransactionContext()
+		{
+			return this.transactionContext;
+		}
+
+		public TopicController getTopicController()
+		{
+			return this.topicController;
+		}
+
+		public UeData getUeData()
+		{
+			return this.ueData;
+		}
+
+		public FuegoData getFuegoData()
+		{
+			return this.fuegoData;
+		}
+
+		public PriorityListEntry getNextEntry()
+		{
+			return this.nextEntry;
+		}
+
+		public RequestInfo getRequestInfo()
+		{
+			return this.requestInfo;
+		}
+	}
+}

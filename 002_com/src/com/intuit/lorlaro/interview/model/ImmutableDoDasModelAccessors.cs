@@ -1,0 +1,40 @@
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+using javax.annotation;
+
+namespace com.intuit.lorlaro.interview.model
+{
+	// The accessors of the immutable value; the values are the fields that its constructor sets.
+	public partial class ImmutableDoDasModel
+	{
+		public com.intuit.lorlaro.interview.model.TopicId getTopicId()
+		{
+			return this.topicId;
+		}
+
+		public com.intuit.lorlaro.fuego.model.MefReturnType getPrimaryReturnType()
+		{
+			return this.primaryReturnType;
+		}
+
+		public global::com.intuit.lorlaro.fuego.model.FuegoData getFuegoData()
+		{
+			return this.fuegoData;
+		}
+
+		public global::com.intuit.lorlaro.interview.topic.TopicController getTopicController()
+		{
+			return this.topicController;
+		}
+
+		public global::com.intuit.lorlaro.models.interfaces.TransactionContext getTransactionContext()
+		{
+			return this.transactionContext;
+		}
+
+		public global::com.intuit.lorlaro.interview.model.UeData getUeData()
+		{
+			return this.ueData;
+		}
+	}
+}

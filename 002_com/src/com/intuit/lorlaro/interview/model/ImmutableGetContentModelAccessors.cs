@@ -1,0 +1,62 @@
+using System.Runtime.CompilerServices;
+using com.intuit.lorlaro.fuego.model;
+using com.intuit.lorlaro.interview.model;
+using com.intuit.lorlaro.interview.topic;
+using com.intuit.lorlaro.models.interfaces;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using java.lang;
+using java.util;
+using javax.annotation;
+
+namespace com.intuit.lorlaro.interview.model
+{
+	// The accessors of the immutable value; the values are the fields that its constructor sets.
+	public partial class ImmutableGetContentModel
+	{
+		public NavigationField getNavigationField()
+		{
+			return this.navigationField;
+		}
+
+		public TopicId getTopicId()
+		{
+			return this.topicId;
+		}
+
+		public ClientContext getContext()
+		{
+			return this.context;
+		}
+
+		public MefReturnType getPrimaryReturnType()
+		{
+			return this.primaryReturnType;
+		}
+
+		public Direction getDirection()
+		{
+			return this.direction;
+		}
+
+		public global::com.intuit.lorlaro.fuego.model.FuegoData getFuegoData()
+		{
+			return this.fuegoData;
+		}
+
+		public global::com.intuit.lorlaro.interview.topic.TopicController getTopicController()
+		{
+			return this.topicController;
+		}
+
+		public global::com.intuit.lorlaro.models.interfaces.TransactionContext getTransactionContext()
+		{
+			return this.transactionContext;
+		}
+
+		public global::com.intuit.lorlaro.interview.model.UeData getUeData()
+		{
+			return this.ueData;
+		}
+	}
+}

@@ -1,0 +1,44 @@
+using System.Runtime.CompilerServices;
+using com.intuit.lorlaro.fuego.model;
+using com.intuit.lorlaro.interview.topic;
+using com.intuit.lorlaro.models.interfaces;
+using ikvm.@internal;
+using java.io;
+using java.lang;
+using java.lang.annotation;
+using java.util;
+using javax.annotation;
+using IKVM.Attributes;
+using IKVM.Runtime;
+
+namespace com.intuit.lorlaro.interview.model
+{
+	// The accessors of the immutable value; the values are the fields that its constructor sets.
+	public partial class ImmutableGetNavListModel
+	{
+		public ClientContext getContext()
+		{
+			return this.context;
+		}
+
+		public global::com.intuit.lorlaro.fuego.model.FuegoData getFuegoData()
+		{
+			return this.fuegoData;
+		}
+
+		public global::com.intuit.lorlaro.interview.topic.TopicController getTopicController()
+		{
+			return this.topicController;
+		}
+
+		public global::com.intuit.lorlaro.models.interfaces.TransactionContext getTransactionContext()
+		{
+			return this.transactionContext;
+		}
+
+		public global::com.intuit.lorlaro.interview.model.UeData getUeData()
+		{
+			return this.ueData;
+		}
+	}
+}

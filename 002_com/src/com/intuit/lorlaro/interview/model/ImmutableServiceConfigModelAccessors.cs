@@ -1,0 +1,108 @@
+using System;
+using System.Runtime;
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Runtime.Versioning;
+
+namespace com.intuit.lorlaro.interview.model
+{
+	// The accessors of the immutable value; the values are the fields that its constructor sets.
+	public partial class ImmutableServiceConfigModel
+	{
+		public global::io.vavr.control.Option filingConfig()
+		{
+			return this.filingConfigValue;
+		}
+
+		public global::io.vavr.control.Option dataApiConfig()
+		{
+			return this.dataApiConfigValue;
+		}
+
+		public global::io.vavr.control.Option conversationsServiceConfig()
+		{
+			return this.conversationsServiceConfigValue;
+		}
+
+		public global::io.vavr.control.Option taoServiceConfig()
+		{
+			return this.taoServiceConfigValue;
+		}
+
+		public global::io.vavr.control.Option tsiServiceConfig()
+		{
+			return this.tsiServiceConfigValue;
+		}
+
+		public global::io.vavr.control.Option engagementServiceConfig()
+		{
+			return this.engagementServiceConfigValue;
+		}
+
+		public global::io.vavr.control.Option spoutConfig()
+		{
+			return this.spoutConfigValue;
+		}
+
+		public global::io.vavr.control.Option projectsConfig()
+		{
+			return this.projectsConfigValue;
+		}
+
+		public global::io.vavr.control.Option requestsConfig()
+		{
+			return this.requestsConfigValue;
+		}
+
+		public global::io.vavr.control.Option organizersConfig()
+		{
+			return this.organizersConfigValue;
+		}
+
+		public global::io.vavr.control.Option mxsServiceConfig()
+		{
+			return this.mxsServiceConfigValue;
+		}
+
+		public global::io.vavr.control.Option ixpServiceConfig()
+		{
+			return this.ixpServiceConfigValue;
+		}
+
+		public global::io.vavr.control.Option keServiceConfig()
+		{
+			return this.keServiceConfigValue;
+		}
+
+		public global::io.vavr.control.Option formsModeConfig()
+		{
+			return this.formsModeConfigValue;
+		}
+
+		public global::io.vavr.control.Option uedataServiceConfig()
+		{
+			return this.uedataServiceConfigValue;
+		}
+
+		public global::io.vavr.control.Option oirServiceConfig()
+		{
+			return this.oirServiceConfigValue;
+		}
+
+		// Marks the constructor that only the builder calls.
+		internal sealed class ConstructorAccess
+		{
+		}
+
+		// This model configures neither service: both come back as none.
+		public global::io.vavr.control.Option entitlementServiceConfig()
+		{
+			return global::io.vavr.control.Option.none();
+		}
+
+		public global::io.vavr.control.Option taxReturnDiffServiceConfig()
+		{
+			return global::io.vavr.control.Option.none();
+		}
+	}
+}

@@ -1,0 +1,27 @@
+using javax.annotation;
+using com.fasterxml.jackson.databind;
+using java.lang;
+using java.util;
+
+namespace com.intuit.lorlaro.interview.model
+{
+	// The accessors of the immutable value; the values are the fields that its constructor sets.
+	public partial class ImmutableTopicVersion
+	{
+		public string value()
+		{
+			return this._value;
+		}
+
+		/// <summary>Versions compare part by part as numbers (VersionUtils), not as text.</summary>
+		public int compareTo(TopicVersion o)
+		{
+			return com.intuit.lorlaro.interview.util.VersionUtils.compareVersionStrings(value(), o.value());
+		}
+
+		public int compareTo(object o)
+		{
+			return compareTo((TopicVersion)o);
+		}
+	}
+}

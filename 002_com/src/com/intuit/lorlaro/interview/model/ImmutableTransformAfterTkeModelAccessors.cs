@@ -1,0 +1,41 @@
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+using com.intuit.lorlaro.models.interfaces;
+using com.intuit.lorlaro.fuego.model;
+using com.intuit.lorlaro.interview.topic;
+using com.intuit.lorlaro.interview.model;
+using java.lang;
+using java.util;
+using javax.annotation;
+
+namespace com.intuit.lorlaro.interview.model
+{
+	// The accessors of the immutable value; the values are the fields that its constructor sets.
+	public partial class ImmutableTransformAfterTkeModel
+	{
+		public TransactionContext getTransactionContext()
+		{
+			return this.transactionContext;
+		}
+
+		public TopicController getTopicController()
+		{
+			return this.topicController;
+		}
+
+		public UeData getUeData()
+		{
+			return this.ueData;
+		}
+
+		public FuegoData getFuegoData()
+		{
+			return this.fuegoData;
+		}
+
+		public CompletenessInfo getCompletenessInfo()
+		{
+			return this.completenessInfo;
+		}
+	}
+}

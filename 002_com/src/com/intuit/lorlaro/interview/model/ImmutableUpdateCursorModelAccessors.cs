@@ -1,0 +1,55 @@
+using System;
+using System.Collections;
+using System.Runtime.CompilerServices;
+using com.intuit.lorlaro.fuego.model;
+using com.intuit.lorlaro.interview.topic;
+using com.intuit.lorlaro.models.interfaces;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using java.lang;
+using java.util;
+using java.util.@concurrent.atomic;
+using java.util.function;
+using javax.annotation;
+
+namespace com.intuit.lorlaro.interview.model
+{
+	// The accessors of the immutable value; the values are the fields that its constructor sets.
+	public partial class ImmutableUpdateCursorModel
+	{
+		public TransactionContext getTransactionContext()
+		{
+			return this.transactionContext;
+		}
+
+		public TopicController getTopicController()
+		{
+			return this.topicController;
+		}
+
+		public UeData getUeData()
+		{
+			return this.ueData;
+		}
+
+		public FuegoData getFuegoData()
+		{
+			return this.fuegoData;
+		}
+
+		public NavigationField getNextField()
+		{
+			return this.nextField;
+		}
+
+		public TopicId getTopicId()
+		{
+			return this.topicId;
+		}
+
+		public MefReturnType getPrimaryReturnType()
+		{
+			return this.primaryReturnType;
+		}
+	}
+}

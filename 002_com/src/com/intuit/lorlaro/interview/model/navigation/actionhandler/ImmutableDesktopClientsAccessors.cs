@@ -1,0 +1,18 @@
+using com.intuit.lorlaro.interview.util;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using java.lang;
+using java.util;
+using javax.annotation;
+
+namespace com.intuit.lorlaro.interview.model.navigation.actionhandler
+{
+	// The accessors of the immutable value; the values are the fields that its constructor sets.
+	public partial class ImmutableDesktopClients
+	{
+		public TkeServiceBusClient tkeServiceBusClient()
+		{
+			return this.tkeServiceBusClientValue;
+		}
+	}
+}

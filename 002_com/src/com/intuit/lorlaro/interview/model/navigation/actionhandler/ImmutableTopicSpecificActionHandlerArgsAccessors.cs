@@ -1,0 +1,67 @@
+using System;
+using System.Runtime.CompilerServices;
+using java.util;
+using javax.annotation;
+using com.intuit.lorlaro.fuego.model;
+using com.intuit.lorlaro.interview.mapper;
+using com.intuit.lorlaro.interview.topic;
+using com.intuit.lorlaro.models.interfaces;
+using com.intuit.lorlaro.navalgorithm;
+using org.springframework.web.reactive.function.client;
+
+namespace com.intuit.lorlaro.interview.model.navigation.actionhandler
+{
+	// The accessors of the immutable value; the values are the fields that its constructor sets.
+	public partial class ImmutableTopicSpecificActionHandlerArgs
+	{
+		public FuegoData getFuegoData()
+		{
+			return this.fuegoData;
+		}
+
+		public UeData getUeData()
+		{
+			return this.ueData;
+		}
+
+		public RequestInfo getRequestInfo()
+		{
+			return this.requestInfo;
+		}
+
+		public TopicController getTopicController()
+		{
+			return this.topicController;
+		}
+
+		public TransactionContext getTransactionContext()
+		{
+			return this.transactionContext;
+		}
+
+		public DataStoreProvider getDataStoreProvider()
+		{
+			return this.dataStoreProvider;
+		}
+
+		public WebClient getWebClient()
+		{
+			return this.webClient;
+		}
+
+		public TopicConfigManager getConfigManager()
+		{
+			return this.configManager;
+		}
+
+		public TopicPropertyManager getPropertyManager()
+		{
+			return this.propertyManager;
+		}
+
+		public DesktopClients desktopClients()
+		{
+			return this.desktopClientsValue;
+		}
+	}
+}

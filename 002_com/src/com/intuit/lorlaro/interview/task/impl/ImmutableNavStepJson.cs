@@ -1,0 +1,28 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using IKVM.Attributes;
+using com.fasterxml.jackson.annotation;
+using javax.annotation;
+
+namespace com.intuit.lorlaro.interview.task.impl
+{
+	public partial class ImmutableNavStep
+	{
+		// The values that Jackson reads for fromJson, by their JSON names.
+		internal sealed class Json : java.lang.Object
+		{
+			[global::com.fasterxml.jackson.annotation.JsonProperty("title")]
+			public string title;
+
+			[global::com.fasterxml.jackson.annotation.JsonProperty("included")]
+			public java.util.ArrayList included;
+
+			[global::com.fasterxml.jackson.annotation.JsonProperty("excluded")]
+			public java.util.ArrayList excluded;
+
+			[global::com.fasterxml.jackson.annotation.JsonProperty("result")]
+			public string result;
+		}
+	}
+}

@@ -1,0 +1,29 @@
+using com.intuit.lorlaro.client.common.interfaces;
+using com.intuit.lorlaro.client.corewebclient.webclient;
+using com.intuit.lorlaro.interview.util;
+using javax.annotation;
+using java.lang;
+using java.util;
+using org.springframework.web.reactive.function.client;
+
+namespace com.intuit.lorlaro.interview.util
+{
+	// The accessors of the immutable value; the values are the fields that its constructor sets.
+	public partial class ImmutablePlayerContentServiceClient
+	{
+		public WebClient getWebClient()
+		{
+			return this.webClientValue;
+		}
+
+		public WebClientServiceConfig playerContentServiceConfig()
+		{
+			return this.playerContentServiceConfigValue;
+		}
+
+		public WebClientRequest webClientRequest()
+		{
+			return this.webClientRequestValue;
+		}
+	}
+}

@@ -1,0 +1,21 @@
+using com.intuit.lorlaro.client.common.interfaces;
+using java.util;
+using javax.annotation;
+using org.springframework.web.reactive.function.client;
+
+namespace com.intuit.lorlaro.interview.util
+{
+	// The accessors of the immutable value; the values are the fields that its constructor sets.
+	public partial class ImmutableTrdrServiceClient
+	{
+		public WebClient getWebClient()
+		{
+			return this.webClientValue;
+		}
+
+		public WebClientServiceConfig getWebClientServiceConfig()
+		{
+			return this.webClientServiceConfigValue;
+		}
+	}
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Runtime.CompilerServices;
+using java.lang;
+using java.util;
+using javax.annotation;
+using com.intuit.lorlaro.models.interfaces;
+
+namespace com.intuit.lorlaro.models
+{
+	// The accessors of the immutable value; the values are the fields that its constructor sets.
+	public partial class ExternalContext
+	{
+		public string getMethod()
+		{
+			return this.method;
+		}
+
+		public string getUrl()
+		{
+			return this.url;
+		}
+
+		public string getInitiatedBy()
+		{
+			return this.initiatedBy;
+		}
+	}
+}
