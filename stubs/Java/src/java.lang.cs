@@ -671,7 +671,8 @@ namespace java.lang
 		/// <summary>The properties every Java runtime sets, here from the .NET runtime; the class path is the program's assemblies.</summary>
 		private static Dictionary<string, string> standardProperties()
 		{
-			string baseDir = global::System.AppDomain.CurrentDomain.BaseDirectory;
+			// A native host that embeds Mono may leave the domain's base directory unset.
+			string baseDir = global::System.AppDomain.CurrentDomain.BaseDirectory ?? global::System.IO.Path.GetDirectoryName(typeof(System).Assembly.Location);
 			string pathSeparator = global::System.IO.Path.PathSeparator.ToString();
 			var classPath = new List<string>(global::System.IO.Directory.GetFiles(baseDir, "*.dll"));
 			classPath.AddRange(global::System.IO.Directory.GetFiles(baseDir, "*.exe"));
