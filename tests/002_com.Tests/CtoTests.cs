@@ -41,13 +41,16 @@ public class AuthHeaderTests
 public class ObfuscatorTests
 {
 	[Fact]
-	public void HideAllMasksEveryCharacterOfASecret()
+	public void HideAllShowsOnlyTheLengthAndAChecksumOfASecret()
 	{
 		string masked = Obfuscator.hideAll("", "s3cr3t-value", 60);
 
-		Assert.StartsWith("=", masked);
+		// Gaps over ten characters are drawn as ---[length]---; the checksum tells values apart.
+		Assert.StartsWith("=\"---[12]---|", masked);
 		Assert.DoesNotContain("s3cr3t", masked);
-		Assert.Contains("----------", masked);
+		Assert.Equal("=\"-----|", Obfuscator.hideAll("", "abcde", 60).Substring(0, 8));
+		Assert.Equal(masked, Obfuscator.hideAll("", "s3cr3t-value", 60));
+		Assert.NotEqual(masked, Obfuscator.hideAll("", "s3cr3t-valuf", 60));
 	}
 
 	[Fact]

@@ -369,6 +369,21 @@ namespace com
 							return false;
 						}
 
+						public static ImmutableModifyContentModel.Builder builder() => new ImmutableModifyContentModel.Builder();
+
+						private bool equalTo(int synthetic, ImmutableModifyContentModel another)
+						{
+							return java.util.Objects.equals(transactionContext, another.transactionContext)
+								&& java.util.Objects.equals(topicController, another.topicController)
+								&& java.util.Objects.equals(ueData, another.ueData)
+								&& java.util.Objects.equals(fuegoData, another.fuegoData)
+								&& contentAsset.equals(another.contentAsset)
+								&& subTopicStack.equals(another.subTopicStack)
+								&& jumpToBindingList.equals(another.jumpToBindingList)
+								&& explainableCalcsContentAsset.equals(another.explainableCalcsContentAsset)
+								&& java.util.Objects.equals(explainableCalcsNavigationContent, another.explainableCalcsNavigationContent);
+						}
+
 						/// <summary>
 						///*
 						/// Creates an immutable copy of a <seealso cref="ModifyContentModel"/> value.
@@ -439,6 +454,7 @@ namespace com
 							private ExplainableCalcsContentAsset explainableCalcsContentAssetValue;
 							[javax.annotation.Nullable]
 							private ContentAssetFragment explainableCalcsNavigationContentValue;
+							private ImmutableList.Builder jumpToBindingListValue = ImmutableList.builder();
 
 							/// <summary>
 							///*
@@ -588,6 +604,51 @@ namespace com
 							[MethodImpl(MethodImplOptions.NoInlining)]
 							[Signature("(Ljava/util/Optional<+Lcom/intuit/lorlaro/interview/model/ContentAssetFragment;>;)Lcom/intuit/lorlaro/interview/model/ImmutableModifyContentModel$Builder;")]
 							[LineNumberTable(new byte[]{162, 106, 114})]
+							public ImmutableModifyContentModel.Builder transactionContext([javax.annotation.Nullable] TransactionContext transactionContext)
+							{
+								transactionContextValue = transactionContext;
+								return this;
+							}
+
+							public ImmutableModifyContentModel.Builder topicController([javax.annotation.Nullable] TopicController topicController)
+							{
+								topicControllerValue = topicController;
+								return this;
+							}
+
+							public ImmutableModifyContentModel.Builder ueData([javax.annotation.Nullable] UeData ueData)
+							{
+								ueDataValue = ueData;
+								return this;
+							}
+
+							public ImmutableModifyContentModel.Builder fuegoData([javax.annotation.Nullable] FuegoData fuegoData)
+							{
+								fuegoDataValue = fuegoData;
+								return this;
+							}
+
+							public ImmutableModifyContentModel.Builder addAllJumpToBindingList(Iterable elements)
+							{
+								jumpToBindingListValue.addAll(elements);
+								return this;
+							}
+
+							public ImmutableModifyContentModel.Builder jumpToBindingList(Iterable elements)
+							{
+								jumpToBindingListValue = ImmutableList.builder();
+								return addAllJumpToBindingList(elements);
+							}
+
+							public ImmutableModifyContentModel build()
+							{
+								if (initBits != 0L)
+								{
+									throw new java.lang.IllegalStateException(formatRequiredAttributesMessage());
+								}
+								return new ImmutableModifyContentModel(transactionContextValue, topicControllerValue, ueDataValue, fuegoDataValue, contentAssetValue, subTopicStackValue, jumpToBindingListValue.build(), explainableCalcsContentAssetValue, explainableCalcsNavigationContentValue);
+							}
+
 							public ImmutableModifyContentModel.Builder explainableCalcsNavigationContent(Optional explainableCalcsNavigationContent)
 							{
 								// An empty optional stores null and clears a value set earlier.

@@ -49,7 +49,7 @@ namespace com.fasterxml.jackson.databind
 		public virtual global::java.util.Iterator fieldNames() => new NodeIterator(new List<object>());
 		IEnumerator IEnumerable.GetEnumerator() { var list = new List<object>(); for (var i = elements(); i.hasNext();) list.Add(i.next()); return list.GetEnumerator(); }
 
-		/// <summary>The first value of the field with that name, searching this node and then its children depth-first.</summary>
+		/// <summary>The first value of the field with that name, depth-first in field order.</summary>
 		public virtual JsonNode findValue(string fieldName) => null;
 
 		/// <summary>The node at a JSON Pointer ("/a/0/b"); MissingNode where there is none.</summary>
@@ -348,6 +348,13 @@ namespace com.fasterxml.jackson.databind
 				case global::java.math.BigDecimal bd: return new DecimalNode(bd);
 				case global::java.lang.Number num: return new DoubleNode(num.doubleValue());
 				case char c: return f.textNode(c.ToString());
+				case global::java.util.Optional o: return o.isPresent() ? toTree(mapper, o.get()) : f.nullNode();
+			}
+			// A method marked JsonValue gives the value that stands for the whole object.
+			var jsonValue = valueMethod(value.GetType());
+			if (jsonValue != null) return toTree(mapper, jsonValue.Invoke(value, null));
+			switch (value)
+			{
 				case global::java.lang.Enum e: return f.textNode(e.name());
 				case global::java.util.Map map:
 					var o = f.objectNode();
@@ -392,7 +399,15 @@ namespace com.fasterxml.jackson.databind
 			if (type == typeof(global::java.lang.Long)) return global::java.lang.Long.valueOf(node.asLong());
 			if (type == typeof(double)) return node.asDouble();
 			if (type == typeof(object)) return untyped(node);
-			if (typeof(global::java.lang.Enum).IsAssignableFrom(type)) return global::java.lang.Enum.valueOf(type, node.asText());
+			if (typeof(global::java.lang.Enum).IsAssignableFrom(type))
+			{
+				// An enum with a JsonValue method is read back by that method's value.
+				var jsonValue = valueMethod(type);
+				if (jsonValue != null)
+					foreach (var constant in (object[])type.GetMethod("values").Invoke(null, null))
+						if (global::java.lang.Object.str(jsonValue.Invoke(constant, null)) == node.asText()) return constant;
+				return global::java.lang.Enum.valueOf(type, node.asText());
+			}
 			if (typeof(global::java.util.Map).IsAssignableFrom(type) || type == typeof(global::java.util.Map))
 			{
 				var map = type.IsInterface || type.IsAbstract ? new global::java.util.LinkedHashMap() : (global::java.util.Map)Activator.CreateInstance(type);
@@ -488,6 +503,21 @@ namespace com.fasterxml.jackson.databind
 			}
 			return result;
 		}
+
+		/// <summary>The public no-argument method marked JsonValue, if any.</summary>
+		private static MethodInfo valueMethod(Type type)
+		{
+			lock (valueMethods)
+			{
+				if (valueMethods.TryGetValue(type, out var known)) return known;
+				MethodInfo found = null;
+				foreach (var m in type.GetMethods(BindingFlags.Public | BindingFlags.Instance))
+					if (found == null && m.GetParameters().Length == 0 && m.ReturnType != typeof(void))
+						foreach (var a in m.GetCustomAttributes(false)) if (a is global::com.fasterxml.jackson.annotation.JsonValue) { found = m; break; }
+				return valueMethods[type] = found;
+			}
+		}
+		private static readonly Dictionary<Type, MethodInfo> valueMethods = new Dictionary<Type, MethodInfo>();
 
 		private static bool isCreator(MemberInfo m) { foreach (var a in m.GetCustomAttributes(false)) if (a is global::com.fasterxml.jackson.annotation.JsonCreator) return true; return false; }
 
@@ -607,9 +637,12 @@ namespace com.fasterxml.jackson.databind.node
 
 		public override JsonNode findValue(string fieldName)
 		{
-			var direct = get(fieldName);
-			if (direct != null) return direct;
-			foreach (var e in children) { var v = e.Value.findValue(fieldName); if (v != null) return v; }
+			foreach (var e in children)
+			{
+				if (e.Key == fieldName) return e.Value;
+				var v = e.Value.findValue(fieldName);
+				if (v != null) return v;
+			}
 			return null;
 		}
 
@@ -640,7 +673,7 @@ namespace com.fasterxml.jackson.databind.node
 		public ObjectNode putObject(string fieldName) { var o = new ObjectNode(JsonNodeFactory.instance); replace(fieldName, o); return o; }
 
 		/// <summary>Adds every field of the other object, replacing those of the same name.</summary>
-		public JsonNode setAll(ObjectNode other) { foreach (var e in other.children) replace(e.Key, e.Value); return this; }
+		public JsonNode setAll(ObjectNode other) { foreach (var e in other.children.ToArray()) replace(e.Key, e.Value); return this; }
 		public JsonNode putAll(ObjectNode other) => setAll(other);
 		public JsonNode setAll(global::java.util.Map properties)
 		{
@@ -764,6 +797,7 @@ namespace com.fasterxml.jackson.databind.node
 		private NullNode() { }
 		public override JsonNodeType getNodeType() => JsonNodeType.NULL;
 		public override string asText() => "null";
+		public override string asText(string defaultValue) => defaultValue;
 		public override bool equals(object o) => o is NullNode;
 		public override int hashCode() => 2;
 	}
@@ -776,6 +810,7 @@ namespace com.fasterxml.jackson.databind.node
 		public static MissingNode getInstance() => instance;
 		public override JsonNodeType getNodeType() => JsonNodeType.MISSING;
 		public override string asText() => "";
+		public override string asText(string defaultValue) => defaultValue;
 		public override bool equals(object o) => o == this;
 		public override int hashCode() => 3;
 	}

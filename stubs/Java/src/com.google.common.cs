@@ -292,7 +292,7 @@ namespace com.google.common.collect
 
 namespace com.google.common.cache
 {
-	/// <summary>A cache of key-value pairs, kept until invalidated.</summary>
+	/// <summary>A cache of key-value pairs, kept until invalidated, evicted or expired.</summary>
 	public interface Cache
 	{
 		object getIfPresent(object key);
@@ -300,25 +300,93 @@ namespace com.google.common.cache
 		void invalidate(object key);
 		long size();
 		void cleanUp();
+		CacheStats stats();
+	}
+
+	/// <summary>What a cache has counted (only when built with recordStats).</summary>
+	public sealed class CacheStats : global::java.lang.Object
+	{
+		private readonly long hits, misses;
+		internal CacheStats(long hits, long misses) { this.hits = hits; this.misses = misses; }
+		public long requestCount() => hits + misses;
+		public long hitCount() => hits;
+		public long missCount() => misses;
+		public double hitRate() => requestCount() == 0 ? 1.0 : (double)hits / requestCount();
+		public double missRate() => requestCount() == 0 ? 0.0 : (double)misses / requestCount();
+		/// <summary>The average time spent loading values; this cache never loads, so 0.</summary>
+		public double averageLoadPenalty() => 0.0;
 	}
 
 	public sealed class CacheBuilder : global::java.lang.Object
 	{
+		private bool identity, recording;
+		private long maximum = -1, expireNanos = -1;
 		public static CacheBuilder newBuilder() => new CacheBuilder();
 		/// <summary>Weak keys compare by identity, as Guava's do.</summary>
 		public CacheBuilder weakKeys() { identity = true; return this; }
-		private bool identity;
-		public Cache build() => new LocalCache(identity);
+		public CacheBuilder maximumSize(long maximumSize) { maximum = maximumSize; return this; }
+		public CacheBuilder expireAfterWrite(long duration, global::java.util.concurrent.TimeUnit unit) { expireNanos = global::java.util.concurrent.TimeUnit.NANOSECONDS.convert(duration, unit); return this; }
+		public CacheBuilder recordStats() { recording = true; return this; }
+		public Cache build() => new LocalCache(this);
 
+		/// <summary>Least recently used entries go first when the cache is full; entries older than the expiry are gone.</summary>
 		private sealed class LocalCache : global::java.lang.Object, Cache
 		{
-			private readonly Dictionary<object, object> map;
-			internal LocalCache(bool identity) { map = identity ? new Dictionary<object, object>(new Identity()) : new Dictionary<object, object>(); }
-			public object getIfPresent(object key) { lock (map) return map.TryGetValue(key, out var v) ? v : null; }
-			public void put(object key, object value) { lock (map) map[key] = value; }
-			public void invalidate(object key) { lock (map) map.Remove(key); }
+			private sealed class Entry { internal object key, value; internal long written; }
+			private readonly Dictionary<object, LinkedListNode<Entry>> map;
+			private readonly LinkedList<Entry> order = new LinkedList<Entry>();
+			private readonly long maximum, expireNanos;
+			private readonly bool recording;
+			private long hits, misses;
+
+			internal LocalCache(CacheBuilder b)
+			{
+				map = b.identity ? new Dictionary<object, LinkedListNode<Entry>>(new Identity()) : new Dictionary<object, LinkedListNode<Entry>>();
+				maximum = b.maximum; expireNanos = b.expireNanos; recording = b.recording;
+			}
+
+			private static long now() => System.DateTime.UtcNow.Ticks * 100;
+			private bool expired(Entry e) => expireNanos >= 0 && now() - e.written >= expireNanos;
+
+			public object getIfPresent(object key)
+			{
+				lock (map)
+				{
+					if (map.TryGetValue(key, out var node) && !expired(node.Value))
+					{
+						order.Remove(node);
+						order.AddFirst(node);
+						if (recording) hits++;
+						return node.Value.value;
+					}
+					if (node != null) { order.Remove(node); map.Remove(key); }
+					if (recording) misses++;
+					return null;
+				}
+			}
+
+			public void put(object key, object value)
+			{
+				lock (map)
+				{
+					if (map.TryGetValue(key, out var old)) { order.Remove(old); map.Remove(key); }
+					var node = order.AddFirst(new Entry { key = key, value = value, written = now() });
+					map[key] = node;
+					while (maximum >= 0 && map.Count > maximum) { var last = order.Last; order.RemoveLast(); map.Remove(last.Value.key); }
+				}
+			}
+
+			public void invalidate(object key) { lock (map) if (map.TryGetValue(key, out var node)) { order.Remove(node); map.Remove(key); } }
 			public long size() { lock (map) return map.Count; }
-			public void cleanUp() { }
+
+			/// <summary>Drops the expired entries.</summary>
+			public void cleanUp()
+			{
+				lock (map)
+					foreach (var e in new List<Entry>(order)) if (expired(e)) { order.Remove(map[e.key]); map.Remove(e.key); }
+			}
+
+			public CacheStats stats() { lock (map) return new CacheStats(hits, misses); }
 		}
 
 		private sealed class Identity : IEqualityComparer<object>

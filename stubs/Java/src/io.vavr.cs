@@ -73,7 +73,6 @@ namespace io.vavr
 		public static Function1 __Dispatch_Static_tupled(Function2 self) => __DefaultMethods.tupled(self);
 		public static Function2 __Dispatch_Static_reversed(Function2 self) => __DefaultMethods.reversed(self);
 		public static Function2 __Dispatch_Static_memoized(Function2 self) => __DefaultMethods.memoized(self);
-		public static Function2 __Dispatch_Static_andThen(Function2 self, Function after) => __DefaultMethods.andThen(self, after);
 		public static int __darity(Function2 self) => 2;
 		public static Function1 __capply(Function2 self, object t1) => __DefaultMethods.apply(self, t1);
 		public static Function1 __dcurried(Function2 self) => __DefaultMethods.curried(self);

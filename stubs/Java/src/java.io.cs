@@ -74,28 +74,57 @@ namespace java.io
 		internal override global::System.IO.Stream Stream => stream;
 	}
 
+	/// <summary>java.io.OutputStream: subclasses write one byte; Stream shows it to .NET writers.</summary>
 	public abstract class OutputStream : global::java.lang.Object, Closeable, Flushable
 	{
-		internal abstract global::System.IO.Stream Stream { get; }
-		public virtual void write(int b) => Stream.WriteByte((byte)b);
+		public abstract void write(int b);
 		public void write(byte[] b) => write(b, 0, b.Length);
-		public virtual void write(byte[] b, int off, int len) => Stream.Write(b, off, len);
-		public virtual void flush() => Stream.Flush();
-		public virtual void close() => Stream.Dispose();
+		public virtual void write(byte[] b, int off, int len)
+		{
+			if (off < 0 || len < 0 || off + len > b.Length) throw new global::java.lang.IndexOutOfBoundsException();
+			for (int i = off; i < off + len; i++) write(b[i]);
+		}
+		public virtual void flush() { }
+		public virtual void close() { }
 		void global::System.IDisposable.Dispose() => close();
+		internal global::System.IO.Stream Stream => new Adapter(this);
+
+		private sealed class Adapter : global::System.IO.Stream
+		{
+			private readonly OutputStream output;
+			internal Adapter(OutputStream output) { this.output = output; }
+			public override void Write(byte[] buffer, int offset, int count) => output.write(buffer, offset, count);
+			public override void Flush() => output.flush();
+			public override bool CanRead => false;
+			public override bool CanSeek => false;
+			public override bool CanWrite => true;
+			public override long Length => throw new global::System.NotSupportedException();
+			public override long Position { get => throw new global::System.NotSupportedException(); set => throw new global::System.NotSupportedException(); }
+			public override int Read(byte[] buffer, int offset, int count) => throw new global::System.NotSupportedException();
+			public override long Seek(long offset, global::System.IO.SeekOrigin origin) => throw new global::System.NotSupportedException();
+			public override void SetLength(long value) => throw new global::System.NotSupportedException();
+		}
 	}
 
+	/// <summary>java.io.ByteArrayOutputStream with its protected fields buf and count, as subclasses read them.</summary>
 	public class ByteArrayOutputStream : OutputStream
 	{
-		private readonly global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
-		public ByteArrayOutputStream() { }
-		public ByteArrayOutputStream(int size) { }
-		internal override global::System.IO.Stream Stream => stream;
-		public byte[] toByteArray() => stream.ToArray();
-		public int size() => (int)stream.Length;
-		public override void close() { }
-		public string toString(string charsetName) => global::java.nio.charset.Charset.forName(charsetName).Encoding.GetString(stream.ToArray());
-		public override string toString() => global::System.Text.Encoding.UTF8.GetString(stream.ToArray());
+		protected byte[] buf;
+		protected int count;
+		public ByteArrayOutputStream() : this(32) { }
+		public ByteArrayOutputStream(int size) { buf = new byte[size]; }
+		private void grow(int needed) { if (needed > buf.Length) global::System.Array.Resize(ref buf, global::System.Math.Max(needed, buf.Length * 2)); }
+		public override void write(int b) { grow(count + 1); buf[count++] = (byte)b; }
+		public override void write(byte[] b, int off, int len)
+		{
+			if (off < 0 || len < 0 || off + len > b.Length) throw new global::java.lang.IndexOutOfBoundsException();
+			grow(count + len);
+			global::System.Array.Copy(b, off, buf, count, len);
+			count += len;
+		}
+		public byte[] toByteArray() { var r = new byte[count]; global::System.Array.Copy(buf, r, count); return r; }
+		public int size() => count;
+		public override string toString() => global::System.Text.Encoding.UTF8.GetString(buf, 0, count);
 	}
 
 	public abstract class Reader : global::java.lang.Object, Closeable
@@ -153,23 +182,15 @@ namespace java.io
 		public override void close() { if (stream != null) stream.close(); else @out.close(); }
 	}
 
-	/// <summary>java.io.PrintStream over a .NET TextWriter (System.out and System.err) or an OutputStream.</summary>
+	/// <summary>java.io.PrintStream over a .NET TextWriter (System.out and System.err).</summary>
 	public class PrintStream : OutputStream
 	{
 		private readonly global::System.IO.TextWriter writer;
-		private readonly OutputStream output;
 		internal PrintStream(global::System.IO.TextWriter writer) { this.writer = writer; }
-		public PrintStream(OutputStream output) { this.output = output; writer = new global::System.IO.StreamWriter(output.Stream, new global::System.Text.UTF8Encoding(false)) { AutoFlush = true }; }
-		public PrintStream(OutputStream output, bool autoFlush, string encoding) { this.output = output; writer = new global::System.IO.StreamWriter(output.Stream, global::java.nio.charset.Charset.forName(encoding).Encoding) { AutoFlush = true }; }
-		internal override global::System.IO.Stream Stream => output?.Stream ?? global::System.IO.Stream.Null;
 		public void print(string s) => writer.Write(s ?? "null");
-		public void print(object o) => writer.Write(global::java.lang.String.valueOf(o));
-		public void println() => writer.Write("\n");
 		public void println(string s) => writer.Write((s ?? "null") + "\n");
-		public void println(object o) => writer.Write(global::java.lang.String.valueOf(o) + "\n");
-		public override void write(int b) { writer.Flush(); Stream.WriteByte((byte)b); }
+		public override void write(int b) => writer.Write((char)(byte)b);
 		public override void flush() => writer.Flush();
-		public override void close() { writer.Flush(); output?.close(); }
 	}
 
 	/// <summary>java.io.File: a path name over System.IO.</summary>

@@ -9,7 +9,6 @@ namespace javax.ws.rs.core
 		private readonly string type, subtype;
 		public MediaType(string type, string subtype) { this.type = type; this.subtype = subtype; }
 		public string getType() => type;
-		public string getSubtype() => subtype;
 		public override string toString() => type + "/" + subtype;
 	}
 

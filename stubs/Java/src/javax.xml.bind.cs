@@ -115,6 +115,7 @@ namespace javax.xml.bind.annotation
 
 	public sealed class XmlMimeTypeAttribute : Attribute
 	{
+		public XmlMimeTypeAttribute(object[] definition) { }
 		public XmlMimeTypeAttribute(string value) { this.value = value; }
 		public string value { get; }
 	}

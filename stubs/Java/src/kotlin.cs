@@ -138,6 +138,8 @@ namespace kotlin.jvm.@internal
 	{
 		private readonly int arity;
 		protected Lambda(int arity) { this.arity = arity; }
+		/// <summary>For compiled lambdas that declare no constructor.</summary>
+		protected Lambda() { }
 		/// <summary>IKVM's serialization constructor, which compiled lambdas chain to.</summary>
 		protected Lambda(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) { }
 		public override string toString() => "(" + arity + "-argument lambda)";
@@ -535,6 +537,7 @@ namespace kotlin.coroutines.jvm.@internal
 	public abstract class SuspendLambda : ContinuationImpl, kotlin.Function, SuspendFunction
 	{
 		protected SuspendLambda(int arity, Continuation completion) : base(completion) { }
+		protected SuspendLambda() : base((Continuation)null) { }
 		protected SuspendLambda(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
 	}
 }

@@ -104,13 +104,25 @@ namespace org.asynchttpclient
 		private global::io.netty.handler.codec.http.HttpHeaders headers;
 		private readonly System.IO.MemoryStream body = new System.IO.MemoryStream();
 
-		public abstract object onCompleted(Response response);
+		/// <summary>
+		/// What the handler makes of the whole response (by default the response itself); compiled subclasses declare
+		/// onCompleted(Response) with their own return type, so onCompleted() calls the most derived one.
+		/// </summary>
+		public virtual object onCompleted(Response response) => response;
 		public virtual void onThrowable(System.Exception t) { }
 		public AsyncHandler.State onStatusReceived(HttpResponseStatus responseStatus) { status = responseStatus; return AsyncHandler.State.CONTINUE; }
 		public AsyncHandler.State onHeadersReceived(global::io.netty.handler.codec.http.HttpHeaders h) { headers = h; return AsyncHandler.State.CONTINUE; }
 		public AsyncHandler.State onBodyPartReceived(HttpResponseBodyPart bodyPart) { var bytes = bodyPart.getBodyPartBytes(); body.Write(bytes, 0, bytes.Length); return AsyncHandler.State.CONTINUE; }
 		public AsyncHandler.State onTrailingHeadersReceived(global::io.netty.handler.codec.http.HttpHeaders h) => AsyncHandler.State.CONTINUE;
-		public object onCompleted() => onCompleted(new Collected(status, headers, System.Text.Encoding.UTF8.GetString(body.ToArray())));
+		public object onCompleted()
+		{
+			Response response = new Collected(status, headers, System.Text.Encoding.UTF8.GetString(body.ToArray()));
+			System.Reflection.MethodInfo most = null;
+			foreach (var m in GetType().GetMethods(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance))
+				if (m.Name == "onCompleted" && m.GetParameters().Length == 1 && m.GetParameters()[0].ParameterType == typeof(Response) && (most == null || most.DeclaringType.IsAssignableFrom(m.DeclaringType))) most = m;
+			try { return most.Invoke(this, new object[] { response }); }
+			catch (System.Reflection.TargetInvocationException x) { throw x.InnerException; }
+		}
 		public void onHostnameResolutionAttempt(string name) { }
 		public void onHostnameResolutionSuccess(string name, global::java.util.List addresses) { }
 		public void onHostnameResolutionFailure(string name, System.Exception cause) { }

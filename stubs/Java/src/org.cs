@@ -32,7 +32,7 @@ namespace org.apache.commons.lang3
 			return default(global::java.lang.CharSequence);
 		}
 		public static int indexOf(global::java.lang.CharSequence seq, global::java.lang.CharSequence search, int startPos) => seq.IsNull || search.IsNull ? -1 : global::java.lang.String.instancehelper_indexOf(seq.ToString(), search.ToString(), startPos);
-		public static int indexOfAny(global::java.lang.CharSequence cs, params char[] searchChars) => isEmpty(cs) || searchChars == null || searchChars.Length == 0 ? -1 : cs.ToString().IndexOfAny(searchChars);
+		public static int indexOfAny(global::java.lang.CharSequence cs, string searchChars) => isEmpty(cs) || string.IsNullOrEmpty(searchChars) ? -1 : cs.ToString().IndexOfAny(searchChars.ToCharArray());
 		public static bool isNumeric(global::java.lang.CharSequence cs) { if (isEmpty(cs)) return false; foreach (char c in cs.ToString()) if (!char.IsDigit(c)) return false; return true; }
 		public static bool isAlpha(global::java.lang.CharSequence cs) { if (isEmpty(cs)) return false; foreach (char c in cs.ToString()) if (!char.IsLetter(c)) return false; return true; }
 		public static string join(global::java.lang.Iterable iterable, string separator)

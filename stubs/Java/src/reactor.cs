@@ -49,7 +49,14 @@ namespace reactor.core.publisher
 			return Signal.of(combinator.apply(a.value, b.value));
 		});
 
-		public Mono map(global::java.util.function.Function mapper) => of(() => { var s = run(); return s.hasValue ? Signal.of(mapper.apply(s.value)) : s; });
+		/// <summary>The value through the mapper; a mapper that gives null is an error, as in Reactor.</summary>
+		public Mono map(global::java.util.function.Function mapper) => of(() =>
+		{
+			var s = run();
+			if (!s.hasValue) return s;
+			var v = mapper.apply(s.value);
+			return v == null ? Signal.failed(new global::java.lang.NullPointerException("The mapper returned a null value.")) : Signal.of(v);
+		});
 		public Mono flatMap(global::java.util.function.Function transformer) => of(() => { var s = run(); return s.hasValue ? ((Mono)transformer.apply(s.value)).run() : s; });
 		public Mono filter(global::java.util.function.Predicate tester) => of(() => { var s = run(); return s.hasValue && !tester.test(s.value) ? new Signal() : s; });
 		public Mono doOnNext(global::java.util.function.Consumer onNext) => of(() => { var s = run(); if (s.hasValue) onNext.accept(s.value); return s; });
@@ -62,6 +69,9 @@ namespace reactor.core.publisher
 			public void request(long n) { }
 			public void cancel() { }
 		}
+
+		/// <summary>The value; an empty source is an error (NoSuchElementException), as in Reactor.</summary>
+		public Mono single() => of(() => { var s = run(); return s.error == null && !s.hasValue ? Signal.failed(new global::java.util.NoSuchElementException("Source was empty")) : s; });
 
 		public Mono switchIfEmpty(Mono alternate) => of(() => { var s = run(); return s.error == null && !s.hasValue ? alternate.run() : s; });
 		public Mono onErrorResume(global::java.util.function.Function fallback) => of(() => { var s = run(); return s.error != null ? ((Mono)fallback.apply(s.error)).run() : s; });

@@ -41,11 +41,13 @@ namespace com.fasterxml.jackson.annotation
 			return this.getBooleanValue("ignoreUnknown");
 		}
 		
-		// The three boolean flags are write-only from C#. Java code reads them through the
-		// interface accessors via getBooleanValue.
+		// Java code reads the three boolean flags through the interface accessors via
+		// getBooleanValue; ignoreUnknown also has a getter, as C# needs one to set it by name.
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		public bool ignoreUnknown
 		{
+			[global::IKVM.Attributes.HideFromJavaAttribute]
+			get => this.getBooleanValue("ignoreUnknown");
 			[global::IKVM.Attributes.HideFromJavaAttribute]
 			set
 			{

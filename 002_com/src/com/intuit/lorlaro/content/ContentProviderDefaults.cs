@@ -91,5 +91,21 @@ namespace com.intuit.lorlaro.content
 		public static object aexh(ContentProvider self, object transactionContext, object fuegoData) => apply(self, transactionContext, fuegoData);
 
 		public static JsonNode aexh(ContentProvider self, TransactionContext transactionContext, JsonNode fuegoData) => apply(self, transactionContext, fuegoData);
+
+		/// <summary>The same defaults under IKVM's nested name (it hides Function2's).</summary>
+		public new static class __DefaultMethods
+		{
+			public static string getUeDataContentPath(ContentProvider self) => ContentProvider.getUeDataContentPath(self);
+
+			public static string getResourceAsString(ContentProvider self, TransactionContext transactionContext, string resourcePath) => ContentProvider.getResourceAsString(self, transactionContext, resourcePath);
+
+			public static java.util.Optional getResourceAsJsonNode(ContentProvider self, TransactionContext transactionContext, string resourcePath) => ContentProvider.getResourceAsJsonNode(self, transactionContext, resourcePath);
+
+			public static JsonNode apply(ContentProvider self, TransactionContext transactionContext, JsonNode fuegoData, JsonNode content, string nodeName) => ContentProvider.apply(self, transactionContext, fuegoData, content, nodeName);
+
+			public static JsonNode apply(ContentProvider self, TransactionContext transactionContext, JsonNode fuegoData, string contentPath, string nodeName) => ContentProvider.apply(self, transactionContext, fuegoData, contentPath, nodeName);
+
+			public static JsonNode apply(ContentProvider self, TransactionContext transactionContext, JsonNode fuegoData) => ContentProvider.apply(self, transactionContext, fuegoData);
+		}
 	}
 }

@@ -24,5 +24,11 @@ namespace com.intuit.lorlaro.models
 		{
 			return this.initiatedBy;
 		}
+
+		/// <summary>A new builder, with no value set.</summary>
+		public static Builder builder()
+		{
+			return new Builder();
+		}
 	}
 }

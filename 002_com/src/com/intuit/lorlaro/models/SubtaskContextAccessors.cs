@@ -7,5 +7,11 @@ namespace com.intuit.lorlaro.models
 		{
 			return this.action;
 		}
+
+		/// <summary>A new builder, with no value set.</summary>
+		public static Builder builder()
+		{
+			return new Builder();
+		}
 	}
 }

@@ -2,7 +2,7 @@ namespace com.intuit.lorlaro.navalgorithm;
 
 [global::IKVM.Attributes.SourceFile("NavPriorityListEntry.kt")]
 [global::kotlin.Metadata(new object[] { (byte)64, "Lkotlin/Metadata;", "mv", new object[] { (byte)91, 1, 9, 0 }, "k", 1, "xi", 48, "d1", new object[] { (byte)91, "" }, "d2", new object[] { (byte)91, "Lcom/intuit/lorlaro/navalgorithm/NavPriorityListEntry;", "Lcom/intuit/lorlaro/navalgorithm/prioritylist/PriorityListEntry;", "navEntry", "Lcom/intuit/navigator/interview/InterviewNavEntry;", "", "(Lcom/intuit/navigator/interview/InterviewNavEntry;)V", "getNavEntry", "()Lcom/intuit/navigator/interview/InterviewNavEntry;", "args", "", "", "bindings", "", "conditions", "Lcom/intuit/navigator/core/condition/NavCondition;", "flowParticipations", "Lcom/intuit/navigator/interview/flows/FlowParticipation;", "id", "pageId", "type", "do-nav-algorithm" } })]
-public sealed class NavPriorityListEntry : global::java.lang.Object, global::com.intuit.lorlaro.navalgorithm.prioritylist.PriorityListEntry
+public sealed partial class NavPriorityListEntry : global::java.lang.Object, global::com.intuit.lorlaro.navalgorithm.prioritylist.PriorityListEntry
 {
     [global::IKVM.Attributes.Signature("Lcom/intuit/navigator/interview/InterviewNavEntry<Ljava/lang/Object;>;")]
     [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Private)]

@@ -26,5 +26,11 @@ namespace com.intuit.lorlaro.client.consumertaxdocuments
 		{
 			return this.namespaceValue;
 		}
+
+		/// <summary>A new builder, with no value set.</summary>
+		public static Builder builder()
+		{
+			return new Builder();
+		}
 	}
 }

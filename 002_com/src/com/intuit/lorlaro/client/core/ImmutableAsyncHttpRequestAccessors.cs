@@ -27,5 +27,11 @@ namespace com.intuit.lorlaro.client.core
 		{
 			return this.transactionContextValue;
 		}
+
+		/// <summary>A new builder, with no value set.</summary>
+		public static Builder builder()
+		{
+			return new Builder();
+		}
 	}
 }

@@ -46,5 +46,11 @@ namespace com.intuit.lorlaro.interview.model
 		{
 			return this.method;
 		}
+
+		/// <summary>A new builder, with no value set.</summary>
+		public static Builder builder()
+		{
+			return new Builder();
+		}
 	}
 }

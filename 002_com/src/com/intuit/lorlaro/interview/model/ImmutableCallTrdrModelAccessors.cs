@@ -38,5 +38,11 @@ namespace com.intuit.lorlaro.interview.model
 		{
 			return this.fieldsToDelete;
 		}
+
+		/// <summary>A new builder, with no value set.</summary>
+		public static Builder builder()
+		{
+			return new Builder();
+		}
 	}
 }

@@ -44,5 +44,11 @@ namespace com.intuit.lorlaro.interview.model
 		{
 			return this.requestInfo;
 		}
+
+		/// <summary>A new builder, with no value set.</summary>
+		public static Builder builder()
+		{
+			return new Builder();
+		}
 	}
 }

@@ -36,5 +36,11 @@ namespace com.intuit.lorlaro.interview.model
 		{
 			return this.ueData;
 		}
+
+		/// <summary>A new builder, with no value set.</summary>
+		public static Builder builder()
+		{
+			return new Builder();
+		}
 	}
 }

@@ -34,5 +34,11 @@ namespace com.intuit.lorlaro.interview.model
 		{
 			return this.topicTimeStampValue;
 		}
+
+		/// <summary>A new builder, with no value set.</summary>
+		public static Builder builder()
+		{
+			return new Builder();
+		}
 	}
 }

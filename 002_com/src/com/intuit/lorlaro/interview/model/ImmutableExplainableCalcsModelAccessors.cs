@@ -61,5 +61,11 @@ namespace com.intuit.lorlaro.interview.model
 		{
 			return this.jumpToBindingList;
 		}
+
+		/// <summary>A new builder, with no value set.</summary>
+		public static Builder builder()
+		{
+			return new Builder();
+		}
 	}
 }

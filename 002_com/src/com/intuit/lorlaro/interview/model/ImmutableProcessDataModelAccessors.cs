@@ -49,5 +49,11 @@ namespace com.intuit.lorlaro.interview.model
 		{
 			return false;
 		}
+
+		/// <summary>A new builder, with no value set.</summary>
+		public static Builder builder()
+		{
+			return new Builder();
+		}
 	}
 }

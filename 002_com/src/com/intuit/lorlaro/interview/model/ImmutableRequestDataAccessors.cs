@@ -27,5 +27,11 @@ namespace com.intuit.lorlaro.interview.model
 		{
 			return this._data;
 		}
+
+		/// <summary>A new builder, with no value set.</summary>
+		public static Builder builder()
+		{
+			return new Builder();
+		}
 	}
 }

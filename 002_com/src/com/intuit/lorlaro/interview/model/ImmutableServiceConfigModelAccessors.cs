@@ -104,5 +104,11 @@ namespace com.intuit.lorlaro.interview.model
 		{
 			return global::io.vavr.control.Option.none();
 		}
+
+		/// <summary>A new builder, with no value set.</summary>
+		public static Builder builder()
+		{
+			return new Builder();
+		}
 	}
 }

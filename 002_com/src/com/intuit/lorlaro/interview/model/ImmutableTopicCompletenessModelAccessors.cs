@@ -50,5 +50,11 @@ namespace com.intuit.lorlaro.interview.model
 		{
 			return this.nestedInstanceStatusFieldsMap;
 		}
+
+		/// <summary>A new builder, with no value set.</summary>
+		public static Builder builder()
+		{
+			return new Builder();
+		}
 	}
 }

@@ -23,5 +23,11 @@ namespace com.intuit.lorlaro.interview.model
 		{
 			return compareTo((TopicVersion)o);
 		}
+
+		/// <summary>A new builder, with no value set.</summary>
+		public static Builder builder()
+		{
+			return new Builder();
+		}
 	}
 }

@@ -37,5 +37,11 @@ namespace com.intuit.lorlaro.interview.model
 		{
 			return this.completenessInfo;
 		}
+
+		/// <summary>A new builder, with no value set.</summary>
+		public static Builder builder()
+		{
+			return new Builder();
+		}
 	}
 }

@@ -55,5 +55,11 @@ namespace com.intuit.lorlaro.interview.model
 		{
 			return this._hasSession;
 		}
+
+		/// <summary>A new builder, with no value set.</summary>
+		public static Builder builder()
+		{
+			return new Builder();
+		}
 	}
 }

@@ -51,5 +51,11 @@ namespace com.intuit.lorlaro.interview.model
 		{
 			return this.primaryReturnType;
 		}
+
+		/// <summary>A new builder, with no value set.</summary>
+		public static Builder builder()
+		{
+			return new Builder();
+		}
 	}
 }

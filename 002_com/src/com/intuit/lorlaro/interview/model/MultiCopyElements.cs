@@ -9,7 +9,7 @@ namespace com.intuit.lorlaro.interview.model
 	/// <summary>
 	/// Holds two lists of MefPath: the multi-copy elements and the elements that carry a uuid.
 	/// </summary>
-	public class MultiCopyElements : global::java.lang.Object
+	public partial class MultiCopyElements : global::java.lang.Object
 	{
 		[Signature("Ljava/util/List<Lcom/intuit/lorlaro/fuego/model/MefPath;>;")]
 		private global::java.util.List multiCopyElements;

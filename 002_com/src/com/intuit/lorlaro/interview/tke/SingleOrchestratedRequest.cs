@@ -8,7 +8,7 @@ namespace com.intuit.lorlaro.interview.tke
     /// Pairs one request identifier with its XML body; the class offers no accessors, so both
     /// values stay set only through the constructor.
     /// </summary>
-    public class SingleOrchestratedRequest : java.lang.Object
+    public partial class SingleOrchestratedRequest : java.lang.Object
     {
         private TkeRequestUuid tkeRequestUuid;
         private string requestXml;

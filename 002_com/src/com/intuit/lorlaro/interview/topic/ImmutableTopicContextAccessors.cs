@@ -52,5 +52,11 @@ namespace com.intuit.lorlaro.interview.topic
 		internal sealed class ConstructorAccess
 		{
 		}
+
+		/// <summary>A new builder, with no value set.</summary>
+		public static Builder builder()
+		{
+			return new Builder();
+		}
 	}
 }

@@ -25,5 +25,11 @@ namespace com.intuit.lorlaro.interview.util
 		{
 			return this.webClientRequestValue;
 		}
+
+		/// <summary>A new builder, with no value set.</summary>
+		public static Builder builder()
+		{
+			return new Builder();
+		}
 	}
 }

@@ -17,5 +17,11 @@ namespace com.intuit.lorlaro.interview.util
 		{
 			return this.webClientServiceConfigValue;
 		}
+
+		/// <summary>A new builder, with no value set.</summary>
+		public static Builder builder()
+		{
+			return new Builder();
+		}
 	}
 }

@@ -61,5 +61,11 @@ namespace com.intuit.lorlaro.logging.model
 		{
 			return this._boxsetVersion;
 		}
+
+		/// <summary>A new builder, with no value set.</summary>
+		public static Builder builder()
+		{
+			return new Builder();
+		}
 	}
 }

@@ -282,6 +282,25 @@ namespace com.intuit.cto.general.logging.throttling {
 
         bool warnElseDebugFmt([Nonnull] string str, params object[] objarr);
 
+        // The default methods behind the int-hash overloads (IKVM's helpers): the hash is boxed and
+        // the message goes to the matching hash-keyed method.
+        public static bool cpes(IThrottlingLogger l, int hash, System.Exception t, string fmt, object[] args) => l.traceHTF(java.lang.Integer.valueOf(hash), t, fmt, args);
+        public static bool cpes(IThrottlingLogger l, int hash, string fmt, object[] args) => l.traceHF(java.lang.Integer.valueOf(hash), fmt, args);
+        public static bool cpet(IThrottlingLogger l, int hash, System.Exception t, string fmt, object[] args) => l.debugHTF(java.lang.Integer.valueOf(hash), t, fmt, args);
+        public static bool cpet(IThrottlingLogger l, int hash, string fmt, object[] args) => l.debugHF(java.lang.Integer.valueOf(hash), fmt, args);
+        public static bool cpeu(IThrottlingLogger l, int hash, System.Exception t, string fmt, object[] args) => l.infoHTF(java.lang.Integer.valueOf(hash), t, fmt, args);
+        public static bool cpeu(IThrottlingLogger l, int hash, string fmt, object[] args) => l.infoHF(java.lang.Integer.valueOf(hash), fmt, args);
+        public static bool cpev(IThrottlingLogger l, int hash, System.Exception t, string fmt, object[] args) => l.warnHTF(java.lang.Integer.valueOf(hash), t, fmt, args);
+        public static bool cpev(IThrottlingLogger l, int hash, string fmt, object[] args) => l.warnHF(java.lang.Integer.valueOf(hash), fmt, args);
+        public static bool cpew(IThrottlingLogger l, int hash, System.Exception t, string fmt, object[] args) => l.errorHTF(java.lang.Integer.valueOf(hash), t, fmt, args);
+        public static bool cpew(IThrottlingLogger l, int hash, string fmt, object[] args) => l.errorHF(java.lang.Integer.valueOf(hash), fmt, args);
+        public static bool cpex(IThrottlingLogger l, int hash, System.Exception t, string fmt, object[] args) => l.fatalHTF(java.lang.Integer.valueOf(hash), t, fmt, args);
+        public static bool cpex(IThrottlingLogger l, int hash, string fmt, object[] args) => l.fatalHF(java.lang.Integer.valueOf(hash), fmt, args);
+        public static bool cpey(IThrottlingLogger l, int hash, System.Exception t, string fmt, object[] args) => l.infoElseDebugHTF(java.lang.Integer.valueOf(hash), t, fmt, args);
+        public static bool cpey(IThrottlingLogger l, int hash, string fmt, object[] args) => l.infoElseDebugHF(java.lang.Integer.valueOf(hash), fmt, args);
+        public static bool cper(IThrottlingLogger l, int hash, System.Exception t, string fmt, object[] args) => l.warnElseDebugHTF(java.lang.Integer.valueOf(hash), t, fmt, args);
+        public static bool cper(IThrottlingLogger l, int hash, string fmt, object[] args) => l.warnElseDebugHF(java.lang.Integer.valueOf(hash), fmt, args);
+
 
         /// <summary>
         /// Severity is carried by an integer; larger values are more severe, so ordering

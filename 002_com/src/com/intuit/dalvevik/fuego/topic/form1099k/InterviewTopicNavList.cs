@@ -1,4 +1,5 @@
 using System;
+using String = System.String;
 using System.Runtime.CompilerServices;
 using com.intuit.navigator.core;
 using com.intuit.navigator.core.navlist;

@@ -84,7 +84,7 @@ namespace com.intuit.dalvevik.fuego.topic.form1099nec
                 public void invoke(NavEntriesDSL entries)
                 {
                     Intrinsics.checkNotNullParameter(entries, "$this$left");
-                    EntryKt.entry(entries, ScreenIds.aeat.getId());
+                    EntryKt.entry(entries, ScreenIds.LEFT.getId());
                 }
 
                 [LineNumberTableAttribute(20)]
@@ -160,7 +160,7 @@ namespace com.intuit.dalvevik.fuego.topic.form1099nec
                 public void invoke(NavEntriesDSL entries)
                 {
                     Intrinsics.checkNotNullParameter(entries, "$this$right");
-                    EntryKt.entry(entries, ScreenIds.aeas.getId());
+                    EntryKt.entry(entries, ScreenIds.RIGHT.getId());
                 }
 
                 [LineNumberTableAttribute(23)]

@@ -17,6 +17,18 @@ namespace com.intuit.dalvevik.fuego.topic.form1099nec
 
     public sealed partial class InterviewTopicNavList : java.lang.Object
     {
+        // IKVM's static accessors that the nested lambdas call for these private checks.
+        internal static bool adwf(InterviewTopicNavList navList, NavData navData) => navList.isCallingFromScheduleC(navData);
+        internal static bool adwg(InterviewTopicNavList navList, NavData navData) => navList.isCallingFromLowsScheduleC(navData);
+        internal static bool adwh(InterviewTopicNavList navList, NavData navData) => navList.isCallingFromIncomeLanding(navData);
+        internal static bool adwi(InterviewTopicNavList navList, NavData navData) => navList.showDedupe(navData);
+        internal static bool adwj(InterviewTopicNavList navList, NavData navData) => navList.isCallingFromScheduleF(navData);
+        internal static bool adwk(InterviewTopicNavList navList, NavData navData) => navList.isCallingFromTPSScheduleC(navData);
+        internal static bool adwl(InterviewTopicNavList navList, NavData navData) => navList.has1099MiscOCR(navData);
+        internal static bool adwm(InterviewTopicNavList navList, NavData navData) => navList.is1099MiscOcrFeature(navData);
+        internal static bool adwn(InterviewTopicNavList navList, NavData navData) => navList.isFilingStatusCdMFJ(navData);
+        internal static bool adwo(InterviewTopicNavList navList, NavData navData) => navList.isOCRchosen(navData);
+
         private bool isCallingFromScheduleC(NavData navData)
         {
             DataStore dataStore = (DataStore)((TopicContext)navData.getUserData()).getDataStoreProvider().get("UEDATA_STORE_READ");
@@ -102,27 +114,27 @@ namespace com.intuit.dalvevik.fuego.topic.form1099nec
                 Intrinsics.checkNotNullParameter(dsl, "$this$interviewNavList");
                 dsl.left(cy.INSTANCE);
                 dsl.right(cz.INSTANCE);
-                CustomNavEntriesKt.asyncAction(dsl, screens.ScreenIds.adzz.getId(), "CSM", da.INSTANCE);
+                CustomNavEntriesKt.asyncAction(dsl, screens.ScreenIds.AGNOSTICSKU.getId(), "CSM", da.INSTANCE);
                 ActionKt.move(dsl, "set-entitlements-before-1099-nec-choice", dj.INSTANCE);
-                CustomNavEntriesKt.view(dsl, screens.ScreenIds.aeaa.getId(), dw.INSTANCE);
-                ActionKt.move(dsl, screens.ScreenIds.aeab.getId(), dz.INSTANCE);
-                CustomNavEntriesKt.view(dsl, screens.ScreenIds.aeac.getId(), new ek(topicNavList));
-                ActionKt.move(dsl, screens.ScreenIds.aead.getId(), new ew(topicNavList));
-                CustomNavEntriesKt.callTopic(dsl, screens.ScreenIds.aeae.getId(), new fg(topicNavList));
-                CustomNavEntriesKt.view(dsl, screens.ScreenIds.aeaf.getId(), new fj(topicNavList));
-                CustomNavEntriesKt.view(dsl, screens.ScreenIds.aeag.getId(), new fq(topicNavList));
-                CustomNavEntriesKt.view(dsl, screens.ScreenIds.aean.getId(), new fx(topicNavList));
-                CustomNavEntriesKt.view(dsl, screens.ScreenIds.aeao.getId(), new ga(topicNavList));
-                CustomNavEntriesKt.view(dsl, screens.ScreenIds.aeap.getId(), gf.INSTANCE);
-                CustomNavEntriesKt.view(dsl, screens.ScreenIds.aeah.getId(), gi.INSTANCE);
-                CustomNavEntriesKt.view(dsl, screens.ScreenIds.aeai.getId(), gl.INSTANCE);
-                CustomNavEntriesKt.view(dsl, screens.ScreenIds.aeaj.getId(), go.INSTANCE);
-                CustomNavEntriesKt.view(dsl, screens.ScreenIds.aeak.getId(), gs.INSTANCE);
-                CustomNavEntriesKt.view(dsl, screens.ScreenIds.aeal.getId(), gw.INSTANCE);
-                CustomNavEntriesKt.view(dsl, screens.ScreenIds.aeam.getId(), gz.INSTANCE);
-                CustomNavEntriesKt.view(dsl, screens.ScreenIds.aeag.getId(), he.INSTANCE);
-                CustomNavEntriesKt.view(dsl, screens.ScreenIds.aeaq.getId(), new hj(topicNavList));
-                JumpKt.jump(dsl, screens.ScreenIds.aear.getId(), screens.ScreenIds.aeac.getId(), new hn(topicNavList));
+                CustomNavEntriesKt.view(dsl, screens.ScreenIds.HARDSTOP.getId(), dw.INSTANCE);
+                ActionKt.move(dsl, screens.ScreenIds.SETDEDUPFEATUREFLAG.getId(), dz.INSTANCE);
+                CustomNavEntriesKt.view(dsl, screens.ScreenIds.GATEWAY.getId(), new ek(topicNavList));
+                ActionKt.move(dsl, screens.ScreenIds.SETDEDUPEDATA.getId(), new ew(topicNavList));
+                CustomNavEntriesKt.callTopic(dsl, screens.ScreenIds.JUMPTODEDUPETOPIC.getId(), new fg(topicNavList));
+                CustomNavEntriesKt.view(dsl, screens.ScreenIds.ENDTOPIC.getId(), new fj(topicNavList));
+                CustomNavEntriesKt.view(dsl, screens.ScreenIds.WORKTYPE.getId(), new fq(topicNavList));
+                CustomNavEntriesKt.view(dsl, screens.ScreenIds.ENTRYCHOICE.getId(), new fx(topicNavList));
+                CustomNavEntriesKt.view(dsl, screens.ScreenIds.MFJOCR.getId(), new ga(topicNavList));
+                CustomNavEntriesKt.view(dsl, screens.ScreenIds.ENTRY.getId(), gf.INSTANCE);
+                CustomNavEntriesKt.view(dsl, screens.ScreenIds.LAWSUITBACKWAGES.getId(), gi.INSTANCE);
+                CustomNavEntriesKt.view(dsl, screens.ScreenIds.W2.getId(), gl.INSTANCE);
+                CustomNavEntriesKt.view(dsl, screens.ScreenIds.IRSWORKERSTATUS.getId(), go.INSTANCE);
+                CustomNavEntriesKt.view(dsl, screens.ScreenIds.DATEOFDETERMINATION.getId(), gs.INSTANCE);
+                CustomNavEntriesKt.view(dsl, screens.ScreenIds.MAILSS8.getId(), gw.INSTANCE);
+                CustomNavEntriesKt.view(dsl, screens.ScreenIds.INCOMEWAGES.getId(), gz.INSTANCE);
+                CustomNavEntriesKt.view(dsl, screens.ScreenIds.WORKTYPE.getId(), he.INSTANCE);
+                CustomNavEntriesKt.view(dsl, screens.ScreenIds.BUSINESSSELECTOR.getId(), new hj(topicNavList));
+                JumpKt.jump(dsl, screens.ScreenIds.FLOWEND.getId(), screens.ScreenIds.GATEWAY.getId(), new hn(topicNavList));
             }
 
             public object invoke(object obj)

@@ -199,6 +199,18 @@ namespace com.intuit.dalvevik.fuego.topic.investormetatopic
 			}
 			return false;
 		}
+		/// <summary>True when the array of form UUIDs holds the uuid.</summary>
+		private static bool containsUUID(JsonNode uuids, string uuid)
+		{
+			Iterator elements = uuids.elements();
+			while (elements.hasNext())
+			{
+				if (String.instancehelper_equals(((JsonNode)elements.next()).asText(), uuid))
+					return true;
+			}
+			return false;
+		}
+
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[]

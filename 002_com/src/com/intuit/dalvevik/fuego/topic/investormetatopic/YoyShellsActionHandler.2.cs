@@ -118,6 +118,8 @@ namespace com.intuit.dalvevik.fuego.topic.investormetatopic {
         [Signature("Ljava/util/TreeMap<Ljava/lang/String;Ljava/lang/Long;>;")]
         private readonly TreeMap totals;
 
+        private readonly ArrayNode table;
+
         static YoyShellsActionHandler() {
             LOGGER = LoggerFactory.getLogger(ikvm.@internal.ClassLiteral<YoyShellsActionHandler>.Value);
         }
@@ -368,7 +370,7 @@ namespace com.intuit.dalvevik.fuego.topic.investormetatopic {
             // A TreeMap keeps the totals keys sorted, so the logged form counts always appear in
             // the same order.
             totals = (TreeMap)new TreeMap();
-            table = (ArrayNode)com.intuit.lorlaro.interview.util.JsonUtils.aghz.createArrayNode();
+            table = DataUtils.newArrayNode();
             this.transactionContext = transactionContext;
             this.fuegoData = fuegoData;
             topicUeData = ueData.getTopicNode();

@@ -151,6 +151,8 @@ namespace com.intuit.dalvevik.fuego.topic.irs1099div
             return frfJson;
         }
 
+        private static global::com.fasterxml.jackson.databind.ObjectMapper MAPPER;
+
         [LineNumberTable(15)]
         static TopicControllerImpl() {
             // One ObjectMapper shared by every instance and call.

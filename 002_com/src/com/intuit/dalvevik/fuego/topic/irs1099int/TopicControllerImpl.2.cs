@@ -149,6 +149,8 @@ namespace com.intuit.dalvevik.fuego.topic.irs1099int
             return frfJson;
         }
 
+        private static global::com.fasterxml.jackson.databind.ObjectMapper MAPPER;
+
         [LineNumberTable(15)]
         static TopicControllerImpl() {
             // Single ObjectMapper shared by all instances.

@@ -250,6 +250,8 @@ namespace com.intuit.dalvevik.fuego.topic.irsw2 {
         /// The converted-marker paths are built here, so the static properties have values before
         /// any instance runs. FIELDS is fixed-size.
         /// </summary>
+        private static global::com.fasterxml.jackson.databind.ObjectMapper MAPPER;
+
         static TwistDataBeforeSendingToApp ()
         {
             MAPPER = new ObjectMapper();

@@ -148,6 +148,9 @@ public partial class TopicControllerImpl : com.intuit.lorlaro.interview.topic.Co
     {
     }
 
+    private static global::com.fasterxml.jackson.databind.ObjectMapper MAPPER;
+
+
     static TopicControllerImpl()
     {
         MAPPER = new com.fasterxml.jackson.databind.ObjectMapper();

@@ -33,6 +33,22 @@ public class SecurityContext : Object
 
 	private AuthorizationAssertionType authorizationAssertionType;
 
+	public virtual string getApplicationId() => applicationId;
+
+	public virtual string getApplicationSecret() => applicationSecret;
+
+	public virtual string getApplicationToken() => applicationToken;
+
+	public virtual string getVersion() => version;
+
+	public virtual string getRealmId() => realmId;
+
+	public virtual AuthorizationAssertionType getAuthorizationAssertionType() => authorizationAssertionType;
+
+	public virtual string getToken() => token;
+
+	public virtual string getUserId() => userId;
+
 	[LineNumberTable(new byte[] { 70, 99, 108, 140 })]
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public virtual void setApplicationSecurityContext(ApplicationSecurityContext applicationSecurityContext)

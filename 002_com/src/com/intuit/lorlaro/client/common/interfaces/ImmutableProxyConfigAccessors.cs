@@ -14,5 +14,11 @@ namespace com.intuit.lorlaro.client.common.interfaces
 		{
 			return this._port;
 		}
+
+		/// <summary>A new builder, with no value set.</summary>
+		public static Builder builder()
+		{
+			return new Builder();
+		}
 	}
 }

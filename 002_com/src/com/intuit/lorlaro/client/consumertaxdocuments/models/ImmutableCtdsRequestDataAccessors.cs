@@ -15,5 +15,11 @@ namespace com.intuit.lorlaro.client.consumertaxdocuments.models
 		{
 			return this.documentValue;
 		}
+
+		/// <summary>A new builder, with no value set.</summary>
+		public static Builder builder()
+		{
+			return new Builder();
+		}
 	}
 }

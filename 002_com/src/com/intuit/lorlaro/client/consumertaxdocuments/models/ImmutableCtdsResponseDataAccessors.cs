@@ -44,5 +44,11 @@ namespace com.intuit.lorlaro.client.consumertaxdocuments.models
 		{
 			return global::java.util.Optional.ofNullable(this.errorValue);
 		}
+
+		/// <summary>A new builder, with no value set.</summary>
+		public static Builder builder()
+		{
+			return new Builder();
+		}
 	}
 }

@@ -24,5 +24,11 @@ namespace com.intuit.lorlaro.client.taxdocument.model
 		{
 			return this.taxDocumentNameValue;
 		}
+
+		/// <summary>A new builder, with no value set.</summary>
+		public static Builder builder()
+		{
+			return new Builder();
+		}
 	}
 }

@@ -12,5 +12,11 @@ namespace com.intuit.lorlaro.client.taxdocument.model
 		{
 			return this.taxDocumentValue;
 		}
+
+		/// <summary>A new builder, with no value set.</summary>
+		public static Builder builder()
+		{
+			return new Builder();
+		}
 	}
 }

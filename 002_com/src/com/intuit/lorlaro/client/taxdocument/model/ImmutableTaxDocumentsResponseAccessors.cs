@@ -16,5 +16,11 @@ namespace com.intuit.lorlaro.client.taxdocument.model
 		{
 			return this.taxDocumentsValue;
 		}
+
+		/// <summary>A new builder, with no value set.</summary>
+		public static Builder builder()
+		{
+			return new Builder();
+		}
 	}
 }

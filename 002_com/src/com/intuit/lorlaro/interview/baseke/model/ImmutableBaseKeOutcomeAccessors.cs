@@ -26,5 +26,11 @@ namespace com.intuit.lorlaro.interview.baseke.model
 		{
 			return this.outcomeValue;
 		}
+
+		/// <summary>A new builder, with no value set.</summary>
+		public static Builder builder()
+		{
+			return new Builder();
+		}
 	}
 }

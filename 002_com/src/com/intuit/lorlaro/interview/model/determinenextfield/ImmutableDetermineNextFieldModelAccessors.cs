@@ -103,5 +103,11 @@ namespace com.intuit.lorlaro.interview.model.determinenextfield
 		{
 			return this.isErrorCheckModeValue;
 		}
+
+		/// <summary>A new builder, with no value set.</summary>
+		public static Builder builder()
+		{
+			return new Builder();
+		}
 	}
 }

@@ -9,7 +9,7 @@ namespace com.intuit.lorlaro.interview.model.errorsandwarnings
 	/// Error or warning record whose messages are resolved from the locale's resource bundle when
 	/// it is built, not when it is shown.
 	/// </summary>
-	public class FrfError : java.lang.Object
+	public partial class FrfError : java.lang.Object
 	{
 		private const string WARNING_MESSAGE = "frferror.warning.message";
 

@@ -17,5 +17,11 @@ namespace com.intuit.lorlaro.interview.model.initjobdata
 		{
 			return this.ueDataValue;
 		}
+
+		/// <summary>A new builder, with no value set.</summary>
+		public static Builder builder()
+		{
+			return new Builder();
+		}
 	}
 }

@@ -39,5 +39,11 @@ namespace com.intuit.lorlaro.interview.model.initjobdata
 		{
 			return this.topicId;
 		}
+
+		/// <summary>A new builder, with no value set.</summary>
+		public static Builder builder()
+		{
+			return new Builder();
+		}
 	}
 }

@@ -29,5 +29,11 @@ namespace com.intuit.lorlaro.interview.model.initschema
 		{
 			return this.fuegoData;
 		}
+
+		/// <summary>A new builder, with no value set.</summary>
+		public static Builder builder()
+		{
+			return new Builder();
+		}
 	}
 }

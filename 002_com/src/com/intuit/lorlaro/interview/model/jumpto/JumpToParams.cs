@@ -9,7 +9,7 @@ namespace com.intuit.lorlaro.interview.model.jumpto
 	/// <summary>
 	/// The target of a jump: the topic id and the binding within that topic.
 	/// </summary>
-	public class JumpToParams : global::java.lang.Object
+	public partial class JumpToParams : global::java.lang.Object
 	{
 		private string topicId;
 

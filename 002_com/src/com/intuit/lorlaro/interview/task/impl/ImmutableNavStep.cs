@@ -334,7 +334,7 @@ namespace com.intuit.lorlaro.interview.task.impl
 		#region Constructors
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private ImmutableNavStepBuilder()
+		internal ImmutableNavStepBuilder()
 		{
 			// Bit 1 (INIT_BIT_TITLE) stays set until title is called; any other nonzero bits would
 			// also mean missing attributes.

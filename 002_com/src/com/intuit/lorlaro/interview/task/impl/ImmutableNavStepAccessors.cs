@@ -14,5 +14,11 @@ namespace com.intuit.lorlaro.interview.task.impl
 		{
 			return this.titleValue;
 		}
+
+		/// <summary>A new builder, with no value set.</summary>
+		public static ImmutableNavStepBuilder builder()
+		{
+			return new ImmutableNavStepBuilder();
+		}
 	}
 }

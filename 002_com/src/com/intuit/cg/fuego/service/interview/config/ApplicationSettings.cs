@@ -48,6 +48,22 @@ namespace com.intuit.cg.fuego.service.interview.config
       setLogLevel();
     }
     
+    /// <summary>
+    /// Where topic jars are looked for: the system property topics.path, else the local Maven
+    /// repository (user.home/.m2/repository).
+    /// </summary>
+    public virtual java.nio.file.Path getTopicPath()
+    {
+      string topicPath = java.lang.System.getProperty(SYS_PROPERTY_TOPIC_PATH);
+      return topicPath != null ? java.nio.file.Paths.get(topicPath, new string[0]) : java.nio.file.Paths.get(java.lang.System.getProperty("user.home"), new string[] { MAVEN_DIR1, MAVEN_DIR2 });
+    }
+
+    /// <summary>The service log level is the process's logging level (see ApplicationInitProperties.setLoggingLevel).</summary>
+    private void setLogLevel()
+    {
+      setServiceLogLevel(java.lang.System.getProperty("logging_level"));
+    }
+
     [MethodImpl(MethodImplOptions.NoInlining)]
     public virtual string getTopicPathAsString()
     {

@@ -31,6 +31,18 @@ namespace com.intuit.cg.fuego.service.interview.config
 			103,
 			107
 		})]
+		public virtual bool isTopicRollbackEnabled() => topicRollbackEnabled;
+
+		public virtual bool isCurrentCopyV2Enabled() => currentCopyV2Enabled;
+
+		public virtual bool isParallelizationEnabled() => parallelizationEnabled;
+
+		public virtual bool isTopicCacheEnabled() => topicCacheEnabled;
+
+		public virtual java.util.Set getTopicsToBeExcludedFromCache() => topicsToBeExcludedFromCache;
+
+		public virtual bool isTkeViolationV2CallsEnabled() => tkeViolationV2CallsEnabled;
+
 		public FeatureProperties()
 		{
 			this.topicRollbackEnabled = false;

@@ -226,6 +226,22 @@ namespace com.intuit.cg.fuego.service.interview.request
 				116,
 				116
 			})]
+			private void checkNotIsSet(bool isSet, string name)
+			{
+				if (isSet)
+				{
+					throw new IllegalStateException("Builder of DesktopInterviewTopicRequest is strict, attribute is already set: " + name);
+				}
+			}
+
+			private void checkRequiredAttributes()
+			{
+				if (this.initBits != 0L)
+				{
+					throw new IllegalStateException(this.formatRequiredAttributesMessage());
+				}
+			}
+
 			private string formatRequiredAttributesMessage()
 			{
 				ArrayList arrayList = Lists.newArrayList();

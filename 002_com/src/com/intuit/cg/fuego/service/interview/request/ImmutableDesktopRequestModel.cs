@@ -269,6 +269,15 @@ namespace com.intuit.cg.fuego.service.interview.request
 				121,
 				121
 			})]
+			public ImmutableDesktopRequestModel build()
+			{
+				if (this.initBits != 0L)
+				{
+					throw new IllegalStateException(this.formatRequiredAttributesMessage());
+				}
+				return new ImmutableDesktopRequestModel(this.requestBodyValue, this.topicIdValue, this.outcomeValue);
+			}
+
 			private string formatRequiredAttributesMessage()
 			{
 				// Names are added in field order, so the message lists missing attributes in a

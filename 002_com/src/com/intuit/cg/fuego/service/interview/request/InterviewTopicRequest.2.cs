@@ -23,6 +23,7 @@ namespace com.intuit.cg.fuego.service.interview.request
 	{
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
 		private static global::org.slf4j.Logger log;
+		private static global::com.fasterxml.jackson.databind.ObjectMapper MAPPER;
 		/// <summary>
 		/// Data path from which jumpToTopic reads the jump target after the save run.
 		/// </summary>

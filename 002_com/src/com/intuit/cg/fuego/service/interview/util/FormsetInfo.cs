@@ -40,6 +40,57 @@ namespace com.intuit.cg.fuego.service.interview.util
 			}
 		}
 
+		public virtual global::java.util.SortedMap getVersions()
+		{
+			return versions;
+		}
+
+		/// <summary>The highest topic version released with the form-set version (topic versions sort as text).</summary>
+		public virtual global::java.util.Optional getHighestTopicVersion(global::com.intuit.cg.fuego.service.interview.model.FormsetVersion formsetVersion)
+		{
+			global::java.util.SortedSet topicVersions = (global::java.util.SortedSet)versions.get(formsetVersion);
+			return topicVersions == null || ((global::java.util.Set)topicVersions).isEmpty() ? global::java.util.Optional.empty() : global::java.util.Optional.of(topicVersions.last());
+		}
+
+		/// <summary>The highest form-set version whose value the predicate accepts.</summary>
+		public virtual global::java.util.Optional getHighestFormsetVersionForReleaseVersion(global::java.util.function.Predicate predicate)
+		{
+			return highestKey(new ReleaseFormsetValuePredicate(predicate));
+		}
+
+		/// <summary>The same, among the form-set versions of one tax year (value prefix).</summary>
+		public virtual global::java.util.Optional getHighestFormsetVersionForReleaseVersionForGivenTaxYear(global::java.util.function.Predicate predicate, string taxYear)
+		{
+			global::java.util.function.Predicate inYear = new FormsetValuePrefixPredicate(taxYear);
+			global::java.util.function.Predicate release = new ReleaseFormsetValuePredicate(predicate);
+			return highestKey(new FormsetValuePredicateBoth(inYear, release));
+		}
+
+		private global::java.util.Optional highestKey(global::java.util.function.Predicate filter)
+		{
+			object found = null;
+			global::java.util.Iterator keys = ((global::java.util.Map)versions).keySet().iterator();
+			while (keys.hasNext())
+			{
+				object key = keys.next();
+				if (filter.test(key))
+					found = key;
+			}
+			return global::java.util.Optional.ofNullable(found);
+		}
+
+		private sealed class FormsetValuePredicateBoth : Predicate
+		{
+			private readonly global::java.util.function.Predicate first;
+			private readonly global::java.util.function.Predicate second;
+			internal FormsetValuePredicateBoth(global::java.util.function.Predicate first, global::java.util.function.Predicate second)
+			{
+				this.first = first;
+				this.second = second;
+			}
+			public bool test(object other) => first.test(other) && second.test(other);
+		}
+
 		/// <summary>
 		/// Starts with no form-set versions. The TreeMap keeps keys ordered, and its key type must
 		/// be comparable or the first insert throws.

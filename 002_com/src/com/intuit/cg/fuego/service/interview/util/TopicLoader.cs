@@ -85,6 +85,29 @@ namespace com.intuit.cg.fuego.service.interview.util
 		}
 
 		[LineNumberTable(18)]
+		/// <summary>
+		/// The topic's controller: from the supplier when one was registered, else the class
+		/// com.intuit.dalvevik.fuego.topic.&lt;topicId&gt;.TopicControllerImpl, whose resource loader reads the
+		/// topic's files under that package (from the local checkout when the topic was found on a path).
+		/// </summary>
+		public virtual TopicController getTopicController()
+		{
+			if (supplier != null)
+				return (TopicController)supplier.get();
+			string packagePath = TOPIC_CONTROLLER_PACKAGE_PREFIX + topicId;
+			Class controllerClass = Class.forName(packagePath + TOPIC_CONTROLLER_PACKAGE_POSTFIX);
+			TopicController controller = (TopicController)controllerClass.newInstance();
+			if (controller is AbstractTopicController abstractController)
+			{
+				var resourceLoader = new com.intuit.lorlaro.interview.model.ResourceLoader(packagePath, classLoader ?? controllerClass.getClassLoader(), topicId.toString());
+				resourceLoader.setLocal(topicPath != null);
+				abstractController.setResourceLoader(resourceLoader);
+			}
+			return controller;
+		}
+
+		public virtual TopicVersion getVersion() => version;
+
 		static TopicLoader()
 		{
 			TopicLoader.LOGGER = LoggerFactory.getLogger(ikvm.@internal.ClassLiteral<TopicLoader>.Value);

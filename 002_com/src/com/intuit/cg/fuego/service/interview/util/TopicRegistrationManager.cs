@@ -261,6 +261,8 @@ namespace com.intuit.cg.fuego.service.interview.util
 			// Each shared map is published with a full barrier after the write, matching the
 			// volatile fields; the maps themselves are plain HashMap or TreeMap, so concurrent
 			// mutation of their contents is not guarded here.
+			global::com.intuit.cg.fuego.service.interview.util.TopicRegistrationManager.topicLoaderInfoMap = new java.util.HashMap();
+			global::com.intuit.cg.fuego.service.interview.util.TopicRegistrationManager.topicFormsetInfoMap = new java.util.HashMap();
 			global::com.intuit.cg.fuego.service.interview.util.TopicRegistrationManager.topicsManifestMap = new java.util.HashMap();
 			System.Threading.Thread.MemoryBarrier();
 			global::com.intuit.cg.fuego.service.interview.util.TopicRegistrationManager.s3TopicsManifestMap = new java.util.HashMap();
@@ -534,6 +536,86 @@ namespace com.intuit.cg.fuego.service.interview.util
 			return !topicJarFiles.isEmpty();
 		}
 
+		private static bool isFdiFormsetVersionNode(global::com.fasterxml.jackson.databind.JsonNode node)
+		{
+			return node.isTextual() && java.lang.String.instancehelper_startsWith(node.textValue(), FDI_FORMSET_VERSION_PREFIX);
+		}
+
+		private static bool isValidFormsetVersion(string version)
+		{
+			return version != null && FORMSET_RELEASE_VERSION_PATTERN.matcher(java.lang.CharSequence.Cast(version)).matches();
+		}
+
+		private static string maybePadFormsetVersion(string version)
+		{
+			return TopicVersionManagerV2.maybePadFormsetVersion(version);
+		}
+
+		/// <summary>The topic name of a topic jar's file name (the part before its version), or the value itself.</summary>
+		private static string toTopicName(string value)
+		{
+			foreach (java.util.regex.Pattern pattern in new[] { MAVEN_TOPIC_FILENAME_PATTERN, SERVER_TOPIC_FILENAME_PATTERN, FILENAME_PATTERN_WITHOUT_VERSION })
+			{
+				java.util.regex.Matcher matcher = pattern.matcher(java.lang.CharSequence.Cast(value));
+				if (matcher.matches())
+					return matcher.group(1);
+			}
+			return value;
+		}
+
+		/// <summary>A manifest entry is a topic jar's path; the map keeps the path under the topic's name.</summary>
+		private static void addManifestTopic(global::java.util.Map manifestMap, string entry)
+		{
+			manifestMap.put(toTopicName(java.nio.file.Paths.get(entry, new string[0]).getFileName().toString()), entry);
+		}
+
+		private static bool isTopicJarFile(java.nio.file.Path path, java.nio.file.attribute.BasicFileAttributes attributes)
+		{
+			return path.toFile().isFile() && java.lang.String.instancehelper_endsWith(path.toString(), "." + TOPIC_EXTENSION);
+		}
+
+		/// <summary>
+		/// Registers the topics under topicPath. Locally each folder &lt;topicId&gt; that holds a checkout
+		/// (src/main/resources) is one topic at DEFAULT_TOPIC_VERSION, and topic.path points the
+		/// topics' resource loaders at topicPath. A topic jar (&lt;name&gt;-&lt;version&gt;.jar,
+		/// &lt;name&gt;_&lt;version&gt;.jar or &lt;name&gt;.jar) registers its name and version.
+		/// </summary>
+		public static void scanForTopics(java.nio.file.Path topicPath, bool isLocal)
+		{
+			java.io.File[] entries = topicPath.toFile().listFiles();
+			if (entries == null)
+				return;
+			foreach (java.io.File entry in entries)
+			{
+				string topicName = null;
+				string version = DEFAULT_TOPIC_VERSION;
+				if (isLocal && new java.io.File(entry, "src/main/resources").isDirectory())
+				{
+					topicName = entry.getName();
+				}
+				else if (entry.isFile())
+				{
+					foreach (java.util.regex.Pattern pattern in new[] { MAVEN_TOPIC_FILENAME_PATTERN, SERVER_TOPIC_FILENAME_PATTERN, FILENAME_PATTERN_WITHOUT_VERSION })
+					{
+						java.util.regex.Matcher matcher = pattern.matcher(java.lang.CharSequence.Cast(entry.getName()));
+						if (matcher.matches())
+						{
+							topicName = matcher.group(1);
+							version = pattern == FILENAME_PATTERN_WITHOUT_VERSION ? DEFAULT_TOPIC_VERSION : matcher.group(2);
+							break;
+						}
+					}
+				}
+				if (topicName == null)
+					continue;
+				TopicId topicId = new TopicId(topicName);
+				TopicLoaderInfo info = (TopicLoaderInfo)topicLoaderInfoMap.computeIfAbsent(topicName, new TopicLoaderInfoFactory(topicId));
+				info.addVersion(version, entry.toPath());
+			}
+			if (isLocal)
+				java.lang.System.setProperty("topic.path", topicPath.toString());
+		}
+
 		[global::IKVM.Attributes.Signature("()Ljava/util/Map<Ljava/lang/String;Ljava/lang/String;>;")]
 		public static global::java.util.Map getTopicsManifestMap()
 		{
@@ -612,6 +694,53 @@ namespace com.intuit.cg.fuego.service.interview.util
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 166, 104, 103, 107 }), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public virtual com.intuit.lorlaro.interview.model.TopicId getTopicId() => topicId;
+
+		public virtual void addVersion(com.intuit.cg.fuego.service.interview.model.TopicVersion version, java.lang.ClassLoader classLoader)
+		{
+			versions.put(version, new TopicLoader(topicId, version, classLoader));
+		}
+
+		public virtual void addVersion(com.intuit.cg.fuego.service.interview.model.TopicVersion version, java.nio.file.Path topicPath)
+		{
+			versions.put(version, new TopicLoader(topicId, version, topicPath));
+		}
+
+		public virtual global::java.util.Optional getTopicLoader(string version)
+		{
+			return global::java.util.Optional.ofNullable(versions.get(com.intuit.cg.fuego.service.interview.model.ImmutableTopicVersion.of(version)));
+		}
+
+		public virtual global::java.util.Optional getHighestVersion() => getHighestVersion(null);
+
+		public virtual global::java.util.Optional getLowestVersion() => getLowestVersion(null);
+
+		/// <summary>The highest (lowest) registered version whose text the filter accepts; versions ascend in the map.</summary>
+		public virtual global::java.util.Optional getHighestVersion(global::java.util.function.Predicate filter)
+		{
+			string found = null;
+			global::java.util.Iterator keys = versions.keySet().iterator();
+			while (keys.hasNext())
+			{
+				var version = (com.intuit.cg.fuego.service.interview.model.TopicVersion)keys.next();
+				if (filter == null || matchesVersionFilter(filter, version))
+					found = version.value();
+			}
+			return global::java.util.Optional.ofNullable(found);
+		}
+
+		public virtual global::java.util.Optional getLowestVersion(global::java.util.function.Predicate filter)
+		{
+			global::java.util.Iterator keys = versions.keySet().iterator();
+			while (keys.hasNext())
+			{
+				var version = (com.intuit.cg.fuego.service.interview.model.TopicVersion)keys.next();
+				if (filter == null || matchesVersionFilter(filter, version))
+					return global::java.util.Optional.of(version.value());
+			}
+			return global::java.util.Optional.empty();
+		}
+
 		public TopicLoaderInfo(com.intuit.lorlaro.interview.model.TopicId topicId) : base()
 		{
 			this.topicId = topicId;

@@ -94,6 +94,33 @@ namespace com.intuit.cg.fuego.service.interview.util
 			return TopicUtils.loadJavaTopic(context, "1.0.0");
 		}
 
+		/// <summary>
+		/// The controller of the topic at that version: from its registered loader, else the topic
+		/// compiled into the program; it gets the request's transaction and client context.
+		/// </summary>
+		public static TopicController createTopicControllerWithVersion(JobData jobData, TopicLoadContext context, Optional topicVersion)
+		{
+			string version = (string)topicVersion.orElse(TopicRegistrationManager.DEFAULT_TOPIC_VERSION);
+			Optional loader = TopicVersionManagerV2.getTopicLoader(context.topicId(), version);
+			TopicController topicController = loader.isPresent() ? ((TopicLoader)loader.get()).getTopicController() : TopicUtils.loadJavaTopic(context, version);
+			topicController.setTransactionContext(context.tx());
+			topicController.setContext(context.clientContext());
+			return topicController;
+		}
+
+		public static TopicController createTopicController(JobData jobData, TopicLoadContext context, FeatureProperties featureProperties)
+		{
+			return TopicUtils.createTopicControllerWithVersion(jobData, context, TopicUtils.getCompatibeTopicVersion(context, featureProperties));
+		}
+
+		public static TopicController loadJavaTopic(TopicLoadContext context, string version)
+		{
+			var topicVersion = com.intuit.cg.fuego.service.interview.model.ImmutableTopicVersion.of(version);
+			return context.isLocal()
+				? new TopicLoader(context.topicId(), topicVersion, context.topicPath()).getTopicController()
+				: new TopicLoader(context.topicId(), topicVersion, (ClassLoader)null).getTopicController();
+		}
+
 		[LineNumberTable(25)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public TopicUtils()

@@ -1173,7 +1173,7 @@ namespace com.intuit.cg.fuego.service.interview.util
 
 			object global::java.util.function.Function.apply(object obj)
 			{
-				return (global::com.intuit.lorlaro.interview.model.TopicId)((global::javaslang.Tuple2)obj)._1();
+				return (global::com.intuit.lorlaro.interview.model.TopicId)((global::javaslang.Tuple2)obj)._1;
 			}
 
 			public global::java.util.function.Function compose(global::java.util.function.Function before)
@@ -1195,7 +1195,7 @@ namespace com.intuit.cg.fuego.service.interview.util
 
 			object global::java.util.function.Function.apply(object obj)
 			{
-				return (global::System.String)((global::javaslang.Tuple2)obj)._2();
+				return (global::System.String)((global::javaslang.Tuple2)obj)._2;
 			}
 
 			public global::java.util.function.Function compose(global::java.util.function.Function before)

@@ -175,7 +175,7 @@ namespace com.intuit.cto.general.env.utils.host
 			{
 				// Only Java exceptions are absorbed. A java.lang.Error is rethrown and fails type
 				// initialization, leaving the type unusable.
-				java.lang.Throwable mapped = ikvm.runtime.Util.mapException(exception);
+				global::System.Exception mapped = ikvm.runtime.Util.mapException(exception);
 				if (!(mapped is java.lang.Exception))
 				{
 					throw;

@@ -34,7 +34,7 @@ public class ResourceLoader : Object
 
 	[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
 	[Signature("Ljava/util/List<Lcom/intuit/cto/general/env/utils/resources/ResourceLoader$ClassLoaderKind;>;")]
-	private static List ORDERED;
+	internal static List ORDERED;
 
 	[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final | Modifiers.Synthetic)]
 	private static ClassLoaderKind[] VALUES;
@@ -109,6 +109,29 @@ public class ResourceLoader : Object
 	return ClassLoader.getSystemClassLoader();
     }
 
+
+    public static ResourceLoader getInstance()
+    {
+	return instance;
+    }
+
+    /// <summary>
+    /// Opens the resource through the first class loader in ORDERED that finds it (the loader
+    /// of obj's class, then the system one, then the thread's); null when none does.
+    /// </summary>
+    public virtual java.io.InputStream loadResourceAsStream(object obj, string resourceName)
+    {
+	for (Iterator it = ClassLoaderKind.ORDERED.iterator(); it.hasNext();)
+	{
+	    ClassLoaderKind kind = (ClassLoaderKind) it.next();
+	    ClassLoader loader = getClassLoader(obj, kind);
+	    java.io.InputStream stream = loader == null ? null : loader.getResourceAsStream(resourceName);
+	    if (stream != null)
+		return stream;
+	}
+	log.debug("resource {} not found by any class loader", resourceName);
+	return null;
+    }
 
     [LineNumberTable(new byte[] { 159, 183, 239, 76 })]
     static ResourceLoader()

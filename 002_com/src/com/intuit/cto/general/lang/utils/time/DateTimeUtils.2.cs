@@ -75,7 +75,7 @@ namespace com.intuit.cto.general.lang.utils.time
 			// server zone is.
 			if (!SYSTEM_TIMEZONE.Equals(DEFAULT_TIMEZONE))
 			{
-				LOG.warn(new global::java.lang.StringBuilder().append("System default time zone is not ours (" + DEFAULT_TIMEZONE_NAME + "): ").append(global::com.intuit.cto.general.lang.utils.@string.SpecialChars.SEITY).append("    System: ").append(SYSTEM_TIMEZONE).append(global::com.intuit.cto.general.lang.utils.@string.SpecialChars.SEITY).append("    Our TZ: ").append(DEFAULT_TIMEZONE).append(global::com.intuit.cto.general.lang.utils.@string.SpecialChars.SEITY).append("    System redux: ").append(describeTimeZone(SYSTEM_TIMEZONE)).toString());
+				LOG.warn(new global::java.lang.StringBuilder().append("System default time zone is not ours (" + DEFAULT_TIMEZONE_NAME + "): ").append(global::com.intuit.cto.general.lang.utils.@string.SpecialChars.EOLN).append("    System: ").append(SYSTEM_TIMEZONE).append(global::com.intuit.cto.general.lang.utils.@string.SpecialChars.EOLN).append("    Our TZ: ").append(DEFAULT_TIMEZONE).append(global::com.intuit.cto.general.lang.utils.@string.SpecialChars.EOLN).append("    System redux: ").append(describeTimeZone(SYSTEM_TIMEZONE)).toString());
 				weNeedToLog = true;
 			}
 			if (weNeedToLog)

@@ -37,5 +37,11 @@ namespace com.intuit.lorlaro.interview.ke.model.callke
 		{
 			return this.keCompletenessGraphInfoResponseValue;
 		}
+
+		/// <summary>A new builder, with no value set.</summary>
+		public static Builder builder()
+		{
+			return new Builder();
+		}
 	}
 }

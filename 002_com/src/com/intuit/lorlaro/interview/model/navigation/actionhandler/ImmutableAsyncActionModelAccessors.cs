@@ -48,5 +48,11 @@ namespace com.intuit.lorlaro.interview.model.navigation.actionhandler
 		{
 			return this.topicVersionValue;
 		}
+
+		/// <summary>A new builder, with no value set.</summary>
+		public static Builder builder()
+		{
+			return new Builder();
+		}
 	}
 }

@@ -14,5 +14,11 @@ namespace com.intuit.lorlaro.interview.model.navigation.actionhandler
 		{
 			return this.tkeServiceBusClientValue;
 		}
+
+		/// <summary>A new builder, with no value set.</summary>
+		public static Builder builder()
+		{
+			return new Builder();
+		}
 	}
 }

@@ -6,7 +6,6 @@ using com.intuit.lorlaro.interview.model.navigation.actionhandler;
 using com.intuit.lorlaro.interview.task.impl;
 using com.intuit.lorlaro.interview.task.util;
 using com.intuit.lorlaro.interview.tke.model.calltke;
-using com.intuit.lorlaro.interview.tke.model.completeness;
 using com.intuit.lorlaro.logging;
 using com.intuit.lorlaro.models.interfaces;
 using com.intuit.lorlaro.navalgorithm;
@@ -184,7 +183,7 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.action
 					logger = (Logger)LoggerFactory.getLogger((java.lang.Class)ikvm.@internal.ClassLiteral<global::com.intuit.tax.taxdev.landingtable.starter.core.action.TkeReadDataHandler>.Value);
 					Intrinsics.checkNotNullExpressionValue((Object)logger, (String)"getLogger(T::class.java)");
 				}
-				EventLogger.error((Logger)logger, (java.util.Map)topicSpecificActionHandlerArgs.getTransactionContext(), (String)"Error getting tax return data from TKE", (Exception)e, (LogNameValuePair[])new LogNameValuePair[0]);
+				EventLogger.error((Logger)logger, topicSpecificActionHandlerArgs.getTransactionContext(), (String)"Error getting tax return data from TKE", (Exception)e, (LogNameValuePair[])new LogNameValuePair[0]);
 				callTkeTaskResult = (CallTkeTaskResult)(Object)null;
 			}
 			CallTkeTaskResult taxreturnData = callTkeTaskResult;

@@ -27,15 +27,15 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.model
 
             private LandingTableStatus calculateLandingTableStatus(NavFlag navFlag, java.lang.Boolean hasFormFlag)
             {
-                if (navFlag == NavFlag.NEW)
+                if (navFlag == NavFlag.NOT_APPLICABLE)
                     return new LandingTableStatus(Companion.Category.REMOVED, Companion.Tag.REMOVED);
-                if (navFlag == NavFlag.UNSURE)
+                if (navFlag == NavFlag.NEEDS_REVIEW)
                     return new LandingTableStatus(Companion.Category.MY_STUFF, Companion.Tag.NEEDS_REVIEW, Companion.Label.REVIEW);
-                if (navFlag == NavFlag.VIEW_ONLY)
+                if (navFlag == NavFlag.COMPLETE)
                     return new LandingTableStatus(Companion.Category.MY_STUFF, Companion.Tag.COMPLETE, Companion.Label.EDIT);
-                if (navFlag == NavFlag.I_DONT_KNOW || java.lang.Boolean.TRUE.equals(hasFormFlag))
+                if (navFlag == NavFlag.HAS_FORM || java.lang.Boolean.TRUE.equals(hasFormFlag))
                     return new LandingTableStatus(Companion.Category.MY_STUFF, Companion.Tag.NOT_STARTED, Companion.Label.START);
-                if (navFlag == NavFlag.TO_COMPLETE)
+                if (navFlag == NavFlag.VISITED)
                     return new LandingTableStatus(Companion.Category.DEFAULT, null, Companion.Label.REVISIT);
                 return new LandingTableStatus(Companion.Category.DEFAULT, null, Companion.Label.START);
 
@@ -43,27 +43,27 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.model
 
             private LandingTableStatus calculateLandingTableStatus(TaxStatus taxStatus, NavStatus navStatus)
             {
-                if (taxStatus == TaxStatus.DELETED)
+                if (taxStatus == TaxStatus.NOT_APPLICABLE)
                     return new LandingTableStatus(Companion.Category.REMOVED, Companion.Tag.REMOVED);
-                if (taxStatus == TaxStatus.SKIP_PARTIAL && (new NavStatus[] { NavStatus.UNANSWERED, NavStatus.UNINITIALIZED }).Contains(navStatus))
+                if (taxStatus == TaxStatus.NOT_READY && (new NavStatus[] { NavStatus.VISITED, NavStatus.DEFAULT }).Contains(navStatus))
                     return new LandingTableStatus(Companion.Category.DEFAULT, Tag.NOT_READY, Label.NOT_READY);
-                if (taxStatus == TaxStatus.SKIP_PARTIAL && (new NavStatus[] { NavStatus.SKIPPED, NavStatus.PARTIAL }).Contains(navStatus))
+                if (taxStatus == TaxStatus.NOT_READY && (new NavStatus[] { NavStatus.COMPLETE, NavStatus.HAS_FORM }).Contains(navStatus))
                     return new LandingTableStatus(Companion.Category.MY_STUFF, Tag.NOT_READY, Companion.Label.NOT_READY);
-                if (taxStatus == TaxStatus.DID_NOT_START)
+                if (taxStatus == TaxStatus.NEEDS_REVIEW)
                     return new LandingTableStatus(Companion.Category.MY_STUFF, Tag.NEEDS_REVIEW, Companion.Label.REVIEW);
-                if ((new TaxStatus[] { TaxStatus.REQUIRED, TaxStatus.RECOMMENDED }).Contains(taxStatus) && navStatus == NavStatus.UNANSWERED)
+                if ((new TaxStatus[] { TaxStatus.REQUIRED, TaxStatus.RECOMMENDED }).Contains(taxStatus) && navStatus == NavStatus.VISITED)
                     return new LandingTableStatus(Companion.Category.DEFAULT, null, Label.REVISIT);
-                if ((new TaxStatus[] { TaxStatus.REQUIRED, TaxStatus.RECOMMENDED }).Contains(taxStatus) && navStatus == NavStatus.SKIPPED)
+                if ((new TaxStatus[] { TaxStatus.REQUIRED, TaxStatus.RECOMMENDED }).Contains(taxStatus) && navStatus == NavStatus.COMPLETE)
                     return new LandingTableStatus(Companion.Category.MY_STUFF, Tag.COMPLETE, Label.EDIT);
-                if (taxStatus == TaxStatus.REQUIRED && (new NavStatus[] { NavStatus.PARTIAL, NavStatus.UNINITIALIZED }).Contains(navStatus))
+                if (taxStatus == TaxStatus.REQUIRED && (new NavStatus[] { NavStatus.HAS_FORM, NavStatus.DEFAULT }).Contains(navStatus))
                     return new LandingTableStatus(Companion.Category.MY_STUFF, Tag.REQUIRED, Label.START);
-                if (taxStatus == TaxStatus.RECOMMENDED && (new NavStatus[] { NavStatus.PARTIAL, NavStatus.UNINITIALIZED }).Contains(navStatus))
+                if (taxStatus == TaxStatus.RECOMMENDED && (new NavStatus[] { NavStatus.HAS_FORM, NavStatus.DEFAULT }).Contains(navStatus))
                     return new LandingTableStatus(Companion.Category.MY_STUFF, Tag.RECOMMENDED, Label.START);
-                if (taxStatus == TaxStatus.PARTIAL_COMPLETE && navStatus == NavStatus.UNANSWERED)
+                if (taxStatus == TaxStatus.DEFAULT && navStatus == NavStatus.VISITED)
                     return new LandingTableStatus(Companion.Category.DEFAULT, null, Label.REVISIT);
-                if (taxStatus == TaxStatus.PARTIAL_COMPLETE && navStatus == NavStatus.SKIPPED)
+                if (taxStatus == TaxStatus.DEFAULT && navStatus == NavStatus.COMPLETE)
                     return new LandingTableStatus(Companion.Category.MY_STUFF, Tag.COMPLETE, Label.EDIT);
-                if (taxStatus == TaxStatus.PARTIAL_COMPLETE && navStatus == NavStatus.PARTIAL)
+                if (taxStatus == TaxStatus.DEFAULT && navStatus == NavStatus.HAS_FORM)
                     return new LandingTableStatus(Companion.Category.MY_STUFF, Tag.NOT_STARTED, Label.START);
                 return new LandingTableStatus(Companion.Category.DEFAULT, null, Label.START);
             }

@@ -98,6 +98,11 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.model
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public Companion(global::kotlin.jvm.@internal.DefaultConstructorMarker __unused0)
+				: this()
+			{
+			}
+
 			// the constant that the TKE's code stands for, or null for a code it does not know
 			public global::com.intuit.tax.taxdev.landingtable.starter.core.model.NavStatus find(int value)
 			{
@@ -107,11 +112,6 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.model
 						return status;
 				}
 				return null;
-			}
-
-			public Companion(global::kotlin.jvm.@internal.DefaultConstructorMarker __unused0)
-				: this()
-			{
 			}
 			
 			[global::IKVM.Attributes.LineNumberTable(136)]

@@ -238,7 +238,7 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.util
                 {
                     global::com.intuit.tax.taxdev.landingtable.starter.core.model.TopicContainer topicContainer = (global::com.intuit.tax.taxdev.landingtable.starter.core.model.TopicContainer) topics.next();
                     global::com.intuit.tax.taxdev.landingtable.starter.core.model.TaxStatus[] taxStatusArray = new global::com.intuit.tax.taxdev.landingtable.starter.core.model.TaxStatus[2];
-                    taxStatusArray[0] = global::com.intuit.tax.taxdev.landingtable.starter.core.model.TaxStatus.dwue;
+                    taxStatusArray[0] = global::com.intuit.tax.taxdev.landingtable.starter.core.model.TaxStatus.DEFAULT;
                     taxStatusArray[1] = null;
                     bool hidden = global::kotlin.collections.SetsKt__SetsKt.setOf((object[]) taxStatusArray).contains((object) topicContainer.getTaxStatus())
                         || (object) topicContainer.landingTableStatus().getCategory() == (object) global::com.intuit.tax.taxdev.landingtable.starter.core.model.LandingTableStatus.Companion.Category.REMOVED;
@@ -276,11 +276,11 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.util
             {
                 global::com.intuit.tax.taxdev.landingtable.starter.core.model.TopicContainer topicContainer = (global::com.intuit.tax.taxdev.landingtable.starter.core.model.TopicContainer) enumerator.next();
                 bool eligible = false;
-                if (topicContainer.getMetadata().getOnrampEligible() && (object) topicContainer.getTaxStatus() == (object) global::com.intuit.tax.taxdev.landingtable.starter.core.model.TaxStatus.dwug)
+                if (topicContainer.getMetadata().getOnrampEligible() && (object) topicContainer.getTaxStatus() == (object) global::com.intuit.tax.taxdev.landingtable.starter.core.model.TaxStatus.RECOMMENDED)
                 {
                     global::com.intuit.tax.taxdev.landingtable.starter.core.model.NavStatus[] navStatusArray = new global::com.intuit.tax.taxdev.landingtable.starter.core.model.NavStatus[2];
-                    navStatusArray[0] = global::com.intuit.tax.taxdev.landingtable.starter.core.model.NavStatus.dwur;
-                    navStatusArray[1] = global::com.intuit.tax.taxdev.landingtable.starter.core.model.NavStatus.dwuo;
+                    navStatusArray[0] = global::com.intuit.tax.taxdev.landingtable.starter.core.model.NavStatus.HAS_FORM;
+                    navStatusArray[1] = global::com.intuit.tax.taxdev.landingtable.starter.core.model.NavStatus.DEFAULT;
                     eligible = global::kotlin.collections.SetsKt__SetsKt.setOf((object[]) navStatusArray).contains((object) topicContainer.getNavStatus());
                 }
                 if (eligible)
@@ -374,10 +374,10 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.util
             global::com.fasterxml.jackson.databind.JsonNode seenTopics)
         {
             bool offrampEligible = topic.getMetadata().getOfframpEligible();
-            bool hasMatchingTaxStatus = (object) topic.getTaxStatus() == (object) global::com.intuit.tax.taxdev.landingtable.starter.core.model.TaxStatus.dwug;
+            bool hasMatchingTaxStatus = (object) topic.getTaxStatus() == (object) global::com.intuit.tax.taxdev.landingtable.starter.core.model.TaxStatus.RECOMMENDED;
             global::com.intuit.tax.taxdev.landingtable.starter.core.model.NavStatus[] navStatusArray = new global::com.intuit.tax.taxdev.landingtable.starter.core.model.NavStatus[2];
-            navStatusArray[0] = global::com.intuit.tax.taxdev.landingtable.starter.core.model.NavStatus.dwur;
-            navStatusArray[1] = global::com.intuit.tax.taxdev.landingtable.starter.core.model.NavStatus.dwuo;
+            navStatusArray[0] = global::com.intuit.tax.taxdev.landingtable.starter.core.model.NavStatus.HAS_FORM;
+            navStatusArray[1] = global::com.intuit.tax.taxdev.landingtable.starter.core.model.NavStatus.DEFAULT;
             bool hasMatchingNavStatus = global::kotlin.collections.SetsKt__SetsKt.setOf((object[]) navStatusArray).contains((object) topic.getNavStatus());
             bool notShownInSections = !(topic.getMetadata().getShowInMyStuffSection() || topic.getMetadata().getShowInLandingTableSection());
             bool notSeen = !seenTopics.has(topic.getTopicId());

@@ -1,0 +1,38 @@
+using System;
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using ikvm.@internal;
+using ikvm.runtime;
+using java.lang;
+using java.lang.annotation;
+using java.util;
+using java.util.concurrent;
+using java.util.function;
+using java.util.stream;
+using com.fasterxml.jackson.databind;
+using com.intuit.lorlaro.client.baseke.model;
+using com.intuit.lorlaro.fuego.model;
+using com.intuit.lorlaro.util;
+
+namespace com.intuit.lorlaro.client.tke.model
+{
+	// The getters and setters of the values the class keeps in its fields.
+	public partial class TkeResponseData
+	{
+		public virtual Map getTopicIdToTkeResponseErrorMap()
+		{
+			return this.topicIdToTkeResponseErrorMap;
+		}
+
+		public virtual TkeViolations getViolations()
+		{
+			return this.violations;
+		}
+
+		public virtual TkeViolationV2 getViolationsV2()
+		{
+			return this.violationsV2;
+		}
+	}
+}

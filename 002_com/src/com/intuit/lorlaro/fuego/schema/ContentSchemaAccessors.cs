@@ -1,0 +1,30 @@
+using com.fasterxml.jackson.databind;
+using com.intuit.lorlaro.fuego.model;
+using com.intuit.lorlaro.util;
+
+namespace com.intuit.lorlaro.fuego.schema
+{
+	// The getters and setters of the values the class keeps in its fields.
+	public partial class ContentSchema
+	{
+		public virtual ContentSchema getAnnotatedSchema()
+		{
+			return this.annotatedSchema;
+		}
+
+		public virtual void setElementsWithUuids(java.util.List value)
+		{
+			this.elementsWithUuids = value;
+		}
+
+		public virtual void setMefDataStructure(MefData value)
+		{
+			this.mefDataStructure = value;
+		}
+
+		public virtual void setMultiCopyElements(java.util.List value)
+		{
+			this.multiCopyElements = value;
+		}
+	}
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using com.intuit.lorlaro.interview.util;
+using com.intuit.lorlaro.interview.util;
+using com.intuit.lorlaro.interview.util;
+
+namespace com.intuit.lorlaro.interview.util
+{
+	// The getters and setters of the values the class keeps in its fields.
+	public partial class FragmentType
+	{
+		public char getType()
+		{
+			return this.type;
+		}
+	}
+}

@@ -1,0 +1,13 @@
+
+
+namespace com.intuit.lorlaro.navalgorithm
+{
+	// The getters and setters of the values the class keeps in its fields.
+	public partial class NavPriorityListEntry
+	{
+		public global::com.intuit.navigator.interview.InterviewNavEntry getNavEntry()
+		{
+			return this.navEntry;
+		}
+	}
+}
