@@ -63,7 +63,7 @@ public class LandingTableTests
 		JsonNode topic = table.at("/sectionList/0/topicList/0");
 		Assert.Equal("wa_wftc", topic.get("topicId").asText());
 		Assert.Equal("MY_STUFF", topic.at("/landingTableStatus/category").asText());
-		Assert.Equal("RECOMMENDED", topic.at("/landingTableStatus/tag").asText());
+		Assert.Equal("recommended", topic.at("/landingTableStatus/tag").asText());
 		Assert.Equal("START", topic.at("/landingTableStatus/label").asText());
 		Assert.Equal("wa_wftc", table.at("/myStuffTopics/0/topicId").asText());
 	}

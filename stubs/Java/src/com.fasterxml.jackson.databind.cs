@@ -52,6 +52,10 @@ namespace com.fasterxml.jackson.databind
 		/// <summary>The first value of the field with that name, depth-first in field order.</summary>
 		public virtual JsonNode findValue(string fieldName) => null;
 
+		/// <summary>The text of every field of that name, depth-first in field order (a match's children are not searched).</summary>
+		public global::java.util.List findValuesAsText(string fieldName) { var list = new global::java.util.ArrayList(); collectText(fieldName, list); return list; }
+		internal virtual void collectText(string fieldName, global::java.util.List into) { }
+
 		/// <summary>The node at a JSON Pointer ("/a/0/b"); MissingNode where there is none.</summary>
 		public JsonNode at(string pointer)
 		{
@@ -124,6 +128,8 @@ namespace com.fasterxml.jackson.databind
 		private bool nonNull, nonEmpty;
 
 		public ObjectMapper() { }
+		/// <summary>IKVM's serialization constructor, which subclasses chain to.</summary>
+		protected ObjectMapper(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) { }
 		/// <summary>A mapper over another factory; the YAML factory's mapper reads JSON, the part of YAML that this stand-in reads.</summary>
 		public ObjectMapper(global::com.fasterxml.jackson.core.JsonFactory factory) { }
 
@@ -355,7 +361,7 @@ namespace com.fasterxml.jackson.databind
 			if (jsonValue != null) return toTree(mapper, jsonValue.Invoke(value, null));
 			switch (value)
 			{
-				case global::java.lang.Enum e: return f.textNode(e.name());
+				case global::java.lang.Enum e: return f.textNode(enumName(e));
 				case global::java.util.Map map:
 					var o = f.objectNode();
 					for (var i = map.entrySet().iterator(); i.hasNext();)
@@ -403,9 +409,8 @@ namespace com.fasterxml.jackson.databind
 			{
 				// An enum with a JsonValue method is read back by that method's value.
 				var jsonValue = valueMethod(type);
-				if (jsonValue != null)
-					foreach (var constant in (object[])type.GetMethod("values").Invoke(null, null))
-						if (global::java.lang.Object.str(jsonValue.Invoke(constant, null)) == node.asText()) return constant;
+				foreach (var constant in (object[])type.GetMethod("values").Invoke(null, null))
+					if ((jsonValue != null ? global::java.lang.Object.str(jsonValue.Invoke(constant, null)) : enumName((global::java.lang.Enum)constant)) == node.asText()) return constant;
 				return global::java.lang.Enum.valueOf(type, node.asText());
 			}
 			if (typeof(global::java.util.Map).IsAssignableFrom(type) || type == typeof(global::java.util.Map))
@@ -502,6 +507,16 @@ namespace com.fasterxml.jackson.databind
 				else p.field.SetValue(result, fromTree(mapper, (JsonNode)e.getValue(), p.field.FieldType));
 			}
 			return result;
+		}
+
+		/// <summary>An enum constant's JSON name: the JsonProperty value on its static field, else its name.</summary>
+		private static string enumName(global::java.lang.Enum e)
+		{
+			foreach (var field in e.GetType().GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static))
+				if (ReferenceEquals(field.GetValue(null), e))
+					foreach (var a in field.GetCustomAttributes(false))
+						if (a is global::com.fasterxml.jackson.annotation.JsonProperty jp && !string.IsNullOrEmpty(jp.value())) return jp.value();
+			return e.name();
 		}
 
 		/// <summary>The public no-argument method marked JsonValue, if any.</summary>
@@ -635,6 +650,15 @@ namespace com.fasterxml.jackson.databind.node
 		public override JsonNode path(string fieldName) => get(fieldName) ?? MissingNode.getInstance();
 		public override int size() => children.Count;
 
+		internal override void collectText(string fieldName, global::java.util.List into)
+		{
+			foreach (var e in children)
+			{
+				if (e.Key == fieldName) into.add(e.Value.asText());
+				else e.Value.collectText(fieldName, into);
+			}
+		}
+
 		public override JsonNode findValue(string fieldName)
 		{
 			foreach (var e in children)
@@ -717,6 +741,8 @@ namespace com.fasterxml.jackson.databind.node
 			foreach (var c in children) { var v = c.findValue(fieldName); if (v != null) return v; }
 			return null;
 		}
+
+		internal override void collectText(string fieldName, global::java.util.List into) { foreach (var c in children) c.collectText(fieldName, into); }
 
 		public ArrayNode add(JsonNode value) { children.Add(value ?? NullNode.instance); return this; }
 		public ArrayNode add(string v) { children.Add(v == null ? (JsonNode)NullNode.instance : new TextNode(v)); return this; }

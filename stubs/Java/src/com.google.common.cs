@@ -301,6 +301,10 @@ namespace com.google.common.cache
 		long size();
 		void cleanUp();
 		CacheStats stats();
+		/// <summary>The value, loaded with the loader (and kept) when there is none.</summary>
+		object get(object key, global::java.util.concurrent.Callable loader);
+		/// <summary>A copy of the entries as a map.</summary>
+		global::java.util.Map asMap();
 	}
 
 	/// <summary>What a cache has counted (only when built with recordStats).</summary>
@@ -387,6 +391,27 @@ namespace com.google.common.cache
 			}
 
 			public CacheStats stats() { lock (map) return new CacheStats(hits, misses); }
+
+			public object get(object key, global::java.util.concurrent.Callable loader)
+			{
+				var value = getIfPresent(key);
+				if (value != null) return value;
+				try { value = loader.call(); }
+				catch (System.Exception x) when (!(x is global::java.lang.Error)) { throw new global::com.google.common.util.concurrent.UncheckedExecutionException(x); }
+				if (value == null) throw new global::com.google.common.cache.CacheLoader.InvalidCacheLoadException("CacheLoader returned null for key " + str(key) + ".");
+				put(key, value);
+				return value;
+			}
+
+			public global::java.util.Map asMap()
+			{
+				lock (map)
+				{
+					var copy = new global::java.util.LinkedHashMap();
+					foreach (var e in order) if (!expired(e)) copy.put(e.key, e.value);
+					return copy;
+				}
+			}
 		}
 
 		private sealed class Identity : IEqualityComparer<object>
@@ -394,5 +419,25 @@ namespace com.google.common.cache
 			public new bool Equals(object a, object b) => ReferenceEquals(a, b);
 			public int GetHashCode(object o) => System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(o);
 		}
+	}
+}
+
+namespace com.google.common.cache
+{
+	public abstract class CacheLoader : global::java.lang.Object
+	{
+		public class InvalidCacheLoadException : global::java.lang.RuntimeException
+		{
+			public InvalidCacheLoadException(string message) : base(message) { }
+		}
+	}
+}
+
+namespace com.google.common.util.concurrent
+{
+	/// <summary>A failure of a value's computation, given unchecked.</summary>
+	public class UncheckedExecutionException : global::java.lang.RuntimeException
+	{
+		public UncheckedExecutionException(System.Exception cause) : base(cause?.ToString(), cause) { }
 	}
 }

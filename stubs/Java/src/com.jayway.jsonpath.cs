@@ -58,7 +58,8 @@ namespace com.jayway.jsonpath
 	/// <summary>A parsed document that paths are read from.</summary>
 	public interface DocumentContext
 	{
-		object read(string path, params Predicate[] filters);
+		/// <summary>The filters are IKVM's Predicate[] (taken as object[], whichever Predicate the caller's file names).</summary>
+		object read(string path, params object[] filters);
 		object read(string path, TypeRef type);
 	}
 
@@ -78,7 +79,7 @@ namespace com.jayway.jsonpath
 		private readonly Configuration configuration;
 		internal Document(JsonNode root, Configuration configuration) { this.root = root; this.configuration = configuration; }
 
-		public object read(string path, params Predicate[] filters) => evaluate(path);
+		public object read(string path, params object[] filters) => evaluate(path);
 
 		public object read(string path, TypeRef type)
 		{
@@ -239,6 +240,12 @@ namespace com.jayway.jsonpath.spi.mapper
 		object map(object source, global::com.jayway.jsonpath.TypeRef targetType, global::com.jayway.jsonpath.Configuration configuration);
 	}
 
+	/// <summary>A value that cannot be mapped to the type asked for.</summary>
+	public class MappingException : global::com.jayway.jsonpath.JsonPathException
+	{
+		public MappingException(string message) : base(message) { }
+	}
+
 	/// <summary>Maps with a Jackson ObjectMapper.</summary>
 	public class JacksonMappingProvider : global::java.lang.Object, MappingProvider
 	{
@@ -247,7 +254,7 @@ namespace com.jayway.jsonpath.spi.mapper
 		public object map(object source, global::com.jayway.jsonpath.TypeRef targetType, global::com.jayway.jsonpath.Configuration configuration)
 		{
 			try { return objectMapper.convertValue(source, targetType); }
-			catch (global::com.fasterxml.jackson.core.JsonProcessingException x) { throw new global::com.jayway.jsonpath.JsonPathException(x.Message); }
+			catch (global::com.fasterxml.jackson.core.JsonProcessingException x) { throw new MappingException(x.Message); }
 		}
 	}
 }

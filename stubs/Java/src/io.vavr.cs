@@ -350,6 +350,7 @@ namespace io.vavr
 	{
 		global::io.vavr.control.Option toOption();
 		object getOrElse(global::java.util.function.Supplier supplier);
+		global::java.util.Optional toJavaOptional();
 	}
 }
 
@@ -389,6 +390,7 @@ namespace io.vavr.control
 		public Option flatMap(global::java.util.function.Function mapper) => isEmpty() ? this : (Option)mapper.apply(get());
 		public Option toOption() => this;
 		public object getOrElse(global::java.util.function.Supplier supplier) => isEmpty() ? supplier.get() : get();
+		public global::java.util.Optional toJavaOptional() => isEmpty() ? global::java.util.Optional.empty() : global::java.util.Optional.ofNullable(get());
 	}
 
 	/// <summary>The outcome of a computation that may throw: Success with its value or Failure with the exception.</summary>
@@ -437,6 +439,7 @@ namespace io.vavr.control
 		public abstract Exception getCause();
 		public object getOrElse(object other) => isSuccess() ? get() : other;
 		public object getOrElse(global::java.util.function.Supplier supplier) => isSuccess() ? get() : supplier.get();
+		public global::java.util.Optional toJavaOptional() => isSuccess() ? global::java.util.Optional.ofNullable(get()) : global::java.util.Optional.empty();
 		/// <summary>The value, or what the function makes of the failure.</summary>
 		public object getOrElseGet(global::java.util.function.Function other) => isSuccess() ? get() : other.apply(getCause());
 		/// <summary>A Success's value through the mapper (a failure of the mapper is a Failure); a Failure as it is.</summary>
@@ -501,6 +504,13 @@ namespace io.vavr.collection
 		}
 		public HashMap put(object key, object value) { var m = new global::java.util.LinkedHashMap(map); m.put(key, value); return new HashMap(m); }
 		public global::java.util.HashMap toJavaMap() => new global::java.util.HashMap(map);
+		/// <summary>Combines zero with each entry in turn (as a Tuple2 of key and value).</summary>
+		public object foldLeft(object zero, global::java.util.function.BiFunction combine)
+		{
+			object acc = zero;
+			for (var i = map.entrySet().iterator(); i.hasNext();) { var e = (global::java.util.Map.Entry)i.next(); acc = combine.apply(acc, new global::io.vavr.Tuple2(e.getKey(), e.getValue())); }
+			return acc;
+		}
 		public override bool equals(object o) => o is HashMap h && map.equals(h.map);
 		public override int hashCode() => map.hashCode();
 		public override string toString() => "HashMap(" + map.toString().Trim('{', '}') + ")";

@@ -128,7 +128,7 @@ namespace java.lang
 
 		private static string findFile(string name)
 		{
-			string path = global::System.IO.Path.Combine(global::System.AppDomain.CurrentDomain.BaseDirectory, name.TrimStart('/'));
+			string path = global::System.IO.Path.Combine(System.baseDirectory(), name.TrimStart('/'));
 			return global::System.IO.File.Exists(path) ? path : null;
 		}
 	}
@@ -669,10 +669,12 @@ namespace java.lang
 		public static long currentTimeMillis() => global::System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
 
 		/// <summary>The properties every Java runtime sets, here from the .NET runtime; the class path is the program's assemblies.</summary>
+		/// <summary>The program's folder; a native host that embeds Mono may leave the domain's base directory unset.</summary>
+		internal static string baseDirectory() => global::System.AppDomain.CurrentDomain.BaseDirectory ?? global::System.IO.Path.GetDirectoryName(typeof(System).Assembly.Location);
+
 		private static Dictionary<string, string> standardProperties()
 		{
-			// A native host that embeds Mono may leave the domain's base directory unset.
-			string baseDir = global::System.AppDomain.CurrentDomain.BaseDirectory ?? global::System.IO.Path.GetDirectoryName(typeof(System).Assembly.Location);
+			string baseDir = baseDirectory();
 			string pathSeparator = global::System.IO.Path.PathSeparator.ToString();
 			var classPath = new List<string>(global::System.IO.Directory.GetFiles(baseDir, "*.dll"));
 			classPath.AddRange(global::System.IO.Directory.GetFiles(baseDir, "*.exe"));

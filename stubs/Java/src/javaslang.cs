@@ -193,6 +193,13 @@ namespace javaslang
 	{
 		public readonly object _1, _2;
 		public Tuple2(object t1, object t2) { this._1 = t1; this._2 = t2; }
+		/// <summary>_1 and _2 under the names of an obfuscated build.</summary>
+		public object droh => _1;
+		public object droj => _2;
+		/// <summary>Both elements through the mapper, which gives the new Tuple2.</summary>
+		public Tuple2 map(BiFunction mapper) => (Tuple2)mapper.apply(_1, _2);
+		/// <summary>The second element through the mapper.</summary>
+		public Tuple2 map2(Function mapper) => new Tuple2(_1, mapper.apply(_2));
 		public override bool equals(object o) => o is Tuple2 t && eq(_1, t._1) && eq(_2, t._2);
 		public override int hashCode() => 31 * hash(_1) + hash(_2);
 		public override string toString() => "(" + str(_1) + ", " + str(_2) + ")";
@@ -202,6 +209,10 @@ namespace javaslang
 	{
 		public readonly object _1, _2, _3;
 		public Tuple3(object t1, object t2, object t3) { this._1 = t1; this._2 = t2; this._3 = t3; }
+		/// <summary>_1, _2 and _3 under the names of an obfuscated build.</summary>
+		public object drom => _1;
+		public object dron => _2;
+		public object droo => _3;
 		public override bool equals(object o) => o is Tuple3 t && eq(_1, t._1) && eq(_2, t._2) && eq(_3, t._3);
 		public override int hashCode() => (31 * hash(_1) + hash(_2)) * 31 + hash(_3);
 		public override string toString() => "(" + str(_1) + ", " + str(_2) + ", " + str(_3) + ")";
@@ -212,6 +223,8 @@ namespace javaslang
 	{
 		global::java.util.List toJavaList();
 		global::java.util.stream.Stream toJavaStream();
+		/// <summary>The (first) value, or other when there is none.</summary>
+		object getOrElse(object other);
 	}
 }
 
@@ -240,6 +253,7 @@ namespace javaslang.control
 		}
 
 		public static Option of(object value) => value == null ? (Option)None.INSTANCE : new Some(value);
+		public Option map(Function mapper) => isEmpty() ? this : new Some(mapper.apply(get()));
 		internal static Option some(object value) => new Some(value);
 		internal static Option none() => None.INSTANCE;
 		public abstract bool isEmpty();
@@ -248,7 +262,7 @@ namespace javaslang.control
 	}
 
 	/// <summary>The outcome of a computation that may throw.</summary>
-	public abstract class Try : global::java.lang.Object
+	public abstract class Try : global::java.lang.Object, global::javaslang.Value
 	{
 		/// <summary>A supplier that may throw any exception.</summary>
 		public interface CheckedSupplier
@@ -283,6 +297,8 @@ namespace javaslang.control
 		public abstract bool isFailure();
 		public abstract object get();
 		public object getOrElse(object other) => isFailure() ? other : get();
+		public global::java.util.List toJavaList() { var l = new global::java.util.ArrayList(); if (!isFailure()) l.add(get()); return l; }
+		public global::java.util.stream.Stream toJavaStream() => toJavaList().stream();
 		public Try onFailure(global::java.util.function.Consumer action) { if (this is Failure f) action.accept(f.cause); return this; }
 	}
 }
@@ -302,6 +318,7 @@ namespace javaslang.collection
 		public List filter(global::java.util.function.Predicate predicate) => new List(Array.FindAll(items, predicate.test));
 		public global::javaslang.control.Option lastOption() => items.Length == 0 ? global::javaslang.control.Option.none() : global::javaslang.control.Option.some(items[items.Length - 1]);
 		public global::java.util.List toJavaList() => new global::java.util.ArrayList(global::java.util.Arrays.asList(items));
+		public object getOrElse(object other) => items.Length == 0 ? other : items[0];
 		public global::java.util.stream.Stream toJavaStream() => toJavaList().stream();
 		public global::java.util.Iterator iterator() => toJavaList().iterator();
 		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => items.GetEnumerator();

@@ -26,6 +26,8 @@ namespace javax.servlet.http
 	{
 		global::java.util.Collection getHeaderNames();
 		global::java.util.Collection getHeaders(string name);
+		string getHeader(string name);
+		string getContentType();
 		int getStatus();
 	}
 }

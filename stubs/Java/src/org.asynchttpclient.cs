@@ -13,6 +13,8 @@ namespace org.asynchttpclient
 	public abstract class BoundRequestBuilder : global::java.lang.Object
 	{
 		public abstract BoundRequestBuilder setBody(string data);
+		public abstract BoundRequestBuilder addHeader(global::java.lang.CharSequence name, string value);
+		public abstract BoundRequestBuilder setRequestTimeout(int requestTimeout);
 		public abstract Request build();
 		/// <summary>Sends the request; the handler (an AsyncHandler) receives the response.</summary>
 		public abstract ListenableFuture execute(AsyncHandler handler);
@@ -24,6 +26,7 @@ namespace org.asynchttpclient
 		string getMethod();
 		global::io.netty.handler.codec.http.HttpHeaders getHeaders();
 		global::org.asynchttpclient.uri.Uri getUri();
+		string getStringData();
 	}
 
 	public interface Response

@@ -1,4 +1,4 @@
-// Stand-in for the Java libraries that 001 and 002 call: commons-lang3 (StringUtils, ArrayUtils, exception.ExceptionUtils,
+// Stand-in for the Java libraries that 001 and 002 call: commons-lang3 (StringUtils, ArrayUtils, StringEscapeUtils, exception.ExceptionUtils,
 // math.NumberUtils, tuple.Pair), commons-text (StringEscapeUtils and its translators) and slf4j (Logger, Marker, MDC,
 // spi.MDCAdapter, helpers.MessageFormatter) with a simple logger behind it.
 using System.Collections.Generic;
@@ -173,6 +173,16 @@ namespace org.apache.commons.lang3
 	}
 }
 
+namespace org.apache.commons.lang3
+{
+	/// <summary>commons-lang3's (deprecated) escapes, the same as commons-text's.</summary>
+	public sealed class StringEscapeUtils : global::java.lang.Object
+	{
+		private StringEscapeUtils() { }
+		public static string escapeXml10(string input) => global::org.apache.commons.text.StringEscapeUtils.escapeXml10(input);
+	}
+}
+
 namespace org.apache.commons.lang3.exception
 {
 	public sealed class ExceptionUtils : global::java.lang.Object
@@ -203,6 +213,7 @@ namespace org.apache.commons.lang3.math
 
 namespace org.apache.commons.lang3.tuple
 {
+	/// <summary>A pair of left and right values.</summary>
 	public class Pair : global::java.lang.Object
 	{
 		private readonly object left, right;
@@ -213,6 +224,11 @@ namespace org.apache.commons.lang3.tuple
 		public override bool equals(object o) => o is Pair p && eq(left, p.left) && eq(right, p.right);
 		public override int hashCode() => hash(left) ^ hash(right);
 		public override string toString() => "(" + left + "," + right + ")";
+	}
+
+	public sealed class ImmutablePair : Pair
+	{
+		public ImmutablePair(object left, object right) : base(left, right) { }
 	}
 }
 
@@ -486,6 +502,8 @@ namespace org.slf4j
 		public void info(string format, params object[] args) => log(2, format, args);
 		public void warn(string format, params object[] args) => log(3, format, args);
 		public void error(string format, params object[] args) => log(4, format, args);
+		public void trace(Marker marker, string format, params object[] args) => log(0, marked(marker, format), args);
+		public void debug(Marker marker, string format, params object[] args) => log(1, marked(marker, format), args);
 		public void info(Marker marker, string format, params object[] args) => log(2, marked(marker, format), args);
 		public void warn(Marker marker, string format, params object[] args) => log(3, marked(marker, format), args);
 		public void error(Marker marker, string format, params object[] args) => log(4, marked(marker, format), args);

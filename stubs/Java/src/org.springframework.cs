@@ -1,5 +1,5 @@
 // Stand-in for the parts of Spring that the engine names: http (HttpHeaders, MediaType, HttpStatus, HttpMethod,
-// ResponseEntity), util (MultiValueMap, LinkedMultiValueMap, StringUtils), web.util (UriComponentsBuilder, UriUtils),
+// ResponseEntity), boot's metrics Outcome, util (MultiValueMap, LinkedMultiValueMap, StringUtils), web.util (UriComponentsBuilder, UriUtils),
 // core.env.Environment, and the WebFlux client interfaces (WebClient, ClientResponse, ExchangeFilterFunction), which
 // the hosting application hands in; nothing in the project creates a WebClient.
 using System.Collections.Generic;
@@ -13,6 +13,7 @@ namespace org.springframework.util
 		object getFirst(object key);
 		void add(object key, object value);
 		void set(object key, object value);
+		void addAll(MultiValueMap values);
 	}
 
 	/// <summary>MultiValueMap over a LinkedHashMap of ArrayLists.</summary>
@@ -27,6 +28,15 @@ namespace org.springframework.util
 			values.add(value);
 		}
 		public void set(object key, object value) { var values = new global::java.util.ArrayList(); values.add(value); put(key, values); }
+		/// <summary>Adds every value of the other map under its key.</summary>
+		public void addAll(MultiValueMap values)
+		{
+			for (var i = values.entrySet().iterator(); i.hasNext();)
+			{
+				var e = (global::java.util.Map.Entry)i.next();
+				for (var v = ((global::java.util.List)e.getValue()).iterator(); v.hasNext();) add(e.getKey(), v.next());
+			}
+		}
 	}
 
 	public abstract class StringUtils : global::java.lang.Object
@@ -94,6 +104,20 @@ namespace org.springframework.http
 		public object getBody() => body;
 		public HttpHeaders getHeaders() => headers;
 		public HttpStatus getStatusCode() => status;
+	}
+}
+
+namespace org.springframework.boot.actuate.metrics.http
+{
+	/// <summary>The outcome class of an HTTP status, a Java enum.</summary>
+	public sealed class Outcome : global::java.lang.Enum
+	{
+		public static readonly Outcome INFORMATIONAL = new Outcome("INFORMATIONAL", 0), SUCCESS = new Outcome("SUCCESS", 1), REDIRECTION = new Outcome("REDIRECTION", 2),
+			CLIENT_ERROR = new Outcome("CLIENT_ERROR", 3), SERVER_ERROR = new Outcome("SERVER_ERROR", 4), UNKNOWN = new Outcome("UNKNOWN", 5);
+		private Outcome(string name, int ordinal) : base(name, ordinal) { }
+		public static Outcome forStatus(int status) => status >= 100 && status < 200 ? INFORMATIONAL : status >= 200 && status < 300 ? SUCCESS : status >= 300 && status < 400 ? REDIRECTION : status >= 400 && status < 500 ? CLIENT_ERROR : status >= 500 && status < 600 ? SERVER_ERROR : UNKNOWN;
+		/// <summary>The outcome as the metrics tag "outcome".</summary>
+		public global::io.micrometer.core.instrument.Tag asTag() => global::io.micrometer.core.instrument.Tag.of("outcome", name());
 	}
 }
 

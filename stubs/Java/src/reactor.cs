@@ -77,6 +77,9 @@ namespace reactor.core.publisher
 		public Mono onErrorResume(global::java.util.function.Function fallback) => of(() => { var s = run(); return s.error != null ? ((Mono)fallback.apply(s.error)).run() : s; });
 		public Mono onErrorReturn(object fallbackValue) => of(() => { var s = run(); return s.error != null ? Signal.of(fallbackValue) : s; });
 
+		/// <summary>Runs the action when the source has given its value or its error, before passing it on.</summary>
+		public Mono doOnTerminate(global::java.lang.Runnable onTerminate) => of(() => { var s = run(); onTerminate.run(); return s; });
+
 		/// <summary>Runs the callback after the outcome, with ON_COMPLETE or ON_ERROR.</summary>
 		public Mono doFinally(global::java.util.function.Consumer onFinally) => of(() =>
 		{

@@ -52,5 +52,23 @@ namespace com.intuit.lorlaro.interview.model
 		{
 			return new Builder();
 		}
+
+		public sealed partial class Builder
+		{
+			public ImmutableActionHandlerWebRequest build()
+			{
+				if (this.initBits != 0L)
+				{
+					throw new global::java.lang.IllegalStateException(this.formatRequiredAttributesMessage());
+				}
+				return new ImmutableActionHandlerWebRequest(this.webClientValue, this.webClientServiceConfigValue, this.transactionContextValue, this.hostValue, this.pathValue, this.acceptTypesValue, this.contentTypeValue, this.methodValue, this.requestBodyValue, this.queryParamsValue, this.pathParamsValue, this.headersValue);
+			}
+		}
+
+		// Two values are equal when every attribute is.
+		private bool equalTo(int synthetic, ImmutableActionHandlerWebRequest another)
+		{
+			return global::java.util.Objects.equals((object)this.webClient, (object)another.webClient) && global::java.util.Objects.equals((object)this.webClientServiceConfig, (object)another.webClientServiceConfig) && global::java.util.Objects.equals((object)this.transactionContext, (object)another.transactionContext) && global::java.util.Objects.equals((object)this.host, (object)another.host) && global::java.util.Objects.equals((object)this.path, (object)another.path) && global::java.util.Objects.equals((object)this.acceptTypes, (object)another.acceptTypes) && global::java.util.Objects.equals((object)this.contentType, (object)another.contentType) && global::java.util.Objects.equals((object)this.method, (object)another.method) && global::java.util.Objects.equals((object)this.requestBody, (object)another.requestBody) && global::java.util.Objects.equals((object)this.queryParams, (object)another.queryParams) && global::java.util.Objects.equals((object)this.pathParams, (object)another.pathParams) && global::java.util.Objects.equals((object)this.headers, (object)another.headers);
+		}
 	}
 }

@@ -44,5 +44,47 @@ namespace com.intuit.lorlaro.interview.model
 		{
 			return new Builder();
 		}
+
+		public sealed partial class Builder
+		{
+			public Builder transactionContext(TransactionContext transactionContext)
+			{
+				this.transactionContextValue = transactionContext;
+				return this;
+			}
+
+			public Builder topicController(TopicController topicController)
+			{
+				this.topicControllerValue = topicController;
+				return this;
+			}
+
+			public Builder ueData(UeData ueData)
+			{
+				this.ueDataValue = ueData;
+				return this;
+			}
+
+			public Builder fuegoData(FuegoData fuegoData)
+			{
+				this.fuegoDataValue = fuegoData;
+				return this;
+			}
+
+			public ImmutableCallTrdrModel build()
+			{
+				if (this.initBits != 0L)
+				{
+					throw new global::java.lang.IllegalStateException(this.formatRequiredAttributesMessage());
+				}
+				return new ImmutableCallTrdrModel(this.transactionContextValue, this.topicControllerValue, this.ueDataValue, this.fuegoDataValue, this.fieldsToSetValue, this.fieldsToDeleteValue);
+			}
+		}
+
+		// Two values are equal when every attribute is.
+		private bool equalTo(int synthetic, ImmutableCallTrdrModel another)
+		{
+			return global::java.util.Objects.equals((object)this.transactionContext, (object)another.transactionContext) && global::java.util.Objects.equals((object)this.topicController, (object)another.topicController) && global::java.util.Objects.equals((object)this.ueData, (object)another.ueData) && global::java.util.Objects.equals((object)this.fuegoData, (object)another.fuegoData) && global::java.util.Objects.equals((object)this.fieldsToSet, (object)another.fieldsToSet) && global::java.util.Objects.equals((object)this.fieldsToDelete, (object)another.fieldsToDelete);
+		}
 	}
 }

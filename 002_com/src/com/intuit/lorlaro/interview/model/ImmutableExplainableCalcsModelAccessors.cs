@@ -67,5 +67,78 @@ namespace com.intuit.lorlaro.interview.model
 		{
 			return new Builder();
 		}
+
+		public sealed partial class Builder
+		{
+			public Builder transactionContext(global::com.intuit.lorlaro.models.interfaces.TransactionContext transactionContext)
+			{
+				this.transactionContextValue = transactionContext;
+				return this;
+			}
+
+			public Builder topicController(global::com.intuit.lorlaro.interview.topic.TopicController topicController)
+			{
+				this.topicControllerValue = topicController;
+				return this;
+			}
+
+			public Builder ueData(UeData ueData)
+			{
+				this.ueDataValue = ueData;
+				return this;
+			}
+
+			public Builder fuegoData(global::com.intuit.lorlaro.fuego.model.FuegoData fuegoData)
+			{
+				this.fuegoDataValue = fuegoData;
+				return this;
+			}
+
+			public Builder dynamicTranslationEnabled(bool dynamicTranslationEnabled)
+			{
+				this.dynamicTranslationEnabledValue = dynamicTranslationEnabled;
+				this.initBits &= ~INIT_BIT_DYNAMIC_TRANSLATION_ENABLED;
+				return this;
+			}
+
+			public Builder inDesktopMode(bool inDesktopMode)
+			{
+				this.inDesktopModeValue = inDesktopMode;
+				this.initBits &= ~INIT_BIT_IN_DESKTOP_MODE;
+				return this;
+			}
+
+			public Builder isTkeCRUDMultipleReturnTypesEnabled(bool isTkeCRUDMultipleReturnTypesEnabled)
+			{
+				this.isTkeCRUDMultipleReturnTypesEnabledValue = isTkeCRUDMultipleReturnTypesEnabled;
+				this.initBits &= ~INIT_BIT_IS_TKE_C_R_U_D_MULTIPLE_RETURN_TYPES_ENABLED;
+				return this;
+			}
+		}
+
+		// Two values are equal when every attribute is.
+		private bool equalTo(int synthetic, ImmutableExplainableCalcsModel another)
+		{
+			return global::java.util.Objects.equals((object)this.transactionContext, (object)another.transactionContext) && global::java.util.Objects.equals((object)this.topicController, (object)another.topicController) && global::java.util.Objects.equals((object)this.ueData, (object)another.ueData) && global::java.util.Objects.equals((object)this.fuegoData, (object)another.fuegoData) && global::java.util.Objects.equals((object)this.topicIdValue, (object)another.topicIdValue) && global::java.util.Objects.equals((object)this.directionValue, (object)another.directionValue) && global::java.util.Objects.equals((object)this.contentAsset, (object)another.contentAsset) && global::java.util.Objects.equals((object)this.clientState, (object)another.clientState) && global::java.util.Objects.equals((object)this.requestInfo, (object)another.requestInfo) && global::java.util.Objects.equals((object)this.primaryReturnType, (object)another.primaryReturnType) && global::java.util.Objects.equals((object)this.jumpToBindingList, (object)another.jumpToBindingList) && global::java.util.Objects.equals((object)this.dynamicTranslationEnabled, (object)another.dynamicTranslationEnabled) && global::java.util.Objects.equals((object)this.inDesktopMode, (object)another.inDesktopMode) && global::java.util.Objects.equals((object)this.isTkeCRUDMultipleReturnTypesEnabledValue, (object)another.isTkeCRUDMultipleReturnTypesEnabledValue);
+		}
+
+		// Takes every attribute as it is; the with* copies and the builder make their values first.
+		private ImmutableExplainableCalcsModel(global::com.intuit.lorlaro.models.interfaces.TransactionContext transactionContext, global::com.intuit.lorlaro.interview.topic.TopicController topicController, UeData ueData, global::com.intuit.lorlaro.fuego.model.FuegoData fuegoData, string topicIdValue, Direction directionValue, ContentAsset contentAsset, ClientState clientState, RequestInfo requestInfo, global::com.intuit.lorlaro.fuego.model.MefReturnType primaryReturnType, global::com.google.common.collect.ImmutableList jumpToBindingList, bool dynamicTranslationEnabled, bool inDesktopMode, bool isTkeCRUDMultipleReturnTypesEnabledValue)
+		{
+			this.transactionContext = transactionContext;
+			this.topicController = topicController;
+			this.ueData = ueData;
+			this.fuegoData = fuegoData;
+			this.topicIdValue = topicIdValue;
+			this.directionValue = directionValue;
+			this.contentAsset = contentAsset;
+			this.clientState = clientState;
+			this.requestInfo = requestInfo;
+			this.primaryReturnType = primaryReturnType;
+			this.jumpToBindingList = jumpToBindingList;
+			this.dynamicTranslationEnabled = dynamicTranslationEnabled;
+			this.inDesktopMode = inDesktopMode;
+			this.isTkeCRUDMultipleReturnTypesEnabledValue = isTkeCRUDMultipleReturnTypesEnabledValue;
+		}
 	}
 }

@@ -33,5 +33,11 @@ namespace com.intuit.lorlaro.interview.model
 		{
 			return new Builder();
 		}
+
+		// Two values are equal when every attribute is.
+		private bool equalTo(int synthetic, ImmutableRequestData another)
+		{
+			return global::java.util.Objects.equals((object)this._topicId, (object)another._topicId) && global::java.util.Objects.equals((object)this._topicVersion, (object)another._topicVersion) && global::java.util.Objects.equals((object)this._outcome, (object)another._outcome) && global::java.util.Objects.equals((object)this._cursor, (object)another._cursor) && global::java.util.Objects.equals((object)this._data, (object)another._data) && global::java.util.Objects.equals((object)this._context, (object)another._context);
+		}
 	}
 }

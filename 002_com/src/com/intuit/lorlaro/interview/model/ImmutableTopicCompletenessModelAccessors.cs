@@ -56,5 +56,38 @@ namespace com.intuit.lorlaro.interview.model
 		{
 			return new Builder();
 		}
+
+		public sealed partial class Builder
+		{
+			public Builder transactionContext(global::com.intuit.lorlaro.models.interfaces.TransactionContext transactionContext)
+			{
+				this.transactionContextValue = transactionContext;
+				return this;
+			}
+
+			public Builder topicController(global::com.intuit.lorlaro.interview.topic.TopicController topicController)
+			{
+				this.topicControllerValue = topicController;
+				return this;
+			}
+
+			public Builder ueData(global::com.intuit.lorlaro.interview.model.UeData ueData)
+			{
+				this.ueDataValue = ueData;
+				return this;
+			}
+
+			public Builder fuegoData(global::com.intuit.lorlaro.fuego.model.FuegoData fuegoData)
+			{
+				this.fuegoDataValue = fuegoData;
+				return this;
+			}
+		}
+
+		// Two values are equal when every attribute is.
+		private bool equalTo(int synthetic, ImmutableTopicCompletenessModel another)
+		{
+			return global::java.util.Objects.equals((object)this.transactionContext, (object)another.transactionContext) && global::java.util.Objects.equals((object)this.topicController, (object)another.topicController) && global::java.util.Objects.equals((object)this.ueData, (object)another.ueData) && global::java.util.Objects.equals((object)this.fuegoData, (object)another.fuegoData) && global::java.util.Objects.equals((object)this.priorityList, (object)another.priorityList) && global::java.util.Objects.equals((object)this.navList, (object)another.navList) && global::java.util.Objects.equals((object)this.topicCompletenessInfo, (object)another.topicCompletenessInfo) && global::java.util.Objects.equals((object)this.topicId, (object)another.topicId) && global::java.util.Objects.equals((object)this.nestedInstanceStatusFieldsMap, (object)another.nestedInstanceStatusFieldsMap);
+		}
 	}
 }

@@ -57,5 +57,47 @@ namespace com.intuit.lorlaro.interview.model
 		{
 			return new Builder();
 		}
+
+		public sealed partial class Builder
+		{
+			public Builder transactionContext(TransactionContext transactionContext)
+			{
+				this.transactionContextValue = transactionContext;
+				return this;
+			}
+
+			public Builder topicController(TopicController topicController)
+			{
+				this.topicControllerValue = topicController;
+				return this;
+			}
+
+			public Builder ueData(UeData ueData)
+			{
+				this.ueDataValue = ueData;
+				return this;
+			}
+
+			public Builder fuegoData(FuegoData fuegoData)
+			{
+				this.fuegoDataValue = fuegoData;
+				return this;
+			}
+
+			public ImmutableTransformToAppModel build()
+			{
+				if (this.initBits != 0L)
+				{
+					throw new global::java.lang.IllegalStateException(this.formatRequiredAttributesMessage());
+				}
+				return new ImmutableTransformToAppModel(this.transactionContextValue, this.topicControllerValue, this.ueDataValue, this.fuegoDataValue, this.nextFieldValue, this.topicIdValue, this.primaryReturnTypeValue, this.contextValue, this.returnTypeControllerValue, this.mefDataBeforeTkeTwistingValue, this.effectiveTopicIdValue);
+			}
+		}
+
+		// Two values are equal when every attribute is.
+		private bool equalTo(int synthetic, ImmutableTransformToAppModel another)
+		{
+			return global::java.util.Objects.equals((object)this.transactionContext, (object)another.transactionContext) && global::java.util.Objects.equals((object)this.topicController, (object)another.topicController) && global::java.util.Objects.equals((object)this.ueData, (object)another.ueData) && global::java.util.Objects.equals((object)this.fuegoData, (object)another.fuegoData) && global::java.util.Objects.equals((object)this.nextField, (object)another.nextField) && global::java.util.Objects.equals((object)this.topicId, (object)another.topicId) && global::java.util.Objects.equals((object)this.primaryReturnType, (object)another.primaryReturnType) && global::java.util.Objects.equals((object)this.context, (object)another.context) && global::java.util.Objects.equals((object)this.returnTypeController, (object)another.returnTypeController) && global::java.util.Objects.equals((object)this.mefDataBeforeTkeTwisting, (object)another.mefDataBeforeTkeTwisting) && global::java.util.Objects.equals((object)this.effectiveTopicId, (object)another.effectiveTopicId);
+		}
 	}
 }

@@ -61,5 +61,25 @@ namespace com.intuit.lorlaro.interview.model
 		{
 			return new Builder();
 		}
+
+		// Two values are equal when every attribute is.
+		private bool equalTo(int synthetic, ImmutableUeDataTaskModel another)
+		{
+			return global::java.util.Objects.equals((object)this.transactionContext, (object)another.transactionContext) && global::java.util.Objects.equals((object)this.topicController, (object)another.topicController) && global::java.util.Objects.equals((object)this.ueData, (object)another.ueData) && global::java.util.Objects.equals((object)this.fuegoData, (object)another.fuegoData) && global::java.util.Objects.equals((object)this._hasSession, (object)another._hasSession) && global::java.util.Objects.equals((object)this.requestInfo, (object)another.requestInfo) && global::java.util.Objects.equals((object)this.primaryReturnType, (object)another.primaryReturnType) && global::java.util.Objects.equals((object)this.topicId, (object)another.topicId) && global::java.util.Objects.equals((object)this._syncUeDataSave, (object)another._syncUeDataSave);
+		}
+
+		// Takes every attribute as it is; the with* copies and the builder make their values first.
+		private ImmutableUeDataTaskModel(TransactionContext transactionContext, TopicController topicController, UeData ueData, FuegoData fuegoData, bool _hasSession, RequestInfo requestInfo, MefReturnType primaryReturnType, TopicId topicId, bool _syncUeDataSave)
+		{
+			this.transactionContext = transactionContext;
+			this.topicController = topicController;
+			this.ueData = ueData;
+			this.fuegoData = fuegoData;
+			this._hasSession = _hasSession;
+			this.requestInfo = requestInfo;
+			this.primaryReturnType = primaryReturnType;
+			this.topicId = topicId;
+			this._syncUeDataSave = _syncUeDataSave;
+		}
 	}
 }

@@ -98,7 +98,7 @@ namespace com.intuit.lorlaro.interview.model {
 
     [ParametersAreNonnullByDefault]
     [CheckReturnValue]
-    public sealed class ImmutableTopicBundleVersion : java.lang.Object, TopicBundleVersion, java.lang.Comparable, global::System.IComparable {
+    public sealed partial class ImmutableTopicBundleVersion : java.lang.Object, TopicBundleVersion, java.lang.Comparable, global::System.IComparable {
         private readonly string storedValue;
 
         internal ImmutableTopicBundleVersion(ImmutableTopicBundleVersion original, string value, AccessTag tag)
@@ -194,7 +194,7 @@ namespace com.intuit.lorlaro.interview.model {
             return TopicBundleVersion.aggj((TopicBundleVersion)this, o);
         }
 
-        public sealed class Builder : java.lang.Object {
+        public sealed partial class Builder : java.lang.Object {
             private const long INIT_BIT_VALUE = 1L;
 
             /// <summary>

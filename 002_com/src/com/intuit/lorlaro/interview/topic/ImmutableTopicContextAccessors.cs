@@ -58,5 +58,11 @@ namespace com.intuit.lorlaro.interview.topic
 		{
 			return new Builder();
 		}
+
+		// Two values are equal when every attribute is.
+		private bool equalTo(int synthetic, ImmutableTopicContext another)
+		{
+			return global::java.util.Objects.equals((object)this.fuegoData, (object)another.fuegoData) && global::java.util.Objects.equals((object)this.ueData, (object)another.ueData) && global::java.util.Objects.equals((object)this.requestInfo, (object)another.requestInfo) && global::java.util.Objects.equals((object)this.topicController, (object)another.topicController) && global::java.util.Objects.equals((object)this.transactionContext, (object)another.transactionContext) && global::java.util.Objects.equals((object)this.dataStoreProvider, (object)another.dataStoreProvider) && global::java.util.Objects.equals((object)this.relevantFields, (object)another.relevantFields) && global::java.util.Objects.equals((object)this.incompleteFields, (object)another.incompleteFields);
+		}
 	}
 }

@@ -31,5 +31,17 @@ namespace com.intuit.lorlaro.interview.util
 		{
 			return new Builder();
 		}
+
+		public sealed partial class Builder
+		{
+			public ImmutablePlayerContentServiceClient build()
+			{
+				if (this.initBits != 0L)
+				{
+					throw new global::java.lang.IllegalStateException(this.formatRequiredAttributesMessage());
+				}
+				return new ImmutablePlayerContentServiceClient(this.webClientValue, this.playerContentServiceConfigValue, this.webClientRequestValue);
+			}
+		}
 	}
 }

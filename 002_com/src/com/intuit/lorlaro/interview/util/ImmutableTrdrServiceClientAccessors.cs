@@ -23,5 +23,17 @@ namespace com.intuit.lorlaro.interview.util
 		{
 			return new Builder();
 		}
+
+		public sealed partial class Builder
+		{
+			public ImmutableTrdrServiceClient build()
+			{
+				if (this.initBits != 0L)
+				{
+					throw new global::java.lang.IllegalStateException(this.formatRequiredAttributesMessage());
+				}
+				return new ImmutableTrdrServiceClient(this.webClientValue, this.webClientServiceConfigValue);
+			}
+		}
 	}
 }

@@ -67,5 +67,14 @@ namespace com.intuit.lorlaro.logging.model
 		{
 			return new Builder();
 		}
+
+		public sealed partial class Builder
+		{
+			public Builder _header(global::java.util.function.Function _header)
+			{
+				this._headerValue = _header;
+				return this;
+			}
+		}
 	}
 }

@@ -21,5 +21,17 @@ namespace com.intuit.lorlaro.client.consumertaxdocuments.models
 		{
 			return new Builder();
 		}
+
+		public sealed partial class Builder
+		{
+			public ImmutableCtdsRequestData build()
+			{
+				if (this.initBits != 0L)
+				{
+					throw new global::java.lang.IllegalStateException(this.formatRequiredAttributesMessage());
+				}
+				return new ImmutableCtdsRequestData(this.formatValue, this.documentValue);
+			}
+		}
 	}
 }

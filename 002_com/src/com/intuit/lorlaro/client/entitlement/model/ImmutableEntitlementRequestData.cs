@@ -4,7 +4,7 @@ namespace com.intuit.lorlaro.client.entitlement.model
 {
 	[global::javax.annotation.ParametersAreNonnullByDefault]
 	[global::javax.annotation.CheckReturnValue]
-	public sealed class ImmutableEntitlementRequestData : global::java.lang.Object, global::com.intuit.lorlaro.client.entitlement.model.EntitlementRequestData
+	public sealed partial class ImmutableEntitlementRequestData : global::java.lang.Object, global::com.intuit.lorlaro.client.entitlement.model.EntitlementRequestData
 	{
 		[global::IKVM.Attributes.Signature("Ljava/util/Collection<Ljava/lang/String;>;")]
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
@@ -298,7 +298,7 @@ namespace com.intuit.lorlaro.client.entitlement.model
 		/// Collects the fields one at a time and checks only the required tax year at build time.
 		/// Optional fields left unset stay null, and the record reports them as empty Optionals.
 		/// </summary>
-		public sealed class Builder : global::java.lang.Object
+		public sealed partial class Builder : global::java.lang.Object
 		{
 			
 			/// <summary>

@@ -258,7 +258,7 @@ namespace com.intuit.lorlaro.client.taxdocument.model
             return instance is ImmutableTaxDocument ? (ImmutableTaxDocument)instance : builder().from(instance).build();
         }
 
-        public sealed class Builder : java.lang.Object
+        public sealed partial class Builder : java.lang.Object
         {
             /// <summary>
             /// These are single bits 1 through 64; together they make 127, the starting value of

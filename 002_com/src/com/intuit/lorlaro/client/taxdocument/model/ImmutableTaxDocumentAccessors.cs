@@ -52,5 +52,17 @@ namespace com.intuit.lorlaro.client.taxdocument.model
 		{
 			return new Builder();
 		}
+
+		public sealed partial class Builder
+		{
+			public ImmutableTaxDocument build()
+			{
+				if (this.initBits != 0L)
+				{
+					throw new global::java.lang.IllegalStateException(this.formatRequiredAttributesMessage());
+				}
+				return new ImmutableTaxDocument(this.taxDocumentIdValue, this.taxYearValue, this.nameValue, this.taxCountryValue, this.taxDocumentTypeValue, this.taxReturnTypeValue, this.lastSaveTimeValue);
+			}
+		}
 	}
 }

@@ -30,5 +30,17 @@ namespace com.intuit.lorlaro.client.taxdocument.model
 		{
 			return new Builder();
 		}
+
+		public sealed partial class Builder
+		{
+			public ImmutableTaxDocumentRequest build()
+			{
+				if (this.initBits != 0L)
+				{
+					throw new global::java.lang.IllegalStateException(this.formatRequiredAttributesMessage());
+				}
+				return new ImmutableTaxDocumentRequest(this.countryValue, this.taxYearValue, this.taxDocumentTypeValue, this.taxDocumentNameValue);
+			}
+		}
 	}
 }

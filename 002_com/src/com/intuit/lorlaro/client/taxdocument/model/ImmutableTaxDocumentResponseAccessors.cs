@@ -18,5 +18,17 @@ namespace com.intuit.lorlaro.client.taxdocument.model
 		{
 			return new Builder();
 		}
+
+		public sealed partial class Builder
+		{
+			public ImmutableTaxDocumentResponse build()
+			{
+				if (this.initBits != 0L)
+				{
+					throw new global::java.lang.IllegalStateException(this.formatRequiredAttributesMessage());
+				}
+				return new ImmutableTaxDocumentResponse(this.taxDocumentValue);
+			}
+		}
 	}
 }

@@ -93,7 +93,7 @@ namespace com.intuit.lorlaro.client.taxdocument.model
             return instance is ImmutableTaxDocumentsResponse ? (ImmutableTaxDocumentsResponse)instance : builder().from(instance).build();
         }
 
-        public sealed class Builder : java.lang.Object
+        public sealed partial class Builder : java.lang.Object
         {
             /// <summary>
             /// Each required attribute owns one bit of initBits; a set bit means it has not been

@@ -22,5 +22,17 @@ namespace com.intuit.lorlaro.client.taxdocument.model
 		{
 			return new Builder();
 		}
+
+		public sealed partial class Builder
+		{
+			public ImmutableTaxDocumentsResponse build()
+			{
+				if (this.initBits != 0L)
+				{
+					throw new global::java.lang.IllegalStateException(this.formatRequiredAttributesMessage());
+				}
+				return new ImmutableTaxDocumentsResponse(this.taxDocumentsValue);
+			}
+		}
 	}
 }

@@ -32,5 +32,14 @@ namespace com.intuit.lorlaro.interview.baseke.model
 		{
 			return new Builder();
 		}
+
+		public sealed partial class Builder
+		{
+			public Builder outcome(string outcome)
+			{
+				this.outcomeValue = outcome;
+				return this;
+			}
+		}
 	}
 }

@@ -109,5 +109,67 @@ namespace com.intuit.lorlaro.interview.model.determinenextfield
 		{
 			return new Builder();
 		}
+
+		public sealed partial class Builder
+		{
+			public Builder transactionContext(TransactionContext transactionContext)
+			{
+				this.transactionContextValue = transactionContext;
+				return this;
+			}
+
+			public Builder topicController(TopicController topicController)
+			{
+				this.topicControllerValue = topicController;
+				return this;
+			}
+
+			public Builder ueData(UeData ueData)
+			{
+				this.ueDataValue = ueData;
+				return this;
+			}
+
+			public Builder fuegoData(FuegoData fuegoData)
+			{
+				this.fuegoDataValue = fuegoData;
+				return this;
+			}
+
+			public Builder isErrorCheckMode(bool isErrorCheckMode)
+			{
+				this.isErrorCheckModeValue = isErrorCheckMode;
+				this.initBits &= ~INIT_BIT_IS_ERROR_CHECK_MODE;
+				return this;
+			}
+		}
+
+		// Two values are equal when every attribute is.
+		private bool equalTo(int synthetic, ImmutableDetermineNextFieldModel another)
+		{
+			return global::java.util.Objects.equals((object)this.transactionContext, (object)another.transactionContext) && global::java.util.Objects.equals((object)this.topicController, (object)another.topicController) && global::java.util.Objects.equals((object)this.ueData, (object)another.ueData) && global::java.util.Objects.equals((object)this.fuegoData, (object)another.fuegoData) && global::java.util.Objects.equals((object)this.direction, (object)another.direction) && global::java.util.Objects.equals((object)this.isErrorCheckModeValue, (object)another.isErrorCheckModeValue) && global::java.util.Objects.equals((object)this.topicCompletenessInfo, (object)another.topicCompletenessInfo) && global::java.util.Objects.equals((object)this.requestInfo, (object)another.requestInfo) && global::java.util.Objects.equals((object)this.currentCopyIDs, (object)another.currentCopyIDs) && global::java.util.Objects.equals((object)this.completenessInfo, (object)another.completenessInfo) && global::java.util.Objects.equals((object)this.priorityList, (object)another.priorityList) && global::java.util.Objects.equals((object)this.topicId, (object)another.topicId) && global::java.util.Objects.equals((object)this.topicVersionValue, (object)another.topicVersionValue) && global::java.util.Objects.equals((object)this.timeoutValue, (object)another.timeoutValue) && global::java.util.Objects.equals((object)this.customDataStores, (object)another.customDataStores) && global::java.util.Objects.equals((object)this.navAlgorithmActionHandlerCustomizer, (object)another.navAlgorithmActionHandlerCustomizer) && global::java.util.Objects.equals((object)this.navAlgorithmConditionsCustomizer, (object)another.navAlgorithmConditionsCustomizer);
+		}
+
+		// Takes every attribute as it is; the with* copies and the builder make their values first.
+		private ImmutableDetermineNextFieldModel(TransactionContext transactionContext, TopicController topicController, UeData ueData, FuegoData fuegoData, global::com.intuit.lorlaro.interview.model.Direction direction, bool isErrorCheckModeValue, TopicCompletenessInfo topicCompletenessInfo, RequestInfo requestInfo, CopyIds currentCopyIDs, CompletenessInfo completenessInfo, PriorityList priorityList, TopicId topicId, string topicVersionValue, int timeoutValue, ImmutableMap customDataStores, NavAlgorithmCustomize navAlgorithmActionHandlerCustomizer, NavAlgorithmCustomize navAlgorithmConditionsCustomizer)
+		{
+			this.transactionContext = transactionContext;
+			this.topicController = topicController;
+			this.ueData = ueData;
+			this.fuegoData = fuegoData;
+			this.direction = direction;
+			this.isErrorCheckModeValue = isErrorCheckModeValue;
+			this.topicCompletenessInfo = topicCompletenessInfo;
+			this.requestInfo = requestInfo;
+			this.currentCopyIDs = currentCopyIDs;
+			this.completenessInfo = completenessInfo;
+			this.priorityList = priorityList;
+			this.topicId = topicId;
+			this.topicVersionValue = topicVersionValue;
+			this.timeoutValue = timeoutValue;
+			this.customDataStores = customDataStores;
+			this.navAlgorithmActionHandlerCustomizer = navAlgorithmActionHandlerCustomizer;
+			this.navAlgorithmConditionsCustomizer = navAlgorithmConditionsCustomizer;
+		}
 	}
 }

@@ -42,5 +42,11 @@ namespace com.intuit.lorlaro.interview.model.determinenextfield
 		{
 			return new Builder();
 		}
+
+		// Two values are equal when every attribute is.
+		private bool equalTo(int synthetic, ImmutableDetermineNextFieldTaskResult another)
+		{
+			return global::java.util.Objects.equals((object)this.nextNavigationFieldValue, (object)another.nextNavigationFieldValue) && global::java.util.Objects.equals((object)this.ueDataValue, (object)another.ueDataValue) && global::java.util.Objects.equals((object)this.copyIdsValue, (object)another.copyIdsValue) && global::java.util.Objects.equals((object)this.navAlgorithmValue, (object)another.navAlgorithmValue) && global::java.util.Objects.equals((object)this.dataValue, (object)another.dataValue);
+		}
 	}
 }

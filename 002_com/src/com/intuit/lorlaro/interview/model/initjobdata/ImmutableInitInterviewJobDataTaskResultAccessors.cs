@@ -23,5 +23,11 @@ namespace com.intuit.lorlaro.interview.model.initjobdata
 		{
 			return new Builder();
 		}
+
+		// Two values are equal when every attribute is.
+		private bool equalTo(int synthetic, ImmutableInitInterviewJobDataTaskResult another)
+		{
+			return global::java.util.Objects.equals((object)this.viewCacheValue, (object)another.viewCacheValue) && global::java.util.Objects.equals((object)this.ueDataValue, (object)another.ueDataValue);
+		}
 	}
 }

@@ -29,5 +29,23 @@ namespace com.intuit.lorlaro.interview.model.initschema
 		{
 			return new Builder();
 		}
+
+		public sealed partial class Builder
+		{
+			public ImmutableInitSchemaTaskResult build()
+			{
+				if (this.initBits != 0L)
+				{
+					throw new global::java.lang.IllegalStateException(this.formatRequiredAttributesMessage());
+				}
+				return new ImmutableInitSchemaTaskResult(this.multiCopyElementsValue, this.contentSchemaValue, this.mefDataStructureValue);
+			}
+		}
+
+		// Two values are equal when every attribute is.
+		private bool equalTo(int synthetic, ImmutableInitSchemaTaskResult another)
+		{
+			return global::java.util.Objects.equals((object)this.multiCopyElementsValue, (object)another.multiCopyElementsValue) && global::java.util.Objects.equals((object)this.contentSchemaValue, (object)another.contentSchemaValue) && global::java.util.Objects.equals((object)this.mefDataStructureValue, (object)another.mefDataStructureValue);
+		}
 	}
 }

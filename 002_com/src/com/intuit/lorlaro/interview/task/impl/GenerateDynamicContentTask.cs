@@ -9,7 +9,6 @@ using com.intuit.lorlaro.interview.util;
 using com.intuit.lorlaro.models.interfaces;
 using IKVM.Attributes;
 using ikvm.@internal;
-using javax.inject;
 using org.slf4j;
 using org.springframework.web.reactive.function.client;
 using reactor.core.publisher;

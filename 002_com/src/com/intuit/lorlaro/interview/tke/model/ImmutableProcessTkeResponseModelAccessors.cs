@@ -61,5 +61,24 @@ namespace com.intuit.lorlaro.interview.tke.model
 		{
 			return new Builder();
 		}
+
+		// Two values are equal when every attribute is.
+		private bool equalTo(int synthetic, ImmutableProcessTkeResponseModel another)
+		{
+			return global::java.util.Objects.equals((object)this.transactionContext, (object)another.transactionContext) && global::java.util.Objects.equals((object)this.tkeOrchestration, (object)another.tkeOrchestration) && global::java.util.Objects.equals((object)this.currentCopyIDs, (object)another.currentCopyIDs) && global::java.util.Objects.equals((object)this.topicId, (object)another.topicId) && global::java.util.Objects.equals((object)this.ueData, (object)another.ueData) && global::java.util.Objects.equals((object)this.topicController, (object)another.topicController) && global::java.util.Objects.equals((object)this.errorCheckMode, (object)another.errorCheckMode) && global::java.util.Objects.equals((object)this.fuegoData, (object)another.fuegoData);
+		}
+
+		// Takes every attribute as it is; the with* copies and the builder make their values first.
+		private ImmutableProcessTkeResponseModel(TransactionContext transactionContext, TkeOrchestration tkeOrchestration, CopyIds currentCopyIDs, TopicId topicId, UeData ueData, TopicController topicController, bool errorCheckMode, FuegoData fuegoData)
+		{
+			this.transactionContext = transactionContext;
+			this.tkeOrchestration = tkeOrchestration;
+			this.currentCopyIDs = currentCopyIDs;
+			this.topicId = topicId;
+			this.ueData = ueData;
+			this.topicController = topicController;
+			this.errorCheckMode = errorCheckMode;
+			this.fuegoData = fuegoData;
+		}
 	}
 }

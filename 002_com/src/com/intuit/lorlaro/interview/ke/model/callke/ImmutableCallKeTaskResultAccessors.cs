@@ -43,5 +43,11 @@ namespace com.intuit.lorlaro.interview.ke.model.callke
 		{
 			return new Builder();
 		}
+
+		// Two values are equal when every attribute is.
+		private bool equalTo(int synthetic, ImmutableCallKeTaskResult another)
+		{
+			return global::java.util.Objects.equals((object)this.completenessInfoValue, (object)another.completenessInfoValue) && global::java.util.Objects.equals((object)this.topicCompletenessInfoValue, (object)another.topicCompletenessInfoValue) && global::java.util.Objects.equals((object)this.mefDataValue, (object)another.mefDataValue) && global::java.util.Objects.equals((object)this.keResponseValue, (object)another.keResponseValue) && global::java.util.Objects.equals((object)this.rawKeResponseDataValue, (object)another.rawKeResponseDataValue) && global::java.util.Objects.equals((object)this.keCompletenessGraphInfoResponseValue, (object)another.keCompletenessGraphInfoResponseValue);
+		}
 	}
 }

@@ -54,5 +54,47 @@ namespace com.intuit.lorlaro.interview.model.navigation.actionhandler
 		{
 			return new Builder();
 		}
+
+		public sealed partial class Builder
+		{
+			public Builder transactionContext(com.intuit.lorlaro.models.interfaces.TransactionContext transactionContext)
+			{
+				this.transactionContextValue = transactionContext;
+				return this;
+			}
+
+			public Builder topicController(com.intuit.lorlaro.interview.topic.TopicController topicController)
+			{
+				this.topicControllerValue = topicController;
+				return this;
+			}
+
+			public Builder ueData(UeData ueData)
+			{
+				this.ueDataValue = ueData;
+				return this;
+			}
+
+			public Builder fuegoData(com.intuit.lorlaro.fuego.model.FuegoData fuegoData)
+			{
+				this.fuegoDataValue = fuegoData;
+				return this;
+			}
+
+			public ImmutableAsyncActionModel build()
+			{
+				if (this.initBits != 0L)
+				{
+					throw new global::java.lang.IllegalStateException(this.formatRequiredAttributesMessage());
+				}
+				return new ImmutableAsyncActionModel(this.transactionContextValue, this.topicControllerValue, this.ueDataValue, this.fuegoDataValue, this.directionValue, this.requestInfoValue, this.topicIdValue, this.topicVersionValue);
+			}
+		}
+
+		// Two values are equal when every attribute is.
+		private bool equalTo(int synthetic, ImmutableAsyncActionModel another)
+		{
+			return global::java.util.Objects.equals((object)this.transactionContext, (object)another.transactionContext) && global::java.util.Objects.equals((object)this.topicController, (object)another.topicController) && global::java.util.Objects.equals((object)this.ueData, (object)another.ueData) && global::java.util.Objects.equals((object)this.fuegoData, (object)another.fuegoData) && global::java.util.Objects.equals((object)this.direction, (object)another.direction) && global::java.util.Objects.equals((object)this.requestInfo, (object)another.requestInfo) && global::java.util.Objects.equals((object)this.topicId, (object)another.topicId) && global::java.util.Objects.equals((object)this.topicVersionValue, (object)another.topicVersionValue);
+		}
 	}
 }

@@ -20,5 +20,17 @@ namespace com.intuit.lorlaro.interview.model.navigation.actionhandler
 		{
 			return new Builder();
 		}
+
+		public sealed partial class Builder
+		{
+			public ImmutableDesktopClients build()
+			{
+				if (this.initBits != 0L)
+				{
+					throw new global::java.lang.IllegalStateException(this.formatRequiredAttributesMessage());
+				}
+				return new ImmutableDesktopClients(this.tkeServiceBusClientValue);
+			}
+		}
 	}
 }

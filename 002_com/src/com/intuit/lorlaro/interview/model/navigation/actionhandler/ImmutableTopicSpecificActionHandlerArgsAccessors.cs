@@ -69,5 +69,11 @@ namespace com.intuit.lorlaro.interview.model.navigation.actionhandler
 		{
 			return new Builder();
 		}
+
+		// Two values are equal when every attribute is.
+		private bool equalTo(int synthetic, ImmutableTopicSpecificActionHandlerArgs another)
+		{
+			return global::java.util.Objects.equals((object)this.fuegoData, (object)another.fuegoData) && global::java.util.Objects.equals((object)this.ueData, (object)another.ueData) && global::java.util.Objects.equals((object)this.requestInfo, (object)another.requestInfo) && global::java.util.Objects.equals((object)this.topicController, (object)another.topicController) && global::java.util.Objects.equals((object)this.transactionContext, (object)another.transactionContext) && global::java.util.Objects.equals((object)this.dataStoreProvider, (object)another.dataStoreProvider) && global::java.util.Objects.equals((object)this.webClient, (object)another.webClient) && global::java.util.Objects.equals((object)this.configManager, (object)another.configManager) && global::java.util.Objects.equals((object)this.propertyManager, (object)another.propertyManager) && global::java.util.Objects.equals((object)this.desktopClientsValue, (object)another.desktopClientsValue);
+		}
 	}
 }

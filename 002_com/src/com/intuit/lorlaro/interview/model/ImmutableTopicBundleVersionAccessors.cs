@@ -1,0 +1,18 @@
+using com.fasterxml.jackson.databind;
+using com.fasterxml.jackson.databind.node;
+using javax.annotation;
+
+namespace com.intuit.lorlaro.interview.model
+{
+	public partial class ImmutableTopicBundleVersion
+	{
+		public sealed partial class Builder
+		{
+			public Builder builder(string builder)
+			{
+				this.builderValue = builder;
+				return this;
+			}
+		}
+	}
+}
