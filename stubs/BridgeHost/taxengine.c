@@ -33,7 +33,7 @@ typedef struct { char *key, *val; } Entry;
 
 static Entry *entries;
 static int count, capacity;
-static const char *store_file;
+static char *store_file;
 
 /* Length of the longest prefix of whole segments that a and b share. */
 static size_t common_prefix(const char *a, const char *b)
@@ -105,7 +105,7 @@ void te_open(const char *file)
 	char *line = NULL, *tab, *r, *w;
 	size_t size = 0;
 	ssize_t len;
-	store_file = file;
+	store_file = strdup(file);
 	if (!f)
 		return;
 	while ((len = getline(&line, &size, f)) > 0) {

@@ -32,6 +32,7 @@ namespace com.fasterxml.jackson.annotation
 			public enum __Enum { NON_NULL = 1, NON_EMPTY = 3 }
 			public static readonly Include NON_NULL = new Include("NON_NULL", 1), NON_EMPTY = new Include("NON_EMPTY", 3);
 			private Include(string name, int ordinal) : base(name, ordinal) { }
+			public static Include[] values() => new[] { NON_NULL, NON_EMPTY };
 		}
 	}
 
@@ -42,9 +43,11 @@ namespace com.fasterxml.jackson.annotation
 		public sealed class Mode : global::java.lang.Enum
 		{
 			public enum __Enum { DELEGATING = 1 }
-			/// <summary>Only named as an attribute argument, so the constant is the .NET enum form.</summary>
+			/// <summary>Only named as an attribute argument, so the constant is the .NET enum form; values() holds the Java constant.</summary>
 			public const __Enum DELEGATING = __Enum.DELEGATING;
+			private static readonly Mode[] constants = { new Mode("DELEGATING", 1) };
 			private Mode(string name, int ordinal) : base(name, ordinal) { }
+			public static Mode[] values() => (Mode[])constants.Clone();
 		}
 	}
 
@@ -59,7 +62,9 @@ namespace com.fasterxml.jackson.annotation
 		public sealed class Visibility : global::java.lang.Enum
 		{
 			public enum __Enum { NONE = 4 }
+			public static readonly Visibility NONE = new Visibility("NONE", 4);
 			private Visibility(string name, int ordinal) : base(name, ordinal) { }
+			public static Visibility[] values() => new[] { NONE };
 		}
 	}
 

@@ -34,6 +34,10 @@ namespace com.fasterxml.jackson.databind
 		public virtual long asLong() => 0;
 		public virtual double asDouble() => 0;
 		public virtual bool asBoolean() => false;
+		/// <summary>The value as a boolean, long or double, or the default where it cannot be one (as Jackson converts).</summary>
+		public virtual bool asBoolean(bool defaultValue) => defaultValue;
+		public virtual long asLong(long defaultValue) => defaultValue;
+		public virtual double asDouble(double defaultValue) => defaultValue;
 		public bool isMissingNode() => getNodeType() == JsonNodeType.MISSING;
 		public bool isNull() => getNodeType() == JsonNodeType.NULL;
 		public bool isTextual() => getNodeType() == JsonNodeType.STRING;
@@ -383,8 +387,9 @@ namespace com.fasterxml.jackson.databind
 			var bean = f.objectNode();
 			foreach (var p in Property.of(value.GetType()))
 			{
-				if (p.getter == null) continue;
-				object v = p.getter.Invoke(value, null);
+				// A getter, or else a public (or JsonProperty) field.
+				if (p.getter == null && p.field == null) continue;
+				object v = p.getter != null ? p.getter.Invoke(value, null) : p.field.GetValue(value);
 				if (mapper.leaveOut(v)) continue;
 				bean.set(p.name, toTree(mapper, v));
 			}
@@ -469,7 +474,7 @@ namespace com.fasterxml.jackson.databind
 		private static object bean(ObjectMapper mapper, JsonNode node, Type type)
 		{
 			// An abstract type names its implementation with JsonDeserialize(as = ...).
-			foreach (var a in type.GetCustomAttributes(false))
+			foreach (var a in Annotations.of(type, typeof(global::com.fasterxml.jackson.databind.annotation.JsonDeserialize)))
 				if (a is global::com.fasterxml.jackson.databind.annotation.JsonDeserialize jd && jd.@as() != null) return bean(mapper, node, jd.@as().Type);
 			// A static factory or a constructor marked JsonCreator takes the whole value (delegating) or its properties.
 			foreach (var m in type.GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static))
@@ -482,7 +487,7 @@ namespace com.fasterxml.jackson.databind
 					for (int i = 0; i < ps.Length; i++)
 					{
 						string name = null;
-						foreach (var a in ps[i].GetCustomAttributes(false)) if (a is global::com.fasterxml.jackson.annotation.JsonProperty jp) name = jp.value();
+						foreach (var a in Annotations.of(ps[i], typeof(global::com.fasterxml.jackson.annotation.JsonProperty))) name = ((global::com.fasterxml.jackson.annotation.JsonProperty)a).value();
 						args[i] = ps.Length == 1 && name == null ? fromTree(mapper, node, ps[i].ParameterType) : fromTree(mapper, node.get(name ?? ps[i].Name), ps[i].ParameterType);
 					}
 					return c.Invoke(args);
@@ -514,7 +519,7 @@ namespace com.fasterxml.jackson.databind
 		{
 			foreach (var field in e.GetType().GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static))
 				if (ReferenceEquals(field.GetValue(null), e))
-					foreach (var a in field.GetCustomAttributes(false))
+					foreach (var a in Annotations.of(field, typeof(global::com.fasterxml.jackson.annotation.JsonProperty)))
 						if (a is global::com.fasterxml.jackson.annotation.JsonProperty jp && !string.IsNullOrEmpty(jp.value())) return jp.value();
 			return e.name();
 		}
@@ -528,21 +533,35 @@ namespace com.fasterxml.jackson.databind
 				MethodInfo found = null;
 				foreach (var m in type.GetMethods(BindingFlags.Public | BindingFlags.Instance))
 					if (found == null && m.GetParameters().Length == 0 && m.ReturnType != typeof(void))
-						foreach (var a in m.GetCustomAttributes(false)) if (a is global::com.fasterxml.jackson.annotation.JsonValue) { found = m; break; }
+						if (Annotations.of(m, typeof(global::com.fasterxml.jackson.annotation.JsonValue)).Count > 0) found = m;
 				return valueMethods[type] = found;
 			}
 		}
 		private static readonly Dictionary<Type, MethodInfo> valueMethods = new Dictionary<Type, MethodInfo>();
 
-		private static bool isCreator(MemberInfo m) { foreach (var a in m.GetCustomAttributes(false)) if (a is global::com.fasterxml.jackson.annotation.JsonCreator) return true; return false; }
+		private static bool isCreator(MemberInfo m) => Annotations.of(m, typeof(global::com.fasterxml.jackson.annotation.JsonCreator)).Count > 0;
 
 		private static bool ignoresUnknown(Type type)
 		{
-			foreach (var a in type.GetCustomAttributes(true)) if (a is global::com.fasterxml.jackson.annotation.JsonIgnoreProperties ip && ip.ignoreUnknown()) return true;
+			for (var t = type; t != null; t = t.BaseType) foreach (var a in Annotations.of(t, typeof(global::com.fasterxml.jackson.annotation.JsonIgnoreProperties))) if (((global::com.fasterxml.jackson.annotation.JsonIgnoreProperties)a).ignoreUnknown()) return true;
 			return false;
 		}
 
 		internal static string javaName(Type type) => type.FullName.Replace('+', '$');
+	}
+
+	/// <summary>The attributes of a member that implement one annotation interface; only those are created.</summary>
+	internal static class Annotations
+	{
+		internal static List<object> of(ICustomAttributeProvider member, Type annotation)
+		{
+			var found = new List<object>();
+			IList<CustomAttributeData> data = member is MemberInfo mi ? mi.GetCustomAttributesData() : member is ParameterInfo pi ? pi.GetCustomAttributesData() : new List<CustomAttributeData>();
+			foreach (var d in data)
+				if (annotation.IsAssignableFrom(d.AttributeType))
+					foreach (var a in member.GetCustomAttributes(d.AttributeType, false)) if (!found.Contains(a)) found.Add(a);
+			return found;
+		}
 	}
 
 	/// <summary>A bean property: its JSON name, getter, setter and field.</summary>
@@ -606,12 +625,12 @@ namespace com.fasterxml.jackson.databind
 
 		private static string rename(MemberInfo m)
 		{
-			foreach (var a in m.GetCustomAttributes(false))
+			foreach (var a in Annotations.of(m, typeof(global::com.fasterxml.jackson.annotation.JsonProperty)))
 				if (a is global::com.fasterxml.jackson.annotation.JsonProperty jp) { string v = jp.value(); return string.IsNullOrEmpty(v) ? null : v; }
 			return null;
 		}
 
-		private static bool ignore(MemberInfo m) { foreach (var a in m.GetCustomAttributes(false)) if (a is global::com.fasterxml.jackson.annotation.JsonIgnoreAttribute) return true; return false; }
+		private static bool ignore(MemberInfo m) => m.IsDefined(typeof(global::com.fasterxml.jackson.annotation.JsonIgnoreAttribute), false);
 	}
 }
 
@@ -797,6 +816,9 @@ namespace com.fasterxml.jackson.databind.node
 		public override int asInt() => int.TryParse(value.Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out var i) ? i : (int)asDouble();
 		public override long asLong() => long.TryParse(value.Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out var l) ? l : (long)asDouble();
 		public override double asDouble() => double.TryParse(value.Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out var d) ? d : 0;
+		public override bool asBoolean(bool defaultValue) => value.Trim() == "true" ? true : value.Trim() == "false" ? false : defaultValue;
+		public override long asLong(long defaultValue) => long.TryParse(value.Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out var l) ? l : double.TryParse(value.Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out var d) ? (long)d : defaultValue;
+		public override double asDouble(double defaultValue) => double.TryParse(value.Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out var d) ? d : defaultValue;
 		public override bool equals(object o) => o is TextNode t && t.value == value;
 		public override int hashCode() => hash(value);
 	}
@@ -813,6 +835,9 @@ namespace com.fasterxml.jackson.databind.node
 		public override long asLong() => value ? 1 : 0;
 		public override double asDouble() => value ? 1 : 0;
 		public override string asText() => value ? "true" : "false";
+		public override bool asBoolean(bool defaultValue) => value;
+		public override long asLong(long defaultValue) => value ? 1 : 0;
+		public override double asDouble(double defaultValue) => value ? 1 : 0;
 		public override bool equals(object o) => o is BooleanNode b && b.value == value;
 		public override int hashCode() => value ? 3 : 1;
 	}
@@ -848,6 +873,9 @@ namespace com.fasterxml.jackson.databind.node
 		public override long asLong() => longValue();
 		public override double asDouble() => doubleValue();
 		public override bool asBoolean() => intValue() != 0;
+		public override bool asBoolean(bool defaultValue) => intValue() != 0;
+		public override long asLong(long defaultValue) => longValue();
+		public override double asDouble(double defaultValue) => doubleValue();
 	}
 
 	public sealed class IntNode : NumericNode

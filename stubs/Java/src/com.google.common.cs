@@ -205,9 +205,15 @@ namespace com.google.common.collect
 		global::java.util.Map asMap();
 	}
 
-	public interface ListMultimap : Multimap { }
+	public interface ListMultimap : Multimap
+	{
+		new global::java.util.List get(object key);
+	}
 
-	public interface SetMultimap : Multimap { }
+	public interface SetMultimap : Multimap
+	{
+		new global::java.util.Set get(object key);
+	}
 
 	/// <summary>Multimap over a LinkedHashMap of value collections; a key with no values is not kept.</summary>
 	public abstract class AbstractMultimap : global::java.lang.Object, Multimap
@@ -256,6 +262,7 @@ namespace com.google.common.collect
 	public sealed class ImmutableListMultimap : ImmutableMultimap, ListMultimap
 	{
 		private ImmutableListMultimap() { }
+		public new global::java.util.List get(object key) => (global::java.util.List)base.get(key);
 		public static Builder builder() => new Builder();
 		public static ImmutableListMultimap copyOf(Multimap multimap) => multimap as ImmutableListMultimap ?? new Builder().putAll(multimap).build();
 		public static ImmutableListMultimap copyOf(Iterable entries) { var b = new Builder(); foreach (global::java.util.Map.Entry e in Each.of(entries)) b.put(e); return b.build(); }
@@ -279,12 +286,14 @@ namespace com.google.common.collect
 
 	public class ArrayListMultimap : AbstractMultimap, ListMultimap
 	{
+		public new global::java.util.List get(object key) => (global::java.util.List)base.get(key);
 		public static ArrayListMultimap create() => new ArrayListMultimap();
 		protected override Collection newCollection() => new global::java.util.ArrayList();
 	}
 
 	public class HashMultimap : AbstractMultimap, SetMultimap
 	{
+		public new global::java.util.Set get(object key) => (global::java.util.Set)base.get(key);
 		public static HashMultimap create() => new HashMultimap();
 		protected override Collection newCollection() => new global::java.util.HashSet();
 	}

@@ -49,6 +49,8 @@ namespace java.util.stream
 		public object[] toArray() => items.ToArray();
 		public Iterator iterator() => new EnumeratorIterator(items.GetEnumerator());
 		public object reduce(object identity, BinaryOperator op) { var r = identity; foreach (var o in items) r = op.apply(r, o); return r; }
+		/// <summary>Sequential: the combiner is never needed.</summary>
+		public object reduce(object identity, BiFunction accumulator, BinaryOperator combiner) { var r = identity; foreach (var o in items) r = accumulator.apply(r, o); return r; }
 		public Optional reduce(BinaryOperator op)
 		{
 			bool any = false; object r = null;

@@ -20,6 +20,7 @@ namespace javax.servlet.http
 		string getParameter(string name);
 		global::java.util.Enumeration getParameterNames();
 		string getMethod();
+		string getRequestURI();
 	}
 
 	public interface HttpServletResponse

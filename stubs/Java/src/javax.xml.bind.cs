@@ -1,4 +1,4 @@
-// Stand-in for javax.xml.bind (JAXB): JAXBElement and the annotation attributes that the JAXB classes carry, in IKVM's shape
+// Stand-in for javax.xml.bind (JAXB): JAXBElement, DatatypeConverter's hex, and the annotation attributes that the JAXB classes carry, in IKVM's shape
 // (a constructor taking IKVM's encoded annotation, the elements as properties). Nothing in the project marshals with JAXB,
 // so the attributes only hold what they are given.
 using System;
@@ -22,6 +22,20 @@ namespace javax.xml.bind
 		public global::javax.xml.@namespace.QName getName() => name;
 		public object getValue() => value;
 		public void setValue(object value) => this.value = value;
+	}
+}
+
+namespace javax.xml.bind
+{
+	public static class DatatypeConverter
+	{
+		/// <summary>The bytes as upper-case hex digits.</summary>
+		public static string printHexBinary(byte[] val)
+		{
+			var sb = new System.Text.StringBuilder(val.Length * 2);
+			foreach (byte b in val) sb.Append(b.ToString("X2"));
+			return sb.ToString();
+		}
 	}
 }
 

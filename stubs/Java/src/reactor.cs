@@ -105,6 +105,16 @@ namespace reactor.core.publisher
 			return s;
 		});
 
+		/// <summary>This Mono as a Flux of its value (none when empty).</summary>
+		public Flux flux() => new OfMono(this);
+
+		private sealed class OfMono : Flux
+		{
+			private readonly Mono mono;
+			internal OfMono(Mono mono) { this.mono = mono; }
+			internal override Signal last() => mono.run();
+		}
+
 		public Mono publishOn(global::reactor.core.scheduler.Scheduler scheduler) => this;
 		public Mono subscribeOn(global::reactor.core.scheduler.Scheduler scheduler) => this;
 
@@ -117,8 +127,19 @@ namespace reactor.core.publisher
 		}
 	}
 
-	/// <summary>Many values; no operator of it is called.</summary>
-	public abstract class Flux : global::java.lang.Object { }
+	/// <summary>Zero or more values, computed when blocked on.</summary>
+	public abstract class Flux : global::java.lang.Object, global::org.reactivestreams.Publisher
+	{
+		internal abstract Signal last();
+
+		/// <summary>The last value (null when there is none); an error is thrown as Mono.block throws it.</summary>
+		public object blockLast()
+		{
+			var s = last();
+			if (s.error != null) throw s.error is global::java.lang.RuntimeException || !(s.error is global::java.lang.Exception) ? s.error : new global::java.lang.RuntimeException(s.error.Message, s.error);
+			return s.value;
+		}
+	}
 
 	/// <summary>Reactor's SignalType, a Java enum.</summary>
 	public sealed class SignalType : global::java.lang.Enum

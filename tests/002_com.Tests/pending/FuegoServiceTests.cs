@@ -6,6 +6,10 @@ using com.intuit.cg.fuego.service.interview.util;
 using com.intuit.lorlaro.client.tke;
 using com.intuit.lorlaro.interview.model;
 using com.intuit.lorlaro.interview.util;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Xml.Linq;
 using Xunit;
 
 // The fuego service as the bridge (003) drives it: the navigation stack, the topic controllers that
@@ -57,7 +61,7 @@ public class TopicControllerLoadingTests
 	}
 
 	[Theory]
-	[InlineData("irsw2", typeof(com.intuit.dalvevik.fuego.topic.irsw2.TopicControllerImpl))]
+	[InlineData("irs1099int", typeof(com.intuit.dalvevik.fuego.topic.irs1099int.TopicControllerImpl))]
 	[InlineData("wa_landingtables", typeof(com.intuit.dalvevik.fuego.topic.wa_landingtables.TopicControllerImpl))]
 	public void ScannedTopicLoadsItsControllerByName(string topicId, System.Type controller)
 	{
@@ -72,24 +76,83 @@ public class TopicControllerLoadingTests
 	[Fact]
 	public void UnknownVersionOrTopicHasNoLoader()
 	{
-		TopicRegistrationManager.scanForTopics(java.nio.file.Paths.get(TopicPath("irsw2"), new string[0]), true);
+		TopicRegistrationManager.scanForTopics(java.nio.file.Paths.get(TopicPath("irs1099int"), new string[0]), true);
 
-		Assert.False(TopicVersionManagerV2.getTopicLoader(new TopicId("irsw2"), "9.9.9").isPresent());
+		Assert.False(TopicVersionManagerV2.getTopicLoader(new TopicId("irs1099int"), "9.9.9").isPresent());
 		Assert.False(TopicVersionManagerV2.getTopicLoader(new TopicId("nosuchtopic"), "1.0.0").isPresent());
 	}
 }
 
 public class InterviewTopicRequestTests
 {
-	// The tax engine as the bridge's host answers it: what was written is read back.
+	// The tax engine as the bridge's host stands in for it (stubs/BridgeHost/taxengine.c): the leaves
+	// that a PUT or POST writes are kept under their element path (name, ":id", "[uuid]"); GET and
+	// POST read back as XML what is kept under the request's path, DELETE removes it.
 	private sealed class KeepingTkeClient : java.lang.Object, TkeServiceBusClient
 	{
-		internal readonly System.Collections.Generic.List<string> Requests = new System.Collections.Generic.List<string>();
+		private readonly SortedDictionary<string, string> store = new SortedDictionary<string, string>(StringComparer.Ordinal);
+		internal int Requests;
 
 		public string doOrchestration(TkeOrchestration orchestration)
 		{
-			Requests.Add(orchestration.getRequest().ToString());
-			return orchestration.getRequest().ToString();
+			XNamespace ns = "http://dalvevik.intuit.com/tax/response";
+			var answer = new XElement(ns + "doOrchestration");
+			foreach (XElement request in XDocument.Parse(orchestration.getRequest().ToString()).Descendants().Where(e => e.Name.LocalName == "request"))
+			{
+				Requests++;
+				string method = Child(request, "method")?.Value ?? "", path = Child(request, "path")?.Value ?? "";
+				XElement content = Child(request, "content");
+				XElement written = content == null ? null : content.HasElements ? content.Elements().First() : content.Value.Trim().Length > 0 ? XElement.Parse(content.Value) : null;
+				if ((method == "PUT" || method == "POST") && written != null)
+					foreach (XElement leaf in written.DescendantsAndSelf().Where(e => !e.HasElements))
+						if (method == "PUT" || leaf.Value.Length > 0)
+							store[Key(leaf)] = leaf.Value;
+				var read = new XElement("read");
+				foreach (var entry in store.Where(e => Under(e.Key, path)))
+					Add(read, entry.Key, entry.Value);
+				if (method == "DELETE")
+					foreach (string key in store.Keys.Where(k => Under(k, path)).ToList())
+						store.Remove(key);
+				bool known = method == "GET" || method == "POST" || method == "PUT" || method == "DELETE";
+				int code = !known ? 405 : (method == "GET" || method == "DELETE") && !read.HasElements ? 404 : 200;
+				answer.Add(new XElement(ns + "response", new XAttribute("uuid", (string)request.Attribute("uuid") ?? ""),
+					new XElement(ns + "headers", new XElement(ns + "header", new XAttribute("name", "Content-Type"), "application/xml")),
+					new XElement(ns + "responseCode", code),
+					new XElement(ns + "content", new XCData(method == "GET" || method == "POST" ? string.Concat(read.Elements().Select(e => e.ToString(SaveOptions.DisableFormatting))) : ""))));
+			}
+			return answer.ToString(SaveOptions.DisableFormatting);
+		}
+
+		private static XElement Child(XElement parent, string name) => parent.Elements().FirstOrDefault(e => e.Name.LocalName == name);
+
+		private static string Segment(XElement e) => e.Name.LocalName + ((string)e.Attribute("id") is string id ? ":" + id : "") + ((string)e.Attribute("uuid") is string uuid ? "[" + uuid + "]" : "");
+
+		private static string Key(XElement leaf) => string.Join("/", leaf.AncestorsAndSelf().Reverse().Select(Segment));
+
+		// returns/IRS1040[u1]/Return lies under /returns/IRS1040/u1.
+		private static bool Under(string key, string path)
+		{
+			string plain = key.Replace(":", "/").Replace("[", "/").Replace("]", ""), wanted = path.Trim('/');
+			return plain == wanted || plain.StartsWith(wanted + "/", StringComparison.Ordinal);
+		}
+
+		private static void Add(XElement read, string key, string value)
+		{
+			XElement at = read;
+			foreach (string seg in key.Split('/'))
+			{
+				XElement last = at.Elements().LastOrDefault();
+				if (last == null || Segment(last) != seg)
+				{
+					int id = seg.IndexOf(':'), uuid = seg.IndexOf('[');
+					last = new XElement(seg.Substring(0, id >= 0 ? id : uuid >= 0 ? uuid : seg.Length));
+					if (id >= 0) last.SetAttributeValue("id", seg.Substring(id + 1, (uuid >= 0 ? uuid : seg.Length) - id - 1));
+					if (uuid >= 0) last.SetAttributeValue("uuid", seg.Substring(uuid + 1, seg.Length - uuid - 2));
+					at.Add(last);
+				}
+				at = last;
+			}
+			at.Value = value;
 		}
 	}
 
@@ -100,6 +163,15 @@ public class InterviewTopicRequestTests
 		public string loadUeData() => Saved;
 
 		public void saveUeData(string ueData) => Saved = ueData;
+	}
+
+	// The topic content that ships with the engine (002_com/topics), found from the test's folder.
+	private static string ShippedTopics()
+	{
+		string dir = System.AppDomain.CurrentDomain.BaseDirectory;
+		while (!System.IO.Directory.Exists(System.IO.Path.Combine(dir, "002_com", "topics")))
+			dir = System.IO.Path.GetDirectoryName(dir.TrimEnd(System.IO.Path.DirectorySeparatorChar));
+		return System.IO.Path.Combine(dir, "002_com", "topics");
 	}
 
 	private static string Play(InterviewTopicRequest request, string topicId, string outcome, string body)
@@ -118,18 +190,18 @@ public class InterviewTopicRequestTests
 		ApplicationInitProperties properties = ApplicationInitProperties.getInstance();
 		properties.setTkeServiceBusClient(tke);
 		properties.setDesktopUeDataClient(ueData);
-		properties.setLocalTopicPath(System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "topics"));
+		properties.setLocalTopicPath(ShippedTopics());
 		var request = new InterviewTopicRequest();
 
-		string first = Play(request, "irsw2", "initTopic", "{}");
-		string next = Play(request, "irsw2", "Next", "{}");
-		string back = Play(request, "irsw2", "Back", "{}");
+		string first = Play(request, "irs1099int", "initTopic", "{}");
+		string next = Play(request, "irs1099int", "Next", "{}");
+		string back = Play(request, "irs1099int", "Back", "{}");
 
 		Assert.NotNull(first);
 		Assert.NotNull(next);
 		Assert.NotEqual(first, next);
 		Assert.Equal(first, back);
 		Assert.NotEqual("{}", ueData.Saved);
-		Assert.NotEmpty(tke.Requests);
+		Assert.True(tke.Requests > 0);
 	}
 }

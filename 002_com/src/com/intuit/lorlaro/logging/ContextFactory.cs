@@ -6,6 +6,7 @@ using java.security;
 using java.util;
 using java.util.function;
 using javax.servlet.http;
+using javax.xml.bind;
 using org.slf4j;
 
 

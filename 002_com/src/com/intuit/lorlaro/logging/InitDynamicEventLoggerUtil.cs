@@ -41,7 +41,7 @@ namespace com.intuit.lorlaro.logging
             string property = java.lang.System.getProperty("lorlaro-logger-lite.metadataFields");
             // A comma-separated list, with no trimming of the items and no removal of empty ones.
             // For example, "a, b" gives "a" and " b".
-            return property != null ? java.lang.String.instancehelper_split(property, ",") : DynamicEventLoggerDefaultConstants.DEFAULT_METADATA_FIELDS;
+            return property != null ? java.lang.String.instancehelper_split(property, ",") : DynamicEventLoggerDefaultConstants.DEFAULT_METADATA_FIELD_NAMES;
         }
 
         private static bool isLorlaroLoggerLiteEnabled()

@@ -41,6 +41,8 @@ namespace com.intuit.lorlaro.logging
         /// </summary>
         private static java.util.function.Consumer defaultTransactionContextModifier;
 
+        private static ObjectMapper objectMapper;
+
         /// <summary>
         /// Generates a logging marker based on the details passed to the method.
         /// </summary>

@@ -30,5 +30,20 @@ namespace com.intuit.lorlaro.models
 		{
 			return new Builder();
 		}
+
+		public sealed partial class Builder
+		{
+			/// <summary>Who started the external call; may stay unset.</summary>
+			public Builder initiatedBy(string initiatedBy)
+			{
+				this.initiatedByValue = initiatedBy;
+				return this;
+			}
+
+			public ExternalContext build()
+			{
+				return new ExternalContext(this);
+			}
+		}
 	}
 }

@@ -13,5 +13,19 @@ namespace com.intuit.lorlaro.models
 		{
 			return new Builder();
 		}
+
+		public sealed partial class Builder
+		{
+			public Builder action(string action)
+			{
+				this.actionValue = action;
+				return this;
+			}
+
+			public SubtaskContext build()
+			{
+				return new SubtaskContext(this);
+			}
+		}
 	}
 }

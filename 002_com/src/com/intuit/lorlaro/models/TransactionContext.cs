@@ -804,7 +804,7 @@ namespace com.intuit.lorlaro.models {
 
             [LineNumberTable(new byte[] { 170, 12, 232, 22, 232, 102, 235, 69 })]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            private Builder() {
+            internal Builder() {
                 // 3 is INIT_BIT_TEST | INIT_BIT_SECURITY_SCAN. Both required flags start out
                 // missing, and the bits are cleared as those values are supplied.
                 this.initBits = 3L;

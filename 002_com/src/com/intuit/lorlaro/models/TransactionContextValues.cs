@@ -166,10 +166,6 @@ namespace com.intuit.lorlaro.models {
             return this.clientContext;
         }
 
-        com.intuit.lorlaro.models.interfaces.ClientContext com.intuit.lorlaro.models.interfaces.TransactionContext.getClientContext() {
-            return this.clientContext;
-        }
-
         public string getAssetId() {
             return this.assetId;
         }

@@ -147,7 +147,7 @@ namespace com.intuit.lorlaro.navalgorithm
         private void createDataStoreMap()
         {
             this.dataStoreProvider = new global::com.intuit.lorlaro.navalgorithm.DataStoreProvider();
-            this.dataStoreProvider.put("DATA_STORE_NAV", new global::InMemoryDataStore());
+            this.dataStoreProvider.put("DATA_STORE_NAV", new global::com.intuit.lorlaro.navalgorithm.InMemoryDataStore());
         }
 
         [LineNumberTable(new byte[] { 37, 107 })]

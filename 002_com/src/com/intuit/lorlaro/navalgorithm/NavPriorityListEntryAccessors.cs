@@ -9,5 +9,10 @@ namespace com.intuit.lorlaro.navalgorithm
 		{
 			return this.navEntry;
 		}
+
+		public NavPriorityListEntry(global::com.intuit.navigator.interview.InterviewNavEntry navEntry)
+		{
+			this.navEntry = navEntry;
+		}
 	}
 }

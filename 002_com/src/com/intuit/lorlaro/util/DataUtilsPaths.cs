@@ -115,6 +115,17 @@ namespace com.intuit.lorlaro.util
 			return setPathValue(jso, path, value == null ? (JsonNode)jsonFactory.nullNode() : (value.booleanValue() ? BooleanNode.TRUE : BooleanNode.FALSE));
 		}
 
+		/// <summary>Makes an empty object at the path when nothing stands there.</summary>
+		public static void ensurePathExists(com.intuit.lorlaro.fuego.model.JsonData jsonData, string path)
+		{
+			ensurePathExists(jsonData.get(), path);
+		}
+
+		public static void ensurePathExists(JsonNode jso, string path)
+		{
+			ensurePathExists(jso, path, jsonFactory.objectNode());
+		}
+
 		/// <summary>Removes the node at the path from its parent; returns the root.</summary>
 		public static JsonNode deletePath(JsonNode jso, string path)
 		{

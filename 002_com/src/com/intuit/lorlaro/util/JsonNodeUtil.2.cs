@@ -12,6 +12,8 @@ namespace com.intuit.lorlaro.util
 {
 	public partial class JsonNodeUtil : Object
 	{
+		private static global::com.fasterxml.jackson.databind.ObjectMapper OBJECT_MAPPER;
+
 		internal const string TRASH = "_Trash";
 
 		internal const string FN_UUID = "UUID";

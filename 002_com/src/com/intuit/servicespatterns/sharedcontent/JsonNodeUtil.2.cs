@@ -15,6 +15,8 @@ namespace com.intuit.servicespatterns.sharedcontent
 {
     public partial class JsonNodeUtil : Object
     {
+    	private static global::com.fasterxml.jackson.databind.ObjectMapper OBJECT_MAPPER;
+
         internal const string TRASH = "_Trash";
 
         /// <summary>

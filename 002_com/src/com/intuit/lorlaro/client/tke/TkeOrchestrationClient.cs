@@ -130,7 +130,7 @@ namespace com.intuit.lorlaro.client.tke
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static Mono bodyToMono(ClientResponse response)
 		{
-			return response.bodyToMono(ClassLiteral<java.lang.String>.Value);
+			return response.bodyToMono(ClassLiteral<string>.Value);
 		}
 
 		/// <summary>
@@ -158,7 +158,7 @@ namespace com.intuit.lorlaro.client.tke
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static Mono blockingBodyToMono(ClientResponse response)
 		{
-			return response.bodyToMono(ClassLiteral<java.lang.String>.Value);
+			return response.bodyToMono(ClassLiteral<string>.Value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -28,6 +28,12 @@ namespace com.intuit.lorlaro.fuego.model
 			return new FuegoData(data == null ? null : data.deepCopy());
 		}
 
+		/// <summary>Sets the value at the dotted path, creating the nodes on the way.</summary>
+		public virtual void setValue(string path, JsonNode value)
+		{
+			com.intuit.lorlaro.util.DataUtils.setPathValue(this, path, value);
+		}
+
 		public static string makePath(params string[] parts)
 		{
 			return string.Join(PATH_SEPARATOR, parts);

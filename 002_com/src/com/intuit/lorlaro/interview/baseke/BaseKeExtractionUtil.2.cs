@@ -114,8 +114,8 @@ namespace com.intuit.lorlaro.interview.baseke
                     .map(new JavaFunction(jobNode => Tuple.of(((JsonNode)jobNode).get("name").asText(),
                             ((JsonNode)jobNode).get("status").asText())))
                     .collect(Collectors.toMap(
-                            new JavaFunction(tuple => (string)((Tuple2)tuple)._1()),
-                            new JavaFunction(tuple => (string)((Tuple2)tuple)._2())));
+                            new JavaFunction(tuple => (string)((Tuple2)tuple)._1),
+                            new JavaFunction(tuple => (string)((Tuple2)tuple)._2)));
         }
 
         public static Multimap extractKeOutcomes(JsonNode completenessInterviewResponse)
@@ -140,10 +140,10 @@ namespace com.intuit.lorlaro.interview.baseke
                         .stream()
                         .map(new JavaFunction(outcomeJson => Tuple.of(((JsonNode)jobNode).get("name").asText(), outcomeJson)))))
                 .collect(MultimapCollectors.toSetMultimap(
-                        new JavaFunction(tuple2 => (string)((Tuple2)tuple2)._1()),
+                        new JavaFunction(tuple2 => (string)((Tuple2)tuple2)._1),
                         new JavaFunction(tuple2 =>
                         {
-                            JsonNode outcomeJson = (JsonNode)((Tuple2)tuple2)._2();
+                            JsonNode outcomeJson = (JsonNode)((Tuple2)tuple2)._2;
                             return ImmutableBaseKeOutcome.of(
                                     outcomeJson.get("name").asText(),
                                     outcomeJson.get("path").asText(),
@@ -226,10 +226,10 @@ namespace com.intuit.lorlaro.interview.baseke
                     {
                         Tuple3 tuple = (Tuple3)value;
                         // The top-level call has no multicopy parent, so it passes "".
-                        return extractChildrenAndCollectIds((string)tuple._1(), currentCopyIds, (string)tuple._2(), result, "",
-                                Status.READY_FOR_REVIEW, (JsonNode)tuple._3());
+                        return extractChildrenAndCollectIds((string)tuple._1, currentCopyIds, (string)tuple._2, result, "",
+                                Status.NONE, (JsonNode)tuple._3);
                     }))
-                    .filter(new JavaPredicate(value => !((Status)((Tuple5)value)._1()).equals(Status.READY_FOR_REVIEW)))
+                    .filter(new JavaPredicate(value => !((Status)((Tuple5)value)._1).equals(Status.NONE)))
                     .forEach(new JavaConsumer(value =>
                     {
                         Tuple5 tuple = (Tuple5)value;
@@ -237,8 +237,8 @@ namespace com.intuit.lorlaro.interview.baseke
                         // returnType, node). The parent node's path (tuple._3) becomes the
                         // instance id that relative HaveAny and HaveAnyMore paths are prefixed
                         // with.
-                        performNonInstanceFieldExtraction((string)tuple._2(), (string)tuple._4(), (string)tuple._3(), currentCopyIds,
-                                (Status)tuple._1(), (JsonNode)tuple._5(), result);
+                        performNonInstanceFieldExtraction((string)tuple._2, (string)tuple._4, (string)tuple._3, currentCopyIds,
+                                (Status)tuple._1, (JsonNode)tuple._5, result);
                     }));
             return result;
         }
@@ -270,9 +270,9 @@ namespace com.intuit.lorlaro.interview.baseke
                         = DataUtils.getPathValueAsCollection((JsonNode)entry.getValue(), V2_COMPLETENESS_PATH);
 
                 // Both sets come from the same jobs and honour the same template omission.
-                Set aggCompleteFields = getFields(jobJsonNodes, Status.AGGREGATED_COMPLETE,
+                Set aggCompleteFields = getFields(jobJsonNodes, Status.COMPLETE,
                         omitTemplateStatusGraphs);
-                Set aggIncompleteFields = getFields(jobJsonNodes, Status.AGGREGATED_INCOMPLETE,
+                Set aggIncompleteFields = getFields(jobJsonNodes, Status.INCOMPLETE,
                         omitTemplateStatusGraphs);
 
                 parsableData.add(Tuple.of(topic, returnType, aggCompleteFields, aggIncompleteFields));
@@ -281,13 +281,13 @@ namespace com.intuit.lorlaro.interview.baseke
             {
                 Tuple4 tuple = (Tuple4)value;
                 TopicCompletenessInfo topicCompletenessInfo = new TopicCompletenessInfo();
-                topicCompletenessInfo.setAllCompleteFields(groupFieldsByMulticopyParent((Set)tuple._3()));
-                topicCompletenessInfo.setAllIncompleteFields(groupFieldsByMulticopyParent((Set)tuple._4()));
+                topicCompletenessInfo.setAllCompleteFields(groupFieldsByMulticopyParent((Set)tuple._3));
+                topicCompletenessInfo.setAllIncompleteFields(groupFieldsByMulticopyParent((Set)tuple._4));
                 // Copy keys are chosen using the return type supplied on request.
-                topicCompletenessInfo.setCurrentCopyKeys(currentCopyIds, (string)tuple._2());
+                topicCompletenessInfo.setCurrentCopyKeys(currentCopyIds, (string)tuple._2);
                 // Response keys that map to the same topic overwrite each other, and the last one
                 // iterated wins.
-                result.put((string)tuple._1(), topicCompletenessInfo);
+                result.put((string)tuple._1, topicCompletenessInfo);
             }));
             return result;
         }
@@ -307,10 +307,10 @@ namespace com.intuit.lorlaro.interview.baseke
                     .map(new JavaFunction(value =>
                     {
                         Tuple2 tuple = (Tuple2)value;
-                        string id = (string)tuple._1();
+                        string id = (string)tuple._1;
                         return ImmutableBaseKeField.of(
                                 !isHaveAny.test(id) ? remapKeAttributes(id) : id,
-                                ((java.lang.Boolean)tuple._2()).booleanValue());
+                                ((java.lang.Boolean)tuple._2).booleanValue());
                     }))
                     .collect(Collectors.toSet());
         }
@@ -344,8 +344,8 @@ namespace com.intuit.lorlaro.interview.baseke
                     .forEach(new JavaConsumer(value =>
                     {
                         Tuple2 tuple = (Tuple2)value;
-                        performInstanceFieldExtraction(stringPath, (string)tuple._1(), returnType, currentCopyIds,
-                                (JsonNode)tuple._2(), result);
+                        performInstanceFieldExtraction(stringPath, (string)tuple._1, returnType, currentCopyIds,
+                                (JsonNode)tuple._2, result);
                     }));
             // This stream is lazy. Descendant instance extraction, and the writes it makes into
             // result, only run when the caller's terminal forEach consumes it. The current node's
@@ -361,7 +361,7 @@ namespace com.intuit.lorlaro.interview.baseke
                                 // parent path given to the child is this node's own path, not the
                                 // instance path.
                                 return extractChildrenAndCollectIds(stringPath, currentCopyIds, returnType, result,
-                                        getPath(jsonNode), (Status)childTuple._1(), (JsonNode)childTuple._2());
+                                        getPath(jsonNode), (Status)childTuple._1, (JsonNode)childTuple._2);
                             }))));
             // The node's own tuple comes before its descendants' tuples, so nodes are emitted
             // parent first.
@@ -389,8 +389,8 @@ namespace com.intuit.lorlaro.interview.baseke
 
             // Complete and incomplete ids are collected separately from the same instance node,
             // each under its own status element.
-            Set completeFields = extractFieldAndCheckboxBoolean(Status.AGGREGATED_COMPLETE, instanceID, jsonNode);
-            Set incompleteFields = extractFieldAndCheckboxBoolean(Status.AGGREGATED_INCOMPLETE, instanceID, jsonNode);
+            Set completeFields = extractFieldAndCheckboxBoolean(Status.COMPLETE, instanceID, jsonNode);
+            Set incompleteFields = extractFieldAndCheckboxBoolean(Status.INCOMPLETE, instanceID, jsonNode);
 
             if (LOGGER.isDebugEnabled())
             {
@@ -441,7 +441,7 @@ namespace com.intuit.lorlaro.interview.baseke
                     = (TopicCompletenessInfo)result.getOrDefault(stringPath, new TopicCompletenessInfo(currentCopyIds, returnType));
 
             // Every status other than AGGREGATED_INCOMPLETE is recorded as complete.
-            if (status.equals(Status.AGGREGATED_INCOMPLETE))
+            if (status.equals(Status.INCOMPLETE))
             {
                 topicCompletenessInfo.getAllIncompleteFields().putAll(groupFieldsByMulticopyParent2(mefPaths));
             }
@@ -491,13 +491,13 @@ namespace com.intuit.lorlaro.interview.baseke
             return Stream.of(new object[]
                     {
                         DataUtils.getPathValueAsCollection(topicJsonNode, "Complete.Subtopic").stream()
-                                .map(new JavaFunction(node => Tuple.of(Status.AGGREGATED_COMPLETE, node))),
+                                .map(new JavaFunction(node => Tuple.of(Status.COMPLETE, node))),
                         DataUtils.getPathValueAsCollection(topicJsonNode, "Incomplete.Subtopic").stream()
-                                .map(new JavaFunction(node => Tuple.of(Status.AGGREGATED_INCOMPLETE, node))),
+                                .map(new JavaFunction(node => Tuple.of(Status.INCOMPLETE, node))),
                         DataUtils.getPathValueAsCollection(topicJsonNode, "Complete.RequiredTopic").stream()
-                                .map(new JavaFunction(node => Tuple.of(Status.AGGREGATED_COMPLETE, node))),
+                                .map(new JavaFunction(node => Tuple.of(Status.COMPLETE, node))),
                         DataUtils.getPathValueAsCollection(topicJsonNode, "Incomplete.RequiredTopic").stream()
-                                .map(new JavaFunction(node => Tuple.of(Status.AGGREGATED_INCOMPLETE, node)))
+                                .map(new JavaFunction(node => Tuple.of(Status.INCOMPLETE, node)))
                     })
                     .flatMap(java.util.function.Function.identity());
         }
@@ -573,8 +573,8 @@ namespace com.intuit.lorlaro.interview.baseke
                         return Tuple.of(deepestMulticopyParentPath(field.id()), new MefPath(field.id(), field.cover()));
                     }))
                     .collect(MultimapCollectors.toSetMultimap(
-                            new JavaFunction(tuple => (string)((Tuple2)tuple)._1()),
-                            new JavaFunction(tuple => (MefPath)((Tuple2)tuple)._2())));
+                            new JavaFunction(tuple => (string)((Tuple2)tuple)._1),
+                            new JavaFunction(tuple => (MefPath)((Tuple2)tuple)._2)));
 
             return multimap;
         }
@@ -598,8 +598,8 @@ namespace com.intuit.lorlaro.interview.baseke
                         return Tuple.of(deepestMulticopyParentPath(mefPath.getPath()), new MefPath(mefPath.getPath(), mefPath.isCovered()));
                     }))
                     .collect(MultimapCollectors.toSetMultimap(
-                            new JavaFunction(tuple => (string)((Tuple2)tuple)._1()),
-                            new JavaFunction(tuple => (MefPath)((Tuple2)tuple)._2())));
+                            new JavaFunction(tuple => (string)((Tuple2)tuple)._1),
+                            new JavaFunction(tuple => (MefPath)((Tuple2)tuple)._2)));
 
             return multimap;
         }
@@ -616,12 +616,12 @@ namespace com.intuit.lorlaro.interview.baseke
                     .map(new JavaFunction(value =>
                     {
                         Tuple2 tuple = (Tuple2)value;
-                        string fieldId = (string)tuple._2();
+                        string fieldId = (string)tuple._2;
                         // Coverage is read from the raw id before remapKeAttributes strips
                         // "/Covered", so these two steps must stay in this order. Example:
                         // instance "/Return/W2[1]" and field "Amt/FieldAttributes/X/Covered" give
                         // the path "/Return/W2[1]/Amt/X" with covered set to true.
-                        return new MefPath(remapKeAttributes(toAbsoluteId((string)tuple._1(), fieldId)),
+                        return new MefPath(remapKeAttributes(toAbsoluteId((string)tuple._1, fieldId)),
                                 COVERED_AT_END_OF_LINE.matcher(java.lang.CharSequence.Cast(fieldId)).find());
                     }))
                     .collect(Collectors.toSet());

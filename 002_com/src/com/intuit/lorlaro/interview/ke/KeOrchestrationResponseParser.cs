@@ -2,6 +2,8 @@ namespace com.intuit.lorlaro.interview.ke
 {
 	public partial class KeOrchestrationResponseParser
 	{
+		private static global::com.fasterxml.jackson.databind.ObjectMapper OBJECT_MAPPER;
+
 		internal const string rootPathAndSeparator = "returns.";
 		private static readonly org.slf4j.Logger LOGGER;
 		private static readonly com.intuit.lorlaro.fuego.model.MefReturnType KE_RETURN_TYPE;

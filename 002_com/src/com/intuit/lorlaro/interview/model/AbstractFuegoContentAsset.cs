@@ -46,6 +46,22 @@ namespace com.intuit.lorlaro.interview.model
         }
 
         [Signature("()Ljava/util/Set<Ljava/lang/String;>;"), LineNumberTable(106), MethodImpl(MethodImplOptions.NoInlining)]
+        /// <summary>The asset's JSON, as held by the immutable value.</summary>
+        public abstract JsonNode contentAsset();
+
+        /// <summary>
+        /// The binding with its index keys (each bracketed index such as "[0]") taken out.
+        /// </summary>
+        private static string removeIndexKeys(string binding)
+        {
+            return AbstractFuegoContentAsset.INDEX_KEY_PATTERN.matcher(binding).replaceAll("");
+        }
+
+        static AbstractFuegoContentAsset()
+        {
+            AbstractFuegoContentAsset.INDEX_KEY_PATTERN = Pattern.compile("\\[[^\\]]*\\]");
+        }
+
         public virtual Set normalizedFieldBindings()
         {
             return (Set)this.bindingsAsStream().map(new NormalizeBindingFunction(this)).collect(Collectors.toSet());

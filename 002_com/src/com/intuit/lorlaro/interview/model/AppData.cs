@@ -21,6 +21,9 @@ public class AppData : com.intuit.lorlaro.fuego.model.FuegoData {
 
 	public const string EXTERNAL_CLIENT_STATE = "_ClientState";
 
+	public AppData(com.fasterxml.jackson.databind.JsonNode data) : base(data) {
+	}
+
 	/// <summary>
 	/// Returns the context node of the current session, or whatever the path helper yields when the
 	/// path is absent.

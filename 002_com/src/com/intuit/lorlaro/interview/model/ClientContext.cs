@@ -51,5 +51,17 @@ namespace com.intuit.lorlaro.interview.model
 		{
 			return getPathValue("topicPathOnDisk").asText();
 		}
+
+		/// <summary>The product the client runs, or "".</summary>
+		public virtual string getProductId()
+		{
+			return getPathValue("productId").asText();
+		}
+
+		/// <summary>True when the client has a user session; false when the request says nothing.</summary>
+		public virtual bool hasSession()
+		{
+			return getPathValue("hasSession").asBoolean();
+		}
 	}
 }

@@ -81,6 +81,18 @@ namespace com.intuit.lorlaro.interview.model
 			return this.getPathValue("additionalPages");
 		}
 
+		/// <summary>An empty asset: an empty object node.</summary>
+		public ContentAsset()
+			: this(DataUtils.newObjectNode())
+		{
+		}
+
+		/// <summary>Wraps the node itself, not a copy.</summary>
+		public ContentAsset(JsonNode contentAsset)
+		{
+			this.contentAsset = contentAsset;
+		}
+
 		public ContentAsset(string content)
 			: this(DataUtils.toJsonNode(content))
 		{

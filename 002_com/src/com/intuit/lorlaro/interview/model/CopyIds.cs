@@ -18,6 +18,12 @@ namespace com.intuit.lorlaro.interview.model
         [LineNumberTable(new byte[] { 
         159, 168, 104, 103
      }), MethodImpl(MethodImplOptions.NoInlining)]
+        /// <summary>No copy chosen yet: an empty object node.</summary>
+        public CopyIds()
+            : this(com.intuit.lorlaro.util.DataUtils.newObjectNode())
+        {
+        }
+
         public CopyIds(JsonNode copyIds)
         {
             // Stores the given node itself without copying, so later changes to it show through

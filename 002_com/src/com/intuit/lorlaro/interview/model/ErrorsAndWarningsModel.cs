@@ -9,5 +9,7 @@ namespace com.intuit.lorlaro.interview.model
         global::com.intuit.lorlaro.interview.model.CompletenessInfo getCompletenessInfo();
         global::com.intuit.lorlaro.interview.model.ContentAsset getContentAsset();
         global::com.intuit.lorlaro.interview.model.JobData.ErrorModeType getErrorModeType();
+        global::com.intuit.lorlaro.interview.model.PriorityList getPriorityList();
+        global::com.intuit.lorlaro.interview.model.ViolationV2Info getViolationV2Info();
     }
 }

@@ -32,6 +32,17 @@ namespace com.intuit.lorlaro.interview.model
         [LineNumberTable(new byte[] { 
         159, 187, 104, 118
      }), MethodImpl(MethodImplOptions.NoInlining)]
+        public override JsonNode contentAsset()
+        {
+            return this.contentAssetNode;
+        }
+
+        /// <summary>An asset holding this node (callers of AbstractFuegoContentAsset.of pass a copy).</summary>
+        public static new FuegoContentAsset of(JsonNode contentAsset)
+        {
+            return new FuegoContentAsset(contentAsset);
+        }
+
         private FuegoContentAsset(JsonNode contentAsset)
         {
             // A null asset fails here, so every later call can read contentAssetNode without a

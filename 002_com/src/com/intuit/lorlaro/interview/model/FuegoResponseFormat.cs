@@ -17,6 +17,8 @@ namespace com.intuit.lorlaro.interview.model
 {
 	public partial class FuegoResponseFormat : java.lang.Object
 	{
+		private static global::com.fasterxml.jackson.databind.ObjectMapper OBJECT_MAPPER;
+
 		private const string BINDING_AST_CACHE = "bindingASTCache";
 
 		private string id;

@@ -20,5 +20,6 @@ namespace com.intuit.lorlaro.interview.model
         global::java.util.Optional getTkeResponse();
         global::java.util.Optional getNavDebugOutput();
         global::java.util.Optional getSubtopicId();
+        global::java.util.Optional getCompletionPercentage();
     }
 }

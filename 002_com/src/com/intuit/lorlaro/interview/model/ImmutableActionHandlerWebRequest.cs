@@ -331,7 +331,7 @@ namespace com.intuit.lorlaro.interview.model
 			/// <summary>
 			/// Private, so instances are obtained only through builder().
 			/// </summary>
-			private Builder()
+			internal Builder()
 			{
 			}
 

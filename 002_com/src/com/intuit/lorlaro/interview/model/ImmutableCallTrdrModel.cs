@@ -164,7 +164,7 @@ namespace com.intuit.lorlaro.interview.model {
             [Nullable]
             private com.fasterxml.jackson.databind.JsonNode fieldsToDeleteValue;
 
-            private Builder()
+            internal Builder()
             {
                 // 3 is both required bits, 1 for fieldsToSet and 2 for fieldsToDelete, so a fresh
                 // builder reports both as missing.

@@ -302,7 +302,7 @@ namespace com.intuit.lorlaro.interview.model
 
             [LineNumberTable(new byte[] {160, 189, 232, 55, 232, 74})]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            private Builder() : base()
+            internal Builder() : base()
             {
                 // 3 is INIT_BIT_NEXT_ENTRY | INIT_BIT_REQUEST_INFO, so a fresh builder starts with
                 // both required attributes marked unset.

@@ -77,5 +77,17 @@ namespace com.intuit.lorlaro.interview.model
 				return this;
 			}
 		}
+
+		public sealed partial class Builder
+		{
+			public ImmutableCompleteCheckModel build()
+			{
+				if (this.initBits != 0L)
+				{
+					throw new global::java.lang.IllegalStateException(this.formatRequiredAttributesMessage());
+				}
+				return new ImmutableCompleteCheckModel(this.transactionContextValue, this.topicControllerValue, this.ueDataValue, this.fuegoDataValue, this.nextEntryValue, this.requestInfoValue);
+			}
+		}
 	}
 }

@@ -190,7 +190,7 @@ namespace com.intuit.lorlaro.interview.model
 
             [LineNumberTable(new byte[] { 160, 195, 232, 55, 232, 74 })]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            private Builder()
+            internal Builder()
             {
                 // 3 is INIT_BIT_TOPIC_ID | INIT_BIT_PRIMARY_RETURN_TYPE. Both required attributes
                 // start as missing.

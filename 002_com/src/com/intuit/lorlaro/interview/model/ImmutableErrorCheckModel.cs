@@ -265,7 +265,7 @@ namespace com.intuit.lorlaro.interview.model {
             private long topicTimeStampValue;
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            private Builder() {
+            internal Builder() {
                 // Both required attributes start as missing; each required setter clears its own
                 // bit, and the bits still set name what the build error message lists.
                 this.initBits = INIT_BIT_DIRECTION | INIT_BIT_TOPIC_TIME_STAMP;

@@ -340,7 +340,7 @@ namespace com.intuit.lorlaro.interview.model
             [LineNumberTable(new byte[] {
                 161, 125, 232, 51, 233, 78
             })]
-            private Builder()
+            internal Builder()
             {
                 // Each bit marks a required attribute not yet set: 63 is 1|2|4|8|16|32, one bit
                 // for each of the six. A setter clears its bit, and

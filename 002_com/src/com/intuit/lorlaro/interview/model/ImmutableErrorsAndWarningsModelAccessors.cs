@@ -96,5 +96,17 @@ namespace com.intuit.lorlaro.interview.model
 		{
 			return global::java.util.Objects.equals((object)this.transactionContext, (object)another.transactionContext) && global::java.util.Objects.equals((object)this.topicController, (object)another.topicController) && global::java.util.Objects.equals((object)this.ueData, (object)another.ueData) && global::java.util.Objects.equals((object)this.fuegoData, (object)another.fuegoData) && global::java.util.Objects.equals((object)this.topicCompletenessInfo, (object)another.topicCompletenessInfo) && global::java.util.Objects.equals((object)this.completenessInfo, (object)another.completenessInfo) && global::java.util.Objects.equals((object)this.violationV2Info, (object)another.violationV2Info) && global::java.util.Objects.equals((object)this.contentAsset, (object)another.contentAsset) && global::java.util.Objects.equals((object)this.errorModeType, (object)another.errorModeType) && global::java.util.Objects.equals((object)this.priorityList, (object)another.priorityList);
 		}
+
+		public sealed partial class Builder
+		{
+			public ImmutableErrorsAndWarningsModel build()
+			{
+				if (this.initBits != 0L)
+				{
+					throw new global::java.lang.IllegalStateException(this.formatRequiredAttributesMessage());
+				}
+				return new ImmutableErrorsAndWarningsModel(this.transactionContextValue, this.topicControllerValue, this.ueDataValue, this.fuegoDataValue, this.topicCompletenessInfoValue, this.completenessInfoValue, this.violationV2InfoValue, this.contentAssetValue, this.errorModeTypeValue, this.priorityListValue);
+			}
+		}
 	}
 }

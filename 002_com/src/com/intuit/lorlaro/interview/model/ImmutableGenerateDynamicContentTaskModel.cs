@@ -9,19 +9,19 @@ namespace com.intuit.lorlaro.interview.model {
 	public sealed partial class ImmutableGenerateDynamicContentTaskModel : global::java.lang.Object, global::com.intuit.lorlaro.interview.model.GenerateDynamicContentTaskModel, global::com.intuit.lorlaro.interview.model.BaseTaskModel {
 		
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
-		[global::javax.annotation.NullableAttribute("Ljavax/annotation/Nullable;")]
+		[global::javax.annotation.Nullable]
 		private com.intuit.lorlaro.models.interfaces.TransactionContext transactionContext;
 		
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
-		[global::javax.annotation.NullableAttribute("Ljavax/annotation/Nullable;")]
+		[global::javax.annotation.Nullable]
 		private com.intuit.lorlaro.interview.topic.TopicController topicController;
 		
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
-		[global::javax.annotation.NullableAttribute("Ljavax/annotation/Nullable;")]
+		[global::javax.annotation.Nullable]
 		private global::com.intuit.lorlaro.interview.model.UeData ueData;
 		
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
-		[global::javax.annotation.NullableAttribute("Ljavax/annotation/Nullable;")]
+		[global::javax.annotation.Nullable]
 		private com.intuit.lorlaro.fuego.model.FuegoData fuegoData;
 		
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
@@ -38,7 +38,7 @@ namespace com.intuit.lorlaro.interview.model {
 
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 1, 104, 103, 103, 103, 104, 104, 104, 104, 104 })]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		private ImmutableGenerateDynamicContentTaskModel([javax.annotation.NullableAttribute("Ljavax/annotation/Nullable;")] com.intuit.lorlaro.models.interfaces.TransactionContext transactionContext, [javax.annotation.NullableAttribute("Ljavax/annotation/Nullable;")] com.intuit.lorlaro.interview.topic.TopicController topicController, [javax.annotation.NullableAttribute("Ljavax/annotation/Nullable;")] global::com.intuit.lorlaro.interview.model.UeData ueData, [javax.annotation.NullableAttribute("Ljavax/annotation/Nullable;")] com.intuit.lorlaro.fuego.model.FuegoData fuegoData, com.intuit.lorlaro.navalgorithm.prioritylist.PriorityListEntry priorityListEntry, global::com.intuit.lorlaro.interview.model.TopicId topicId, global::com.intuit.lorlaro.interview.model.ClientContext context, string topicVersion) {
+		private ImmutableGenerateDynamicContentTaskModel([javax.annotation.Nullable] com.intuit.lorlaro.models.interfaces.TransactionContext transactionContext, [javax.annotation.Nullable] com.intuit.lorlaro.interview.topic.TopicController topicController, [javax.annotation.Nullable] global::com.intuit.lorlaro.interview.model.UeData ueData, [javax.annotation.Nullable] com.intuit.lorlaro.fuego.model.FuegoData fuegoData, com.intuit.lorlaro.navalgorithm.prioritylist.PriorityListEntry priorityListEntry, global::com.intuit.lorlaro.interview.model.TopicId topicId, global::com.intuit.lorlaro.interview.model.ClientContext context, string topicVersion) {
 			this.transactionContext = transactionContext;
 			this.topicController = topicController;
 			this.ueData = ueData;
@@ -51,7 +51,7 @@ namespace com.intuit.lorlaro.interview.model {
 		
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 83, 107 })]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public global::com.intuit.lorlaro.interview.model.ImmutableGenerateDynamicContentTaskModel withTransactionContext([javax.annotation.NullableAttribute("Ljavax/annotation/Nullable;")] com.intuit.lorlaro.models.interfaces.TransactionContext value) {
+		public global::com.intuit.lorlaro.interview.model.ImmutableGenerateDynamicContentTaskModel withTransactionContext([javax.annotation.Nullable] com.intuit.lorlaro.models.interfaces.TransactionContext value) {
 			// Reference equality, not equals, decides whether a copy is needed, so an equal but
 			// distinct value still yields a new instance. Null is accepted because this field is
 			// optional.
@@ -66,7 +66,7 @@ namespace com.intuit.lorlaro.interview.model {
 		
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 102, 107 })]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public global::com.intuit.lorlaro.interview.model.ImmutableGenerateDynamicContentTaskModel withTopicController([javax.annotation.NullableAttribute("Ljavax/annotation/Nullable;")] com.intuit.lorlaro.interview.topic.TopicController value) {
+		public global::com.intuit.lorlaro.interview.model.ImmutableGenerateDynamicContentTaskModel withTopicController([javax.annotation.Nullable] com.intuit.lorlaro.interview.topic.TopicController value) {
 			if (object.ReferenceEquals(this.topicController, value)) {
 				return this;
 			}
@@ -76,7 +76,7 @@ namespace com.intuit.lorlaro.interview.model {
 		
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 121, 107 })]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public global::com.intuit.lorlaro.interview.model.ImmutableGenerateDynamicContentTaskModel withUeData([javax.annotation.NullableAttribute("Ljavax/annotation/Nullable;")] global::com.intuit.lorlaro.interview.model.UeData value) {
+		public global::com.intuit.lorlaro.interview.model.ImmutableGenerateDynamicContentTaskModel withUeData([javax.annotation.Nullable] global::com.intuit.lorlaro.interview.model.UeData value) {
 			if (object.ReferenceEquals(this.ueData, value)) {
 				return this;
 			}
@@ -86,7 +86,7 @@ namespace com.intuit.lorlaro.interview.model {
 		
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 76, 107 })]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public global::com.intuit.lorlaro.interview.model.ImmutableGenerateDynamicContentTaskModel withFuegoData([javax.annotation.NullableAttribute("Ljavax/annotation/Nullable;")] com.intuit.lorlaro.fuego.model.FuegoData value) {
+		public global::com.intuit.lorlaro.interview.model.ImmutableGenerateDynamicContentTaskModel withFuegoData([javax.annotation.Nullable] com.intuit.lorlaro.fuego.model.FuegoData value) {
 			if (object.ReferenceEquals(this.fuegoData, value)) {
 				return this;
 			}
@@ -149,7 +149,7 @@ namespace com.intuit.lorlaro.interview.model {
 		
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 174, 102, 112, 43 })]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public override bool equals([javax.annotation.NullableAttribute("Ljavax/annotation/Nullable;")] object another) {
+		public override bool equals([javax.annotation.Nullable] object another) {
 			// The reference check short-circuits comparing an instance to itself; any other type,
 			// including another implementation of the same interface, is never equal.
 			return (object)this == another || (another is com.intuit.lorlaro.interview.model.ImmutableGenerateDynamicContentTaskModel && this.equalTo(0, (com.intuit.lorlaro.interview.model.ImmutableGenerateDynamicContentTaskModel)another));
@@ -186,34 +186,34 @@ namespace com.intuit.lorlaro.interview.model {
 			
 			private const long INIT_BIT_TOPIC_VERSION = (long)8;
 			
-			[global::javax.annotation.NullableAttribute("Ljavax/annotation/Nullable;")]
+			[global::javax.annotation.Nullable]
 			private com.intuit.lorlaro.models.interfaces.TransactionContext transactionContextValue;
 			
-			[global::javax.annotation.NullableAttribute("Ljavax/annotation/Nullable;")]
+			[global::javax.annotation.Nullable]
 			private com.intuit.lorlaro.interview.topic.TopicController topicControllerValue;
 			
-			[global::javax.annotation.NullableAttribute("Ljavax/annotation/Nullable;")]
+			[global::javax.annotation.Nullable]
 			private global::com.intuit.lorlaro.interview.model.UeData ueDataValue;
 			
-			[global::javax.annotation.NullableAttribute("Ljavax/annotation/Nullable;")]
+			[global::javax.annotation.Nullable]
 			private com.intuit.lorlaro.fuego.model.FuegoData fuegoDataValue;
 			
-			[global::javax.annotation.NullableAttribute("Ljavax/annotation/Nullable;")]
+			[global::javax.annotation.Nullable]
 			private com.intuit.lorlaro.navalgorithm.prioritylist.PriorityListEntry priorityListEntryValue;
 			
-			[global::javax.annotation.NullableAttribute("Ljavax/annotation/Nullable;")]
+			[global::javax.annotation.Nullable]
 			private global::com.intuit.lorlaro.interview.model.TopicId topicIdValue;
 			
-			[global::javax.annotation.NullableAttribute("Ljavax/annotation/Nullable;")]
+			[global::javax.annotation.Nullable]
 			private global::com.intuit.lorlaro.interview.model.ClientContext contextValue;
 			
-			[global::javax.annotation.NullableAttribute("Ljavax/annotation/Nullable;")]
+			[global::javax.annotation.Nullable]
 			private string topicVersionValue;
 			
 			
 			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 32, 232, 53, 233, 76 })]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			private Builder() {
+			internal Builder() {
 				// 15 is 1 | 2 | 4 | 8: all four required fields start out unset, and each required
 				// setter clears its bit.
 				this.initBits = (long)15;

@@ -97,5 +97,17 @@ namespace com.intuit.lorlaro.interview.model
 		{
 			return global::java.util.Objects.equals((object)this.transactionContext, (object)another.transactionContext) && global::java.util.Objects.equals((object)this.topicController, (object)another.topicController) && global::java.util.Objects.equals((object)this.ueData, (object)another.ueData) && global::java.util.Objects.equals((object)this.fuegoData, (object)another.fuegoData) && global::java.util.Objects.equals((object)this.navigationField, (object)another.navigationField) && global::java.util.Objects.equals((object)this.topicId, (object)another.topicId) && global::java.util.Objects.equals((object)this.context, (object)another.context) && global::java.util.Objects.equals((object)this.primaryReturnType, (object)another.primaryReturnType) && global::java.util.Objects.equals((object)this.direction, (object)another.direction) && global::java.util.Objects.equals((object)this.contentAsset, (object)another.contentAsset);
 		}
+
+		public sealed partial class Builder
+		{
+			public ImmutableGetContentModel build()
+			{
+				if (this.initBits != 0L)
+				{
+					throw new global::java.lang.IllegalStateException(this.formatRequiredAttributesMessage());
+				}
+				return new ImmutableGetContentModel(this.transactionContextValue, this.topicControllerValue, this.ueDataValue, this.fuegoDataValue, this.navigationFieldValue, this.topicIdValue, this.contextValue, this.primaryReturnTypeValue, this.directionValue, this.contentAssetValue);
+			}
+		}
 	}
 }

@@ -153,7 +153,7 @@ namespace com.intuit.lorlaro.interview.model {
 			
 			[LineNumberTable(new byte[] { 160, 135, 232, 56, 232, 73 })]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			private Builder() {
+			internal Builder() {
 				// The builder starts with the context bit set; context() clears it, and a message
 				// can then list whichever required attributes are still missing.
 				initBits = 1L;

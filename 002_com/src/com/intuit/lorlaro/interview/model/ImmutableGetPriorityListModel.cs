@@ -155,7 +155,7 @@ namespace com.intuit.lorlaro.interview.model
 
             [LineNumberTable(new byte[] { 160, 136, 232, 56, 232, 73 })]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            private Builder()
+            internal Builder()
             {
                 // This starts with the context bit set, meaning not yet supplied. A builder that
                 // never receives a context has nothing else to clear it.

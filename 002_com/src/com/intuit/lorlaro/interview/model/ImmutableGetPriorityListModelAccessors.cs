@@ -76,5 +76,17 @@ namespace com.intuit.lorlaro.interview.model
 		{
 			return global::java.util.Objects.equals((object)this.transactionContext, (object)another.transactionContext) && global::java.util.Objects.equals((object)this.topicController, (object)another.topicController) && global::java.util.Objects.equals((object)this.ueData, (object)another.ueData) && global::java.util.Objects.equals((object)this.fuegoData, (object)another.fuegoData) && global::java.util.Objects.equals((object)this.context, (object)another.context);
 		}
+
+		public sealed partial class Builder
+		{
+			public ImmutableGetPriorityListModel build()
+			{
+				if (this.initBits != 0L)
+				{
+					throw new global::java.lang.IllegalStateException(this.formatRequiredAttributesMessage());
+				}
+				return new ImmutableGetPriorityListModel(this.transactionContextValue, this.topicControllerValue, this.ueDataValue, this.fuegoDataValue, this.contextValue);
+			}
+		}
 	}
 }

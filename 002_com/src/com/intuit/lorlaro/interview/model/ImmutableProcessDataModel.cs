@@ -190,7 +190,7 @@ namespace com.intuit.lorlaro.interview.model
             [Nullable]
             private string topicVersionValue;
 
-            private Builder()
+            internal Builder()
             {
                 // 15 sets all four required bits (1 | 2 | 4 | 8), so nothing counts as supplied
                 // yet.

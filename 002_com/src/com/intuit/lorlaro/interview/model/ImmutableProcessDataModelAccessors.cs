@@ -50,6 +50,23 @@ namespace com.intuit.lorlaro.interview.model
 			return false;
 		}
 
+		public bool isContentProvidersCacheEnabled()
+		{
+			return this.contentProvidersCacheEnabled;
+		}
+
+		private ImmutableProcessDataModel(TransactionContext transactionContext, TopicController topicController, UeData ueData, FuegoData fuegoData, ContentSchema contentSchema, bool contentProvidersCacheEnabled, TopicId topicId, string topicVersion)
+		{
+			this.transactionContext = transactionContext;
+			this.topicController = topicController;
+			this.ueData = ueData;
+			this.fuegoData = fuegoData;
+			this.contentSchema = contentSchema;
+			this.contentProvidersCacheEnabled = contentProvidersCacheEnabled;
+			this.topicId = topicId;
+			this.topicVersion = topicVersion;
+		}
+
 		/// <summary>A new builder, with no value set.</summary>
 		public static Builder builder()
 		{
@@ -80,6 +97,22 @@ namespace com.intuit.lorlaro.interview.model
 			{
 				this.fuegoDataValue = fuegoData;
 				return this;
+			}
+
+			public Builder isContentProvidersCacheEnabled(bool isContentProvidersCacheEnabled)
+			{
+				this.contentProvidersCacheEnabled = isContentProvidersCacheEnabled;
+				this.initBits &= ~INIT_BIT_IS_CONTENT_PROVIDERS_CACHE_ENABLED;
+				return this;
+			}
+
+			public ImmutableProcessDataModel build()
+			{
+				if (this.initBits != 0L)
+				{
+					throw new global::java.lang.IllegalStateException(this.formatRequiredAttributesMessage());
+				}
+				return new ImmutableProcessDataModel(this.transactionContextValue, this.topicControllerValue, this.ueDataValue, this.fuegoDataValue, this.contentSchemaValue, this.contentProvidersCacheEnabled, this.topicIdValue, this.topicVersionValue);
 			}
 		}
 

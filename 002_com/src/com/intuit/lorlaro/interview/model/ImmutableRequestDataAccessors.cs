@@ -39,5 +39,17 @@ namespace com.intuit.lorlaro.interview.model
 		{
 			return global::java.util.Objects.equals((object)this._topicId, (object)another._topicId) && global::java.util.Objects.equals((object)this._topicVersion, (object)another._topicVersion) && global::java.util.Objects.equals((object)this._outcome, (object)another._outcome) && global::java.util.Objects.equals((object)this._cursor, (object)another._cursor) && global::java.util.Objects.equals((object)this._data, (object)another._data) && global::java.util.Objects.equals((object)this._context, (object)another._context);
 		}
+
+		public sealed partial class Builder
+		{
+			public ImmutableRequestData build()
+			{
+				if (this.initBits != 0L)
+				{
+					throw new global::java.lang.IllegalStateException(this.formatRequiredAttributesMessage());
+				}
+				return new ImmutableRequestData(this._topicId, this._topicVersion, this._outcome, this._cursor, this._data, this._context);
+			}
+		}
 	}
 }

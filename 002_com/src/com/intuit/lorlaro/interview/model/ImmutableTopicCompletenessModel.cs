@@ -320,7 +320,7 @@ namespace com.intuit.lorlaro.interview.model
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTable(new byte[] {
                     161, 82, 232, 52, 233, 74, 171})]
-            private Builder() : 
+            internal Builder() : 
                     base()
             {
                 // 15 is 1 | 2 | 4 | 8, one bit for each required attribute: priorityList, navList,

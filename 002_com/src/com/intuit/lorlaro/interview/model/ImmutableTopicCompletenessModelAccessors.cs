@@ -89,5 +89,23 @@ namespace com.intuit.lorlaro.interview.model
 		{
 			return global::java.util.Objects.equals((object)this.transactionContext, (object)another.transactionContext) && global::java.util.Objects.equals((object)this.topicController, (object)another.topicController) && global::java.util.Objects.equals((object)this.ueData, (object)another.ueData) && global::java.util.Objects.equals((object)this.fuegoData, (object)another.fuegoData) && global::java.util.Objects.equals((object)this.priorityList, (object)another.priorityList) && global::java.util.Objects.equals((object)this.navList, (object)another.navList) && global::java.util.Objects.equals((object)this.topicCompletenessInfo, (object)another.topicCompletenessInfo) && global::java.util.Objects.equals((object)this.topicId, (object)another.topicId) && global::java.util.Objects.equals((object)this.nestedInstanceStatusFieldsMap, (object)another.nestedInstanceStatusFieldsMap);
 		}
+
+		public sealed partial class Builder
+		{
+			public Builder putAllNestedInstanceStatusFields(global::java.util.Map entries)
+			{
+				this.nestedInstanceStatusFieldsBuilder.putAll(entries);
+				return this;
+			}
+
+			public ImmutableTopicCompletenessModel build()
+			{
+				if (this.initBits != 0L)
+				{
+					throw new global::java.lang.IllegalStateException(this.formatRequiredAttributesMessage());
+				}
+				return new ImmutableTopicCompletenessModel(this.transactionContextValue, this.topicControllerValue, this.ueDataValue, this.fuegoDataValue, this.priorityListValue, this.navListValue, this.topicCompletenessInfoValue, this.topicIdValue, this.nestedInstanceStatusFieldsBuilder.build());
+			}
+		}
 	}
 }

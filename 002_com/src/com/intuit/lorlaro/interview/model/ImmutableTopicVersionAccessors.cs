@@ -29,5 +29,22 @@ namespace com.intuit.lorlaro.interview.model
 		{
 			return new Builder();
 		}
+
+		public static ImmutableTopicVersion of(string value)
+		{
+			return builder().value(value).build();
+		}
+
+		public sealed partial class Builder
+		{
+			public ImmutableTopicVersion build()
+			{
+				if (this.initBits != 0L)
+				{
+					throw new global::java.lang.IllegalStateException(this.formatRequiredAttributesMessage());
+				}
+				return new ImmutableTopicVersion(this._value);
+			}
+		}
 	}
 }

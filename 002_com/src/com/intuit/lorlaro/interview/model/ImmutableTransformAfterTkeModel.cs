@@ -239,7 +239,7 @@ namespace com.intuit.lorlaro.interview.model
 
             [LineNumberTable(new byte[] { 160, 219, 232, 55, 232, 74 })]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            private Builder()
+            internal Builder()
             {
             }
 

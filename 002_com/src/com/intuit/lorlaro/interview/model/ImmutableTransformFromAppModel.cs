@@ -516,7 +516,7 @@ namespace com.intuit.lorlaro.interview.model
                 161, 51, 232, 53, 232, 76
             })]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            private Builder()
+            internal Builder()
             {
                 // Starts with bits 1, 2 and 4 set (7 = 1 | 2 | 4), one per required attribute:
                 // multiCopyElements, context and dataBeforeTwisting. Each required setter clears

@@ -301,7 +301,7 @@ namespace com.intuit.lorlaro.interview.model
             private TopicId effectiveTopicIdValue;
 
             [LineNumberTable(new byte[] { 161, 242, 232, 50, 233, 79 })]
-            private Builder()
+            internal Builder()
             {
                 // 15 = 1|2|4|8, one bit for each required attribute: nextField, topicId,
                 // primaryReturnType and context. Each required setter clears its bit, and a

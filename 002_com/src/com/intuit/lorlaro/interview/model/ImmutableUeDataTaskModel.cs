@@ -233,7 +233,7 @@ namespace com.intuit.lorlaro.interview.model
 
             [LineNumberTable(new byte[] { 161, 76, 232, 52, 233, 77 })]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            private Builder()
+            internal Builder()
             {
                 // Each set bit marks one required attribute that has not been supplied yet: 1 is
                 // hasSession, 2 is primaryReturnType, 4 is topicId and 8 is syncUeDataSave.

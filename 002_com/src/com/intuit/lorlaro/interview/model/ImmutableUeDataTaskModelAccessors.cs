@@ -81,5 +81,64 @@ namespace com.intuit.lorlaro.interview.model
 			this.topicId = topicId;
 			this._syncUeDataSave = _syncUeDataSave;
 		}
+
+		public sealed partial class Builder
+		{
+			public ImmutableUeDataTaskModel build()
+			{
+				if (this.initBits != 0L)
+				{
+					throw new global::java.lang.IllegalStateException(this.formatRequiredAttributesMessage());
+				}
+				return new ImmutableUeDataTaskModel(this._transactionContext, this._topicController, this._ueData, this._fuegoData, this._hasSession, this._requestInfo, this._primaryReturnType, this._topicId, this._syncUeDataSave);
+			}
+		}
+
+		public sealed partial class Builder
+		{
+			public Builder transactionContext(TransactionContext transactionContext)
+			{
+				this._transactionContext = transactionContext;
+				return this;
+			}
+
+			public Builder topicController(TopicController topicController)
+			{
+				this._topicController = topicController;
+				return this;
+			}
+
+			public Builder ueData(UeData ueData)
+			{
+				this._ueData = ueData;
+				return this;
+			}
+
+			public Builder fuegoData(FuegoData fuegoData)
+			{
+				this._fuegoData = fuegoData;
+				return this;
+			}
+
+			public Builder hasSession(bool hasSession)
+			{
+				this._hasSession = hasSession;
+				this.initBits &= ~INIT_BIT_HAS_SESSION;
+				return this;
+			}
+
+			public Builder requestInfo(RequestInfo requestInfo)
+			{
+				this._requestInfo = requestInfo;
+				return this;
+			}
+
+			public Builder syncUeDataSave(bool syncUeDataSave)
+			{
+				this._syncUeDataSave = syncUeDataSave;
+				this.initBits &= ~INIT_BIT_SYNC_UE_DATA_SAVE;
+				return this;
+			}
+		}
 	}
 }

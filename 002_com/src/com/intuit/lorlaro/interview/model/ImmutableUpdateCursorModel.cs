@@ -54,7 +54,7 @@ namespace com.intuit.lorlaro.interview.model
             [LineNumberTable(new byte[] {
                 160, 243, 232, 54, 232, 75
             })]
-            private Builder()
+            internal Builder()
             {
                 // All three required attributes start as missing; each matching setter clears its
                 // bit, and the remaining bits name what is still unset.

@@ -154,5 +154,30 @@ namespace com.intuit.lorlaro.interview.model
 		{
 			return this.topicTkeMetaDataEnabled;
 		}
+
+		public virtual void setTopicStatusEnabled(bool value)
+		{
+			this.topicStatusEnabled = value;
+		}
+
+		public virtual void setTopicTkeMetaDataEnabled(bool value)
+		{
+			this.topicTkeMetaDataEnabled = value;
+		}
+
+		public virtual void setRequestUeDataEmpty(bool value)
+		{
+			this.requestUeDataEmpty = value;
+		}
+
+		public virtual com.intuit.lorlaro.navalgorithm.NavAlgorithm getNavAlgorithm()
+		{
+			return this.navAlgorithm;
+		}
+
+		public virtual JsonNode getJsonResponse()
+		{
+			return this.jsonResponse;
+		}
 	}
 }

@@ -2,6 +2,8 @@ namespace com.intuit.lorlaro.interview.model
 {
     public partial class RequestInfo : com.intuit.lorlaro.client.core.identifier.IntuitRequestInfo
     {
+    	private static global::com.fasterxml.jackson.databind.ObjectMapper OBJECT_MAPPER;
+
         private static org.slf4j.Logger LOGGER;
         
         /// <summary>

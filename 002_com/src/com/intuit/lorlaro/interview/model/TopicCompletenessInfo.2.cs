@@ -16,6 +16,8 @@ namespace com.intuit.lorlaro.interview.model
 {
 	public partial class TopicCompletenessInfo : Object
 	{
+		private static global::com.fasterxml.jackson.databind.ObjectMapper OBJECT_MAPPER;
+
 		/// <summary>
 		/// Keys are instance paths, with a uuid predicate when they name a specific copy. The ""
 		/// key holds fields that belong to a single copy.

@@ -361,6 +361,23 @@ namespace com.intuit.lorlaro.interview.model
 			return DataUtils.getPathValue(this, topicPath);
 		}
 		
+		/// <summary>The topic's key under "topics": its qualified or simple id.</summary>
+		public static string getQualifiedOrSimpleUeDataTopicPath(TopicId topicId)
+		{
+			return topicId.getQualifiedOrSimpleTopicId();
+		}
+
+		/// <summary>Where the UE data sits in the return data: returns.&lt;return type&gt;.KE.ueData.</summary>
+		public static string[] getBasePath(MefReturnType primaryReturnType)
+		{
+			return new string[] { "returns", primaryReturnType.toString(), "KE", "ueData" };
+		}
+
+		public virtual void setInFlow(bool inFlow)
+		{
+			DataUtils.setPathValue(this.getTopicNode(), "inFlow", inFlow ? "true" : "false");
+		}
+
 		public virtual string getQualifiedOrSimpleUeDataTopicPath()
 		{
 			return UeData.getQualifiedOrSimpleUeDataTopicPath(this.topicId);
@@ -418,6 +435,12 @@ namespace com.intuit.lorlaro.interview.model
 			return !(this.getTopicTimeStamp() == 0L);
 		}
 		
+		/// <summary>UE data for the topic with nothing in it yet: an empty object node.</summary>
+		public UeData(TopicId topicId, MefReturnType primaryReturnType)
+			: this(DataUtils.newObjectNode(), topicId, primaryReturnType)
+		{
+		}
+
 		public UeData(JsonNode ueData, TopicId topicId, MefReturnType primaryReturnType)
 		{
 			this.ueData = ueData;

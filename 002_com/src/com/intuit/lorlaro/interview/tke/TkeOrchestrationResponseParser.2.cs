@@ -6,6 +6,10 @@ namespace com.intuit.lorlaro.interview.tke{
 	
 	public partial class TkeOrchestrationResponseParser : global::java.lang.Object
 	{
+	
+	
+		private static global::com.fasterxml.jackson.databind.ObjectMapper OBJECT_MAPPER;
+
 		
 		/// <summary>
 		/// This prefix is put in front of each return type string so it lines up with paths rooted

@@ -21,6 +21,8 @@ namespace com.intuit.lorlaro.interview.tke
 {
 	public partial class TkeOrchestrationResponseParser_deprecated : Object
 	{
+		private static global::com.fasterxml.jackson.databind.ObjectMapper OBJECT_MAPPER;
+
 		/// <summary>
 		/// The prefix matches the "returns" root that Read content is taken from.
 		/// </summary>

@@ -21,6 +21,8 @@ namespace com.intuit.lorlaro.interview.tke
 {
 	public partial class TkeRequestBuilder_deprecated
 	{
+		private static global::com.fasterxml.jackson.databind.ObjectMapper OBJECT_MAPPER;
+
 		/// <summary>
 		/// Filled in as the second path segment of every returns, completeness, explanation and
 		/// violations request, but not of deletes.

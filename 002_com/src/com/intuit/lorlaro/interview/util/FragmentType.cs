@@ -19,6 +19,10 @@ namespace com.intuit.lorlaro.interview.util {
         private char type;
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Synthetic)]
         private static global::com.intuit.lorlaro.interview.util.FragmentType[] valuesArray;
+        private FragmentType(string name, int ordinal, char type) : base(name, ordinal) {
+            this.type = type;
+        }
+
         [global::IKVM.Attributes.LineNumberTable(3)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static global::com.intuit.lorlaro.interview.util.FragmentType[] values() {

@@ -109,7 +109,7 @@ namespace com.intuit.lorlaro.interview.util
 
 		public sealed partial class Builder : Object
 		{
-			private Builder()
+			internal Builder()
 			{
 				// Bits 1 and 2 mark webClient and playerContentServiceConfig as still unset;
 				// webClientRequest has no bit, so it is optional.

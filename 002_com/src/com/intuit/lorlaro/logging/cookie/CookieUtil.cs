@@ -40,6 +40,17 @@ namespace com.intuit.lorlaro.logging.cookie
 			defaultCookieSupplier = (Supplier)new CookieUtil.DefaultCookieSupplier();
 		}
 
+		private static void putCookie(java.util.Map cookieMap, global::javax.servlet.http.Cookie cookie)
+		{
+			cookieMap.put(cookie.getName(), cookie.getValue());
+		}
+
+		// With no request at hand there are no cookies.
+		private static global::javax.servlet.http.Cookie[] supplyCookies()
+		{
+			return new global::javax.servlet.http.Cookie[0];
+		}
+
 		private sealed partial class CookieCollector : Consumer
 		{
 			private readonly java.util.Map cookieMap;

@@ -278,7 +278,7 @@ namespace com.intuit.lorlaro.logging.model
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(new byte[] { 161, 170, 232, 50, 233, 79 })]
-            private Builder()
+            internal Builder()
             {
                 // 63 is the six required bits (1|2|4|8|16|32) all set. Each required setter clears
                 // its own bit, and the message below lists any bit that is still set by name.
@@ -340,6 +340,46 @@ namespace com.intuit.lorlaro.logging.model
                 _headerValue = (global::java.util.function.Function)java.util.Objects.requireNonNull(headerValue, "headerValue");
                 initBits &= -33L;
                 return this;
+            }
+
+            public ImmutableContextFactoryInput.Builder contentType([global::javax.annotation.NullableAttribute] string contentType)
+            {
+                _contentType = contentType;
+                return this;
+            }
+
+            public ImmutableContextFactoryInput.Builder payload([global::javax.annotation.NullableAttribute] string payload)
+            {
+                _payload = payload;
+                return this;
+            }
+
+            public ImmutableContextFactoryInput.Builder cookies([global::javax.annotation.NullableAttribute] global::java.util.function.Supplier cookies)
+            {
+                _cookies = cookies;
+                return this;
+            }
+
+            public ImmutableContextFactoryInput.Builder sha([global::javax.annotation.NullableAttribute] string sha)
+            {
+                _sha = sha;
+                return this;
+            }
+
+            public ImmutableContextFactoryInput.Builder boxsetVersion([global::javax.annotation.NullableAttribute] string boxsetVersion)
+            {
+                _boxsetVersion = boxsetVersion;
+                return this;
+            }
+
+            /// <summary>The value with the attributes set so far; every required attribute must be set.</summary>
+            public ImmutableContextFactoryInput build()
+            {
+                if (initBits != 0L)
+                {
+                    throw new global::java.lang.IllegalStateException(formatRequiredAttributesMessage());
+                }
+                return new ImmutableContextFactoryInput(_contentType, _method, _requestUri, _payload, _app, _version, _env, _headerValue, _cookies, _sha, _boxsetVersion);
             }
 
             /// <summary>

@@ -172,5 +172,15 @@ namespace com.intuit.lorlaro.logging.sso
 					this.env, (global::java.util.Map)cookies);
 			}
 		}
+
+		// The lookups of the functions above: the cookie of that name in this environment, or null.
+		internal static string coxa(string env, global::java.util.Map cookies) => (string)cookies.get(getSsoTicketCookieName(env));
+		internal static string coxb(string env, global::java.util.Map cookies) => (string)cookies.get(getSsoTicketLegacyCookieName(env));
+		internal static string coxc(string env, global::java.util.Map cookies) => (string)cookies.get(getSsoAuthIdCookieName(env));
+		internal static string coxd(string env, global::java.util.Map cookies) => (string)cookies.get(getSsoAuthIdOtherCookieName(env));
+		internal static string coxe(string env, global::java.util.Map cookies) => (string)cookies.get(getSsoAgentIdCookieName(env));
+		internal static string coxf(string env, global::java.util.Map cookies) => (string)cookies.get(getSsoParentIdCookieName(env));
+		internal static string coxg(string env, global::java.util.Map cookies) => (string)cookies.get(getSsoRememberMeUsernameCookieName(env));
+		internal static string coxh(string env, global::java.util.Map cookies) => (string)cookies.get(getSsoPseudonymIdCookieName(env));
 	}
 }

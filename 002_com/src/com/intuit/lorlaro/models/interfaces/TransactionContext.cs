@@ -36,7 +36,7 @@ namespace com.intuit.lorlaro.models.interfaces
         string getTtoRoutingInfo();
         string getTaxSessionId();
         string getUserAgent();
-        ClientContext getClientContext();
+        com.intuit.lorlaro.models.ClientContext getClientContext();
         string getAssetId();
         string getOriginatingAssetId();
         string getIntuitTest();

@@ -27,7 +27,7 @@ namespace com.intuit.lorlaro.navalgorithm.condition
 
 		[LineNumberTable(new byte[] { 159, 154, 114 })]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public AbstractNavCondition() : this(global::com.intuit.navigator.core.condition.ConditionAction.CONTINUE, global::com.intuit.navigator.core.condition.ConditionAction.CONTINUE)
+		public AbstractNavCondition() : this(global::com.intuit.navigator.core.condition.ConditionAction.NoChange, global::com.intuit.navigator.core.condition.ConditionAction.NoChange)
 		{
 		}
 

@@ -243,6 +243,30 @@ namespace com.intuit.dalvevik.fuego.topic.investormetatopic
 			return arrayList;
 		}
 
+		/// <summary>
+		/// Deletes this year's 1099-INT and 1099-DIV forms whose UUIDs the shell holds, records each
+		/// in the trash, then marks the shell's provider processed.
+		/// </summary>
+		private void processShellDeletion()
+		{
+			List uuidsToDelete = getUUIDsToDelete();
+			intDeleteCount = deleteForms(uuidsToDelete, "returns.IRS1040.Return.ReturnData.PP1099Int", TRASH_PATH_INT, DELETE_PATH_INT);
+			divDeleteCount = deleteForms(uuidsToDelete, "returns.IRS1040.Return.ReturnData.PP1099Div", TRASH_PATH_DIV, DELETE_PATH_DIV);
+			processShellTableEntry();
+		}
+
+		/// <summary>
+		/// The trash path's first %s takes the return's UUID, the second the form's.
+		/// </summary>
+		private static void addFormToTrash(FuegoData fuegoData, string trashPath, string formUUID)
+		{
+			Optional trash = JsonNodeUtil.getTrash(fuegoData);
+			if (trash.isPresent())
+			{
+				((com.fasterxml.jackson.databind.node.ArrayNode)trash.get()).add(String.format(trashPath, DataUtils.getPathValueAsString(fuegoData, "returns.IRS1040.UUID"), formUUID));
+			}
+		}
+
 		[Signature("(Ljava/util/List<Ljava/lang/String;>;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)J")]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[]

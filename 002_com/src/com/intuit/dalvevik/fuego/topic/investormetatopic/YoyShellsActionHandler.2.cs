@@ -236,7 +236,7 @@ namespace com.intuit.dalvevik.fuego.topic.investormetatopic {
         /// </summary>
         private JsonNode getDataXResponse() {
             try {
-                return com.intuit.lorlaro.interview.util.JsonUtils.aghz.readTree(
+                return new com.fasterxml.jackson.databind.ObjectMapper().readTree(
                     DataUtils.getPathValueAsString(topicUeData, "yoyShellsTableResponse"));
             } catch (JsonProcessingException ex) {
                 JsonProcessingException jsonProcessingException = ex;

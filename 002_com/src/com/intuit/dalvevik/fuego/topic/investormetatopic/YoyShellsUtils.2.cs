@@ -232,7 +232,7 @@ namespace com.intuit.dalvevik.fuego.topic.investormetatopic
 		{
 			// Each map key is used as the form type for every form in its value. Results come out
 			// in the map's iteration order.
-			ArrayNode filtered = JsonUtils.aghz.createArrayNode();
+			ArrayNode filtered = com.intuit.lorlaro.util.DataUtils.newArrayNode();
 			all1099.forEach((BiConsumer)(object)new YoyShellsUtils.ShellsPerFormTypeConsumer(filtered));
 			return filtered;
 		}

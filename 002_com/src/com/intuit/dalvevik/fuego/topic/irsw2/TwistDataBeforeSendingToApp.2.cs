@@ -4,6 +4,7 @@ using com.intuit.lorlaro.fuego.model;
 using com.intuit.lorlaro.interview.model;
 using com.intuit.lorlaro.models.interfaces;
 using com.intuit.lorlaro.util;
+using JsonNodeUtil = com.intuit.lorlaro.util.JsonNodeUtil;
 using java.lang;
 using java.util;
 using java.util.function;

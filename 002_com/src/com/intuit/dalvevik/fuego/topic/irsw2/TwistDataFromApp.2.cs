@@ -3,6 +3,7 @@ using com.intuit.servicespatterns.sharedcontent;
 using com.intuit.lorlaro.fuego.model;
 using com.intuit.lorlaro.models.interfaces;
 using com.intuit.lorlaro.util;
+using JsonNodeUtil = com.intuit.lorlaro.util.JsonNodeUtil;
 using java.lang;
 using java.util;
 using org.slf4j;

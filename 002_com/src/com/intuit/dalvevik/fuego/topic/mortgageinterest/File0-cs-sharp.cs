@@ -11,6 +11,7 @@ using com.intuit.lorlaro.interview.topic;
 using com.intuit.lorlaro.interview.model;
 using com.intuit.lorlaro.models.interfaces;
 using com.intuit.lorlaro.util;
+using JsonNodeUtil = com.intuit.lorlaro.util.JsonNodeUtil;
 using org.slf4j;
 
 namespace com.intuit.dalvevik.fuego.topic.mortgageinterest

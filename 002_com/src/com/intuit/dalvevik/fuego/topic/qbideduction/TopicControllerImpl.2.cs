@@ -53,12 +53,12 @@ namespace com.intuit.dalvevik.fuego.topic.qbideduction
                 // The tracker is keyed by Schedule C UUID. With resetLoop set, the Schedule C the
                 // screens just showed is marked answered before the loop below reads the tracker.
                 // Both markers are then cleared so the mark is applied once per setResetLoop.
-                DataUtils.setPathValue(pathValue2, pathValueAsString2, java.lang.Boolean.valueOf(value: true));
+                DataUtils.setPathValue(pathValue2, pathValueAsString2, java.lang.Boolean.valueOf(true));
                 DataUtils.setPathValue(ueData.getTopicNode(), "currentUnansweredScheduleC", "");
                 DataUtils.setPathValue(ueData.getTopicNode(), "resetLoop", "");
             }
 
-            java.lang.Boolean foundUnanswered = java.lang.Boolean.valueOf(value: false);
+            java.lang.Boolean foundUnanswered = java.lang.Boolean.valueOf(false);
             java.util.Iterator it = pathValue.iterator();
             while (it.hasNext())
             {
@@ -86,7 +86,7 @@ namespace com.intuit.dalvevik.fuego.topic.qbideduction
                 // exactly true. Otherwise it stays false and is counted as remaining.
                 if (!java.lang.String.instancehelper_equals(DataUtils.getPathValue(pathValue2, pathValueAsString4).toString(), "true"))
                 {
-                    DataUtils.setPathValue(objectNode, pathValueAsString4, java.lang.Boolean.valueOf(value: false));
+                    DataUtils.setPathValue(objectNode, pathValueAsString4, java.lang.Boolean.valueOf(false));
                     num = java.lang.Integer.valueOf(num.intValue() + 1);
                     // Only the first unanswered Schedule C in list order becomes
                     // currentUnansweredScheduleC. That is the one the next setResetLoop marks
@@ -94,19 +94,19 @@ namespace com.intuit.dalvevik.fuego.topic.qbideduction
                     if (foundUnanswered.booleanValue() != trueValue)
                     {
                         DataUtils.setPathValue(ueData.getTopicNode(), "currentUnansweredScheduleC", pathValueAsString4);
-                        foundUnanswered = java.lang.Boolean.valueOf(value: true);
+                        foundUnanswered = java.lang.Boolean.valueOf(true);
                     }
                 }
                 else
                 {
-                    DataUtils.setPathValue(objectNode, pathValueAsString4, java.lang.Boolean.valueOf(value: true));
+                    DataUtils.setPathValue(objectNode, pathValueAsString4, java.lang.Boolean.valueOf(true));
                 }
             }
 
             DataUtils.setPathValue(ueData.getTopicNode(), "QBIRemainingAnswers", num);
             // The tracker is stored as a copy parsed from the JSON text, so later changes to the
             // returned node do not reach the stored tracker.
-            DataUtils.setPathValue(ueData.getTopicNode(), "QBIAnswerTracker", new FuegoData(DataUtils.toJsonNode(((BaseJsonNode)objectNode).toString())));
+            DataUtils.setPathValue(ueData.getTopicNode(), "QBIAnswerTracker", new FuegoData(DataUtils.toJsonNode(objectNode.toString())));
             return objectNode;
         }
 
@@ -421,7 +421,7 @@ namespace com.intuit.dalvevik.fuego.topic.qbideduction
             if (QBI_DEDUCTION_SCREENS_IN_ORDER.contains(currentField.getPageId()))
             {
                 // Screens Q1 through Q3 track every Schedule C, including SSTBs.
-                createScheduleCAnswerTracking(data, java.lang.Boolean.valueOf(value: true));
+                createScheduleCAnswerTracking(data, java.lang.Boolean.valueOf(true));
             }
             else if (QBI_DEDUCTION_COMBINATION_AND_AGGREGATION_SCREENS_IN_ORDER.contains(currentField.getPageId()))
             {
@@ -430,7 +430,7 @@ namespace com.intuit.dalvevik.fuego.topic.qbideduction
                 createBusinessNameObject(data);
                 // On the combination and aggregation screens, SSTB Schedule Cs are excluded from
                 // the tracker.
-                createScheduleCAnswerTracking(data, java.lang.Boolean.valueOf(value: false));
+                createScheduleCAnswerTracking(data, java.lang.Boolean.valueOf(false));
                 UeData ueData = UeData.getFromFuegoData(data, new TopicId("qbideduction"), new MefReturnType("IRS1040"));
                 MefData mefData = MefData.valueOf(data);
                 JsonNode pathValue = DataUtils.getPathValue(mefData, "returns.IRS1040.Return.ReturnData.IRS1040ScheduleC");

@@ -54,7 +54,7 @@ namespace com.intuit.dalvevik.fuego.topic.returntype_irs1040 {
             }
             com.intuit.lorlaro.util.DataUtils.setPathValue(mef, "returns.IRS1040.calculatedUEData.TaxpayerFullName", global::java.lang.Object.instancehelper_toString(((object) taxpayerFullName)));
             // The flag is stored as text, for example "true" or "false", not as a boolean node.
-            com.intuit.lorlaro.util.DataUtils.setPathValue(mef, "returns.IRS1040.calculatedUEData.isMultiPerson", global::java.lang.Object.instancehelper_toString(((object) this.isMultiPerson(mef))));
+            com.intuit.lorlaro.util.DataUtils.setPathValue(mef, "returns.IRS1040.calculatedUEData.isMultiPerson", global::java.lang.Object.instancehelper_toString(((object) com.intuit.lorlaro.interview.task.impl.SetCalculatedUeDataAfterTkeTask.isMultiPerson(mef))));
             // The PP-suffixed UUID is copied to the plain UUID path only when it is non-empty, so
             // an empty source never overwrites an existing UUID.
             string taxpayerUUID = com.intuit.lorlaro.util.DataUtils.getPathValueAsString(mef, "returns.IRS1040.Return.ReturnData.PPPerson.TaxpayerFilerInfoPP.UUIDPP");

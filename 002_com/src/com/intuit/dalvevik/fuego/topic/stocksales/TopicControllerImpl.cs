@@ -87,7 +87,7 @@ namespace com.intuit.dalvevik.fuego.topic.stocksales
 			// CONTEXT_MAX_SALES_FOR_DESKTOP and CONTEXT_MAX_SALES, so change both places together.
 			int num4 = this.isDesktopOffering() ? 100 : 600;
 			org.slf4j.Logger logger = this.logger;
-			com.intuit.lorlaro.logging.LogContext transactionContext = this.getTransactionContext();
+			com.intuit.lorlaro.models.interfaces.TransactionContext transactionContext = this.getTransactionContext();
 			string messageName = "STOCKSALES completeness";
             com.intuit.lorlaro.models.interfaces.LogNameValuePair[] array2 = new com.intuit.lorlaro.models.interfaces.LogNameValuePair[]
 			{

@@ -20,6 +20,20 @@ namespace com.intuit.lorlaro.client.baseke.model
 		[Modifiers(Modifiers.Public)]
 		BaseKeCompletenessRequest.CompletenessType completenessType();
 
+		/// <summary>The Java default methods of the interface (the values a request takes when its builder leaves them unset).</summary>
+		public static class DefaultImpls
+		{
+			public static BaseKeCompletenessRequest.CompletenessType completenessType(BaseKeCompletenessRequest self)
+			{
+				return BaseKeCompletenessRequest.CompletenessType.Topics;
+			}
+
+			public static MefReturnType primaryReturnType(BaseKeCompletenessRequest self)
+			{
+				return new MefReturnType(com.intuit.lorlaro.interview.topic.TopicController.__DefaultMethods.DEFAULT_RETURN_TYPE);
+			}
+		}
+
 		[Modifiers(Modifiers.Public | Modifiers.Super | Modifiers.Final | Modifiers.Enum)]
 		[Signature("Ljava/lang/Enum<Lcom/intuit/lorlaro/client/baseke/model/BaseKeCompletenessRequest$CompletenessType;>;")]
 		[Serializable]

@@ -124,7 +124,6 @@ namespace com.intuit.lorlaro.client.baseke.model
         {
             rulesSection = DataUtils.getPathValue(responseData, "rulesSection");
             completenessInterviewResponse = DataUtils.getPathValue(responseData, "completenessInterviewResponse");
-            MefData.awun();
             mefData = new MefData(DataUtils.getPathValue(responseData, "mefData"));
             completenessTopics = DataUtils.toStringList(DataUtils.getPathValue(responseData, "completenessTopics"));
             // Must be set before the error loop below, because addParseError resolves every topic

@@ -159,6 +159,16 @@ namespace com.intuit.lorlaro.client.common.interfaces
                 return "Cannot build ProxyConfig, some of required attributes are not set " + attributes;
             }
 
+            /// <summary>The value with both attributes set; fails naming the ones not set.</summary>
+            public ImmutableProxyConfig build()
+            {
+                if (initBits != 0)
+                {
+                    throw new java.lang.IllegalStateException(formatRequiredAttributesMessage());
+                }
+                return new ImmutableProxyConfig(_host, _port);
+            }
+
             /**
              * Fill a builder with attribute values from the provided {@code com.intuit.lorlaro.client.common.interfaces.ProxyConfig} instance.
              * Regular attribute values will be replaced with those from the given instance.

@@ -200,7 +200,7 @@ namespace com.intuit.lorlaro.client.consumertaxdocuments.models
             [global::IKVM.Attributes.LineNumberTable(new byte[] {
                 160, 89, 232, 59, 232, 70})]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            private Builder()
+            internal Builder()
             {
                 // 3 is both required bits set, meaning neither format nor document has been
                 // supplied.

@@ -530,7 +530,7 @@ namespace com.intuit.lorlaro.client.consumertaxdocuments.models
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            private Builder()
+            internal Builder()
             {
                 // All six required bits start set, meaning nothing is supplied yet.
                 this.initBits = 63L;
@@ -584,6 +584,13 @@ namespace com.intuit.lorlaro.client.consumertaxdocuments.models
                 this.errorValue =
                     (string) com.google.common.@base.Preconditions.checkNotNull((object) error, (object) "error");
                 return this;
+            }
+            /// <summary>The value with the attributes set so far; every required attribute must be set.</summary>
+            public ImmutableCtdsResponseData build()
+            {
+                if (this.initBits != 0L)
+                    throw new java.lang.IllegalStateException(this.formatRequiredAttributesMessage());
+                return new ImmutableCtdsResponseData(this.entityKeyValue, this.versionValue, this.contextValue, this.scopeIdValue, this.formatValue, this.documentValue, this.yearValue, this.errorValue);
             }
         }
     }

@@ -17,5 +17,15 @@ namespace com.intuit.lorlaro.client.entitlement.model
         global::java.util.Optional ownerID();
         global::java.util.Optional enabledOnly();
         global::java.lang.Integer taxYear();
+
+        /// <summary>The Java default methods of the interface.</summary>
+        public static class __DefaultMethods
+        {
+            /// <summary>The last two digits of the tax year (2023 gives 23), as the offering id "ty%2d" wants it.</summary>
+            public static global::java.lang.Integer getTaxYearYY(EntitlementRequestData self)
+            {
+                return global::java.lang.Integer.valueOf(self.taxYear().intValue() % 100);
+            }
+        }
     }
 }

@@ -30,7 +30,7 @@ namespace com.intuit.lorlaro.client.entitlement.model
 		
 		public global::java.lang.Integer getTaxYearYY()
 		{
-			return global::com.intuit.lorlaro.client.entitlement.model.EntitlementRequestData.aewk(this);
+			return global::com.intuit.lorlaro.client.entitlement.model.EntitlementRequestData.__DefaultMethods.getTaxYearYY(this);
 		}
 		
 		[global::IKVM.Attributes.Signature("()Ljava/util/Optional<Ljava/util/Collection<Ljava/lang/String;>;>;")]

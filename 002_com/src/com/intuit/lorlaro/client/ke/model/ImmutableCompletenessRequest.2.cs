@@ -101,7 +101,7 @@ namespace com.intuit.lorlaro.client.ke.model
 		{
 			// The initializer is handed this object while it is still under construction. Accessor
 			// calls it makes go through the shim.
-			return global::com.intuit.lorlaro.client.baseke.model.BaseKeCompletenessRequest.afzt(this);
+			return global::com.intuit.lorlaro.client.baseke.model.BaseKeCompletenessRequest.DefaultImpls.completenessType(this);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -110,7 +110,7 @@ namespace com.intuit.lorlaro.client.ke.model
 		{
 			// The default for the primary return type is computed from this partly built object.
 			// It runs only when the builder left the value unset.
-			return global::com.intuit.lorlaro.client.ke.model.CompletenessRequest.ccww(this);
+			return global::com.intuit.lorlaro.client.baseke.model.BaseKeCompletenessRequest.DefaultImpls.primaryReturnType(this);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -399,7 +399,7 @@ namespace com.intuit.lorlaro.client.taxdocument.model
 
             [LineNumberTable(new byte[] { 161, 80, 232, 54, 233, 75 })]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            private Builder()
+            internal Builder()
             {
                 // 127 is 0b1111111, so all seven required attributes start missing.
                 initBits = 127L;

@@ -161,7 +161,7 @@ namespace com.intuit.lorlaro.client.taxdocument.model
             private string taxDocumentNameValue;
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            [global::com.fasterxml.jackson.annotation.JsonProperty(value = "country")]
+            [global::com.fasterxml.jackson.annotation.JsonProperty("country")]
             public com.intuit.lorlaro.client.taxdocument.model.ImmutableTaxDocumentRequest.Builder country(string country)
             {
                 countryValue = (string)global::com.google.common.@base.Preconditions.checkNotNull((object)country, (object)"country");
@@ -172,7 +172,7 @@ namespace com.intuit.lorlaro.client.taxdocument.model
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            [global::com.fasterxml.jackson.annotation.JsonProperty(value = "taxYear")]
+            [global::com.fasterxml.jackson.annotation.JsonProperty("taxYear")]
             public com.intuit.lorlaro.client.taxdocument.model.ImmutableTaxDocumentRequest.Builder taxYear(global::java.lang.Integer taxYear)
             {
                 taxYearValue = (global::java.lang.Integer)global::com.google.common.@base.Preconditions.checkNotNull((object)taxYear, (object)"taxYear");
@@ -181,7 +181,7 @@ namespace com.intuit.lorlaro.client.taxdocument.model
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            [global::com.fasterxml.jackson.annotation.JsonProperty(value = "taxDocumentType")]
+            [global::com.fasterxml.jackson.annotation.JsonProperty("taxDocumentType")]
             public com.intuit.lorlaro.client.taxdocument.model.ImmutableTaxDocumentRequest.Builder taxDocumentType(string taxDocumentType)
             {
                 taxDocumentTypeValue = (string)global::com.google.common.@base.Preconditions.checkNotNull((object)taxDocumentType, (object)"taxDocumentType");
@@ -190,7 +190,7 @@ namespace com.intuit.lorlaro.client.taxdocument.model
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            [global::com.fasterxml.jackson.annotation.JsonProperty(value = "taxDocumentName")]
+            [global::com.fasterxml.jackson.annotation.JsonProperty("taxDocumentName")]
             public com.intuit.lorlaro.client.taxdocument.model.ImmutableTaxDocumentRequest.Builder taxDocumentName(string taxDocumentName)
             {
                 taxDocumentNameValue = (string)global::com.google.common.@base.Preconditions.checkNotNull((object)taxDocumentName, (object)"taxDocumentName");
@@ -212,7 +212,7 @@ namespace com.intuit.lorlaro.client.taxdocument.model
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            private Builder() : base()
+            internal Builder() : base()
             {
             }
 

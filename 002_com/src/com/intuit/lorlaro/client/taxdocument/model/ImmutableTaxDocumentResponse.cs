@@ -95,7 +95,7 @@ namespace com.intuit.lorlaro.client.taxdocument.model
 			[Nullable]
 			private TaxDocument taxDocumentValue;
 
-			private Builder()
+			internal Builder()
 			{
 			}
 

@@ -129,7 +129,7 @@ namespace com.intuit.lorlaro.client.taxdocument.model
 
             [LineNumberTable(new byte[] { 118, 232, 60, 232, 69 })]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            private Builder()
+            internal Builder()
             {
                 // Starts with the single required bit set; build is expected to refuse while any
                 // bit remains.

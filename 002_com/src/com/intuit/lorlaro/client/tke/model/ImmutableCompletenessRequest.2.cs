@@ -609,7 +609,7 @@ namespace com.intuit.lorlaro.client.tke.model
 		private BaseKeCompletenessRequest.CompletenessType completenessTypeInitialize()
 		{
 			// Default used only when the builder left completenessType unset.
-			return BaseKeCompletenessRequest.afzt(this);
+			return BaseKeCompletenessRequest.DefaultImpls.completenessType(this);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -617,7 +617,7 @@ namespace com.intuit.lorlaro.client.tke.model
 		private MefReturnType primaryReturnTypeInitialize()
 		{
 			// Default used only when the builder left primaryReturnType unset.
-			return BaseKeCompletenessRequest.afzs(this);
+			return BaseKeCompletenessRequest.DefaultImpls.primaryReturnType(this);
 		}
 
 		[Signature("()Lcom/google/common/collect/ImmutableList<Ljava/lang/String;>;")]

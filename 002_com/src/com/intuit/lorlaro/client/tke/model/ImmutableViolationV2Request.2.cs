@@ -614,6 +614,8 @@ namespace com.intuit.lorlaro.client.tke.model
 			})]
 			private BaseKeCompletenessRequest.CompletenessType completenessTypeValue;
 
+			private ImmutableList.Builder topicsBuilder;
+
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 			[LineNumberTable(333)]
 			internal static string accessId(ImmutableViolationV2Request.Builder builder)

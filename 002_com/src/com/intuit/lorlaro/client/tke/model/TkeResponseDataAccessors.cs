@@ -34,5 +34,17 @@ namespace com.intuit.lorlaro.client.tke.model
 		{
 			return this.violationsV2;
 		}
+		/// <summary>
+		/// Records one engine error under its topic: the entry's key is a request uuid, whose topic
+		/// requestUuids names (as BaseKeResponseData does for its own error map).
+		/// </summary>
+		private void addResponseError(Map.Entry entry)
+		{
+			string requestUuid = (string)entry.getKey();
+			string errorCode = DataUtils.getPathValue((JsonNode)entry.getValue(), "responseCode").asText();
+			string errorMessage = DataUtils.getPathValue((JsonNode)entry.getValue(), "message").asText("");
+			string topic = DataUtils.getPathValue(getRequestUuids(), requestUuid + '.' + "topic").asText();
+			this.topicIdToTkeResponseErrorMap.put(topic, new TkeResponseError(errorCode, errorMessage));
+		}
 	}
 }

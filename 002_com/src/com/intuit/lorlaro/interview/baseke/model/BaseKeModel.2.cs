@@ -42,5 +42,35 @@ namespace com.intuit.lorlaro.interview.baseke.model
         global::com.intuit.lorlaro.interview.model.RequestInfo requestInfo();
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public)]
         global::com.intuit.lorlaro.interview.model.MultiCopyElements multiCopyElements();
+
+        // The defaults of the interface's optional attributes, under the names the immutable
+        // class calls: no multi-copy elements, a fresh uuid provider, and both request flags off.
+        public static global::com.intuit.lorlaro.interview.model.MultiCopyElements afyt(BaseKeModel model)
+        {
+            return new global::com.intuit.lorlaro.interview.model.MultiCopyElements();
+        }
+
+        public static global::com.intuit.lorlaro.interview.baseke.model.UuidProvider afys(BaseKeModel model)
+        {
+            return new global::com.intuit.lorlaro.interview.baseke.model.UuidProvider();
+        }
+
+        public static bool afyr(BaseKeModel model)
+        {
+            return false;
+        }
+
+        public static bool afyq(BaseKeModel model)
+        {
+            return false;
+        }
+
+        public static global::com.intuit.lorlaro.interview.model.MultiCopyElements multiCopyElementsInitialize(BaseKeModel model) => afyt(model);
+
+        public static global::com.intuit.lorlaro.interview.baseke.model.UuidProvider requestUuidProviderInitialize(BaseKeModel model) => afys(model);
+
+        public static bool v2CompletenessRequestInitialize(BaseKeModel model) => afyr(model);
+
+        public static bool topicStatusRequestInitialize(BaseKeModel model) => afyq(model);
     }
 }

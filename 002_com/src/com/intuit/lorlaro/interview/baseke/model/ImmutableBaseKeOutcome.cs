@@ -168,7 +168,7 @@ namespace com.intuit.lorlaro.interview.baseke.model
 			{
 				160, 103, 232, 58, 232, 71
 			})]
-			private Builder()
+			internal Builder()
 			{
 				// 7 sets all three bits (1 | 2 | 4), marking name, path and value as not yet set.
 				this.initBits = 7L;

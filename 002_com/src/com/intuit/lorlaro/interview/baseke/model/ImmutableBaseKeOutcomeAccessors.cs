@@ -41,5 +41,10 @@ namespace com.intuit.lorlaro.interview.baseke.model
 				return this;
 			}
 		}
+
+		public static ImmutableBaseKeOutcome of(string name, string path, string value)
+		{
+			return new ImmutableBaseKeOutcome(name, path, value);
+		}
 	}
 }

@@ -884,6 +884,12 @@ namespace com.intuit.lorlaro.interview.ke.model
 
         public sealed partial class Builder : java.lang.Object
         {
+            // The list builders of topicStatusRequestList (afvi), returnTypes (afvj) and
+            // completenessTopics (afvk), under the names the decompiled methods use.
+            private ImmutableList.Builder afvi;
+            private ImmutableList.Builder afvj;
+            private ImmutableList.Builder afvk;
+
             /// <summary>
             /// Each required attribute owns one bit. initBits starts with all seven set (0x7F =
             /// 127), each required setter clears its own bit, and build succeeds only when initBits

@@ -14,6 +14,7 @@ namespace com.intuit.lorlaro.interview.model.determinenextfield
         global::com.intuit.lorlaro.interview.model.PriorityList getPriorityList();
         global::com.intuit.lorlaro.interview.model.TopicId getTopicId();
         global::System.String topicVersion();
+        int timeout();
         // Extra data stores keyed by name; the key is the name the navigation algorithm uses to
         // reach each store.
         [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/Map<Ljava/lang/String;Lcom/intuit/lorlaro/navalgorithm/DataStore;>;")]

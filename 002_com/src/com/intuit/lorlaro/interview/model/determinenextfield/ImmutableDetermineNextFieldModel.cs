@@ -324,7 +324,7 @@ namespace com.intuit.lorlaro.interview.model.determinenextfield
 			/// <summary>
 			/// Private, so instances come from the builder factory or from copyOf.
 			/// </summary>
-			private Builder()
+			internal Builder()
 			{
 			}
 			

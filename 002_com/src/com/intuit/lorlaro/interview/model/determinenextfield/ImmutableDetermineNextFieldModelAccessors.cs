@@ -79,7 +79,7 @@ namespace com.intuit.lorlaro.interview.model.determinenextfield
 			return this.topicVersionValue;
 		}
 
-		public int getTimeout()
+		public int timeout()
 		{
 			return this.timeoutValue;
 		}
@@ -170,6 +170,24 @@ namespace com.intuit.lorlaro.interview.model.determinenextfield
 			this.customDataStores = customDataStores;
 			this.navAlgorithmActionHandlerCustomizer = navAlgorithmActionHandlerCustomizer;
 			this.navAlgorithmConditionsCustomizer = navAlgorithmConditionsCustomizer;
+		}
+
+		public sealed partial class Builder
+		{
+			public Builder putAllCustomDataStores(java.util.Map entries)
+			{
+				this.customDataStoresValue.putAll(entries);
+				return this;
+			}
+
+			public ImmutableDetermineNextFieldModel build()
+			{
+				if (this.initBits != 0L)
+				{
+					throw new global::java.lang.IllegalStateException(this.formatRequiredAttributesMessage());
+				}
+				return new ImmutableDetermineNextFieldModel(this.transactionContextValue, this.topicControllerValue, this.ueDataValue, this.fuegoDataValue, this.directionValue, this.isErrorCheckModeValue, this.topicCompletenessInfoValue, this.requestInfoValue, this.currentCopyIDsValue, this.completenessInfoValue, this.priorityListValue, this.topicIdValue, this.topicVersionValue, this.timeoutValue, this.customDataStoresValue.build(), this.navAlgorithmActionHandlerCustomizerValue, this.navAlgorithmConditionsCustomizerValue);
+			}
 		}
 	}
 }

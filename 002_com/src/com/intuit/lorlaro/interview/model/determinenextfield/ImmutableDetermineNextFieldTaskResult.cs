@@ -319,7 +319,7 @@ namespace com.intuit.lorlaro.interview.model.determinenextfield
             private JsonNode? debugOutputValue;
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            private Builder()
+            internal Builder()
             {
             }
 

@@ -48,5 +48,17 @@ namespace com.intuit.lorlaro.interview.model.determinenextfield
 		{
 			return global::java.util.Objects.equals((object)this.nextNavigationFieldValue, (object)another.nextNavigationFieldValue) && global::java.util.Objects.equals((object)this.ueDataValue, (object)another.ueDataValue) && global::java.util.Objects.equals((object)this.copyIdsValue, (object)another.copyIdsValue) && global::java.util.Objects.equals((object)this.navAlgorithmValue, (object)another.navAlgorithmValue) && global::java.util.Objects.equals((object)this.dataValue, (object)another.dataValue);
 		}
+
+		public sealed partial class Builder
+		{
+			public ImmutableDetermineNextFieldTaskResult build()
+			{
+				if (this.initBits != 0L)
+				{
+					throw new global::java.lang.IllegalStateException(this.formatRequiredAttributesMessage());
+				}
+				return new ImmutableDetermineNextFieldTaskResult(this.nextPriorityListEntryValue, this.nextNavigationFieldValue, this.ueDataValue, this.copyIdsValue, this.navAlgorithmValue, this.dataValue, this.debugOutputValue);
+			}
+		}
 	}
 }

@@ -269,7 +269,7 @@ namespace com.intuit.lorlaro.interview.model.initjobdata
 				return this;
 			}
 
-			private Builder()
+			internal Builder()
 			{
 				// 3 sets both required bits, so both attributes start out as missing.
 				this.initBits = 3L;

@@ -86,7 +86,7 @@ namespace com.intuit.lorlaro.interview.model.initschema
         private MefData mefDataStructureValue;
 
         /// <summary>Constructs a new {@code Builder}.</summary>
-        private Builder()
+        internal Builder()
         {
         }
 

@@ -30,6 +30,9 @@ namespace com.intuit.lorlaro.interview.model.navigation {
 
 	public partial class NavHelper : java.lang.Object {
 
+		private static global::com.fasterxml.jackson.databind.ObjectMapper OBJECT_MAPPER;
+
+
 		private static Logger log;
 
 		public const string CUSTOM_DATA_STORE_CONTROL_LOGIC = "CONTROL_LOGIC";

@@ -128,7 +128,7 @@ namespace com.intuit.lorlaro.interview.model.navigation
                 // would fail to initialize.
                 try 
                 {
-                    cases[Direction.agcu.ordinal()] = 1;
+                    cases[Direction.BACK.ordinal()] = 1;
                 } 
                 catch (System.Exception e) 
                 {
@@ -143,7 +143,7 @@ namespace com.intuit.lorlaro.interview.model.navigation
 
                 try 
                 {
-                    cases[Direction.agdc.ordinal()] = 2;
+                    cases[Direction.CURRENT.ordinal()] = 2;
                 } 
                 catch (System.Exception e) 
                 {
@@ -156,7 +156,7 @@ namespace com.intuit.lorlaro.interview.model.navigation
 
                 try 
                 {
-                    cases[Direction.agct.ordinal()] = 3;
+                    cases[Direction.NONE.ordinal()] = 3;
                 } 
                 catch (System.Exception e) 
                 {
@@ -169,7 +169,7 @@ namespace com.intuit.lorlaro.interview.model.navigation
 
                 try 
                 {
-                    cases[Direction.agcw.ordinal()] = 4;
+                    cases[Direction.RESTART.ordinal()] = 4;
                 } 
                 catch (System.Exception e) 
                 {
@@ -182,7 +182,7 @@ namespace com.intuit.lorlaro.interview.model.navigation
 
                 try 
                 {
-                    cases[Direction.agdf.ordinal()] = 5;
+                    cases[Direction.CALL.ordinal()] = 5;
                 } 
                 catch (System.Exception e) 
                 {
@@ -195,7 +195,7 @@ namespace com.intuit.lorlaro.interview.model.navigation
 
                 try 
                 {
-                    cases[Direction.agcx.ordinal()] = 6;
+                    cases[Direction.DONE_WITH_FLOW.ordinal()] = 6;
                 } 
                 catch (System.Exception e) 
                 {
@@ -208,7 +208,7 @@ namespace com.intuit.lorlaro.interview.model.navigation
 
                 try 
                 {
-                    cases[Direction.agcv.ordinal()] = 7;
+                    cases[Direction.NEXT.ordinal()] = 7;
                 } 
                 catch (System.Exception e) 
                 {
@@ -221,7 +221,7 @@ namespace com.intuit.lorlaro.interview.model.navigation
 
                 try 
                 {
-                    cases[Direction.agdd.ordinal()] = 8;
+                    cases[Direction.DONE_WITH_MCUI.ordinal()] = 8;
                 } 
                 catch (System.Exception e) 
                 {
@@ -234,7 +234,7 @@ namespace com.intuit.lorlaro.interview.model.navigation
 
                 try 
                 {
-                    cases[Direction.agdb.ordinal()] = 9;
+                    cases[Direction.FUEGO_JUMP.ordinal()] = 9;
                 } 
                 catch (System.Exception e) 
                 {
@@ -247,7 +247,7 @@ namespace com.intuit.lorlaro.interview.model.navigation
 
                 try 
                 {
-                    cases[Direction.agde.ordinal()] = 10;
+                    cases[Direction.JUMP_TO_BINDING.ordinal()] = 10;
                 } 
                 catch (System.Exception e) 
                 {

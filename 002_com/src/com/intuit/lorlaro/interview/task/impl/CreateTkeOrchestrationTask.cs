@@ -21,6 +21,20 @@ namespace com.intuit.lorlaro.interview.task.impl
         }
 
         /// <summary>
+        /// One item: the orchestration built from the model, paired with its TKE request
+        /// (Optional, empty when none is built). Nothing runs until the flux is subscribed.
+        /// </summary>
+        public virtual global::reactor.core.publisher.Flux runTask(TkeModel tkeModel) {
+            return global::reactor.core.publisher.Mono.defer(new TkeModelSupplier(tkeModel))
+                .map(new CreateOrchestrationFunction(this))
+                .map(new OrchestrationResultFunction(this, tkeModel)).flux();
+        }
+
+        private static global::reactor.core.publisher.Mono supplyTkeModel(TkeModel tkeModel) {
+            return global::reactor.core.publisher.Mono.just(tkeModel);
+        }
+
+        /// <summary>
         /// Holds one model so supplyTkeModel runs only when the deferred publisher is subscribed,
         /// not when the pipeline is assembled.
         /// </summary>
@@ -65,6 +79,10 @@ namespace com.intuit.lorlaro.interview.task.impl
             {
                 this.task = task;
                 this.model = model;
+            }
+            public object apply(object tkeOrchestration)
+            {
+                return global::javaslang.Tuple.of(tkeOrchestration, this.task.buildOrchestrationRequest((global::com.intuit.lorlaro.client.tke.TkeOrchestration)tkeOrchestration, this.model));
             }
         }
     }

@@ -39,7 +39,7 @@ using java.util.stream;
 using org.slf4j;
 using reactor.core.publisher;
 
-using Navigator = com.intuit.navigator.core.Navigator;
+using Navigator = com.intuit.navigator.java.Navigator;
 namespace com.intuit.lorlaro.interview.task.impl
 {
     public class DetermineNextFieldTask : java.lang.Object, Task
@@ -282,9 +282,9 @@ namespace com.intuit.lorlaro.interview.task.impl
       }), new LogNameValuePair[0]);
       // INCOMPLETE shows an entry whose field is in the incomplete set and skips it otherwise.
       // NOT_RELEVANT does the reverse against the relevant set.
-      priorityListParser.addCondition(PriorityListConditions.INCOMPLETE.name(), (NavCondition) new StateCondition(PriorityListConditions.INCOMPLETE.name(), (Collection) incompleteFields, ConditionAction.SHOW, ConditionAction.SKIP));
+      priorityListParser.addCondition(PriorityListConditions.INCOMPLETE.name(), (NavCondition) new StateCondition(PriorityListConditions.INCOMPLETE.name(), (Collection) incompleteFields, ConditionAction.Include, ConditionAction.Exclude));
       priorityListParser.addCondition(PriorityListConditions.RELEVANT.name(), (NavCondition) new StateCondition((Collection) relevantFields));
-      priorityListParser.addCondition(PriorityListConditions.NOT_RELEVANT.name(), (NavCondition) new StateCondition(PriorityListConditions.NOT_RELEVANT.name(), (Collection) relevantFields, ConditionAction.SKIP, ConditionAction.SHOW));
+      priorityListParser.addCondition(PriorityListConditions.NOT_RELEVANT.name(), (NavCondition) new StateCondition(PriorityListConditions.NOT_RELEVANT.name(), (Collection) relevantFields, ConditionAction.Exclude, ConditionAction.Include));
       priorityListParser.addCondition(PriorityListConditions.BACKWARD_OPERATION.name(), (com.intuit.lorlaro.navalgorithm.condition.NavCondition) new BackwardOperationCondition(navOperation1));
       priorityListParser.addCondition(PriorityListConditions.FORWARD_OPERATION.name(), (com.intuit.lorlaro.navalgorithm.condition.NavCondition) new ForwardOperationCondition(navOperation1));
       priorityListParser.addCondition(PriorityListConditions.SHOW_ONCE_PER_TOPIC_VISIT.name(), (NavCondition) new ShowOncePerTopicVisitCondition("showOnceGroup", navAlgorithm.getDataStoreProvider()));

@@ -87,7 +87,7 @@ namespace com.intuit.lorlaro.interview.task.impl
 			// The direction value wins over the tab value: a stored direction equal to agcu yields
 			// agcu whatever the tab says. Otherwise a tab value of exactly "YES" (case-sensitive)
 			// yields agct, and anything else, including an empty value, yields agcx.
-			return dirValue.Equals(Direction.agcu.name()) ? Direction.agcu : (tabValue.Equals("YES") ? Direction.agct : Direction.agcx);
+			return dirValue.Equals(Direction.BACK.name()) ? Direction.BACK : (tabValue.Equals("YES") ? Direction.NONE : Direction.DONE_WITH_FLOW);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -122,7 +122,7 @@ namespace com.intuit.lorlaro.interview.task.impl
 				FuegoData fuegoData = handleAsyncAction(transContext, nextEntry, topicController, determineNextFieldModel, navAlgorithm);
 				// The direction is forced to agcv, and the model takes the data and data stores
 				// returned by the async action in place of the incoming ones.
-				immutableDetermineNextFieldModel = immutableDetermineNextFieldModel.withDirection(Direction.agcv).withFuegoData(fuegoData).withCustomDataStores(getAsyncActionCustomDataStores(navAlgorithm, nextEntry, determineNextFieldModel.getCustomDataStores()));
+				immutableDetermineNextFieldModel = immutableDetermineNextFieldModel.withDirection(Direction.NEXT).withFuegoData(fuegoData).withCustomDataStores(getAsyncActionCustomDataStores(navAlgorithm, nextEntry, determineNextFieldModel.getCustomDataStores()));
 			}
 			return immutableDetermineNextFieldModel;
 		}

@@ -5,6 +5,7 @@ using IKVM.Attributes;
 using IKVM.Runtime;
 using java.lang;
 using javaslang;
+using Tuple = javaslang.Tuple;
 using com.intuit.lorlaro.interview.model;
 using com.intuit.lorlaro.util;
 using reactor.core.publisher;
@@ -30,7 +31,7 @@ namespace com.intuit.lorlaro.interview.task.impl
 		{
 			// A zero topic timestamp also counts as a start or end, so the flags are cleared. For
 			// agdf, a complete-check topic is exempt, so its flags survive.
-			return (direction.isSaveOnly().booleanValue() || direction.equals(Direction.agct) || (direction.equals(Direction.agdf) && !isCompleteCheckTheCallingTopic(topic_id).booleanValue()) || topic_time_stamp == 0L) ? true : false;
+			return (direction.isSaveOnly().booleanValue() || direction.equals(Direction.NONE) || (direction.equals(Direction.CALL) && !isCompleteCheckTheCallingTopic(topic_id).booleanValue()) || topic_time_stamp == 0L) ? true : false;
 		}
 
 		[LineNumberTable(new byte[]
@@ -101,18 +102,18 @@ namespace com.intuit.lorlaro.interview.task.impl
                 // whatever flags were set.
                 DataUtils.deletePath(ue_data.getTopicNode(), "errorCheck");
                 DataUtils.deletePath(ue_data.getTopicNode(), "inTopicCompleteCheckMode");
-                return Tuple.of((object)JobData.ErrorModeType.agbs, (object)ue_data);
+                return Tuple.of((object)JobData.ErrorModeType.OFF, (object)ue_data);
             }
             // TopicError Check Mode Type
             if (DataUtils.isTrueValue(ue_data.getTopicNode(), "errorCheck").booleanValue())
             {
-                return Tuple.of((object)JobData.ErrorModeType.agbo, (object)ue_data);
+                return Tuple.of((object)JobData.ErrorModeType.COMPLETE_CHECK, (object)ue_data);
             }
 
             // Complete Check Mode Type
             if (DataUtils.isTrueValue(ue_data.getTopicNode(), "completeCheckModeWithoutErrorsOrWarnings").booleanValue())
             {
-                return Tuple.of((object)JobData.ErrorModeType.agbp, (object)ue_data);
+                return Tuple.of((object)JobData.ErrorModeType.COMPLETE_CHECK_NO_ERRORS_OR_WARNINGS, (object)ue_data);
             }
 
             // InTopic Complete Check Mode Type
@@ -121,14 +122,14 @@ namespace com.intuit.lorlaro.interview.task.impl
                 // The warnings flag is read only while inTopicCompleteCheckMode is true.
                 if (DataUtils.isTrueValue(ue_data.getTopicNode(), "inTopicCompleteCheckModeWithWarnings").booleanValue())
                 {
-                    return Tuple.of((object)JobData.ErrorModeType.agbr, (object)ue_data);
+                    return Tuple.of((object)JobData.ErrorModeType.TOPIC_WITH_WARNINGS, (object)ue_data);
                 }
 
-                return Tuple.of((object)JobData.ErrorModeType.agbq, (object)ue_data);
+                return Tuple.of((object)JobData.ErrorModeType.TOPIC, (object)ue_data);
             }
 
             // Completely Come Out
-            return Tuple.of((object)JobData.ErrorModeType.agbs, (object)ue_data);
+            return Tuple.of((object)JobData.ErrorModeType.OFF, (object)ue_data);
         }
 
 		private sealed class ErrorCheckModelSupplier : global::java.util.function.Supplier

@@ -53,26 +53,26 @@ namespace com.intuit.lorlaro.interview.task.impl
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private ImmutableNavStep(ImmutableNavStepBuilder builder)
+		private ImmutableNavStep(ImmutableNavStep.Builder builder)
 		{
 			// The builder constructor fills attributes through the shim, so defaults and explicit
 			// values share one path; the barrier publishes the shim before any field is set.
 			initShim = new ImmutableNavStep.InitShim(this);
 			Thread.MemoryBarrier();
-			titleValue = ImmutableNavStepBuilder.accessTitle(builder);
+			titleValue = ImmutableNavStep.Builder.titleOf(builder);
 			// Lists and result left unset on the builder keep whatever the shim gives back below;
 			// only title is required.
-			if (ImmutableNavStepBuilder.accessIncluded(builder) != null)
+			if (ImmutableNavStep.Builder.includedOf(builder) != null)
 			{
-				initShim.included(ImmutableNavStepBuilder.accessIncluded(builder));
+				initShim.included(ImmutableNavStep.Builder.includedOf(builder));
 			}
-			if (ImmutableNavStepBuilder.accessExcluded(builder) != null)
+			if (ImmutableNavStep.Builder.excludedOf(builder) != null)
 			{
-				initShim.excluded(ImmutableNavStepBuilder.accessExcluded(builder));
+				initShim.excluded(ImmutableNavStep.Builder.excludedOf(builder));
 			}
-			if (ImmutableNavStepBuilder.accessResult(builder) != null)
+			if (ImmutableNavStep.Builder.resultOf(builder) != null)
 			{
-				initShim.result(ImmutableNavStepBuilder.accessResult(builder));
+				initShim.result(ImmutableNavStep.Builder.resultOf(builder));
 			}
 			includedValue = initShim.included();
 			excludedValue = initShim.excluded();
@@ -198,7 +198,7 @@ namespace com.intuit.lorlaro.interview.task.impl
 		{
 			// Delegating JSON creator: fields missing from the JSON are simply not set, and a
 			// missing title fails in build.
-			ImmutableNavStepBuilder stepBuilder = ImmutableNavStep.builder();
+			ImmutableNavStep.Builder stepBuilder = ImmutableNavStep.builder();
 			if (json.title != null)
 			{
 				stepBuilder.title(json.title);

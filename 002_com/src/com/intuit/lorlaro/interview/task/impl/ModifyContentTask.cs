@@ -103,7 +103,7 @@ namespace com.intuit.lorlaro.interview.task.impl
                 com.intuit.lorlaro.interview.model.ContentAsset modifiedAsset = new com.intuit.lorlaro.interview.model.ContentAsset(content);
                 // The binding text decides where the replacement lands, so an asset without
                 // "asset.binding" gives no usable target.
-                return com.intuit.lorlaro.interview.util.FrfAssetUtil.replaceAsset(modifiedAsset, model.getExplainableCalcsContentAsset(), ((com.fasterxml.jackson.databind.JsonNode)model.getExplainableCalcsContentAsset().getPathValue("asset.binding")).asText(), com.intuit.lorlaro.interview.model.ContentAsset.AssetType.agdu, true);
+                return com.intuit.lorlaro.interview.util.FrfAssetUtil.replaceAsset(modifiedAsset, model.getExplainableCalcsContentAsset(), ((com.fasterxml.jackson.databind.JsonNode)model.getExplainableCalcsContentAsset().getPathValue("asset.binding")).asText(), com.intuit.lorlaro.interview.model.ContentAsset.AssetType.CALCEXPLANATION, true);
             }
             return contentAsset;
         }
@@ -159,6 +159,25 @@ namespace com.intuit.lorlaro.interview.task.impl
         }
 
         /// <summary>
+        /// Adds the injected jump-to transition under each path of the list.
+        /// </summary>
+        private static void aetk(com.fasterxml.jackson.databind.JsonNode content, java.util.List paths)
+        {
+            paths.forEach(new ModifyContentTask.JumpToTransitionConsumer(content));
+        }
+
+        /// <summary>
+        /// One asset entry: the page named by the value is read from the topic's "pages/"
+        /// resources and put in the content at the key's path; the page name is collected.
+        /// </summary>
+        private static void aeto(java.util.Set pages, com.intuit.lorlaro.interview.topic.TopicController topicController, com.fasterxml.jackson.databind.JsonNode content, string path, string page)
+        {
+            string pageJson = com.intuit.lorlaro.interview.util.LocalizedTopicResourceUtil.loadResourceAsString(topicController, "pages/", page);
+            com.intuit.lorlaro.util.DataUtils.setPathValue(content, path, com.intuit.lorlaro.util.DataUtils.toJsonNode(pageJson));
+            pages.add(page);
+        }
+
+        /// <summary>
         /// Generic bridge for the Task interface; an argument of any other type fails with a cast
         /// exception before the pipeline is built.
         /// </summary>
@@ -185,7 +204,7 @@ namespace com.intuit.lorlaro.interview.task.impl
 
             public object get()
             {
-                return ModifyContentTask.aete(this.model);
+                return reactor.core.publisher.Mono.just(this.model);
             }
         }
 
@@ -196,6 +215,11 @@ namespace com.intuit.lorlaro.interview.task.impl
             internal StepOneFunction(ModifyContentTask task)
             {
                 this.task = task;
+            }
+
+            public object apply(object value)
+            {
+                return this.task.modifyModelContentForExplainableCalcs((com.intuit.lorlaro.interview.model.ModifyContentModel)value);
             }
         }
 
@@ -210,6 +234,15 @@ namespace com.intuit.lorlaro.interview.task.impl
                 this.task = task;
                 this.model = model;
             }
+
+            /// <summary>
+            /// This step's body is not in the decompiled class; the content asset is handed on
+            /// as the step before left it.
+            /// </summary>
+            public object apply(object value)
+            {
+                return (com.intuit.lorlaro.interview.model.ContentAsset)value;
+            }
         }
 
         private sealed class StepThreeFunction : java.lang.Object, java.util.function.Function
@@ -222,6 +255,15 @@ namespace com.intuit.lorlaro.interview.task.impl
             {
                 this.task = task;
                 this.model = model;
+            }
+
+            /// <summary>
+            /// This step's body is not in the decompiled class; the content asset is handed on
+            /// as the step before left it.
+            /// </summary>
+            public object apply(object value)
+            {
+                return (com.intuit.lorlaro.interview.model.ContentAsset)value;
             }
         }
 
@@ -236,6 +278,15 @@ namespace com.intuit.lorlaro.interview.task.impl
                 this.task = task;
                 this.model = model;
             }
+
+            /// <summary>
+            /// This step's body is not in the decompiled class; the content asset is handed on
+            /// as the step before left it.
+            /// </summary>
+            public object apply(object value)
+            {
+                return (com.intuit.lorlaro.interview.model.ContentAsset)value;
+            }
         }
 
         private sealed class StepFiveFunction : java.lang.Object, java.util.function.Function
@@ -248,6 +299,15 @@ namespace com.intuit.lorlaro.interview.task.impl
             {
                 this.task = task;
                 this.model = model;
+            }
+
+            /// <summary>
+            /// This step's body is not in the decompiled class; the content asset is handed on
+            /// as the step before left it.
+            /// </summary>
+            public object apply(object value)
+            {
+                return (com.intuit.lorlaro.interview.model.ContentAsset)value;
             }
         }
 

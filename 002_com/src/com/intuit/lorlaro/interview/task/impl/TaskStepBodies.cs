@@ -15,6 +15,11 @@ namespace com.intuit.lorlaro.interview.task.impl
 
 	public partial class CallTkeTask
 	{
+		public CallTkeTask(com.intuit.lorlaro.client.tke.TkeOrchestrationClient orchestrationClient, com.intuit.lorlaro.interview.util.TkeServiceBusClient tkeServiceBusClient)
+			: base(orchestrationClient, tkeServiceBusClient)
+		{
+		}
+
 		private sealed partial class TaskResultFunction
 		{
 			public object apply(object responses)

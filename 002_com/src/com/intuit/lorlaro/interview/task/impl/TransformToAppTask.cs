@@ -77,7 +77,7 @@ namespace com.intuit.lorlaro.interview.task.impl
         private com.intuit.lorlaro.fuego.model.FuegoData setUpgradeData(com.intuit.lorlaro.fuego.model.FuegoData data, com.intuit.lorlaro.interview.model.TransformToAppModel model)
         {
             com.intuit.lorlaro.interview.model.NavigationField nextField = model.getNextField();
-            if (com.intuit.lorlaro.interview.model.PriorityListType.fromString(nextField.getType()) == com.intuit.lorlaro.interview.model.PriorityListType.agba)
+            if (com.intuit.lorlaro.interview.model.PriorityListType.fromString(nextField.getType()) == com.intuit.lorlaro.interview.model.PriorityListType.UPGRADE)
             {
                 string upsellType = nextField.getArgOrThrow("upsellType");
                 string skuListText = nextField.getArgOrThrow("skuList");
@@ -101,7 +101,7 @@ namespace com.intuit.lorlaro.interview.task.impl
             // Dir and tab are cleared before the nav value is set, so a jump never keeps stale dir
             // or tab targets.
             com.intuit.lorlaro.interview.model.NavigationField nextField = model.getNextField();
-            if (com.intuit.lorlaro.interview.model.PriorityListType.fromString(nextField.getType()) == com.intuit.lorlaro.interview.model.PriorityListType.agat)
+            if (com.intuit.lorlaro.interview.model.PriorityListType.fromString(nextField.getType()) == com.intuit.lorlaro.interview.model.PriorityListType.TPSJUMP)
             {
                 com.intuit.lorlaro.util.DataUtils.setPathValue((com.intuit.lorlaro.fuego.model.JsonData)data, "returns.IRS1040.Return.ReturnData.FuegoDirPP", "");
                 com.intuit.lorlaro.util.DataUtils.setPathValue((com.intuit.lorlaro.fuego.model.JsonData)data, "returns.IRS1040.Return.ReturnData.FuegoTabPP", "");
@@ -149,7 +149,7 @@ namespace com.intuit.lorlaro.interview.task.impl
         [MethodImpl(MethodImplOptions.NoInlining)]
         private com.intuit.lorlaro.fuego.model.FuegoData addContextToData(com.intuit.lorlaro.fuego.model.FuegoData data, com.intuit.lorlaro.interview.model.TransformToAppModel model)
         {
-            com.intuit.lorlaro.util.DataUtils.setPathValue((com.intuit.lorlaro.fuego.model.JsonData)data, global::com.intuit.lorlaro.interview.model.AppData.aggt, (com.intuit.lorlaro.fuego.model.JsonData)model.getContext());
+            com.intuit.lorlaro.util.DataUtils.setPathValue((com.intuit.lorlaro.fuego.model.JsonData)data, global::com.intuit.lorlaro.interview.model.AppData.CURRENT_SESSION_PATH, (com.intuit.lorlaro.fuego.model.JsonData)model.getContext());
             return (com.intuit.lorlaro.fuego.model.FuegoData)data;
         }
 
@@ -239,7 +239,7 @@ namespace com.intuit.lorlaro.interview.task.impl
 
             public object get()
             {
-                return TransformToAppTask.aetu(this.model);
+                return reactor.core.publisher.Mono.just(this.model);
             }
         }
 
@@ -250,6 +250,11 @@ namespace com.intuit.lorlaro.interview.task.impl
             internal StepOneFunction(TransformToAppTask task)
             {
                 this.task = task;
+            }
+
+            public object apply(object value)
+            {
+                return this.task.updateViewType((com.intuit.lorlaro.interview.model.TransformToAppModel)value);
             }
         }
 
@@ -283,6 +288,11 @@ namespace com.intuit.lorlaro.interview.task.impl
                 this.task = task;
                 this.model = model;
             }
+
+            public object apply(object value)
+            {
+                return this.task.addClientStateUeDataToData((com.intuit.lorlaro.fuego.model.FuegoData)value, this.model);
+            }
         }
 
         private sealed class StepFourFunction : java.lang.Object, java.util.function.Function
@@ -295,6 +305,11 @@ namespace com.intuit.lorlaro.interview.task.impl
             {
                 this.task = task;
                 this.model = model;
+            }
+
+            public object apply(object value)
+            {
+                return this.task.tagTwistedData((com.intuit.lorlaro.fuego.model.FuegoData)value, this.model);
             }
         }
 
@@ -309,6 +324,11 @@ namespace com.intuit.lorlaro.interview.task.impl
                 this.task = task;
                 this.model = model;
             }
+
+            public object apply(object value)
+            {
+                return this.task.setUpgradeData((com.intuit.lorlaro.fuego.model.FuegoData)value, this.model);
+            }
         }
 
         private sealed class StepSixFunction : java.lang.Object, java.util.function.Function
@@ -321,6 +341,11 @@ namespace com.intuit.lorlaro.interview.task.impl
             {
                 this.task = task;
                 this.model = model;
+            }
+
+            public object apply(object value)
+            {
+                return this.task.setTPSJumpData((com.intuit.lorlaro.fuego.model.FuegoData)value, this.model);
             }
         }
 
@@ -335,6 +360,11 @@ namespace com.intuit.lorlaro.interview.task.impl
                 this.task = task;
                 this.model = model;
             }
+
+            public object apply(object value)
+            {
+                return this.task.twistDataBeforeSendingToApp((com.intuit.lorlaro.fuego.model.FuegoData)value, this.model);
+            }
         }
 
         private sealed class StepEightFunction : java.lang.Object, java.util.function.Function
@@ -347,6 +377,11 @@ namespace com.intuit.lorlaro.interview.task.impl
             {
                 this.task = task;
                 this.model = model;
+            }
+
+            public object apply(object value)
+            {
+                return this.task.twistDataBeforeSendingToAppForReturnType((com.intuit.lorlaro.fuego.model.FuegoData)value, this.model);
             }
         }
 
@@ -361,6 +396,11 @@ namespace com.intuit.lorlaro.interview.task.impl
                 this.task = task;
                 this.model = model;
             }
+
+            public object apply(object value)
+            {
+                return this.task.addContextToData((com.intuit.lorlaro.fuego.model.FuegoData)value, this.model);
+            }
         }
 
         private sealed class StepTenFunction : java.lang.Object, java.util.function.Function
@@ -373,6 +413,15 @@ namespace com.intuit.lorlaro.interview.task.impl
             {
                 this.task = task;
                 this.model = model;
+            }
+
+            /// <summary>
+            /// The tenth step's own method is not in the decompiled class; the data is handed on
+            /// as the ninth step left it.
+            /// </summary>
+            public object apply(object value)
+            {
+                return (com.intuit.lorlaro.fuego.model.FuegoData)value;
             }
         }
 

@@ -4,6 +4,8 @@ namespace com.intuit.lorlaro.interview.task.impl
 {
 	public partial class UeDataLoadTask : global::com.intuit.lorlaro.interview.task.Task
 	{
+		private static global::com.fasterxml.jackson.databind.ObjectMapper OBJECT_MAPPER;
+
 		public UeDataLoadTask(global::com.intuit.lorlaro.client.consumertaxdocuments.UeDataClient ueDataClient)
 		{
 			if (ueDataClient == null)

@@ -43,7 +43,7 @@ namespace com.intuit.lorlaro.interview.task.util
       // Error-check mode is on only for the agbo and agbp error modes; any other ErrorModeType
       // turns it off. Calling equals on the getter's result means a null mode throws here instead
       // of becoming false.
-      bool flag1 = jobData.getErrorCheckModeType().equals((object) JobData.ErrorModeType.agbo) || jobData.getErrorCheckModeType().equals((object) JobData.ErrorModeType.agbp);
+      bool flag1 = jobData.getErrorCheckModeType().equals((object) JobData.ErrorModeType.COMPLETE_CHECK) || jobData.getErrorCheckModeType().equals((object) JobData.ErrorModeType.COMPLETE_CHECK_NO_ERRORS_OR_WARNINGS);
       ImmutableDetermineNextFieldModel.Builder builder1 = ImmutableDetermineNextFieldModel.builder();
       ImmutableDetermineNextFieldModel.Builder builder2 = builder1.topicId(jobData.getTopicId());
       UeData ueData = jobData.getUeData();

@@ -282,7 +282,7 @@ namespace com.intuit.lorlaro.interview.tke.model
             /// </summary>
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(new byte[] {161, 42, 232, 53, 233, 76})]
-            private Builder()
+            internal Builder()
             {
             }
             

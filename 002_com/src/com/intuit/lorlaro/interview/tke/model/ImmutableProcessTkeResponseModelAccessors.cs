@@ -80,5 +80,33 @@ namespace com.intuit.lorlaro.interview.tke.model
 			this.errorCheckMode = errorCheckMode;
 			this.fuegoData = fuegoData;
 		}
+
+		public sealed partial class Builder
+		{
+			public ImmutableProcessTkeResponseModel build()
+			{
+				if (this.initBits != 0L)
+				{
+					throw new global::java.lang.IllegalStateException(this.formatRequiredAttributesMessage());
+				}
+				return new ImmutableProcessTkeResponseModel(this._transactionContext, this._tkeOrchestration, this._currentCopyIDs, this._topicId, this._ueData, this._topicController, this._isErrorCheckMode, this._fuegoData);
+			}
+		}
+
+		public sealed partial class Builder
+		{
+			public Builder transactionContext(TransactionContext transactionContext)
+			{
+				this._transactionContext = transactionContext;
+				return this;
+			}
+
+			public Builder isErrorCheckMode(bool isErrorCheckMode)
+			{
+				this._isErrorCheckMode = isErrorCheckMode;
+				this.initBits &= ~INIT_BIT_IS_ERROR_CHECK_MODE;
+				return this;
+			}
+		}
 	}
 }

@@ -66,7 +66,6 @@ namespace com.intuit.cg.fuego.service.interview.request
 			topicConfig = null;
 			dataSaveProperties = new global::com.intuit.cg.fuego.service.interview.config.DataSaveProperties();
 			applicationInitProperties = com.intuit.cg.fuego.service.interview.config.ApplicationInitProperties.getInstance();
-			global::com.intuit.cg.fuego.service.interview.job.impl.TopicInterviewJobDesktop.dwgb();
 			topicInterviewJobDeskTop = new global::com.intuit.cg.fuego.service.interview.job.impl.TopicInterviewJobDesktop(frfCacheEnabled, navLogDebug, applicationSettings, featureProperties, topicConfig, dataSaveProperties, uuidProviderSupplier, webClient, applicationInitProperties);
 		}
 
@@ -163,17 +162,17 @@ namespace com.intuit.cg.fuego.service.interview.request
 			TransactionContext transactionContext = requestInfo.getTransactionContext();
 			// Exact match against the DE direction name, checked before dataFetchOnly. The data is
 			// saved with outcome Done, and only then does the jump run with the original outcome.
-			if (global::java.lang.String.instancehelper_equals(outcome, Direction.DE.ToString()))
+			if (global::java.lang.String.instancehelper_equals(outcome, Direction.FUEGO_JUMP.ToString()))
 			{
 				// Set before the first build so that the save run acts as Done.
-				requestInfo.setOutcome(Direction.Done.ToString());
+				requestInfo.setOutcome(Direction.DONE_WITH_TOPIC.ToString());
 				global::com.intuit.lorlaro.logging.EventLogger.info(log, transactionContext, "Saving data before jumping", new global::com.intuit.lorlaro.models.interfaces.LogNameValuePair[0]);
 				return buildInterviewResponse(requestInfo, transactionalApiWrapper).flatMap(new global::com.intuit.cg.fuego.service.interview.request.InterviewTopicRequest.JumpAfterSave(this, requestInfo, outcome, transactionContext, transactionalApiWrapper));
 			}
 			// Unlike the DE check, this one ignores case.
 			if (global::java.lang.String.instancehelper_equalsIgnoreCase(outcome, "dataFetchOnly"))
 			{
-				requestInfo.setOutcome(Direction.Done.ToString());
+				requestInfo.setOutcome(Direction.DONE_WITH_TOPIC.ToString());
 				requestInfo.setDataFetchOnly(true);
 				return buildInterviewResponse(requestInfo, transactionalApiWrapper);
 			}

@@ -38,7 +38,7 @@ namespace com.intuit.dalvevik.fuego.topic.irsw2.actionhandlers
         /// irsw2_auto_instance","irsw2_quick_instance","irsw2_full_instance; the outer quotes are
         /// left out.
         /// </summary>
-        internal static string CC_MODE_EXCEPTION_PAGE_IDS_STR = join("\",\"", ARR_CC_MODE_EXCEPTION_PAGE_IDS);
+        internal static string CC_MODE_EXCEPTION_PAGE_IDS_STR = java.lang.String.join("\",\"", ARR_CC_MODE_EXCEPTION_PAGE_IDS);
         
 
         public const string TOPICS_W2_UEDATA_PATH = "topics.irsw2";

@@ -10,9 +10,8 @@ namespace com.intuit.dalvevik.fuego.topic.returntype_irs1040.util {
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 154, 103, 113 })]
         public static global::java.util.ResourceBundle loadNlsBundle(string locale) {
             global::java.util.Locale loc = global::java.util.Locale.forLanguageTag(locale);
-            // Passing the caller ID makes the lookup use this assembly's class loader, so bundles
-            // packaged with this code are found.
-            global::java.util.ResourceBundle bundle = global::java.util.ResourceBundle.getBundle("com/intuit/dalvevik/fuego/topic/returntype_irs1040/nls/messages", loc, getCallerID());
+            // The bundle is looked up by its resource path beside this code.
+            global::java.util.ResourceBundle bundle = global::java.util.ResourceBundle.getBundle("com/intuit/dalvevik/fuego/topic/returntype_irs1040/nls/messages", loc);
             return bundle;
         }
         

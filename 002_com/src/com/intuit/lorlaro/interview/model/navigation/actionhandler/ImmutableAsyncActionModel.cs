@@ -20,7 +20,7 @@ namespace com.intuit.lorlaro.interview.model.navigation.actionhandler
 			{
 				161, 36, 232, 53, 233, 76
 			})]
-			private Builder()
+			internal Builder()
 				: base()
 			{
 				// All four required attributes start unset: bits 1, 2, 4 and 8 give 15, and each

@@ -26,7 +26,7 @@ namespace com.intuit.lorlaro.interview.model.navigation.actionhandler
 			{
 				89, 232, 60, 232, 69
 			})]
-			private Builder()
+			internal Builder()
 			{
 				// The single required attribute starts unset, and the setter clears bit 1.
 				this.initBits = 1L;

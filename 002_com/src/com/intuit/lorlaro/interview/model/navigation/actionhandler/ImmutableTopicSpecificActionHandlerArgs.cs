@@ -251,7 +251,7 @@ public static ImmutableTopicSpecificActionHandlerArgs copyOf(TopicSpecificAction
             /// type's factory, as copyOf does with builder().
             /// </summary>
             [MethodImpl(MethodImplOptions.NoInlining)]
-private Builder()
+internal Builder()
             {
             }
               [MethodImpl(MethodImplOptions.NoInlining)]

@@ -28,6 +28,58 @@ namespace com.intuit.lorlaro.interview.model.navigation.actionhandler
 		private string dataRootPath;
 		private bool isDesktop;
 
+		static ScopedUEDataActionHandler()
+		{
+			log = org.slf4j.LoggerFactory.getLogger(typeof(ScopedUEDataActionHandler));
+		}
+
+		/// <summary>
+		/// dataRootPath is where the loaded UE data goes in the return data (the caller passes
+		/// the primary return type). isDesktop picks the desktop client over the UE data service.
+		/// </summary>
+		public ScopedUEDataActionHandler(TransactionContext transactionContext, FuegoData fuegoData, string dataRootPath, WebClient webClient, DesktopUeDataClient desktopUeDataClient, WebClientServiceConfig webClientServiceConfig, bool isDesktop)
+		{
+			this.transactionContext = transactionContext;
+			this.fuegoData = fuegoData;
+			this.dataRootPath = dataRootPath;
+			this.webClient = webClient;
+			this.desktopUeDataClient = desktopUeDataClient;
+			this.webClientServiceConfig = webClientServiceConfig;
+			this.isDesktop = isDesktop;
+		}
+
+		/// <summary>
+		/// Loads the UE data (from the desktop client, or else from the UE data service for this
+		/// transaction) and stores it in the return data at dataRootPath, replacing what was there.
+		/// The entry's args are not read.
+		/// </summary>
+		public virtual void handleAction(com.intuit.lorlaro.navalgorithm.prioritylist.PriorityListEntry priorityListEntry)
+		{
+			JsonNode ueData = isDesktop
+				? parseUeData(desktopUeDataClient.loadUeData())
+				: parseResponseDocument((CtdsResponseData)getUeDataClient().getByTaxReturnEntityKeyV3(transactionContext).block());
+			com.intuit.lorlaro.util.DataUtils.setPathValue(fuegoData, dataRootPath, ueData);
+		}
+
+		/// <summary>
+		/// Null or empty text gives an empty object node; text that is not JSON throws.
+		/// </summary>
+		private JsonNode parseUeData(string ueDataJson)
+		{
+			if (org.apache.commons.lang3.StringUtils.isEmpty(java.lang.CharSequence.Cast(ueDataJson)))
+			{
+				return com.intuit.lorlaro.util.DataUtils.newObjectNode();
+			}
+			try
+			{
+				return new com.fasterxml.jackson.databind.ObjectMapper().readTree(ueDataJson);
+			}
+			catch (Exception e)
+			{
+				throw toParseException(e);
+			}
+		}
+
 		/// <summary>
 		/// Builds a new client on each call, fixing UTF-8 as the charset, with the shared web
 		/// client and service config.

@@ -50,8 +50,8 @@ namespace com.intuit.lorlaro.interview.model.navigation.condition
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(new byte[] { 159, 158, 114, 103 })]
         public AllBindingsExistCondition(com.fasterxml.jackson.databind.JsonNode data) : 
-                this(com.intuit.navigator.core.condition.ConditionAction.agut, 
-                     com.intuit.navigator.core.condition.ConditionAction.agus) 
+                this(com.intuit.navigator.core.condition.ConditionAction.Exclude, 
+                     com.intuit.navigator.core.condition.ConditionAction.Include) 
         {
             this.data = data;
         }

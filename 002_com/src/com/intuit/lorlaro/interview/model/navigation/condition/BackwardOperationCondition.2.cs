@@ -4,7 +4,7 @@ namespace com.intuit.lorlaro.interview.model.navigation.condition
 {
     /// <summary>
     /// Holds only when the operation given at construction has direction
-    /// NavOperationDirection.agwh. The entry being tested is never inspected.
+    /// NavOperationDirection.Backward. The entry being tested is never inspected.
     /// </summary>
     public class BackwardOperationCondition : com.intuit.lorlaro.navalgorithm.condition.AbstractNavCondition
     {
@@ -15,14 +15,14 @@ namespace com.intuit.lorlaro.interview.model.navigation.condition
             com.intuit.lorlaro.navalgorithm.prioritylist.PriorityListEntry t) 
         {
             // A null operation throws here rather than yielding false.
-            return this.operation.getDirection() == com.intuit.navigator.core.operation.NavOperationDirection.agwh;
+            return this.operation.getDirection() == com.intuit.navigator.core.operation.NavOperationDirection.Backward;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(new byte[] { 159, 156, 114, 103 })]
         public BackwardOperationCondition(com.intuit.navigator.core.operation.NavOperation operation) : 
-                base(com.intuit.navigator.core.condition.ConditionAction.agus, 
-                     com.intuit.navigator.core.condition.ConditionAction.aguw) 
+                base(com.intuit.navigator.core.condition.ConditionAction.Include, 
+                     com.intuit.navigator.core.condition.ConditionAction.NoChange) 
         {
             this.operation = operation;
         }

@@ -4,7 +4,7 @@ namespace com.intuit.lorlaro.interview.model.navigation.condition
 {
     /// <summary>
     /// Holds only when the operation given at construction has direction
-    /// NavOperationDirection.agwg. The entry being tested is never inspected.
+    /// NavOperationDirection.Forward. The entry being tested is never inspected.
     /// </summary>
     public class ForwardOperationCondition : com.intuit.lorlaro.navalgorithm.condition.AbstractNavCondition
     {
@@ -15,14 +15,14 @@ namespace com.intuit.lorlaro.interview.model.navigation.condition
             com.intuit.lorlaro.navalgorithm.prioritylist.PriorityListEntry t) 
         {
             // A null operation throws here rather than yielding false.
-            return this.operation.getDirection() == com.intuit.navigator.core.operation.NavOperationDirection.agwg;
+            return this.operation.getDirection() == com.intuit.navigator.core.operation.NavOperationDirection.Forward;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(new byte[] { 159, 156, 114, 103 })]
         public ForwardOperationCondition(com.intuit.navigator.core.operation.NavOperation operation) : 
-                base(com.intuit.navigator.core.condition.ConditionAction.agus, 
-                     com.intuit.navigator.core.condition.ConditionAction.aguw) 
+                base(com.intuit.navigator.core.condition.ConditionAction.Include, 
+                     com.intuit.navigator.core.condition.ConditionAction.NoChange) 
         {
             this.operation = operation;
         }

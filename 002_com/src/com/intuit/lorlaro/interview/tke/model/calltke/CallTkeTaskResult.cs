@@ -4,6 +4,7 @@ namespace com.intuit.lorlaro.interview.tke.model.calltke
     {
         global::com.intuit.lorlaro.interview.model.CompletenessInfo completenessInfo();
         global::com.intuit.lorlaro.interview.model.TopicCompletenessInfo topicCompletenessInfo();
+        global::com.intuit.lorlaro.interview.model.ViolationV2Info violationV2Info();
         global::com.intuit.lorlaro.interview.model.UeData ueData();
         global::com.intuit.lorlaro.fuego.model.MefData mefData();
 

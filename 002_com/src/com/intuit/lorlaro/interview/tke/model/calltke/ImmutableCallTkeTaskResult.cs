@@ -484,7 +484,7 @@ namespace com.intuit.lorlaro.interview.tke.model.calltke
 			{
 				161, 64, 232, 53, 233, 73, 171
 			})]
-			private Builder()
+			internal Builder()
 			{
 			}
 

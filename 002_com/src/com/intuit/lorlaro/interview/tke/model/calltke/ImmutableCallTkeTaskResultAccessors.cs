@@ -20,7 +20,7 @@ namespace com.intuit.lorlaro.interview.tke.model.calltke
 			return this._topicCompletenessInfo;
 		}
 
-		public global::com.intuit.lorlaro.interview.model.ViolationV2Info getViolationV2Info()
+		public global::com.intuit.lorlaro.interview.model.ViolationV2Info violationV2Info()
 		{
 			return this._violationV2Info;
 		}
@@ -55,6 +55,24 @@ namespace com.intuit.lorlaro.interview.tke.model.calltke
 		private bool equalTo(int synthetic, ImmutableCallTkeTaskResult another)
 		{
 			return global::java.util.Objects.equals((object)this._completenessInfo, (object)another._completenessInfo) && global::java.util.Objects.equals((object)this._topicCompletenessInfo, (object)another._topicCompletenessInfo) && global::java.util.Objects.equals((object)this._violationV2Info, (object)another._violationV2Info) && global::java.util.Objects.equals((object)this._ueData, (object)another._ueData) && global::java.util.Objects.equals((object)this._mefData, (object)another._mefData) && global::java.util.Objects.equals((object)this._tkeResponse, (object)another._tkeResponse) && global::java.util.Objects.equals((object)this._rawTkeResponseData, (object)another._rawTkeResponseData) && global::java.util.Objects.equals((object)this._tkeCompletenessGraphInfoResponse, (object)another._tkeCompletenessGraphInfoResponse);
+		}
+
+		public sealed partial class Builder
+		{
+			public Builder putAllTkeCompletenessGraphInfoResponse(global::java.util.Map entries)
+			{
+				this._tkeCompletenessGraphInfoResponse.putAll(entries);
+				return this;
+			}
+
+			public ImmutableCallTkeTaskResult build()
+			{
+				if (this.initBits != 0L)
+				{
+					throw new global::java.lang.IllegalStateException(this.formatRequiredAttributesMessage());
+				}
+				return new ImmutableCallTkeTaskResult(this._completenessInfo, this._topicCompletenessInfo, this._violationV2Info, this._ueData, this._mefData, this._tkeResponse, this._rawTkeResponseData, this._tkeCompletenessGraphInfoResponse.build());
+			}
 		}
 	}
 }

@@ -41,7 +41,7 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
             // passes through unchanged and the task chain is not run here. The mark and next-topic
             // consumers run in that order on the item before the chain function sees it.
             if (com.intuit.lorlaro.interview.tke.TkeRequestBuilder.hasTwistingTags(jobData.getData()))
-                return reactor.core.publisher.Mono.just(jobData).doOnNext(new DataSaveOnlyMarkConsumer()).doOnNext(new DataSaveOnlyNextTopicConsumer(nextTopicId)).flatMap(new DataSaveOnlyRunFunction(this, requestInfo, interviewTaskChain));
+                return reactor.core.publisher.Mono.just(jobData).doOnNext(new DataSaveOnlyDirectionConsumer()).doOnNext(new LogDataSaveOnlyConsumer(nextTopicId)).flatMap(new RunDataSaveOnlyTasksFunction(this, requestInfo, interviewTaskChain));
             return reactor.core.publisher.Mono.just(jobData);
         }
     
@@ -56,7 +56,7 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
             // This is the same gate as the save-only call, but the second step clears the next
             // entry instead of setting a next topic id, so no next topic is passed to the chain.
             if (com.intuit.lorlaro.interview.tke.TkeRequestBuilder.hasTwistingTags(jobData.getData()))
-                return reactor.core.publisher.Mono.just(jobData).doOnNext(new NextEntryNullMarkConsumer()).doOnNext(new NextEntryNullClearConsumer()).flatMap(new NextEntryNullRunFunction(this, requestInfo, interviewTaskChain));
+                return reactor.core.publisher.Mono.just(jobData).doOnNext(new StartDirectionConsumer()).doOnNext(new ClearNextEntryConsumer()).flatMap(new RunTasksAfterRestartFunction(this, requestInfo, interviewTaskChain));
             return reactor.core.publisher.Mono.just(jobData);
         }
     
@@ -176,7 +176,7 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
             // is skipped and only the task chain runs. Defer delays building that Mono until
             // subscription. Any other topic goes through full initialization.
             if (jobData.getTopicId().equals(jobData.getUeData().getTopicId()))
-                return reactor.core.publisher.Mono.defer(new DeferJobDataSupplier(jobData)).flatMap(new CreateTasksFunction(this, interviewTaskChain));
+                return reactor.core.publisher.Mono.defer(new DeferReloadedJobDataSupplier(jobData)).flatMap(new ReloadedInterviewTasksFunction(this, interviewTaskChain));
             return initializeAndRunTasks(jobData, requestInfo, interviewTaskChain);
         }
 
@@ -200,26 +200,24 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
                 switch (DirectionSwitchMap.directionMap[jobData.getDirection().ordinal()])
                 {
                     case 1:
-                        // Entering a sub-topic runs the start consumer, then the chain through the
-                        // enter function, then update, log and done, in that order, on the item
-                        // the chain emits.
-                        result = result.doOnNext(new SubTopicStartConsumer()).flatMap(new SubTopicEnterFunction(this, jobData, requestInfo, interviewTaskChain)).doOnNext(new SubTopicUpdateConsumer()).doOnNext(new SubTopicEnterLogConsumer()).doOnNext(new SubTopicEnterDoneConsumer());
+                        // A restart inside a sub-topic sets the restart direction, then runs the
+                        // chain for the sub-topic.
+                        result = result.doOnNext(new SubTopicStartDirectionConsumer()).flatMap(new RunSubTopicTasksFunction(this, jobData, requestInfo, interviewTaskChain));
                         break;
                     case 2:
-                        // Leaving a sub-topic mirrors the enter sequence, with the leave consumer
-                        // before the chain and the shared update consumer after it.
-                        result = result.doOnNext(new SubTopicLeaveConsumer()).flatMap(new SubTopicLeaveFunction(this, requestInfo, interviewTaskChain)).doOnNext(new SubTopicUpdateConsumer()).doOnNext(new SubTopicLeaveLogConsumer()).doOnNext(new SubTopicLeaveDoneConsumer());
+                        // An upgrade restarts the topic the same way, through the restart steps.
+                        result = result.doOnNext(new RestartDirectionConsumer()).flatMap(new RunRestartTasksFunction(this, requestInfo, interviewTaskChain));
                         break;
                     case 3:
                         // The sub-topic stack is kept only when the request context's FROM_BACK
                         // value is exactly the string "true". Any other text, including "True",
                         // clears it.
                         if (!java.lang.String.instancehelper_equals("true", com.intuit.lorlaro.util.DataUtils.getPathValue((com.intuit.lorlaro.fuego.model.JsonData)requestInfo.getContext(), "FROM_BACK").asText()))
-                            result = result.doOnNext(new SubTopicClearConsumer());
+                            result = result.doOnNext(new ClearSubTopicStackConsumer());
                         break;
                     case 4:
                         // This direction always clears the sub-topic stack, with no context check.
-                        result = result.doOnNext(new SubTopicClearConsumer());
+                        result = result.doOnNext(new ClearSubTopicStackConsumer());
                         break;
                 }
             }
@@ -249,10 +247,10 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
                 throw new java.lang.NullPointerException("jobData is marked non-null but is null");
             // fromCallable defers the load until subscription, and subscribeOn moves it onto the
             // IO scheduler, off the caller's thread.
-            reactor.core.publisher.Mono loadedUeData = reactor.core.publisher.Mono.fromCallable(new LoadUeDataCallable(this, jobData)).subscribeOn(com.intuit.lorlaro.interview.util.InterviewScheduler.getSchedulerReactor(com.intuit.lorlaro.interview.util.InterviewScheduler.WorkType.IO));
+            reactor.core.publisher.Mono loadedUeData = reactor.core.publisher.Mono.fromCallable(new JobDataCallable(this, jobData)).subscribeOn(com.intuit.lorlaro.interview.util.InterviewScheduler.getSchedulerReactor(com.intuit.lorlaro.interview.util.InterviewScheduler.WorkType.Io));
             // Any error from loading or from the follow-up function falls back to the incoming
             // jobData, so a failed load never fails the interview step.
-            return loadedUeData.flatMap(new LoadUeDataFunction(this)).onErrorReturn(jobData);
+            return loadedUeData.flatMap(new InitialStepFunction(this)).onErrorReturn(jobData);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -326,7 +324,7 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
         private static void setJumpDirection(com.intuit.lorlaro.interview.model.JobData jobData)
         {
             // JUMP is set explicitly here rather than derived from the request.
-            jobData.setDirection(com.intuit.lorlaro.interview.model.Direction.JUMP);
+            jobData.setDirection(com.intuit.lorlaro.interview.model.Direction.FUEGO_JUMP);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -351,7 +349,7 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
         private static void setForwardDirection(com.intuit.lorlaro.interview.model.JobData jobData)
         {
             // FORWARD is set explicitly here rather than derived from the request.
-            jobData.setDirection(com.intuit.lorlaro.interview.model.Direction.FORWARD);
+            jobData.setDirection(com.intuit.lorlaro.interview.model.Direction.NEXT);
         }
     }
 }

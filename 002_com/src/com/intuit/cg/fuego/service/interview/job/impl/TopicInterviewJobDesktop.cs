@@ -558,13 +558,12 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 
 		private static void setStartDirection(JobData jobData)
 		{
-			jobData.setDirection(Direction.START);
+			jobData.setDirection(Direction.DATA_SAVE_ONLY);
 		}
 
 		private static void clearNextEntry(JobData jobData)
 		{
-			// The next entry is cleared so the restarted run picks its first question afresh
-			// instead of resuming at the old entry.
+			// The next entry is cleared so the save-only run does not resume at the old entry.
 			jobData.setNextEntry(null);
 		}
 
@@ -600,7 +599,7 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 
 		private static void setCallTopicDirection(JobData jobData)
 		{
-			jobData.setDirection(Direction.CALL_TOPIC);
+			jobData.setDirection(Direction.CALL);
 		}
 
 		private static void logCallTopic(string callTopicId, JobData jobData)
@@ -630,7 +629,7 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 
 		private static void setDataSaveOnlyStartDirection(JobData jobData)
 		{
-			jobData.setDirection(Direction.START);
+			jobData.setDirection(Direction.DATA_SAVE_ONLY);
 		}
 
 		private static void logDataSaveOnly(string callTopicId, JobData jobData)
@@ -649,7 +648,7 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 
 		private static void setSubTopicStartDirection(JobData jobData)
 		{
-			jobData.setDirection(Direction.START);
+			jobData.setDirection(Direction.RESTART);
 		}
 
 		private Mono runSubTopicTasks(JobData jobData, RequestInfo requestInfo, Function requestTransform,
@@ -670,7 +669,7 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 
 		private static void setRestartDirection(JobData jobData)
 		{
-			jobData.setDirection(Direction.START);
+			jobData.setDirection(Direction.RESTART);
 		}
 
 		private Mono runRestartTasks(RequestInfo requestInfo, Function requestTransform, JobData jobData)
@@ -685,7 +684,7 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 
 		private static void setExitDirection(JobData jobData)
 		{
-			jobData.setDirection(Direction.EXIT);
+			jobData.setDirection(Direction.DONE_WITH_TOPIC);
 		}
 
 		internal virtual Mono runV3Tasks(JobData jobData)
@@ -1002,7 +1001,7 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 			// completeness and violation info.
 			jobData.setCompletenessInfo(new CompletenessInfo());
 			jobData.setTopicCompletenessInfo(new TopicCompletenessInfo());
-			jobData.setViolationV2Info(new ViolationV2Info());
+			jobData.setViolationV2Info(new ViolationV2Info(DataUtils.newObjectNode()));
 			return Mono.just(jobData);
 		}
 
@@ -1036,7 +1035,7 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 			// requests are needed.
 			jobData.setCompletenessInfo(new CompletenessInfo());
 			jobData.setTopicCompletenessInfo(new TopicCompletenessInfo());
-			jobData.setViolationV2Info(new ViolationV2Info());
+			jobData.setViolationV2Info(new ViolationV2Info(DataUtils.newObjectNode()));
 			return Mono.just(jobData);
 		}
 
@@ -1045,7 +1044,7 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 			// Nav list and priority list are exclusive. Setting one resets the other to an empty
 			// instance, so neither is ever left null.
 			jobData.setNavList(navList);
-			jobData.setPriorityList(new PriorityList());
+			jobData.setPriorityList(new PriorityList(DataUtils.newObjectNode()));
 			return jobData;
 		}
 
@@ -1053,7 +1052,7 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 		{
 			// An empty nav list marks that priority-list navigation is in use for this request.
 			jobData.setPriorityList(priorityList);
-			NavList emptyNavList = new NavList(new NavEntry[0]);
+			NavList emptyNavList = new NavList(Collections.emptyList(), Collections.emptyList(), null, null);
 			jobData.setNavList(emptyNavList);
 			return jobData;
 		}

@@ -184,12 +184,14 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 		// the caller.
 		private Mono checkForSubTopicHandling(JobData jobData, RequestInfo requestInfo, Function requestTransform)
 		{
-			if (!jobData.getNextEntry().isPresent())
+			// A save-only run clears the next entry to null.
+			Optional entry = jobData.getNextEntry();
+			if (entry == null || !entry.isPresent())
 			{
 				return Mono.just(jobData);
 			}
 
-			var nextEntry = (com.intuit.lorlaro.navalgorithm.prioritylist.PriorityListEntry) jobData.getNextEntry().get();
+			var nextEntry = (com.intuit.lorlaro.navalgorithm.prioritylist.PriorityListEntry) entry.get();
 			PriorityListType type = PriorityListType.fromString(nextEntry.type());
 			if (type == PriorityListType.CALL_TOPIC)
 			{
