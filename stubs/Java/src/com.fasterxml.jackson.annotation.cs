@@ -1,4 +1,4 @@
-// Stand-in for Jackson's annotations (com.fasterxml.jackson.annotation, databind.annotation, dataformat.xml.annotation):
+// Stand-in for Jackson's annotations (com.fasterxml.jackson.annotation, databind.annotation):
 // the annotation interfaces and their enums, whose attribute classes 002's library copies hold, and JsonIgnore,
 // which no copy holds. ObjectMapper reads JsonProperty, JsonIgnore and JsonCreator when it binds beans.
 using System;
@@ -78,31 +78,6 @@ namespace com.fasterxml.jackson.annotation
 
 	public interface JsonValue { bool value(); }
 
-	public interface JsonAlias { string[] value(); }
-
-	public interface JsonAnySetter { bool enabled(); }
-
-	public interface JsonPropertyOrder
-	{
-		string[] value();
-		bool alphabetic();
-	}
-
-	public interface JacksonInject
-	{
-		string value();
-		OptBoolean useInput();
-	}
-
-	public sealed class OptBoolean : global::java.lang.Enum
-	{
-		private OptBoolean(string name, int ordinal) : base(name, ordinal) { }
-	}
-
-	public interface JacksonAnnotation { }
-
-	public interface JacksonAnnotationsInside { }
-
 	/// <summary>Leaves the property out of what ObjectMapper writes and reads.</summary>
 	public sealed class JsonIgnoreAttribute : Attribute
 	{
@@ -150,33 +125,4 @@ namespace com.fasterxml.jackson.databind.annotation
 		global::java.lang.Class converter();
 		global::java.lang.Class contentConverter();
 	}
-
-	public interface JacksonStdImpl { }
-}
-
-namespace com.fasterxml.jackson.dataformat.xml.annotation
-{
-	public interface JacksonXmlProperty
-	{
-		bool isAttribute();
-		string @namespace();
-		string localName();
-	}
-
-	public interface JacksonXmlElementWrapper
-	{
-		string @namespace();
-		string localName();
-		bool useWrapping();
-	}
-
-	public interface JacksonXmlRootElement
-	{
-		string @namespace();
-		string localName();
-	}
-
-	public interface JacksonXmlText { bool value(); }
-
-	public interface JacksonXmlCData { bool value(); }
 }

@@ -39,6 +39,17 @@ namespace com.fasterxml.jackson.annotation
 		JsonAutoDetect.Visibility JsonAutoDetect.creatorVisibility() => (JsonAutoDetect.Visibility)this.getValue("creatorVisibility");
 
 		JsonAutoDetect.Visibility JsonAutoDetect.fieldVisibility() => (JsonAutoDetect.Visibility)this.getValue("fieldVisibility");
+
+		// Own code names the visibility through the .NET enum; it is kept as the Java constant that
+		// fieldVisibility() reads.
+		[HideFromJava]
+		public JsonAutoDetect.Visibility.__Enum fieldVisibility
+		{
+			[HideFromJava]
+			get => (JsonAutoDetect.Visibility.__Enum)((JsonAutoDetect.Visibility)this.getValue("fieldVisibility")).ordinal();
+			[HideFromJava]
+			set => this.setValue("fieldVisibility", java.lang.Enum.valueOf(ClassLiteral<JsonAutoDetect.Visibility>.Value, value.ToString()));
+		}
 	}
 
 }

@@ -15,8 +15,59 @@ namespace com.intuit.lorlaro.navalgorithm
 {
 	public partial interface IterateDataUtils
 	{
+		/// <summary>Scratch-store keys of an iterate section: its repeat flag and index by the start entry's id, its copy count by the copies' path.</summary>
+		public static string makeKeyForShouldIterate(string id) => id + ".shouldIterate";
+
+		public static string makeKeyForIterateIndex(string id) => id + ".iterateIndex";
+
+		public static string makeKeyForIterateNumCopies(string baseCopyIdPath) => baseCopyIdPath + ".iterateNumCopies";
+
+		/// <summary>Whether the section repeats; a missing scratch store or flag reads as false.</summary>
+		public static bool shouldIterate(com.intuit.lorlaro.navalgorithm.DataStoreProvider provider, string id)
+		{
+			string key = makeKeyForShouldIterate(id);
+			try
+			{
+				object store = new ReadStoreSupplier(provider).@get();
+				return ((java.lang.Boolean)new ParseBooleanFunction().apply(new ReadValueFunction(key).apply(store))).booleanValue();
+			}
+			catch (global::System.Exception e)
+			{
+				return ((java.lang.Boolean)new ReadErrorFunction(key).apply(e)).booleanValue();
+			}
+		}
+
+		/// <summary>Sets the section back to its first copy; a missing scratch store is logged.</summary>
+		public static void resetIterateIndex(com.intuit.lorlaro.navalgorithm.DataStoreProvider provider, string id)
+		{
+			string key = makeKeyForIterateIndex(id);
+			try
+			{
+				new WriteValueConsumer(key).accept(new WriteStoreSupplier(provider).@get());
+			}
+			catch (global::System.Exception e)
+			{
+				new WriteErrorConsumer(key).accept(e);
+			}
+		}
+
 		private static partial class Lambdas
 		{
+			internal static object dyli(string key, com.intuit.lorlaro.navalgorithm.DataStore store) => store.getValue(key);
+
+			internal static object dylj(string key, global::System.Exception error)
+			{
+				LoggerFactory.getLogger(ikvm.@internal.ClassLiteral<IterateDataUtils>.Value).warn("Could not read " + key + " from the scratch store: " + error.Message);
+				return java.lang.Boolean.FALSE;
+			}
+
+			internal static void dyll(string key, com.intuit.lorlaro.navalgorithm.DataStore store) => store.setValue(key, "0");
+
+			internal static void dylm(string key, global::System.Exception error)
+			{
+				LoggerFactory.getLogger(ikvm.@internal.ClassLiteral<IterateDataUtils>.Value).warn("Could not write " + key + " to the scratch store: " + error.Message);
+			}
+
 			/// <summary>
 			/// Both accessors ask the provider for the same scratch store key, so reads and writes
 			/// always target one store; getOrThrow raises instead of returning null when it is

@@ -23,8 +23,8 @@ namespace com.intuit.lorlaro.interview.ke
 			java.util.ArrayList arrayList = new java.util.ArrayList();
 			// KE_RETURN_TYPE picks which part of the Calc content is kept and the key it gets
 			// under mefData.returns.
-			arrayList.add(new com.intuit.lorlaro.client.baseke.model.BaseKeRequestUuid(uuid2.toString(), com.intuit.lorlaro.client.baseke.model.BaseKeRequestUuid.OrchestrationType.READ, "", KE_RETURN_TYPE, "", java.util.Collections.emptyList()));
-			arrayList.add(new com.intuit.lorlaro.client.baseke.model.BaseKeRequestUuid(uuid.toString(), com.intuit.lorlaro.client.baseke.model.BaseKeRequestUuid.OrchestrationType.COMPLETENESS, "", KE_RETURN_TYPE, topicId, completenessTopics));
+			arrayList.add(new com.intuit.lorlaro.client.baseke.model.BaseKeRequestUuid(uuid2.toString(), com.intuit.lorlaro.client.baseke.model.BaseKeRequestUuid.OrchestrationType.Read, "", KE_RETURN_TYPE, "", java.util.Collections.emptyList()));
+			arrayList.add(new com.intuit.lorlaro.client.baseke.model.BaseKeRequestUuid(uuid.toString(), com.intuit.lorlaro.client.baseke.model.BaseKeRequestUuid.OrchestrationType.Completeness, "", KE_RETURN_TYPE, topicId, completenessTopics));
 			// Collectors.toMap throws on a duplicate key, so a caller uuid that repeats, or equals
 			// a freshly minted one, makes uuidListToUuidMap throw.
 			arrayList.addAll(requestUuids);
@@ -114,11 +114,11 @@ namespace com.intuit.lorlaro.interview.ke
 			// COMPLETENESS content is kept whole under its uuid. READ keeps only the entry for the
 			// request's return type. Any other type becomes a RogueResponse that the visitor
 			// drops.
-			if (orchestrationType.Equals(com.intuit.lorlaro.client.baseke.model.BaseKeRequestUuid.OrchestrationType.COMPLETENESS))
+			if (orchestrationType.Equals(com.intuit.lorlaro.client.baseke.model.BaseKeRequestUuid.OrchestrationType.Completeness))
 			{
 				return new Completeness(attributeValue, com.intuit.lorlaro.interview.baseke.BaseKeXmlParser.getContentAsJson(element));
 			}
-			if (orchestrationType.Equals(com.intuit.lorlaro.client.baseke.model.BaseKeRequestUuid.OrchestrationType.READ))
+			if (orchestrationType.Equals(com.intuit.lorlaro.client.baseke.model.BaseKeRequestUuid.OrchestrationType.Read))
 			{
 				com.fasterxml.jackson.databind.JsonNode jsonNode = OBJECT_MAPPER.valueToTree(com.intuit.lorlaro.interview.baseke.BaseKeXmlParser.getContentAsJsonWithUUIDHandling(transContext, mefPaths, returnTypes, element).get(baseKeRequestUuid.getReturnType().toString()));
 				return new Read(baseKeRequestUuid.getReturnType().toString(), jsonNode);

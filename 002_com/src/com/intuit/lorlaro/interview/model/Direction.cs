@@ -69,6 +69,17 @@ namespace com.intuit.lorlaro.interview.model
 			return java.lang.Boolean.valueOf(this.Equals(Direction.DONE_WITH_TOPIC) || this.Equals(Direction.BACK_BEFORE_TOPIC));
 		}
 
+		/// <summary>The direction that an outcome of the content names (its content string, in any case), else NONE.</summary>
+		public static Direction get(string outcome)
+		{
+			foreach (Direction direction in ENUM_VALUES)
+			{
+				if (string.Equals(direction.contentDirection, outcome, global::System.StringComparison.OrdinalIgnoreCase) && direction.contentDirection.Length > 0)
+					return direction;
+			}
+			return NONE;
+		}
+
 		public static Direction valueOf(string name)
 		{
 			return (Direction)java.lang.Enum.valueOf(ClassLiteral<Direction>.Value, name);

@@ -207,7 +207,7 @@ namespace com.intuit.lorlaro.interview.model
 		public virtual Direction getDirection()
 		{
 			// Navigation defaults to FORWARD when no direction has been set.
-			return direction != null ? direction : Direction.FORWARD;
+			return direction != null ? direction : Direction.NEXT;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -36,6 +36,8 @@ namespace com.intuit.lorlaro.interview.model
         internal static PriorityListType DATA_ONLY;
         [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
         internal static PriorityListType DYNAMIC_VIEW;
+        // Page types of GetLocalizedStringTask (another build of this enum), which have no localized strings.
+        internal static PriorityListType INTERVIEW_SUPPORT, CUSTOMER_SUPPORT, INVALID_BINDING, AGENT_CARD, SINGLE_MENU, TOPIC_EXTRACT_MODE;
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final | Modifiers.Synthetic)]
         private static PriorityListType[] allValues;
 
@@ -100,8 +102,14 @@ namespace com.intuit.lorlaro.interview.model
             UPGRADE = new PriorityListType("UPGRADE", 11);
             DATA_ONLY = new PriorityListType("DATA_ONLY", 12);
             DYNAMIC_VIEW = new PriorityListType("DYNAMIC_VIEW", 13);
+            INTERVIEW_SUPPORT = new PriorityListType("INTERVIEW_SUPPORT", 14);
+            CUSTOMER_SUPPORT = new PriorityListType("CUSTOMER_SUPPORT", 15);
+            INVALID_BINDING = new PriorityListType("INVALID_BINDING", 16);
+            AGENT_CARD = new PriorityListType("AGENT_CARD", 17);
+            SINGLE_MENU = new PriorityListType("SINGLE_MENU", 18);
+            TOPIC_EXTRACT_MODE = new PriorityListType("TOPIC_EXTRACT_MODE", 19);
             // Must list every constant in ordinal order; values() clones this array.
-            allValues = new PriorityListType[] { NONE, VIEW, BACK_BEFORE_TOPIC, DONE_WITH_TOPIC, TPSJUMP, PLISTJUMP, MCUI, FLOWDEFINITION, ACTION, CONSENT_CHECK, CALL_TOPIC, UPGRADE, DATA_ONLY, DYNAMIC_VIEW };
+            allValues = new PriorityListType[] { NONE, VIEW, BACK_BEFORE_TOPIC, DONE_WITH_TOPIC, TPSJUMP, PLISTJUMP, MCUI, FLOWDEFINITION, ACTION, CONSENT_CHECK, CALL_TOPIC, UPGRADE, DATA_ONLY, DYNAMIC_VIEW, INTERVIEW_SUPPORT, CUSTOMER_SUPPORT, INVALID_BINDING, AGENT_CARD, SINGLE_MENU, TOPIC_EXTRACT_MODE };
         }
     }
 }

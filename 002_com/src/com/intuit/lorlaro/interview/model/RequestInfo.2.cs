@@ -572,7 +572,7 @@ namespace com.intuit.lorlaro.interview.model
         public virtual void initDerivedFieldsFromOutcome()
         {
             this.setDirection(com.intuit.lorlaro.interview.model.Direction.get(this.outcome));
-            if (this.getDirection().equals((object)com.intuit.lorlaro.interview.model.Direction.DESCEND))
+            if (this.getDirection().equals((object)com.intuit.lorlaro.interview.model.Direction.CALL))
             {
                 this.addEffectiveTopicId();
             }

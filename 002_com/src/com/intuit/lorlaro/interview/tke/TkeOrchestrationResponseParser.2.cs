@@ -81,11 +81,11 @@ namespace com.intuit.lorlaro.interview.tke{
 			global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType type = requestUuid.getType();
 			// Enum constants are singletons, so reference comparison is enough here. Any type not
 			// listed yields a ContentlessResponse, which the visitor ignores.
-			if ((object) type == (object) global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType.azna)
+			if ((object) type == (object) global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType.Completeness)
 			{
 				return new global::com.intuit.lorlaro.interview.tke.TkeOrchestrationResponseParser.Completeness(uuid, global::com.intuit.lorlaro.interview.baseke.BaseKeXmlParser.getContentAsJson(response));
 			}
-			if ((object) type == (object) global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType.azne)
+			if ((object) type == (object) global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType.Read)
 			{
 				// Only the returns.<returnType> subtree is kept. For example, a return type whose
 				// string form is "X" keeps content.returns.X, and that is stored under "X" in
@@ -93,11 +93,11 @@ namespace com.intuit.lorlaro.interview.tke{
 				global::com.fasterxml.jackson.databind.JsonNode content = OBJECT_MAPPER.valueToTree(global::com.intuit.lorlaro.interview.baseke.BaseKeXmlParser.getContentAsJsonWithUUIDHandling(transContext, multiCopyWithUuidSet, multiCopySet, response).@get("returns").@get(requestUuid.getReturnType().ToString()));
 				return new global::com.intuit.lorlaro.interview.tke.TkeOrchestrationResponseParser.Read(requestUuid.getReturnType(), content);
 			}
-			if ((object) type == (object) global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType.azng)
+			if ((object) type == (object) global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType.Violation)
 			{
 				return new global::com.intuit.lorlaro.interview.tke.TkeOrchestrationResponseParser.Violation(uuid, global::com.intuit.lorlaro.interview.baseke.BaseKeXmlParser.getContentAsJson(response));
 			}
-			if ((object) type == (object) global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType.aznh)
+			if ((object) type == (object) global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType.ViolationV2)
 			{
 				return new global::com.intuit.lorlaro.interview.tke.TkeOrchestrationResponseParser.ViolationV2(uuid, global::com.intuit.lorlaro.interview.baseke.BaseKeXmlParser.getContentAsJson(response));
 			}
@@ -114,7 +114,7 @@ namespace com.intuit.lorlaro.interview.tke{
 					response,
 					str
 				}), new global::com.intuit.lorlaro.models.interfaces.LogNameValuePair[0]);
-			if ((object) requestUuid.getType() == (object) global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType.azne)
+			if ((object) requestUuid.getType() == (object) global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType.Read)
 			{
 				// For azne, a MissingNode is returned so visitRead can tell "no data" apart from
 				// real content. Any other type answered with 404 contributes nothing.
@@ -175,7 +175,7 @@ namespace com.intuit.lorlaro.interview.tke{
 			}
 			// A non-200, non-404 reply for aznh is only logged as a warning and dropped. It never
 			// reaches the error map, unlike every other type.
-			if ((object) ((global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid) optional.@get()).getType() == (object) global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType.aznh)
+			if ((object) ((global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid) optional.@get()).getType() == (object) global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType.ViolationV2)
 			{
 				global::com.intuit.lorlaro.logging.EventLogger.warn(LOGGER, transContext, "Error parsing orchestration response for ViolationV2.", new global::com.intuit.lorlaro.models.interfaces.LogNameValuePair[]
 					{

@@ -206,28 +206,28 @@ namespace com.intuit.lorlaro.interview.tke
 				caseByOrdinal = new int[TkeRequestUuid.OrchestrationType.values().Length];
 				try
 				{
-					caseByOrdinal[TkeRequestUuid.OrchestrationType.COMPLETENESS.ordinal()] = 1;
+					caseByOrdinal[TkeRequestUuid.OrchestrationType.Completeness.ordinal()] = 1;
 				}
 				catch (NoSuchFieldError)
 				{
 				}
 				try
 				{
-					caseByOrdinal[TkeRequestUuid.OrchestrationType.READ.ordinal()] = 2;
+					caseByOrdinal[TkeRequestUuid.OrchestrationType.Read.ordinal()] = 2;
 				}
 				catch (NoSuchFieldError)
 				{
 				}
 				try
 				{
-					caseByOrdinal[TkeRequestUuid.OrchestrationType.VIOLATION.ordinal()] = 3;
+					caseByOrdinal[TkeRequestUuid.OrchestrationType.Violation.ordinal()] = 3;
 				}
 				catch (NoSuchFieldError)
 				{
 				}
 				try
 				{
-					caseByOrdinal[TkeRequestUuid.OrchestrationType.VIOLATION_V2.ordinal()] = 4;
+					caseByOrdinal[TkeRequestUuid.OrchestrationType.ViolationV2.ordinal()] = 4;
 				}
 				catch (NoSuchFieldError)
 				{

@@ -36,6 +36,9 @@ namespace com.intuit.lorlaro.interview.tke
 
 			public static readonly MetaDataParams Context;
 
+			// The query codes that AbstractTkeOrchestrationTask asks for (another build of this enum).
+			public static readonly MetaDataParams QTY, QTH, QTK, QTS, QTD;
+
 			private static readonly MetaDataParams[] VALUES;
 
 			private MetaDataParams(string name, int ordinal)
@@ -58,7 +61,7 @@ namespace com.intuit.lorlaro.interview.tke
 
 			static MetaDataParams()
 			{
-				// The ordinals 0 to 5 set the order of values() and compareTo; adding or
+				// The ordinals 0 to 10 set the order of values() and compareTo; adding or
 				// reordering constants changes both.
 				FieldAttributes = new MetaDataParams("FieldAttributes", 0);
 				KeyValue = new MetaDataParams("KeyValue", 1);
@@ -66,9 +69,14 @@ namespace com.intuit.lorlaro.interview.tke
 				ImportData = new MetaDataParams("ImportData", 3);
 				ValueSource = new MetaDataParams("ValueSource", 4);
 				Context = new MetaDataParams("Context", 5);
-				VALUES = new MetaDataParams[6]
+				QTY = new MetaDataParams("QTY", 6);
+				QTH = new MetaDataParams("QTH", 7);
+				QTK = new MetaDataParams("QTK", 8);
+				QTS = new MetaDataParams("QTS", 9);
+				QTD = new MetaDataParams("QTD", 10);
+				VALUES = new MetaDataParams[11]
 				{
-					FieldAttributes, KeyValue, KeyXmlValue, ImportData, ValueSource, Context
+					FieldAttributes, KeyValue, KeyXmlValue, ImportData, ValueSource, Context, QTY, QTH, QTK, QTS, QTD
 				};
 			}
 		}
@@ -122,20 +130,20 @@ namespace com.intuit.lorlaro.interview.tke
 		{
 			// Uses a fresh UuidProvider, empty CopyIds, no data-entry set ids and false for the
 			// last flag.
-			return buildOrchestrationRequest(orchestrationData, orchestrationTypeList, topicId, direction, Collections.emptySet(), new UuidProvider(), new CopyIds(), false);
+			return TkeRequestBuilder_deprecated.buildOrchestrationRequest(orchestrationData, orchestrationTypeList, topicId, direction, Collections.emptySet(), new UuidProvider(), new CopyIds(), false);
 		}
 
 		private static string toExplanationRequestXmlTuple(Collection tuple)
 		{
 			// Each tuple entry is mapped to its request XML first so the total length can be
 			// summed before any text is appended.
-			Collection mapV = (Collection)tuple.stream().map(new RequestXmlFunction()).collect(Collectors.toList());
-			int length = mapV.stream().mapToInt(new RequestXmlLengthFunction()).sum();
+			Collection mapV = (Collection)tuple.stream().map(new TkeRequestBuilder_deprecated.RequestXmlFunction()).collect(Collectors.toList());
+			int length = mapV.stream().mapToInt(new TkeRequestBuilder_deprecated.StringLengthFunction()).sum();
 			// The builder is sized to the summed request lengths plus 100 so it holds the two
 			// wrapper tags and every request without regrowing.
 			StringBuilder stringBuilder = new StringBuilder(length + 100);
 			stringBuilder.append("<doOrchestration>");
-			((Iterable)mapV).forEach(new StringBuilderAppender(stringBuilder));
+			((Iterable)mapV).forEach(new TkeRequestBuilder_deprecated.AppendConsumer(stringBuilder));
 			stringBuilder.append("</doOrchestration>");
 			return stringBuilder.toString();
 		}
@@ -148,7 +156,7 @@ namespace com.intuit.lorlaro.interview.tke
 			// returned list is empty.
 			if (pathValue.isArray())
 			{
-				object obj = new DeleteRequestCollector(copyIdArg, orchestrationData, uuidProvider, arrayList);
+				object obj = new TkeRequestBuilder_deprecated.DeleteRequestConsumer(copyIdArg, orchestrationData, uuidProvider, arrayList);
 				pathValue.elements().forEachRemaining((Consumer)obj);
 			}
 			return arrayList;
@@ -169,7 +177,7 @@ namespace com.intuit.lorlaro.interview.tke
 		{
 			try
 			{
-				return URLEncoder.encode(value, Charsets.UTF_8.name());
+				return URLEncoder.encode(value, java.nio.charset.StandardCharsets.UTF_8.name());
 			}
 			catch (UnsupportedEncodingException)
 			{
@@ -198,7 +206,7 @@ namespace com.intuit.lorlaro.interview.tke
 
 		private static Tuple2 toExplanationRequestXml(Tuple2 t)
 		{
-			return t.map(new ExplanationRequestXmlFunction());
+			return t.map(new TkeRequestBuilder_deprecated.ExplanationRequestXmlFunction());
 		}
 
 		private static bool hasPresentValue(Tuple2 value)
@@ -210,12 +218,12 @@ namespace com.intuit.lorlaro.interview.tke
 
 		private static Tuple2 unwrapPresentValue(Tuple2 tuple)
 		{
-			return tuple.map2(new PresentValueFunction());
+			return tuple.map2(new TkeRequestBuilder_deprecated.OptionalValueFunction());
 		}
 
 		private static Tuple2 toReadRequestXml(Set deSetIds, Tuple2 uuidQueryParamTuple)
 		{
-			return toReadRequestXmlTuple((TkeRequestUuid)uuidQueryParamTuple._1, (string)uuidQueryParamTuple._2, deSetIds);
+			return TkeRequestBuilder_deprecated.toReadRequestXmlTuple((TkeRequestUuid)uuidQueryParamTuple._1, (string)uuidQueryParamTuple._2, deSetIds);
 		}
 
 		private static void addDeleteRequest(string copyIdArg, TkeOrchestrationData orchestrationData, UuidProvider uuidProvider, List requests, JsonNode trashEntry)
@@ -225,7 +233,7 @@ namespace com.intuit.lorlaro.interview.tke
 			// DELETE request.
 			if (TkeUtils.isKnownMefPath(path))
 			{
-				TkeRequestUuid requestUuid = createTkeRequestUuid(TkeRequestUuid.OrchestrationType.DELETE, copyIdArg, orchestrationData.getPrimaryReturnType(), uuidProvider);
+				TkeRequestUuid requestUuid = createTkeRequestUuid(TkeRequestUuid.OrchestrationType.Delete, copyIdArg, orchestrationData.getPrimaryReturnType(), uuidProvider);
 				// The path is rewritten to the UUIDs the engine expects before it is formatted for
 				// the XML request path.
 				string xmlPath = TkeUtils.normalizePathToExpectedUuids(path, ".", orchestrationData);
@@ -245,7 +253,7 @@ namespace com.intuit.lorlaro.interview.tke
 
 		private static void deleteUnlinkedPath(List linkedMefPaths, List linkedPaths, MefData mefData, string path)
 		{
-			string schemaPath = updatePathForSchemaComparison(path, ".");
+			string schemaPath = TkeRequestBuilder_deprecated.updatePathForSchemaComparison(path, ".");
 			MefPath mefPath = new MefPath(schemaPath);
 			// A path is deleted only if it is neither a linked MeF path, nor a linked schema path,
 			// nor an artificial entity.
@@ -257,7 +265,7 @@ namespace com.intuit.lorlaro.interview.tke
 
 		public static bool hasTwistingTags(FuegoData data)
 		{
-			List mefDataPathsTaggedForUpdate = getMefDataPathsTaggedForUpdate(MefData.valueOf(data), ".");
+			List mefDataPathsTaggedForUpdate = (List)TkeRequestBuilder_deprecated.getMefDataPathsTaggedForUpdate(MefData.valueOf(data), ".");
 			// True as soon as at least one MeF data path is tagged for update.
 			return mefDataPathsTaggedForUpdate.size() > 0;
 		}

@@ -218,7 +218,7 @@ namespace com.intuit.lorlaro.interview.tke
 			Optional mefXmlForReturnType = TkeRequestBuilder_deprecated.constructMefXmlForReturnType(mefData, returnType, num != 0);
 			if (!mefXmlForReturnType.isPresent())
 				return Collections.emptyList();
-			TkeRequestUuid tkeRequestUuid = TkeRequestBuilder_deprecated.createTkeRequestUuid(TkeRequestUuid.OrchestrationType.UPDATE, topicId, returnType, uuidProvider);
+			TkeRequestUuid tkeRequestUuid = TkeRequestBuilder_deprecated.createTkeRequestUuid(TkeRequestUuid.OrchestrationType.Update, topicId, returnType, uuidProvider);
 			string str = StringHelper.fastStringFormat("<request uuid=\"%s\"><headers><header name=\"Accept\">application/xml</header></headers><method>PUT</method><path>/returns/%s/%s</path><content>%s%s%s</content></request>", new object[] { tkeRequestUuid.getUuid().ToString(), tkeRequestUuid.getReturnType().toString(), PLACEHOLDER_RETURNTYPE_ID, CDATA_PREAMBLE, mefXmlForReturnType.get(), CDATA_POSTAMBLE });
 			return Collections.singletonList(new SingleOrchestratedRequest(tkeRequestUuid, str));
 		}
@@ -235,9 +235,9 @@ namespace com.intuit.lorlaro.interview.tke
 			// With no topics there is no request, and no UUID is drawn.
 			if (completenessRequest.topics().isEmpty())
 				return Stream.empty();
-			TkeRequestUuid tkeRequestUuid = TkeRequestBuilder_deprecated.createTkeRequestUuid(TkeRequestUuid.OrchestrationType.COMPLETENESS, "", completenessRequest.primaryReturnType(), completenessRequest.id(), completenessRequest.topics(), uuidProvider);
+			TkeRequestUuid tkeRequestUuid = TkeRequestBuilder_deprecated.createTkeRequestUuid(TkeRequestUuid.OrchestrationType.Completeness, "", completenessRequest.primaryReturnType(), completenessRequest.id(), completenessRequest.topics(), uuidProvider);
 			// TOPIC gets topic completeness; any other type gets job completeness.
-			string str = !completenessRequest.completenessType().equals(BaseKeCompletenessRequest.CompletenessType.TOPIC) ? TkeRequestBuilder_deprecated.buildJobCompletenessRequest(tkeRequestUuid.getUuid().ToString(), completenessRequest.primaryReturnType(), completenessRequest.topics(), num != 0, copyIds) : TkeRequestBuilder_deprecated.buildTopicCompletenessRequest(tkeRequestUuid.getUuid().ToString(), completenessRequest.primaryReturnType(), completenessRequest.topics(), num != 0, copyIds);
+			string str = !completenessRequest.completenessType().equals(BaseKeCompletenessRequest.CompletenessType.Topics) ? TkeRequestBuilder_deprecated.buildJobCompletenessRequest(tkeRequestUuid.getUuid().ToString(), completenessRequest.primaryReturnType(), completenessRequest.topics(), num != 0, copyIds) : TkeRequestBuilder_deprecated.buildTopicCompletenessRequest(tkeRequestUuid.getUuid().ToString(), completenessRequest.primaryReturnType(), completenessRequest.topics(), num != 0, copyIds);
 			return Stream.of((object)new SingleOrchestratedRequest(tkeRequestUuid, str));
 		}
 
@@ -309,9 +309,9 @@ namespace com.intuit.lorlaro.interview.tke
 		private static Stream createRequests(TkeOrchestrationData orchestrationData, string topicId, Direction direction, TkeRequestUuid.OrchestrationType orchestrationType, Set metaDataParams, UuidProvider uuidProvider, CopyIds copyIds, bool supportingDetailsEnabled)
 		{
 			int num = supportingDetailsEnabled ? 1 : 0;
-			if (orchestrationType == TkeRequestUuid.OrchestrationType.READ)
+			if (orchestrationType == TkeRequestUuid.OrchestrationType.Read)
 				return TkeRequestBuilder_deprecated.buildReadRequest(orchestrationData.getMefDataStructure(), orchestrationData.getReturnTypes(), topicId, metaDataParams, uuidProvider, copyIds, orchestrationData.getUseFilteredTkeGet().booleanValue(), num != 0).stream();
-			if (orchestrationType == TkeRequestUuid.OrchestrationType.WRITE)
+			if (orchestrationType == TkeRequestUuid.OrchestrationType.CRUD)
 			{
 				// A write always orders its requests the same way: deletes from "_Trash" first,
 				// then the single update, then the read-back.
@@ -336,7 +336,7 @@ namespace com.intuit.lorlaro.interview.tke
 					requests.addAll(TkeRequestBuilder_deprecated.buildReadRequest(orchestrationData.getMefDataStructure(), orchestrationData.getReturnTypes(), topicId, metaDataParams, uuidProvider, copyIds, orchestrationData.getUseFilteredTkeGet().booleanValue(), num != 0));
 				return requests.stream();
 			}
-			if (orchestrationType == TkeRequestUuid.OrchestrationType.COMPLETENESS)
+			if (orchestrationType == TkeRequestUuid.OrchestrationType.Completeness)
 			{
 				// Completeness is not requested when leaving the topic.
 				if (direction.isDoneWithOrBackBeforeTopic().booleanValue())
@@ -345,11 +345,11 @@ namespace com.intuit.lorlaro.interview.tke
 				int useFilteredGet = java.lang.Boolean.TRUE.equals(orchestrationData.getUseFilteredTkeGet()) ? 1 : 0;
 				return TkeRequestBuilder_deprecated.buildCompletenessRequest(orchestrationData.getCompletenessRequests(), uuidProvider, useFilteredGet != 0, copyIds);
 			}
-			if (orchestrationType == TkeRequestUuid.OrchestrationType.EXPLANATION || orchestrationType == TkeRequestUuid.OrchestrationType.EXPLAINABLE_CALCS)
+			if (orchestrationType == TkeRequestUuid.OrchestrationType.ExplanationList || orchestrationType == TkeRequestUuid.OrchestrationType.ExplainableCalcs)
 				return TkeRequestBuilder_deprecated.buildExplanationRequest(orchestrationData.getExplainableCalcsMode(), orchestrationData.getExplanationList(), topicId, uuidProvider);
-			if (orchestrationType == TkeRequestUuid.OrchestrationType.VIOLATIONS)
+			if (orchestrationType == TkeRequestUuid.OrchestrationType.Violation)
 				return TkeRequestBuilder_deprecated.buildViolationRequest(orchestrationData.getPrimaryReturnType(), orchestrationData.getViolationParams(), topicId, uuidProvider);
-			if (orchestrationType == TkeRequestUuid.OrchestrationType.VIOLATIONS_V2)
+			if (orchestrationType == TkeRequestUuid.OrchestrationType.ViolationV2)
 				return TkeRequestBuilder_deprecated.buildViolationV2Request(orchestrationData.getIsViolationV2Enabled(), orchestrationData.getPrimaryReturnType(), topicId, uuidProvider);
 			// Any orchestration type without a branch here makes the whole build fail.
 			throw new java.lang.RuntimeException("Unknown orchestrationType " + orchestrationType);
@@ -368,7 +368,7 @@ namespace com.intuit.lorlaro.interview.tke
 
 		private static Stream buildViolationRequest(MefReturnType returnType, string violationParams, string topicId, UuidProvider uuidProvider)
 		{
-			TkeRequestUuid tkeRequestUuid = TkeRequestBuilder_deprecated.createTkeRequestUuid(TkeRequestUuid.OrchestrationType.VIOLATIONS, topicId, returnType, uuidProvider);
+			TkeRequestUuid tkeRequestUuid = TkeRequestBuilder_deprecated.createTkeRequestUuid(TkeRequestUuid.OrchestrationType.Violation, topicId, returnType, uuidProvider);
 			// Blank params add no query. Otherwise "?" plus the params is escaped into the path.
 			string str = !StringUtils.isBlank(violationParams) ? "?" + violationParams : "";
 			return Stream.of((object)new SingleOrchestratedRequest(tkeRequestUuid, StringHelper.fastStringFormat("<request uuid=\"%s\"><headers><header name=\"Accept\">application/xml</header></headers><method>GET</method><path>/violations/%s/%s%s</path></request>", new object[] { tkeRequestUuid.getUuid().ToString(), tkeRequestUuid.getReturnType().toString(), PLACEHOLDER_RETURNTYPE_ID, XmlUtils.escape(str) })));
@@ -379,7 +379,7 @@ namespace com.intuit.lorlaro.interview.tke
 			// Only an explicit TRUE enables this request; null means none is built.
 			if (!java.lang.Boolean.TRUE.equals(isViolationV2Enabled))
 				return Stream.empty();
-			TkeRequestUuid tkeRequestUuid = TkeRequestBuilder_deprecated.createTkeRequestUuid(TkeRequestUuid.OrchestrationType.VIOLATIONS_V2, topicId, returnType, uuidProvider);
+			TkeRequestUuid tkeRequestUuid = TkeRequestBuilder_deprecated.createTkeRequestUuid(TkeRequestUuid.OrchestrationType.ViolationV2, topicId, returnType, uuidProvider);
 			string str = StringHelper.fastStringFormat("<request uuid=\"%s\"><headers><header name=\"Accept\">application/xml</header></headers><method>GET</method><path>/v2/violations/%s/%s</path></request>", new object[] { tkeRequestUuid.getUuid(), tkeRequestUuid.getReturnType().toString(), PLACEHOLDER_RETURNTYPE_ID });
 			return Stream.of((object)new SingleOrchestratedRequest(tkeRequestUuid, str));
 		}
@@ -498,7 +498,7 @@ namespace com.intuit.lorlaro.interview.tke
 
 		private static string newUuid() => UUID.randomUUID().toString();
 
-		private static Collection getMefDataPathsTaggedForUpdate(MefData fuegoResponse, string delimiter)
+		internal static Collection getMefDataPathsTaggedForUpdate(MefData fuegoResponse, string delimiter)
 		{
 			Collection strings = TkeRequestBuilder_deprecated.filterPaths(((FuegoData)fuegoResponse).get(), delimiter, isTaggedForUpdate);
 			return (Collection)strings.stream().filter(new KnownMefPathPredicate()).collect(Collectors.toList());
@@ -575,7 +575,7 @@ namespace com.intuit.lorlaro.interview.tke
 			{
 				// URLEncoder form-encodes, so a space becomes '+'. Every Java platform must
 				// support UTF-8, so the fallback that returns the raw text is not expected to run.
-				return java.net.URLEncoder.encode(queryParameter, com.google.common.@base.Charsets.UTF_8.name());
+				return java.net.URLEncoder.encode(queryParameter, java.nio.charset.StandardCharsets.UTF_8.name());
 			}
 			catch (java.io.UnsupportedEncodingException)
 			{
@@ -588,7 +588,7 @@ namespace com.intuit.lorlaro.interview.tke
 		/// </summary>
 		public static bool hasTwistingTags(FuegoData data) => TkeRequestBuilder_deprecated.getMefDataPathsTaggedForUpdate(MefData.valueOf(data), ".").size() > 0;
 
-		private static javaslang.Tuple2 toReadRequestXmlTuple(
+		internal static javaslang.Tuple2 toReadRequestXmlTuple(
 		  TkeRequestUuid uuid,
 		  string requestXml,
 		  Set metaDataParams)
@@ -695,7 +695,7 @@ namespace com.intuit.lorlaro.interview.tke
 			strings.forEach(new NonMultiCopyUuidRemover(multiCopyRoots, expectedMultiCopyRoots, fullTransposedMefData));
 		}
 
-		private static string updatePathForSchemaComparison(string path, string delimiter)
+		internal static string updatePathForSchemaComparison(string path, string delimiter)
 		{
 			// Splits on '/' or '.', then drops numeric indexes and "UUID" segments so the result
 			// names the owning element in schema form. Example: "returns.X.Return.Deps.0.UUID"
@@ -801,7 +801,7 @@ namespace com.intuit.lorlaro.interview.tke
 			public Function andThen(Function after) => Function.__DefaultMethods.andThen(this, after);
 		}
 
-		private sealed class RequestXmlFunction : Function
+		internal sealed class RequestXmlFunction : Function
 		{
 			public object apply(object request)
 			{
@@ -813,7 +813,7 @@ namespace com.intuit.lorlaro.interview.tke
 			public Function andThen(Function after) => Function.__DefaultMethods.andThen(this, after);
 		}
 
-		private sealed class StringLengthFunction : ToIntFunction
+		internal sealed class StringLengthFunction : ToIntFunction
 		{
 			public int applyAsInt(object text)
 			{
@@ -821,7 +821,7 @@ namespace com.intuit.lorlaro.interview.tke
 			}
 		}
 
-		private sealed class AppendConsumer : Consumer
+		internal sealed class AppendConsumer : Consumer
 		{
 			private readonly java.lang.StringBuilder builder;
 
@@ -1020,7 +1020,7 @@ namespace com.intuit.lorlaro.interview.tke
 			public object apply(object item)
 			{
 				TkeExplanationItem explanationItem = (TkeExplanationItem)item;
-				return javaslang.Tuple.of(createTkeRequestUuid(TkeRequestUuid.OrchestrationType.EXPLANATION, explanationItem.getId(), explanationItem.getReturnType(), this.topicId, Collections.emptyList(), this.uuidProvider), XmlUtils.escape(toExplanationQuery(this.modeAttr, explanationItem)));
+				return javaslang.Tuple.of(createTkeRequestUuid(TkeRequestUuid.OrchestrationType.ExplanationList, explanationItem.getId(), explanationItem.getReturnType(), this.topicId, Collections.emptyList(), this.uuidProvider), XmlUtils.escape(toExplanationQuery(this.modeAttr, explanationItem)));
 			}
 
 			public Function compose(Function before) => Function.__DefaultMethods.compose(this, before);
@@ -1066,7 +1066,7 @@ namespace com.intuit.lorlaro.interview.tke
 
 			public object apply(object returnType)
 			{
-				return createTkeRequestUuid(TkeRequestUuid.OrchestrationType.READ, this.topicId, (MefReturnType)returnType, this.uuidProvider);
+				return createTkeRequestUuid(TkeRequestUuid.OrchestrationType.Read, this.topicId, (MefReturnType)returnType, this.uuidProvider);
 			}
 
 			public Function compose(Function before) => Function.__DefaultMethods.compose(this, before);
@@ -1146,7 +1146,7 @@ namespace com.intuit.lorlaro.interview.tke
 			public Function andThen(Function after) => Function.__DefaultMethods.andThen(this, after);
 		}
 
-		private sealed class DeleteRequestConsumer : Consumer
+		internal sealed class DeleteRequestConsumer : Consumer
 		{
 			private readonly string topicId;
 			private readonly TkeOrchestrationData orchestrationData;
@@ -1167,7 +1167,7 @@ namespace com.intuit.lorlaro.interview.tke
 				// Paths that TkeUtils.isKnownMefPath rejects are skipped without a request.
 				if (TkeUtils.isKnownMefPath(path))
 				{
-					TkeRequestUuid tkeRequestUuid = createTkeRequestUuid(TkeRequestUuid.OrchestrationType.DELETE, this.topicId, this.orchestrationData.getPrimaryReturnType(), this.uuidProvider);
+					TkeRequestUuid tkeRequestUuid = createTkeRequestUuid(TkeRequestUuid.OrchestrationType.Delete, this.topicId, this.orchestrationData.getPrimaryReturnType(), this.uuidProvider);
 					// The path is normalised to the expected UUIDs before formatting. Unlike the
 					// other requests, the DELETE path has no return-type or placeholder segment.
 					string mefPath = TkeUtils.normalizePathToExpectedUuids(path, ".", this.orchestrationData);
@@ -1243,7 +1243,7 @@ namespace com.intuit.lorlaro.interview.tke
 			public Predicate @or(Predicate other) => Predicate.__DefaultMethods.@or(this, other);
 		}
 
-		private sealed class OptionalValueFunction : Function
+		internal sealed class OptionalValueFunction : Function
 		{
 			public object apply(object optional)
 			{
@@ -1256,7 +1256,7 @@ namespace com.intuit.lorlaro.interview.tke
 			public Function andThen(Function after) => Function.__DefaultMethods.andThen(this, after);
 		}
 
-		private sealed class ExplanationRequestXmlFunction : BiFunction
+		internal sealed class ExplanationRequestXmlFunction : BiFunction
 		{
 			public object apply(object uuid, object requestXml)
 			{

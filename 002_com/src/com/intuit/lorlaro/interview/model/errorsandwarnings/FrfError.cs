@@ -138,7 +138,7 @@ namespace com.intuit.lorlaro.interview.model.errorsandwarnings
 				this.message = message;
 				pageMessage = "";
 			}
-			else if (errorModeType.equals(JobData.ErrorModeType.AT_LEAF))
+			else if (errorModeType.equals(JobData.ErrorModeType.TOPIC))
 			{
 				// At leaf level only errors carry a field message; a warning gets an empty message
 				// and only the in-topic page message.

@@ -573,70 +573,70 @@ namespace com.intuit.lorlaro.interview.model.navigation {
 				ordinals = new int[Direction.values().Length];
 				try
 				{
-					ordinals[Direction.UE_BACK.ordinal()] = 1;
+					ordinals[Direction.BACK.ordinal()] = 1;
 				}
 				catch (NoSuchFieldError)
 				{
 				}
 				try
 				{
-					ordinals[Direction.UE_CURRENT.ordinal()] = 2;
+					ordinals[Direction.CURRENT.ordinal()] = 2;
 				}
 				catch (NoSuchFieldError)
 				{
 				}
 				try
 				{
-					ordinals[Direction.UE_START_TOPIC.ordinal()] = 3;
+					ordinals[Direction.NONE.ordinal()] = 3;
 				}
 				catch (NoSuchFieldError)
 				{
 				}
 				try
 				{
-					ordinals[Direction.UE_RESTART.ordinal()] = 4;
+					ordinals[Direction.RESTART.ordinal()] = 4;
 				}
 				catch (NoSuchFieldError)
 				{
 				}
 				try
 				{
-					ordinals[Direction.UE_RESET.ordinal()] = 5;
+					ordinals[Direction.CALL.ordinal()] = 5;
 				}
 				catch (NoSuchFieldError)
 				{
 				}
 				try
 				{
-					ordinals[Direction.UE_CONTINUE.ordinal()] = 6;
+					ordinals[Direction.NEXT.ordinal()] = 6;
 				}
 				catch (NoSuchFieldError)
 				{
 				}
 				try
 				{
-					ordinals[Direction.UE_CONTINUE_ON_BACKEND.ordinal()] = 7;
+					ordinals[Direction.DONE_WITH_FLOW.ordinal()] = 7;
 				}
 				catch (NoSuchFieldError)
 				{
 				}
 				try
 				{
-					ordinals[Direction.UE_DONE_WITH_MCUI.ordinal()] = 8;
+					ordinals[Direction.DONE_WITH_MCUI.ordinal()] = 8;
 				}
 				catch (NoSuchFieldError)
 				{
 				}
 				try
 				{
-					ordinals[Direction.UE_JUMP.ordinal()] = 9;
+					ordinals[Direction.FUEGO_JUMP.ordinal()] = 9;
 				}
 				catch (NoSuchFieldError)
 				{
 				}
 				try
 				{
-					ordinals[Direction.UE_JUMP_TO_BINDING.ordinal()] = 10;
+					ordinals[Direction.JUMP_TO_BINDING.ordinal()] = 10;
 				}
 				catch (NoSuchFieldError)
 				{

@@ -50,7 +50,7 @@ namespace com.intuit.lorlaro.interview.task.impl
         /// </summary>
         private global::java.util.@List getCompletenessRequests(global::com.intuit.lorlaro.interview.tke.model.TkeModel a)
         {
-            return global::java.util.Collections.singletonList((object)global::com.intuit.lorlaro.client.tke.model.ImmutableCompletenessRequest.builder().id(a.topicId()).topics(a.completenessTopics()).primaryReturnType(a.primaryReturnType()).completenessType(a.v2CompletenessRequest() ? global::com.intuit.lorlaro.client.baseke.model.BaseKeCompletenessRequest.CompletenessType.V2 : global::com.intuit.lorlaro.client.baseke.model.BaseKeCompletenessRequest.CompletenessType.V1).build());
+            return global::java.util.Collections.singletonList((object)global::com.intuit.lorlaro.client.tke.model.ImmutableCompletenessRequest.builder().id(a.topicId()).topics(a.completenessTopics()).primaryReturnType(a.primaryReturnType()).completenessType(a.v2CompletenessRequest() ? global::com.intuit.lorlaro.client.baseke.model.BaseKeCompletenessRequest.CompletenessType.Jobs : global::com.intuit.lorlaro.client.baseke.model.BaseKeCompletenessRequest.CompletenessType.Topics).build());
         }
 
         private static global::com.intuit.lorlaro.client.tke.model.ImmutableCompletenessRequest toCompletenessRequest(global::javaslang.Tuple2 a)
@@ -59,7 +59,7 @@ namespace com.intuit.lorlaro.interview.task.impl
             // its topics and return type.
             global::com.intuit.lorlaro.interview.model.TopicId topicId = (global::com.intuit.lorlaro.interview.model.TopicId)a._1;
             global::com.intuit.lorlaro.interview.topic.TopicController topicController = (global::com.intuit.lorlaro.interview.topic.TopicController)a._2;
-            return global::com.intuit.lorlaro.client.tke.model.ImmutableCompletenessRequest.builder().id(topicId.toString()).topics(topicController.getCompletenessTopics(topicId)).primaryReturnType(topicController.getPrimaryReturnType()).completenessType(topicController.useV2Completeness() ? global::com.intuit.lorlaro.client.baseke.model.BaseKeCompletenessRequest.CompletenessType.V2 : global::com.intuit.lorlaro.client.baseke.model.BaseKeCompletenessRequest.CompletenessType.V1).build();
+            return global::com.intuit.lorlaro.client.tke.model.ImmutableCompletenessRequest.builder().id(topicId.toString()).topics(topicController.getCompletenessTopics(topicId)).primaryReturnType(topicController.getPrimaryReturnType()).completenessType(topicController.useV2Completeness() ? global::com.intuit.lorlaro.client.baseke.model.BaseKeCompletenessRequest.CompletenessType.Jobs : global::com.intuit.lorlaro.client.baseke.model.BaseKeCompletenessRequest.CompletenessType.Topics).build();
         }
 
         public AbstractTkeOrchestrationTask()
@@ -77,16 +77,16 @@ namespace com.intuit.lorlaro.interview.task.impl
             {
                 return global::java.util.Arrays.asList((object[])new global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType[]
                 {
-                    global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType.COMPLETENESS,
-                    global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType.STATUS
+                    global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType.Completeness,
+                    global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType.ViolationV2
                 });
             }
             if (b.supportingDetailsEnabled() && b.dataFetchOnly())
             {
                 return global::java.util.Arrays.asList((object[])new global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType[]
                 {
-                    global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType.DATA_FETCH,
-                    global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType.COMPLETENESS
+                    global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType.Read,
+                    global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType.Completeness
                 });
             }
             // This is reached only for non-topic-status models. When the orchestration comes from
@@ -96,17 +96,17 @@ namespace com.intuit.lorlaro.interview.task.impl
             {
                 return global::java.util.Arrays.asList((object[])new global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType[]
                 {
-                    global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType.CALCULATE,
-                    global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType.COMPLETENESS,
-                    global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType.STATUS
+                    global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType.CRUD,
+                    global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType.Completeness,
+                    global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType.ViolationV2
                 });
             }
             return global::java.util.Arrays.asList((object[])new global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType[]
             {
-                global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType.CALCULATE,
-                global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType.COMPLETENESS,
-                global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType.VIOLATION,
-                global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType.STATUS
+                global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType.CRUD,
+                global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType.Completeness,
+                global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType.Violation,
+                global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType.ViolationV2
             });
         }
 
@@ -168,11 +168,11 @@ namespace com.intuit.lorlaro.interview.task.impl
                     global::com.intuit.lorlaro.interview.tke.TkeRequestBuilder.MetaDataParams.QTK
                 }) : global::java.util.Collections.singleton((object)global::com.intuit.lorlaro.interview.tke.TkeRequestBuilder.MetaDataParams.QTY);
             }
-            // This flag chooses the builder. The arguments, including the step list from
-            // getOrchestrationTypes, are the same for both.
+            // This flag chose the builder; the newer TkeRequestBuilder's own orchestration builder
+            // is lost, so both build through TkeRequestBuilder_deprecated.
             if (b.isTkeCRUDMultipleReturnTypesEnabled())
             {
-                return global::com.intuit.lorlaro.interview.tke.TkeRequestBuilder.buildOrchestrationRequest(a.getTkeOrchestrationData(), getOrchestrationTypes(a, b), b.topicId(), b.direction(), metaDataParams, b.requestUuidProvider(), b.currentCopyIDs(), b.supportingDetailsEnabled());
+                return global::com.intuit.lorlaro.interview.tke.TkeRequestBuilder_deprecated.buildOrchestrationRequest(a.getTkeOrchestrationData(), getOrchestrationTypes(a, b), b.topicId(), b.direction(), metaDataParams, b.requestUuidProvider(), b.currentCopyIDs(), b.supportingDetailsEnabled());
             }
             return global::com.intuit.lorlaro.interview.tke.TkeRequestBuilder_deprecated.buildOrchestrationRequest(a.getTkeOrchestrationData(), getOrchestrationTypes(a, b), b.topicId(), b.direction(), metaDataParams, b.requestUuidProvider(), b.currentCopyIDs(), b.supportingDetailsEnabled());
         }

@@ -112,7 +112,7 @@ namespace com.intuit.lorlaro.interview.task.impl
 			tkeOrchestration.setRequest(request);
 			// Logging is attached upstream of publishOn, so the end log runs on the source thread.
 			// Only later operators move to the CALL_TKE scheduler.
-			return withTkeLogging(transactionContext, getTkeServiceClient(tkeOrchestration, transactionContext)).publishOn(InterviewScheduler.getSchedulerReactor(InterviewScheduler.WorkType.CALL_TKE));
+			return withTkeLogging(transactionContext, getTkeServiceClient(tkeOrchestration, transactionContext)).publishOn(InterviewScheduler.getSchedulerReactor(InterviewScheduler.WorkType.Io));
 		}
 
 		internal virtual CompletenessInfo getCompletenessInfo(TopicCompletenessInfo topicCompletenessInfo, TkeResponseData tkeResponseData, CallTkeModel callTkeModel, TransactionContext transactionContext)

@@ -27,7 +27,7 @@ namespace com.intuit.lorlaro.interview.task.impl
 			// defer postpones building the error response until subscription, and subscribeOn
 			// moves that work onto the interview scheduler for work type aebc rather than the
 			// caller's thread.
-			return Mono.defer((Supplier)(new ErrorsResponseSupplier(fuegoResponseFormatModel))).map((Function)new ResponseConverter(this)).subscribeOn(InterviewScheduler.getSchedulerReactor(InterviewScheduler.WorkType.aebc));
+			return Mono.defer((Supplier)(new ErrorsResponseSupplier(fuegoResponseFormatModel))).map((Function)new ResponseConverter(this)).subscribeOn(InterviewScheduler.getSchedulerReactor(InterviewScheduler.WorkType.Processing));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -41,7 +41,7 @@ namespace com.intuit.lorlaro.interview.task.impl
 			// The topic controller gets to rewrite the error JSON before it is wrapped. The JSend
 			// envelope is added last, so that rewrite never sees the envelope.
 			JsonNode jsonNode = fuegoResponseFormatModel.getTopicController().twistFrfBeforeSendingToApp(errorsResponseFormat.toJsonNode());
-			return JSend.toJsend(JSend.JSendType.aehn, jsonNode);
+			return JSend.toJsend(JSend.JSendType.SUCCESS, jsonNode);
 		}
 
 		[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]

@@ -21,7 +21,7 @@ namespace com.intuit.lorlaro.interview.task.impl
 			// There is no null check here, unlike ProcessDataTask. Mono.just rejects null, so a
 			// null model shows up as an error at subscription, not at this call. The build itself
 			// runs on the aebc scheduler via subscribeOn.
-			return ((global::reactor.core.publisher.Mono)((global::reactor.core.publisher.Mono)global::reactor.core.publisher.Mono.defer((global::java.util.function.Supplier)(object)new global::com.intuit.lorlaro.interview.task.impl.BuildInterviewResponseTask.ModelSupplier(fuegoResponseFormatModel)).map((global::java.util.function.Function)(object)new global::com.intuit.lorlaro.interview.task.impl.BuildInterviewResponseTask.BuildResponseFunction(this))).subscribeOn(global::com.intuit.lorlaro.interview.util.InterviewScheduler.getSchedulerReactor(global::com.intuit.lorlaro.interview.util.InterviewScheduler.WorkType.aebc)));
+			return ((global::reactor.core.publisher.Mono)((global::reactor.core.publisher.Mono)global::reactor.core.publisher.Mono.defer((global::java.util.function.Supplier)(object)new global::com.intuit.lorlaro.interview.task.impl.BuildInterviewResponseTask.ModelSupplier(fuegoResponseFormatModel)).map((global::java.util.function.Function)(object)new global::com.intuit.lorlaro.interview.task.impl.BuildInterviewResponseTask.BuildResponseFunction(this))).subscribeOn(global::com.intuit.lorlaro.interview.util.InterviewScheduler.getSchedulerReactor(global::com.intuit.lorlaro.interview.util.InterviewScheduler.WorkType.Processing)));
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -44,7 +44,7 @@ namespace com.intuit.lorlaro.interview.task.impl
 			global::com.fasterxml.jackson.databind.JsonNode jsonNode = model.getTopicController().twistFrfBeforeSendingToApp(fuegoResponseFormat.toJsonNode());
 			// The envelope is applied last, so anything the twist changes lands inside the JSend
 			// payload.
-			return global::com.intuit.lorlaro.interview.model.JSend.toJsend(global::com.intuit.lorlaro.interview.model.JSend.JSendType.aehn, jsonNode);
+			return global::com.intuit.lorlaro.interview.model.JSend.toJsend(global::com.intuit.lorlaro.interview.model.JSend.JSendType.SUCCESS, jsonNode);
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -20,7 +20,7 @@ namespace com.intuit.lorlaro.interview.task.impl
 			return reactor.core.publisher.Mono.defer(() =>
 			{
 				return reactor.core.publisher.Mono.just(callTkeModel);
-			}).publishOn(InterviewScheduler.getSchedulerReactor(InterviewScheduler.WorkType.CPU_EXPENSIVE)).flatMap(model =>
+			}).publishOn(InterviewScheduler.getSchedulerReactor(InterviewScheduler.WorkType.Processing)).flatMap(model =>
 			{
 				return callTke((CallTkeModel) model);
 			}).map(tkeOrchestration =>

@@ -94,7 +94,7 @@ public class CallTopicStatusTkeTask
 		// request (callTke, including any blocking bus call) runs on the CPU-intensive scheduler.
 		// Parsing and result assembly run on the non-blocking one. Moving an operator across a
 		// publishOn changes its thread.
-		return global::reactor.core.publisher.Mono.defer(new CallTkeModelSupplier(callTkeModel)).publishOn(global::com.intuit.lorlaro.interview.util.InterviewScheduler.getSchedulerReactor(global::com.intuit.lorlaro.interview.util.InterviewScheduler.WorkType.REACTOR_CPU_INTENSIVE)).flatMap(new CallTkeFunction(this)).publishOn(global::com.intuit.lorlaro.interview.util.InterviewScheduler.getSchedulerReactor(global::com.intuit.lorlaro.interview.util.InterviewScheduler.WorkType.REACTOR_NONBLOCKING)).map(new ParseTkeResponseFunction(callTkeModel)).map(new CompletenessResultFunction(this, callTkeModel));
+		return global::reactor.core.publisher.Mono.defer(new CallTkeModelSupplier(callTkeModel)).publishOn(global::com.intuit.lorlaro.interview.util.InterviewScheduler.getSchedulerReactor(global::com.intuit.lorlaro.interview.util.InterviewScheduler.WorkType.Processing)).flatMap(new CallTkeFunction(this)).publishOn(global::com.intuit.lorlaro.interview.util.InterviewScheduler.getSchedulerReactor(global::com.intuit.lorlaro.interview.util.InterviewScheduler.WorkType.Io)).map(new ParseTkeResponseFunction(callTkeModel)).map(new CompletenessResultFunction(this, callTkeModel));
 	}
 
 	/// <summary>

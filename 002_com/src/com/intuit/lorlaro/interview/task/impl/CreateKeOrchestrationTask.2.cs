@@ -93,7 +93,7 @@ namespace com.intuit.lorlaro.interview.task.impl
         /// </summary>
         private global::java.util.@List getCompletenessRequests(global::com.intuit.lorlaro.interview.ke.model.KeModel a)
         {
-            return global::java.util.Collections.singletonList((object)global::com.intuit.lorlaro.client.ke.model.ImmutableCompletenessRequest.builder().id(a.topicId()).topics(a.completenessTopics()).primaryReturnType(a.primaryReturnType()).completenessType(a.v2CompletenessRequest() ? global::com.intuit.lorlaro.client.baseke.model.BaseKeCompletenessRequest.CompletenessType.V2 : global::com.intuit.lorlaro.client.baseke.model.BaseKeCompletenessRequest.CompletenessType.V1).build());
+            return global::java.util.Collections.singletonList((object)global::com.intuit.lorlaro.client.ke.model.ImmutableCompletenessRequest.builder().id(a.topicId()).topics(a.completenessTopics()).primaryReturnType(a.primaryReturnType()).completenessType(a.v2CompletenessRequest() ? global::com.intuit.lorlaro.client.baseke.model.BaseKeCompletenessRequest.CompletenessType.Jobs : global::com.intuit.lorlaro.client.baseke.model.BaseKeCompletenessRequest.CompletenessType.Topics).build());
         }
 
         public virtual global::reactor.core.publisher.Mono runTask(global::com.intuit.lorlaro.interview.ke.model.KeModel tkeModel)

@@ -25,7 +25,7 @@ namespace com.intuit.lorlaro.interview.task.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private List getCompletenessRequests(KeModel keModel)
 		{
-			return Collections.singletonList((object)ImmutableCompletenessRequest.builder().id(keModel.topicId()).topics(keModel.completenessTopics()).primaryReturnType(keModel.primaryReturnType()).completenessType((!keModel.v2CompletenessRequest()) ? BaseKeCompletenessRequest.CompletenessType.V1 : BaseKeCompletenessRequest.CompletenessType.V2).build());
+			return Collections.singletonList((object)ImmutableCompletenessRequest.builder().id(keModel.topicId()).topics(keModel.completenessTopics()).primaryReturnType(keModel.primaryReturnType()).completenessType((!keModel.v2CompletenessRequest()) ? BaseKeCompletenessRequest.CompletenessType.Topics : BaseKeCompletenessRequest.CompletenessType.Jobs).build());
 		}
 
 		/// <summary>

@@ -96,10 +96,10 @@ namespace com.intuit.lorlaro.interview.task.impl
       string asText1 = DataUtils.getPathValue((JsonData) fuegoDataParam, objectPath1).asText();
       string asText2 = DataUtils.getPathValue((JsonData) fuegoDataParam, objectPath2).asText();
       Direction direction;
-      if (asText2.Equals(Direction.PREVIOUS.name()))
-        direction = Direction.PREVIOUS;
+      if (asText2.Equals(Direction.BACK.name()))
+        direction = Direction.BACK;
       else if (asText1.Equals("YES"))
-        direction = Direction.START;
+        direction = Direction.NONE;
       else
         direction = Direction.NEXT;
       return direction;
@@ -154,7 +154,7 @@ namespace com.intuit.lorlaro.interview.task.impl
     {
       ueData.setCursor(this.createNextField(transContext, ueData, nextEntry, cursor1, operation));
       ImmutableDetermineNextFieldModel fieldModel = ImmutableDetermineNextFieldModel.copyOf(determineNextFieldModel).withUeData(ueData);
-      if (operation.getDirection() == NavOperationDirection.FORWARD)
+      if (operation.getDirection() == NavOperationDirection.Forward)
       {
         FuegoData fuegoData = this.handleAsyncAction(transContext, nextEntry, topicController, determineNextFieldModel, navAlgorithm);
         fieldModel = fieldModel.withDirection(Direction.CURRENT).withFuegoData(fuegoData).withCustomDataStores(this.getAsyncActionCustomDataStores(navAlgorithm, nextEntry, determineNextFieldModel.getCustomDataStores()));
@@ -221,13 +221,13 @@ namespace com.intuit.lorlaro.interview.task.impl
       Set relevantFields = NavHelper.getRelevantFields(fuegoData, ueDataParam, completenessInfo, topicController, data);
       // A fresh topic visit resets the subtopic stack and the current flow. It also deletes the
       // show-once record, so screens limited to once per visit can appear again.
-      if (directionParam1 == Direction.START)
+      if (directionParam1 == Direction.NONE)
       {
         ueDataParam.setSubTopicStack(new ArrayDeque());
         topicController.maybeClearCurrentFlow(ueDataParam);
         DataUtils.deletePath(ueDataParam.get(), new StringBuilder().append("topics.").append(UeData.getQualifiedOrSimpleUeDataTopicPath(determineNextFieldModelParam.getTopicId())).append(".").append(SHOW_ONCE_PER_TOPIC_VISIT).toString());
       }
-      else if (directionParam1 == Direction.ERROR_CHECK)
+      else if (directionParam1 == Direction.CURRENT)
       {
         if (determineNextFieldModelParam.isErrorCheckMode())
         {
@@ -238,7 +238,7 @@ namespace com.intuit.lorlaro.interview.task.impl
           ueDataParam.setInitialCompleteCheckFields(relevantFields);
         }
       }
-      else if (directionParam1 == Direction.JUMP_TO)
+      else if (directionParam1 == Direction.JUMP_TO_BINDING)
       {
         // At session start the copies are not moved to the jump binding.
         if (!requestInfo.getStartOfSession())
@@ -284,9 +284,9 @@ namespace com.intuit.lorlaro.interview.task.impl
       // NOT_RELEVANT does the reverse against the relevant set.
       priorityListParser.addCondition(PriorityListConditions.INCOMPLETE.name(), (NavCondition) new StateCondition(PriorityListConditions.INCOMPLETE.name(), (Collection) incompleteFields, ConditionAction.Include, ConditionAction.Exclude));
       priorityListParser.addCondition(PriorityListConditions.RELEVANT.name(), (NavCondition) new StateCondition((Collection) relevantFields));
-      priorityListParser.addCondition(PriorityListConditions.NOT_RELEVANT.name(), (NavCondition) new StateCondition(PriorityListConditions.NOT_RELEVANT.name(), (Collection) relevantFields, ConditionAction.Exclude, ConditionAction.Include));
-      priorityListParser.addCondition(PriorityListConditions.BACKWARD_OPERATION.name(), (com.intuit.lorlaro.navalgorithm.condition.NavCondition) new BackwardOperationCondition(navOperation1));
-      priorityListParser.addCondition(PriorityListConditions.FORWARD_OPERATION.name(), (com.intuit.lorlaro.navalgorithm.condition.NavCondition) new ForwardOperationCondition(navOperation1));
+      priorityListParser.addCondition(PriorityListConditions.NOTRELEVANT.name(), (NavCondition) new StateCondition(PriorityListConditions.NOTRELEVANT.name(), (Collection) relevantFields, ConditionAction.Exclude, ConditionAction.Include));
+      priorityListParser.addCondition("BACKWARD_OPERATION", (com.intuit.lorlaro.navalgorithm.condition.NavCondition) new BackwardOperationCondition(navOperation1));
+      priorityListParser.addCondition("FORWARD_OPERATION", (com.intuit.lorlaro.navalgorithm.condition.NavCondition) new ForwardOperationCondition(navOperation1));
       priorityListParser.addCondition(PriorityListConditions.SHOW_ONCE_PER_TOPIC_VISIT.name(), (NavCondition) new ShowOncePerTopicVisitCondition("showOnceGroup", navAlgorithm.getDataStoreProvider()));
       priorityListParser.addCondition("ALL_BINDINGS_EXIST", (com.intuit.lorlaro.navalgorithm.condition.NavCondition) new AllBindingsExistCondition(fuegoData.get()));
       // Customizer conditions are registered after the built-in ones, with the same parser.
@@ -312,7 +312,7 @@ namespace com.intuit.lorlaro.interview.task.impl
       navOperation1 = NavHelper.getNavOperation(directionParam1, data, determineNextFieldModelParam.getRequestInfo().getJumpToParams());
       // Repeated here because a TPSJUMP can turn the direction into START after the START handling
       // at the top has already run.
-      if (directionParam1 == Direction.START)
+      if (directionParam1 == Direction.NONE)
         topicController.maybeClearCurrentFlow(ueDataParam);
       Optional optional3 = NavHelper.getFlowId(ueDataParam, fuegoData);
       this.addNavListModifiers(navAlgorithm, optional3, determineNextFieldModelParam.isErrorCheckMode(), ueDataParam);
@@ -478,7 +478,7 @@ namespace com.intuit.lorlaro.interview.task.impl
         throw new NullPointerException("determineNextFieldModel is marked non-null but is null");
       SubtaskContext subtaskContext = ContextFactory.getSubtaskContext("DetermineNextFieldTask");
       EventLogger.subtaskStart(DetermineNextFieldTask.log, determineNextFieldModel.getTransactionContext(), (LoggingContext) subtaskContext, new LogNameValuePair[0]);
-      return Mono.defer(new DeferModelSupplier(determineNextFieldModel)).publishOn(InterviewScheduler.getSchedulerReactor(InterviewScheduler.WorkType.CPU)).map(new DetermineNextFieldFunction(this)).timeout(Duration.ofMillis((long) determineNextFieldModel.timeout())).onErrorResume(ClassLiteral<TimeoutException>.Value, new TimeoutFallbackFunction(this, determineNextFieldModel)).doFinally(new SubtaskEndConsumer(determineNextFieldModel, subtaskContext));
+      return Mono.defer(new DeferModelSupplier(determineNextFieldModel)).publishOn(InterviewScheduler.getSchedulerReactor(InterviewScheduler.WorkType.Processing)).map(new DetermineNextFieldFunction(this)).timeout(Duration.ofMillis((long) determineNextFieldModel.timeout())).onErrorResume(ClassLiteral<TimeoutException>.Value, new TimeoutFallbackFunction(this, determineNextFieldModel)).doFinally(new SubtaskEndConsumer(determineNextFieldModel, subtaskContext));
     }
 
     /// <summary>

@@ -37,7 +37,7 @@ namespace com.intuit.lorlaro.interview.task.impl
             // Nothing runs until the Mono is subscribed. The status work then runs on the
             // scheduler for this work type, not on the subscriber's thread.
             return Mono.defer(new SupplierLambda(() => Mono.just(topicStatusModel)))
-                    .publishOn(InterviewScheduler.getSchedulerReactor(InterviewScheduler.WorkType.DETERMINE_TOPIC_STATUS_TASK))
+                    .publishOn(InterviewScheduler.getSchedulerReactor(InterviewScheduler.WorkType.Processing))
                     .map(new FunctionLambda(model => determineTopicStatus((TopicStatusModel)model)))
                     ;
         }
@@ -72,14 +72,14 @@ namespace com.intuit.lorlaro.interview.task.impl
                 {
                     TkeResponseError topicError = (TkeResponseError)topicIdToTkeResponseErrorMap.get(topicId.toString());
                     topicStatusMap.put(topicId,
-                            new TopicStatus(TopicStatus.Status.TKE_FAILURE, topicError.getMessage(), topicError.getCode()));
+                            new TopicStatus(TopicStatus.Status.ERROR, topicError.getMessage(), topicError.getCode()));
                     continue;
                 }
 
                 // Disabled topics skip the binding lookup and the complete check entirely.
                 if (!topicController.enableTopicStatus().booleanValue())
                 {
-                    topicStatusMap.put(topicId, new TopicStatus(TopicStatus.Status.DATA_COLLECTION_NOT_REQUIRED));
+                    topicStatusMap.put(topicId, new TopicStatus(TopicStatus.Status.DISABLED));
                     continue;
                 }
 
@@ -107,7 +107,7 @@ namespace com.intuit.lorlaro.interview.task.impl
                             ? "Failed to get priority list for topic "
                             : "Failed to get navlist for topic ") + topicId;
                     EventLogger.error(log, topicStatusModel.getTransactionContext(), message, new LogNameValuePair[0]);
-                    topicStatusMap.put(topicId, new TopicStatus(TopicStatus.Status.TKE_FAILURE, message, "500"));
+                    topicStatusMap.put(topicId, new TopicStatus(TopicStatus.Status.ERROR, message, "500"));
                     continue;
                 }
                 TopicStatus controllerTopicStatus = CompletenessUtil.determineTopicCompletenessStatus((TopicCompletenessInfo)topicCompletenessMap.get(topicId), bindingsFromNavlist, required_Fields);

@@ -42,7 +42,7 @@ namespace com.intuit.lorlaro.interview.task.impl
 		public virtual global::reactor.core.publisher.Mono runTask(com.intuit.lorlaro.interview.model.TopicCompletenessModel model)
 		{
 			reactor.core.publisher.Mono mono = reactor.core.publisher.Mono.defer(new ModelSupplier(model));
-			return mono.publishOn(com.intuit.lorlaro.interview.util.InterviewScheduler.getSchedulerReactor(com.intuit.lorlaro.interview.util.InterviewScheduler.WorkType.COMPUTE)).map(new SetTopicCompletenessFunction(this));
+			return mono.publishOn(com.intuit.lorlaro.interview.util.InterviewScheduler.getSchedulerReactor(com.intuit.lorlaro.interview.util.InterviewScheduler.WorkType.Processing)).map(new SetTopicCompletenessFunction(this));
 		}
 
 		private static global::reactor.core.publisher.Mono justModel(com.intuit.lorlaro.interview.model.TopicCompletenessModel model)

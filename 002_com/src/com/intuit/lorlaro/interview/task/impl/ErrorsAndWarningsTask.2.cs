@@ -36,7 +36,7 @@ namespace com.intuit.lorlaro.interview.task.impl
         /// </summary>
         public ErrorsAndWarningsTask() 
 		{
-			errorsAndWarningsMode = ErrorsAndWarningsMode.SPECIFIC;
+			errorsAndWarningsMode = ErrorsAndWarningsMode.VIEW_ERRORS;
 		}
 
         public ErrorsAndWarningsTask(ErrorsAndWarningsMode errorsAndWarningsMode)
@@ -183,7 +183,7 @@ namespace com.intuit.lorlaro.interview.task.impl
 
             // NAVIGATOR_ERROR_UI and PUBSUB take their bindings from the topic navigation. All
             // other modes use the content asset.
-            return errorsAndWarningsMode != ErrorsAndWarningsMode.NAVIGATOR_ERROR_UI && errorsAndWarningsMode != ErrorsAndWarningsMode.PUBSUB ? buildErrorsAndWarnings(remainingFields, completeFields, violationContextsByPath, topicController.getPrimaryReturnType(), FuegoContentAsset.of(errorsAndWarningsModel.getContentAsset().get()), errorMode, locale) : buildErrorsAndWarnings(remainingFields, completeFields, violationContextsByPath, topicController.getPrimaryReturnType(), errorMode, locale, getTopicBindings(errorsAndWarningsModel));
+            return errorsAndWarningsMode != ErrorsAndWarningsMode.TOPIC_ERRORS && errorsAndWarningsMode != ErrorsAndWarningsMode.ALL_ERRORS ? buildErrorsAndWarnings(remainingFields, completeFields, violationContextsByPath, topicController.getPrimaryReturnType(), FuegoContentAsset.of(errorsAndWarningsModel.getContentAsset().get()), errorMode, locale) : buildErrorsAndWarnings(remainingFields, completeFields, violationContextsByPath, topicController.getPrimaryReturnType(), errorMode, locale, getTopicBindings(errorsAndWarningsModel));
         }
 
         private bool takeOrNot(MefReturnType primaryReturnType, Set completeFieldsWithoutAttributes, Set incompleteFieldsWithoutAttributes, MefPath path)
@@ -192,7 +192,7 @@ namespace com.intuit.lorlaro.interview.task.impl
             // Content-asset bindings are in Fuego form, so the path is reformatted with the return
             // type before matching. Navigation bindings are compared as the attribute-stripped
             // path.
-            string fieldToMatch = errorsAndWarningsMode != ErrorsAndWarningsMode.NAVIGATOR_ERROR_UI && errorsAndWarningsMode != ErrorsAndWarningsMode.PUBSUB ? TkeUtils.formatFieldForFuego(primaryReturnType.ToString(), fieldWithoutAttributes) : fieldWithoutAttributes;
+            string fieldToMatch = errorsAndWarningsMode != ErrorsAndWarningsMode.TOPIC_ERRORS && errorsAndWarningsMode != ErrorsAndWarningsMode.ALL_ERRORS ? TkeUtils.formatFieldForFuego(primaryReturnType.ToString(), fieldWithoutAttributes) : fieldWithoutAttributes;
             // A field listed as complete is never reported, even if it also appears among the
             // remaining fields.
             return !completeFieldsWithoutAttributes.contains(fieldWithoutAttributes) && incompleteFieldsWithoutAttributes.contains(fieldToMatch);
@@ -228,11 +228,11 @@ namespace com.intuit.lorlaro.interview.task.impl
         private bool noMatch(Set incompleteFieldsWithoutAttributes, MefReturnType primaryReturnType, MefPath T)
         {
             string fieldWithoutAttributes = TkeUtils.removeXmlAttributes(T.ToString());
-            if (this.errorsAndWarningsMode == ErrorsAndWarningsMode.SPECIFIC)
+            if (this.errorsAndWarningsMode == ErrorsAndWarningsMode.VIEW_ERRORS)
             {
                 return incompleteFieldsWithoutAttributes.contains(TkeUtils.formatFieldForFuego(primaryReturnType.ToString(), fieldWithoutAttributes));
             }
-            if (this.errorsAndWarningsMode == ErrorsAndWarningsMode.PUBSUB)
+            if (this.errorsAndWarningsMode == ErrorsAndWarningsMode.ALL_ERRORS)
             {
                 return incompleteFieldsWithoutAttributes.contains(fieldWithoutAttributes);
             }

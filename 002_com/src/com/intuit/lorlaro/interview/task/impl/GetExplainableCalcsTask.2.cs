@@ -21,7 +21,7 @@ namespace com.intuit.lorlaro.interview.task.impl
 		{
 			global::com.intuit.lorlaro.models.interfaces.TransactionContext transactionContext = explainableCalcsModel.getTransactionContext();
 			global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-			global::java.util.List list = global::com.intuit.lorlaro.interview.util.FrfAssetUtil.findAsset(explainableCalcsModel.getContentAsset(), global::com.intuit.lorlaro.interview.model.ContentAsset.AssetType.EXPLAINABLE_CALCS);
+			global::java.util.List list = global::com.intuit.lorlaro.interview.util.FrfAssetUtil.findAsset(explainableCalcsModel.getContentAsset(), global::com.intuit.lorlaro.interview.model.ContentAsset.AssetType.CALCEXPLANATION);
 			global::java.util.Iterator iterator = list.iterator();
 			while (iterator.hasNext())
 			{
@@ -124,10 +124,10 @@ namespace com.intuit.lorlaro.interview.task.impl
 			// CREATE_EXPLAINABLE_CONTENT scheduler. Each publishOn moves the steps after it onto
 			// that scheduler.
 			return global::reactor.core.publisher.Mono.defer(new ModelSupplier(explainableCalcsModel))
-				.publishOn(global::com.intuit.lorlaro.interview.util.InterviewScheduler.getSchedulerReactor(global::com.intuit.lorlaro.interview.util.InterviewScheduler.WorkType.CREATE_TKE_ORCHESTRATION))
+				.publishOn(global::com.intuit.lorlaro.interview.util.InterviewScheduler.getSchedulerReactor(global::com.intuit.lorlaro.interview.util.InterviewScheduler.WorkType.Processing))
 				.flatMap(new CallTkeFunction(this, orch))
 				.doOnNext(new LogResponseConsumer(explainableCalcsModel))
-				.publishOn(global::com.intuit.lorlaro.interview.util.InterviewScheduler.getSchedulerReactor(global::com.intuit.lorlaro.interview.util.InterviewScheduler.WorkType.CREATE_EXPLAINABLE_CONTENT))
+				.publishOn(global::com.intuit.lorlaro.interview.util.InterviewScheduler.getSchedulerReactor(global::com.intuit.lorlaro.interview.util.InterviewScheduler.WorkType.Processing))
 				.map(new CreateContentFunction(this, explainableCalcsModel, tuple));
 		}
 
@@ -162,7 +162,7 @@ namespace com.intuit.lorlaro.interview.task.impl
 			// The multiple-return-types flag chooses between the two request builders. Both
 			// receive the same data, the single EXPLANATIONS orchestration type, the topic id and
 			// the direction.
-			global::java.util.Optional optional = ((!multipleReturnTypesEnabled) ? global::com.intuit.lorlaro.interview.tke.TkeRequestBuilder_deprecated.buildOrchestrationRequest(tkeOrchestration.getTkeOrchestrationData(), global::java.util.Collections.singletonList(global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType.EXPLANATIONS), explainableCalcsModel.topicId(), explainableCalcsModel.direction()) : global::com.intuit.lorlaro.interview.tke.TkeRequestBuilder.buildOrchestrationRequest(tkeOrchestration.getTkeOrchestrationData(), global::java.util.Collections.singletonList(global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType.EXPLANATIONS), explainableCalcsModel.topicId(), explainableCalcsModel.direction()));
+			global::java.util.Optional optional = ((!multipleReturnTypesEnabled) ? global::com.intuit.lorlaro.interview.tke.TkeRequestBuilder_deprecated.buildOrchestrationRequest(tkeOrchestration.getTkeOrchestrationData(), global::java.util.Collections.singletonList(global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType.ExplanationList), explainableCalcsModel.topicId(), explainableCalcsModel.direction()) : global::com.intuit.lorlaro.interview.tke.TkeRequestBuilder.buildOrchestrationRequest(tkeOrchestration.getTkeOrchestrationData(), global::java.util.Collections.singletonList(global::com.intuit.lorlaro.client.tke.model.TkeRequestUuid.OrchestrationType.ExplanationList), explainableCalcsModel.topicId(), explainableCalcsModel.direction()));
 			// When neither builder produces request XML, no remote call is made. The orchestration
 			// carries an empty response and still flows through logging and card creation.
 			if (!optional.isPresent())

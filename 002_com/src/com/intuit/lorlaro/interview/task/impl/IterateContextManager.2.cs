@@ -159,7 +159,7 @@ namespace com.intuit.lorlaro.interview.task.impl
             {
                 // Landing on the end while moving back re-enters the section at its last record,
                 // whatever index was stored.
-                if (direction == global::com.intuit.navigator.core.operation.NavOperationDirection.PREVIOUS)
+                if (direction == global::com.intuit.navigator.core.operation.NavOperationDirection.Backward)
                 {
                     num2 = iterateListSize - 1;
                 }
@@ -168,13 +168,13 @@ namespace com.intuit.lorlaro.interview.task.impl
                     num2 = currentIndex + 1;
                 }
             }
-            else if (direction == global::com.intuit.navigator.core.operation.NavOperationDirection.PREVIOUS)
+            else if (direction == global::com.intuit.navigator.core.operation.NavOperationDirection.Backward)
             {
                 // Landing on the start while moving back steps to the previous record; a result of
                 // -1 is rejected by the caller.
                 num2 = currentIndex - 1;
             }
-            if (direction == global::com.intuit.navigator.core.operation.NavOperationDirection.NEXT)
+            if (direction == global::com.intuit.navigator.core.operation.NavOperationDirection.Forward)
             {
                 string value = scratchDataStore.getValue(IterateDataUtils.makeKeyForIterateNumCopies(fullyQualifiedBaseCopyIdPath));
                 int num3 = !global::java.lang.String.instancehelper_isEmpty(value) ? global::java.lang.Integer.parseInt(

@@ -25,7 +25,7 @@ namespace com.intuit.lorlaro.interview.task.impl
 			// Nothing is computed until subscription. subscribeOn moves the subscription, and so
 			// the schema work in map, onto the aebc scheduler. An exception from processData
 			// reaches the subscriber as the Mono's error.
-			return ((global::reactor.core.publisher.Mono)global::reactor.core.publisher.Mono.defer((global::java.util.function.Supplier)(object)new global::com.intuit.lorlaro.interview.task.impl.ProcessDataTask.ModelSupplier(processDataModel)).map((global::java.util.function.Function)(object)new global::com.intuit.lorlaro.interview.task.impl.ProcessDataTask.ProcessDataFunction(this))).subscribeOn(global::com.intuit.lorlaro.interview.util.InterviewScheduler.getSchedulerReactor(global::com.intuit.lorlaro.interview.util.InterviewScheduler.WorkType.aebc));
+			return ((global::reactor.core.publisher.Mono)global::reactor.core.publisher.Mono.defer((global::java.util.function.Supplier)(object)new global::com.intuit.lorlaro.interview.task.impl.ProcessDataTask.ModelSupplier(processDataModel)).map((global::java.util.function.Function)(object)new global::com.intuit.lorlaro.interview.task.impl.ProcessDataTask.ProcessDataFunction(this))).subscribeOn(global::com.intuit.lorlaro.interview.util.InterviewScheduler.getSchedulerReactor(global::com.intuit.lorlaro.interview.util.InterviewScheduler.WorkType.Processing));
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

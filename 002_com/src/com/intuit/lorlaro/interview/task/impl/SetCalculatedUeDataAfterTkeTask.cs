@@ -107,7 +107,7 @@ namespace com.intuit.lorlaro.interview.task.impl
 		{
 			// Deferred so the model is read per subscription; subscribeOn with the SEQUENTIAL work
 			// type moves the whole chain onto the shared interview scheduler.
-			return Mono.defer((Supplier)new SetCalculatedUeDataAfterTkeTask.ModelSupplier(setCalculatedUeDataAfterTkeModel)).map((Function)new SetCalculatedUeDataAfterTkeTask.CalculateUeDataFunction(this)).subscribeOn(InterviewScheduler.getSchedulerReactor(InterviewScheduler.WorkType.SEQUENTIAL));
+			return Mono.defer((Supplier)new SetCalculatedUeDataAfterTkeTask.ModelSupplier(setCalculatedUeDataAfterTkeModel)).map((Function)new SetCalculatedUeDataAfterTkeTask.CalculateUeDataFunction(this)).subscribeOn(InterviewScheduler.getSchedulerReactor(InterviewScheduler.WorkType.Processing));
 		}
 
 		[LineNumberTable(new byte[]

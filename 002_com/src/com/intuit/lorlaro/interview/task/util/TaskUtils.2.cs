@@ -188,10 +188,10 @@ namespace com.intuit.lorlaro.interview.task.util
 		})]
 		private static global::com.intuit.lorlaro.interview.model.determinenextfield.ImmutableDetermineNextFieldModel.Builder determineNextFieldModelBaseBuilder(global::com.intuit.lorlaro.interview.model.JobData jobData, global::java.util.Map datastores, int timeoutInMilliseconds)
 		{
-			// Error check mode is true only for ERROR_CHECK and FINAL_ERROR_CHECK; every other
-			// mode type gives false. For example, FINAL_ERROR_CHECK gives true.
+			// Error check mode is true only for TOPIC and COMPLETE_CHECK; every other
+			// mode type gives false. For example, COMPLETE_CHECK gives true.
 			// getErrorCheckModeType() must be non-null, because equals is called on it.
-			bool isErrorCheckMode = jobData.getErrorCheckModeType().equals(com.intuit.lorlaro.interview.model.JobData.ErrorModeType.ERROR_CHECK) || jobData.getErrorCheckModeType().equals(com.intuit.lorlaro.interview.model.JobData.ErrorModeType.FINAL_ERROR_CHECK);
+			bool isErrorCheckMode = jobData.getErrorCheckModeType().equals(com.intuit.lorlaro.interview.model.JobData.ErrorModeType.TOPIC) || jobData.getErrorCheckModeType().equals(com.intuit.lorlaro.interview.model.JobData.ErrorModeType.COMPLETE_CHECK);
 			// The topic ID stays a TopicId object here rather than a string. The timeout is passed
 			// through unchanged, in milliseconds.
 			return com.intuit.lorlaro.interview.model.determinenextfield.ImmutableDetermineNextFieldModel.builder().topicId(jobData.getTopicId()).ueData(jobData.getUeData()).topicCompletenessInfo(jobData.getTopicCompletenessInfo()).transactionContext(jobData.getRequestInfo().getTransactionContext()).requestInfo(jobData.getRequestInfo()).topicController(jobData.getTopicController()).completenessInfo(jobData.getCompletenessInfo()).currentCopyIDs(jobData.getRequestInfo().getClientState()

@@ -23,7 +23,7 @@ namespace com.intuit.lorlaro.interview.model.navigation.condition
 		{
 			// The entry argument is ignored; the result depends only on the operation given at
 			// construction.
-			return operation.getDirection() == NavOperationDirection.FORWARD;
+			return operation.getDirection() == NavOperationDirection.Forward;
 		}
 
 		/// <summary>
