@@ -165,6 +165,25 @@ namespace com
                         // The list has a fixed size.
                         ADDRESS_TYPES_TO_REMOVE = Arrays.asList("MILITARYPO", "USPOS");
                     }
+
+                    /// <summary>
+                    /// A copy of the choices without those whose type (the choice's "value", or its
+                    /// text) is kept out of the offer.
+                    /// </summary>
+                    public static JsonNode removeMailingAddressTypesFromList(JsonNode choices)
+                    {
+                        com.fasterxml.jackson.databind.node.ArrayNode result = com.fasterxml.jackson.databind.node.JsonNodeFactory.instance.arrayNode();
+                        for (java.util.Iterator it = choices.elements(); it.hasNext();)
+                        {
+                            JsonNode choice = (JsonNode)it.next();
+                            string type = choice.has("value") ? choice.get("value").asText() : choice.asText();
+                            if (!ADDRESS_TYPES_TO_REMOVE.contains(type))
+                            {
+                                result.add(choice);
+                            }
+                        }
+                        return result;
+                    }
                 }
 
                 /// <summary>
@@ -248,6 +267,11 @@ namespace com
                 5, 170, 20, 37, 234,
                 70, 231, 58
             })]
+                    public static FuegoData getMailingAddressTypeChoices()
+                    {
+                        return new FuegoData(getMailingAddressTypeChoicesAsJsonNode());
+                    }
+
                     internal static JsonNode getMailingAddressTypeChoicesAsJsonNode()
                     {
                         // This returns the bare node, with no FuegoData wrapper, for callers

@@ -82,6 +82,9 @@ namespace com.fasterxml.jackson.databind
 
 		public override string toString() { var sb = new StringBuilder(); Json.write(sb, this, false, 0); return sb.ToString(); }
 
+		/// <summary>Equality decided by the comparator (0 is equal), child by child for objects and arrays.</summary>
+		public virtual bool equals(global::java.util.Comparator comparator, JsonNode other) => comparator.compare(this, other) == 0;
+
 		internal sealed class NodeIterator : global::java.util.Iterator
 		{
 			private readonly List<object> items;
@@ -742,6 +745,13 @@ namespace com.fasterxml.jackson.databind.node
 			return true;
 		}
 		public override int hashCode() { int h = 0; foreach (var e in children) h += hash(e.Key) ^ e.Value.hashCode(); return h; }
+
+		public override bool equals(global::java.util.Comparator comparator, JsonNode o)
+		{
+			if (!(o is ObjectNode other) || other.children.Count != children.Count) return false;
+			foreach (var e in children) { var v = other.get(e.Key); if (v == null || !e.Value.equals(comparator, v)) return false; }
+			return true;
+		}
 	}
 
 	/// <summary>A JSON array.</summary>
@@ -796,6 +806,13 @@ namespace com.fasterxml.jackson.databind.node
 			return true;
 		}
 		public override int hashCode() { int h = 1; foreach (var c in children) h = unchecked(31 * h + c.hashCode()); return h; }
+
+		public override bool equals(global::java.util.Comparator comparator, JsonNode o)
+		{
+			if (!(o is ArrayNode other) || other.children.Count != children.Count) return false;
+			for (int i = 0; i < children.Count; i++) if (!children[i].equals(comparator, other.children[i])) return false;
+			return true;
+		}
 	}
 
 	/// <summary>Base of the nodes that hold one value.</summary>

@@ -291,6 +291,14 @@ namespace com.google.common.collect
 		protected override Collection newCollection() => new global::java.util.ArrayList();
 	}
 
+	/// <summary>Keys and each key's values in the order they were put.</summary>
+	public class LinkedListMultimap : AbstractMultimap, ListMultimap
+	{
+		public new global::java.util.List get(object key) => (global::java.util.List)base.get(key);
+		public static LinkedListMultimap create() => new LinkedListMultimap();
+		protected override Collection newCollection() => new global::java.util.ArrayList();
+	}
+
 	public class HashMultimap : AbstractMultimap, SetMultimap
 	{
 		public new global::java.util.Set get(object key) => (global::java.util.Set)base.get(key);

@@ -75,6 +75,8 @@ namespace reactor.core.publisher
 
 		public Mono switchIfEmpty(Mono alternate) => of(() => { var s = run(); return s.error == null && !s.hasValue ? alternate.run() : s; });
 		public Mono onErrorResume(global::java.util.function.Function fallback) => of(() => { var s = run(); return s.error != null ? ((Mono)fallback.apply(s.error)).run() : s; });
+		/// <summary>Errors of that type (or a subtype) go to the fallback; others pass on.</summary>
+		public Mono onErrorResume(global::java.lang.Class type, global::java.util.function.Function fallback) => of(() => { var s = run(); return s.error != null && type.Type.IsInstanceOfType(s.error) ? ((Mono)fallback.apply(s.error)).run() : s; });
 		public Mono onErrorReturn(object fallbackValue) => of(() => { var s = run(); return s.error != null ? Signal.of(fallbackValue) : s; });
 
 		/// <summary>Runs the action when the source has given its value or its error, before passing it on.</summary>

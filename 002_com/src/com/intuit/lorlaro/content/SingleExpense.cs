@@ -94,6 +94,12 @@ namespace com.intuit.lorlaro.content
         private static partial class ContentCallSite
         {
             internal static IKVM.Runtime.IndyCallSite<IKVM.Runtime.MH<com.intuit.lorlaro.content.SingleExpense, com.intuit.lorlaro.models.interfaces.TransactionContext, string, io.vavr.CheckedFunction0>> value = IKVM.Runtime.IndyCallSite<IKVM.Runtime.MH<com.intuit.lorlaro.content.SingleExpense, com.intuit.lorlaro.models.interfaces.TransactionContext, string, io.vavr.CheckedFunction0>>.CreateBootstrap(new IKVM.Runtime.MH<com.intuit.lorlaro.content.SingleExpense, com.intuit.lorlaro.models.interfaces.TransactionContext, string, io.vavr.CheckedFunction0>(BootstrapStub));
+
+            // Links the site: the lambda reads the resource at the path as JSON.
+            private static io.vavr.CheckedFunction0 BootstrapStub(com.intuit.lorlaro.content.SingleExpense self, com.intuit.lorlaro.models.interfaces.TransactionContext transactionContext, string resourcePath)
+            {
+                return new io.vavr.CheckedFunction0.Method(() => com.intuit.lorlaro.util.DataUtils.toJsonNode(self.getResourceAsString(transactionContext, resourcePath)));
+            }
         }
 
         private static class ObjectMethodType
@@ -109,6 +115,12 @@ namespace com.intuit.lorlaro.content
         private static partial class SecondContentCallSite
         {
             internal static IKVM.Runtime.IndyCallSite<IKVM.Runtime.MH<com.intuit.lorlaro.content.SingleExpense, com.intuit.lorlaro.models.interfaces.TransactionContext, string, io.vavr.CheckedFunction0>> value = IKVM.Runtime.IndyCallSite<IKVM.Runtime.MH<com.intuit.lorlaro.content.SingleExpense, com.intuit.lorlaro.models.interfaces.TransactionContext, string, io.vavr.CheckedFunction0>>.CreateBootstrap(new IKVM.Runtime.MH<com.intuit.lorlaro.content.SingleExpense, com.intuit.lorlaro.models.interfaces.TransactionContext, string, io.vavr.CheckedFunction0>(BootstrapStub));
+
+            // Links the site: the lambda reads the resource at the path as JSON.
+            private static io.vavr.CheckedFunction0 BootstrapStub(com.intuit.lorlaro.content.SingleExpense self, com.intuit.lorlaro.models.interfaces.TransactionContext transactionContext, string resourcePath)
+            {
+                return new io.vavr.CheckedFunction0.Method(() => com.intuit.lorlaro.util.DataUtils.toJsonNode(self.getResourceAsString(transactionContext, resourcePath)));
+            }
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]

@@ -17,5 +17,14 @@ namespace com.intuit.lorlaro.data
 		[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/List<Lcom/intuit/lorlaro/data/Copies;>;")]
 		[global::com.fasterxml.jackson.annotation.JsonPropertyAttribute(new object[] { 64, "Lcom/fasterxml/jackson/annotation/JsonProperty;", "value", "copies" })]
 		global::java.util.List getCopies();
+
+		/// <summary>The Java default methods: a value the JSON leaves out is empty.</summary>
+		public static class __DefaultMethods
+		{
+			public static string getForm(Form self) { return ""; }
+			public static string getModule(Form self) { return ""; }
+			public static string getFormat(Form self) { return ""; }
+			public static global::java.util.List getCopies(Form self) { return global::java.util.Collections.emptyList(); }
+		}
 	}
 }

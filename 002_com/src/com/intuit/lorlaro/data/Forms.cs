@@ -22,5 +22,15 @@ namespace com.intuit.lorlaro.data
 		[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/List<Ljava/lang/String;>;")]
 		[global::com.fasterxml.jackson.annotation.JsonPropertyAttribute(new object[] { 64, "Lcom/fasterxml/jackson/annotation/JsonProperty;", "value", "paths" })]
 		global::java.util.List getPaths();
+
+		/// <summary>The Java default methods: a value the JSON leaves out is empty (the type writes only non-empty values).</summary>
+		public static class __DefaultMethods
+		{
+			public static global::java.util.List getForms(Forms self) { return global::java.util.Collections.emptyList(); }
+			public static int getTaxYear(Forms self) { return 0; }
+			public static string getTaxDocumentType(Forms self) { return ""; }
+			public static string getCountry(Forms self) { return ""; }
+			public static global::java.util.List getPaths(Forms self) { return global::java.util.Collections.emptyList(); }
+		}
 	}
 }

@@ -102,6 +102,7 @@ namespace com.intuit.lorlaro.data
 			private const long OPT_BIT_COPIES = 1L;
 			
 			private long optBits;
+			private global::com.google.common.collect.ImmutableList.Builder copiesBuilder;
 			[global::javax.annotation.Nullable(new object[] { (byte)64, "Ljavax/annotation/Nullable;" })]
 			private global::System.String formValue;
 			[global::javax.annotation.Nullable(new object[] { (byte)64, "Ljavax/annotation/Nullable;" })]
@@ -132,7 +133,7 @@ namespace com.intuit.lorlaro.data
 			
 			internal static global::com.google.common.collect.ImmutableList.Builder copiesBuilderOf(global::com.intuit.lorlaro.data.ImmutableForm.Builder builder)
 			{
-				return builder.axeo;
+				return builder.copiesBuilder;
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -170,7 +171,7 @@ namespace com.intuit.lorlaro.data
 			{
 				// copies replaces any elements added so far by starting a fresh list builder,
 				// whereas addCopies and addAllCopies append.
-				axeo = global::com.google.common.collect.ImmutableList.builder();
+				copiesBuilder = global::com.google.common.collect.ImmutableList.builder();
 				return addAllCopies(elements);
 			}
 			
@@ -182,7 +183,7 @@ namespace com.intuit.lorlaro.data
 				// Appends the elements. A null iterable or a null element throws from the Guava
 				// list builder. The flag is set even for an empty iterable, so an empty list is
 				// then kept.
-				axeo.addAll(elements);
+				copiesBuilder.addAll(elements);
 				optBits |= 1L;
 				return this;
 			}
@@ -224,7 +225,7 @@ namespace com.intuit.lorlaro.data
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { (byte)161, (byte)76, (byte)8, (byte)171 })]
 			private Builder()
 			{
-				axeo = global::com.google.common.collect.ImmutableList.builder();
+				copiesBuilder = global::com.google.common.collect.ImmutableList.builder();
 			}
 			
 			private bool copiesIsSet()
@@ -238,7 +239,7 @@ namespace com.intuit.lorlaro.data
 			{
 				// A null element throws from the Guava list builder. The flag marks copies as set,
 				// so the initializer is skipped.
-				axeo.add((object)element);
+				copiesBuilder.add((object)element);
 				optBits |= 1L;
 				return this;
 			}
@@ -247,7 +248,7 @@ namespace com.intuit.lorlaro.data
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { (byte)161, (byte)155, (byte)109, (byte)111 })]
 			public global::com.intuit.lorlaro.data.ImmutableForm.Builder addCopies(params global::com.intuit.lorlaro.data.Copies[] elements)
 			{
-				axeo.add((object[])elements);
+				copiesBuilder.add((object[])elements);
 				optBits |= 1L;
 				return this;
 			}
@@ -346,28 +347,28 @@ namespace com.intuit.lorlaro.data
 		[global::IKVM.Attributes.Signature("()Ljava/util/List<Lcom/intuit/lorlaro/data/Copies;>;")]
 		private global::java.util.List getCopiesInitialize()
 		{
-			return global::com.intuit.lorlaro.data.Form.axdu(this);
+			return global::com.intuit.lorlaro.data.Form.__DefaultMethods.getCopies(this);
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable((ushort)170)]
 		private global::System.String getFormatInitialize()
 		{
-			return global::com.intuit.lorlaro.data.Form.axdt(this);
+			return global::com.intuit.lorlaro.data.Form.__DefaultMethods.getFormat(this);
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable((ushort)166)]
 		private global::System.String getModuleInitialize()
 		{
-			return global::com.intuit.lorlaro.data.Form.axds(this);
+			return global::com.intuit.lorlaro.data.Form.__DefaultMethods.getModule(this);
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable((ushort)162)]
 		private global::System.String getFormInitialize()
 		{
-			return global::com.intuit.lorlaro.data.Form.axdr(this);
+			return global::com.intuit.lorlaro.data.Form.__DefaultMethods.getForm(this);
 		}
 
 		// The with methods call this constructor with values that are already non-null. No

@@ -26,6 +26,15 @@ namespace com.intuit.lorlaro.models
 			{
 				return new SubtaskContext(this);
 			}
+
+			// What the value's constructor reads from the builder.
+			internal static string accessAction(Builder builder) => builder.actionValue;
+			internal static bool accessRequestIdIsSet(Builder builder) => builder.requestIdIsSet();
+			internal static string accessRequestId(Builder builder) => builder.requestIdValue;
+			internal static bool accessMsStartIsSet(Builder builder) => builder.msStartIsSet();
+			internal static long accessMsStart(Builder builder) => builder.msStartValue;
+			internal static bool accessNanoStartIsSet(Builder builder) => builder.nanoStartIsSet();
+			internal static long accessNanoStart(Builder builder) => builder.nanoStartValue;
 		}
 	}
 }

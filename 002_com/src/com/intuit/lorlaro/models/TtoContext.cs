@@ -168,18 +168,18 @@ namespace com.intuit.lorlaro.models
         [IKVM.Attributes.LineNumberTable(174)]
         private int getTotalRefundAmountInitialize()
         {
-            // Delegates to the interface's static cujb, passing this partly built instance. By the
+            // Delegates to the interface's default, passing this partly built instance. By the
             // time it can run, all string fields and pricingSegment are already assigned, but the
             // two primitive fields are not.
-            return com.intuit.lorlaro.models.interfaces.TtoContext.cujb(this);
+            return com.intuit.lorlaro.models.interfaces.TtoContext.__DefaultMethods.getTotalRefundAmount(this);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(170)]
         private bool isApplePayEnabledInitialize()
         {
-            // Same as for the refund amount, through cuja.
-            return com.intuit.lorlaro.models.interfaces.TtoContext.cuja(this);
+            // Same as for the refund amount.
+            return com.intuit.lorlaro.models.interfaces.TtoContext.__DefaultMethods.isApplePayEnabled(this);
         }
 
         /// <summary>

@@ -114,7 +114,7 @@ namespace com.intuit.lorlaro.navalgorithm
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 113, 235, 96, 226, 32, 95, 2, 87 })]
         private global::com.intuit.lorlaro.navalgorithm.DataStore getDataStore(string dataStoreName)
         {
-            object obj = this.@get((object)dataStoreName);
+            object obj = this.@get(dataStoreName);
             if (obj == null)
             {
                 global::java.lang.StringBuilder sb = new global::java.lang.StringBuilder();
@@ -200,7 +200,7 @@ namespace com.intuit.lorlaro.navalgorithm
             else
             {
                 string dataStoreName = parts.getDataStoreName();
-                global::com.intuit.lorlaro.navalgorithm.DataStore dataStore = (global::com.intuit.lorlaro.navalgorithm.DataStore)this.@get((object)dataStoreName);
+                global::com.intuit.lorlaro.navalgorithm.DataStore dataStore = (global::com.intuit.lorlaro.navalgorithm.DataStore)this.@get(dataStoreName);
                 object listOptional = (object)(dataStore != null ? dataStore.getList(parts.getPath()) : null);
                 if (listOptional != null)
                 {

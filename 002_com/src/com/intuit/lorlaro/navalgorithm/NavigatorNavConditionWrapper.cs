@@ -8,6 +8,17 @@ public sealed class NavigatorNavConditionWrapper : global::java.lang.Object, glo
     [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Private)]
     private com.intuit.lorlaro.navalgorithm.condition.NavCondition condition;
 
+    public NavigatorNavConditionWrapper(com.intuit.lorlaro.navalgorithm.condition.NavCondition condition)
+    {
+        kotlin.jvm.@internal.Intrinsics.checkNotNullParameter((object)condition, (string)"condition");
+        this.condition = condition;
+    }
+
+    public com.intuit.lorlaro.navalgorithm.condition.NavCondition getCondition()
+    {
+        return this.condition;
+    }
+
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     [global::IKVM.Attributes.Signature("(Lcom/intuit/navigator/core/navlist/NavEntry<Ljava/lang/Object;>;Lcom/intuit/navigator/core/NavData<Ljava/lang/Object;>;)Z")]
     [global::IKVM.Attributes.LineNumberTable(12)]

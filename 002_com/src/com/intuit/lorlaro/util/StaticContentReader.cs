@@ -110,10 +110,28 @@ namespace com.intuit.lorlaro.util
 			classLoaderCache.cleanUp();
 		}
 		
+		// The reader-to-text lambda of the read call sites.
+		private sealed class ReadAllFunction : java.lang.Object, io.vavr.CheckedFunction1
+		{
+			public object apply(object reader) => readAll((java.io.Reader)reader);
+			public int arity() => 1;
+			public io.vavr.Lambda curried() => this;
+			public io.vavr.Lambda tupled() => this;
+			public io.vavr.Lambda reversed() => this;
+			public io.vavr.Lambda memoized() => this;
+			public bool isMemoized() => false;
+		}
+
 		private static partial class OpenReaderCallSite
 		{
 			
 			internal static IKVM.Runtime.IndyCallSite<IKVM.Runtime.MH<java.io.File, java.nio.charset.Charset, io.vavr.CheckedFunction0>> value = IKVM.Runtime.IndyCallSite<IKVM.Runtime.MH<java.io.File, java.nio.charset.Charset, io.vavr.CheckedFunction0>>.CreateBootstrap(new IKVM.Runtime.MH<java.io.File, java.nio.charset.Charset, io.vavr.CheckedFunction0>(BootstrapStub));
+
+			// Links the site: the lambda opens a reader on the file.
+			private static io.vavr.CheckedFunction0 BootstrapStub(java.io.File file, java.nio.charset.Charset charset)
+			{
+				return new io.vavr.CheckedFunction0.Method(() => openReader(file, charset));
+			}
 		}
 		
 		private static class ObjectMethodType
@@ -132,6 +150,12 @@ namespace com.intuit.lorlaro.util
 		{
 			
 			internal static IKVM.Runtime.IndyCallSite<IKVM.Runtime.MH<io.vavr.CheckedFunction1>> value = IKVM.Runtime.IndyCallSite<IKVM.Runtime.MH<io.vavr.CheckedFunction1>>.CreateBootstrap(new IKVM.Runtime.MH<io.vavr.CheckedFunction1>(BootstrapStub));
+
+			// Links the site: the lambda reads all of a reader's text.
+			private static io.vavr.CheckedFunction1 BootstrapStub()
+			{
+				return new ReadAllFunction();
+			}
 		}
 		
 		private static class ObjectToObjectMethodType
@@ -172,12 +196,24 @@ namespace com.intuit.lorlaro.util
 		{
 			
 			internal static IKVM.Runtime.IndyCallSite<IKVM.Runtime.MH<io.vavr.CheckedFunction1>> value = IKVM.Runtime.IndyCallSite<IKVM.Runtime.MH<io.vavr.CheckedFunction1>>.CreateBootstrap(new IKVM.Runtime.MH<io.vavr.CheckedFunction1>(BootstrapStub));
+
+			// Links the site: the lambda reads all of a reader's text.
+			private static io.vavr.CheckedFunction1 BootstrapStub()
+			{
+				return new ReadAllFunction();
+			}
 		}
 		
 		private static partial class SecondOpenReaderCallSite
 		{
 			
 			internal static IKVM.Runtime.IndyCallSite<IKVM.Runtime.MH<java.io.File, java.nio.charset.Charset, io.vavr.CheckedFunction0>> value = IKVM.Runtime.IndyCallSite<IKVM.Runtime.MH<java.io.File, java.nio.charset.Charset, io.vavr.CheckedFunction0>>.CreateBootstrap(new IKVM.Runtime.MH<java.io.File, java.nio.charset.Charset, io.vavr.CheckedFunction0>(BootstrapStub));
+
+			// Links the site: the lambda opens a reader on the file.
+			private static io.vavr.CheckedFunction0 BootstrapStub(java.io.File file, java.nio.charset.Charset charset)
+			{
+				return new io.vavr.CheckedFunction0.Method(() => openReader(file, charset));
+			}
 		}
 		
 		[System.Runtime.CompilerServices.SpecialName()]

@@ -17,6 +17,12 @@ namespace com.intuit.lorlaro.fuego.model
 			return returnType;
 		}
 
+		// A return type with no text names no return.
+		public virtual bool isEmpty()
+		{
+			return returnType == null || returnType.Length == 0;
+		}
+
 		public override string toString()
 		{
 			return returnType;

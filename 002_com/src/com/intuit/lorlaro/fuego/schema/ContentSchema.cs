@@ -87,7 +87,7 @@ namespace com.intuit.lorlaro.fuego.schema
 		{
 			// Paths absent from the type map report UNKNOWN instead of null, so callers need no
 			// null check.
-			return (FuegoDataType)getElementTypes().getOrDefault(path, FuegoDataType.UNKNOWN);
+			return (FuegoDataType)getElementTypes().getOrDefault(path, FuegoDataType.Unknown);
 		}
 
 		private java.util.Map getElementTypes()

@@ -12,6 +12,16 @@ namespace com.intuit.lorlaro.fuego.schema
 			return this.annotatedSchema;
 		}
 
+		// The schema as the client gets it, made once: nothing is added to it here.
+		public virtual ContentSchema getAnnotatedSchema(com.intuit.lorlaro.models.interfaces.TransactionContext transactionContext)
+		{
+			if (this.annotatedSchema == null)
+			{
+				this.annotatedSchema = this;
+			}
+			return this.annotatedSchema;
+		}
+
 		public virtual void setElementsWithUuids(java.util.List value)
 		{
 			this.elementsWithUuids = value;

@@ -16,7 +16,7 @@ namespace com.intuit.lorlaro.interview.job
             // json is assigned before the default headers are asked for, because defaultHeaders
             // receives this half-built instance. At that call headersValue is still null.
             this.jsonValue = global::com.intuit.lorlaro.interview.job.ImmutableInterviewResponse.Builder.jsonOf(builder);
-            this.headersValue = (global::com.intuit.lorlaro.interview.job.ImmutableInterviewResponse.Builder.headersOf(builder) != null) ? global::com.intuit.lorlaro.interview.job.ImmutableInterviewResponse.Builder.headersOf(builder) : (global::javaslang.collection.Map)global::java.util.Objects.requireNonNull(InterviewResponse.defaultHeaders(this), "headers");
+            this.headersValue = (global::com.intuit.lorlaro.interview.job.ImmutableInterviewResponse.Builder.headersOf(builder) != null) ? global::com.intuit.lorlaro.interview.job.ImmutableInterviewResponse.Builder.headersOf(builder) : (global::javaslang.collection.Map)global::java.util.Objects.requireNonNull(InterviewResponse.__DefaultMethods.headers(this), "headers");
         }
 
         /// <summary>
@@ -41,7 +41,7 @@ namespace com.intuit.lorlaro.interview.job
         {
             // of(null) fails here with "json" as the message.
             this.jsonValue = (global::com.fasterxml.jackson.databind.JsonNode)global::java.util.Objects.requireNonNull(json, "json");
-            this.headersValue = (global::javaslang.collection.Map)global::java.util.Objects.requireNonNull(InterviewResponse.defaultHeaders(this), "headers");
+            this.headersValue = (global::javaslang.collection.Map)global::java.util.Objects.requireNonNull(InterviewResponse.__DefaultMethods.headers(this), "headers");
         }
 
         public static global::com.intuit.lorlaro.interview.job.ImmutableInterviewResponse.Builder builder()

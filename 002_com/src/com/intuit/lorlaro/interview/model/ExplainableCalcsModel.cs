@@ -11,5 +11,8 @@ namespace com.intuit.lorlaro.interview.model
         global::com.intuit.lorlaro.interview.model.RequestInfo getRequestInfo();
         global::com.intuit.lorlaro.fuego.model.MefReturnType getPrimaryReturnType();
         global::java.util.List getJumpToBindingList();
+        bool getDynamicTranslationEnabled();
+        bool getInDesktopMode();
+        bool isTkeCRUDMultipleReturnTypesEnabled();
     }
 }

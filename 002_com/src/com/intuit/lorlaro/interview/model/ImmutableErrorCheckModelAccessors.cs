@@ -7,32 +7,32 @@ namespace com.intuit.lorlaro.interview.model
 	{
 		public com.intuit.lorlaro.models.interfaces.TransactionContext getTransactionContext()
 		{
-			return this.transactionContextValue;
+			return this.transactionContext;
 		}
 
 		public com.intuit.lorlaro.interview.topic.TopicController getTopicController()
 		{
-			return this.topicControllerValue;
+			return this.topicController;
 		}
 
 		public UeData getUeData()
 		{
-			return this.ueDataValue;
+			return this.ueData;
 		}
 
 		public com.intuit.lorlaro.fuego.model.FuegoData getFuegoData()
 		{
-			return this.fuegoDataValue;
+			return this.fuegoData;
 		}
 
 		public Direction getDirection()
 		{
-			return this.directionValue;
+			return this.direction;
 		}
 
 		public long getTopicTimeStamp()
 		{
-			return this.topicTimeStampValue;
+			return this.topicTimeStamp;
 		}
 
 		/// <summary>A new builder, with no value set.</summary>

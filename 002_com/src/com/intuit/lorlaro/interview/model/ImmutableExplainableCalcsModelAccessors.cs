@@ -62,6 +62,21 @@ namespace com.intuit.lorlaro.interview.model
 			return this.jumpToBindingList;
 		}
 
+		public bool getDynamicTranslationEnabled()
+		{
+			return this.dynamicTranslationEnabled;
+		}
+
+		public bool getInDesktopMode()
+		{
+			return this.inDesktopMode;
+		}
+
+		public bool isTkeCRUDMultipleReturnTypesEnabled()
+		{
+			return this.isTkeCRUDMultipleReturnTypesEnabledValue;
+		}
+
 		/// <summary>A new builder, with no value set.</summary>
 		public static Builder builder()
 		{
@@ -113,6 +128,24 @@ namespace com.intuit.lorlaro.interview.model
 				this.isTkeCRUDMultipleReturnTypesEnabledValue = isTkeCRUDMultipleReturnTypesEnabled;
 				this.initBits &= ~INIT_BIT_IS_TKE_C_R_U_D_MULTIPLE_RETURN_TYPES_ENABLED;
 				return this;
+			}
+
+			// The list's elements are appended in order; a null list or element is refused.
+			private global::com.google.common.collect.ImmutableList.Builder jumpToBindingListBuilder = global::com.google.common.collect.ImmutableList.builder();
+
+			public Builder addAllJumpToBindingList(global::java.lang.Iterable elements)
+			{
+				this.jumpToBindingListBuilder.addAll(elements);
+				return this;
+			}
+
+			public ImmutableExplainableCalcsModel build()
+			{
+				if (this.initBits != 0L)
+				{
+					throw new global::java.lang.IllegalStateException(this.formatRequiredAttributesMessage());
+				}
+				return new ImmutableExplainableCalcsModel(this.transactionContextValue, this.topicControllerValue, this.ueDataValue, this.fuegoDataValue, this.topicIdValue, this.directionValue, this.contentAssetValue, this.clientStateValue, this.requestInfoValue, this.primaryReturnTypeValue, this.jumpToBindingListBuilder.build(), this.dynamicTranslationEnabledValue, this.inDesktopModeValue, this.isTkeCRUDMultipleReturnTypesEnabledValue);
 			}
 		}
 

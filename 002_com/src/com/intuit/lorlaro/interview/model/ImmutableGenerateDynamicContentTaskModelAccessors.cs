@@ -5,6 +5,12 @@ namespace com.intuit.lorlaro.interview.model
 	// The accessors of the immutable value; the values are the fields that its constructor sets.
 	public partial class ImmutableGenerateDynamicContentTaskModel
 	{
+		// Two values are equal when every attribute is.
+		private bool equalTo(int synthetic, ImmutableGenerateDynamicContentTaskModel another)
+		{
+			return global::java.util.Objects.equals((object)this.transactionContext, (object)another.transactionContext) && global::java.util.Objects.equals((object)this.topicController, (object)another.topicController) && global::java.util.Objects.equals((object)this.ueData, (object)another.ueData) && global::java.util.Objects.equals((object)this.fuegoData, (object)another.fuegoData) && global::java.util.Objects.equals((object)this.priorityListEntry, (object)another.priorityListEntry) && global::java.util.Objects.equals((object)this.topicId, (object)another.topicId) && global::java.util.Objects.equals((object)this.context, (object)another.context) && global::java.util.Objects.equals((object)this.topicVersion, (object)another.topicVersion);
+		}
+
 		public com.intuit.lorlaro.models.interfaces.TransactionContext getTransactionContext()
 		{
 			return this.transactionContext;

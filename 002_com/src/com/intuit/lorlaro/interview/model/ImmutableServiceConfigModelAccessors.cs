@@ -110,5 +110,34 @@ namespace com.intuit.lorlaro.interview.model
 		{
 			return new Builder();
 		}
+
+		internal sealed partial class InitShim
+		{
+			internal InitShim(ImmutableServiceConfigModel outerInstance, ConstructorAccess access)
+			{
+				this.outerInstance = outerInstance;
+			}
+		}
+
+		public sealed partial class Builder
+		{
+			// A value not set builds as none (no such service configured).
+			private global::io.vavr.control.Option filingConfig_build() => filingConfig_optional ?? global::io.vavr.control.Option.none();
+			private global::io.vavr.control.Option dataApiConfig_build() => dataApiConfig_optional ?? global::io.vavr.control.Option.none();
+			private global::io.vavr.control.Option conversationsServiceConfig_build() => conversationsServiceConfig_optional ?? global::io.vavr.control.Option.none();
+			private global::io.vavr.control.Option taoServiceConfig_build() => taoServiceConfig_optional ?? global::io.vavr.control.Option.none();
+			private global::io.vavr.control.Option tsiServiceConfig_build() => tsiServiceConfig_optional ?? global::io.vavr.control.Option.none();
+			private global::io.vavr.control.Option engagementServiceConfig_build() => engagementServiceConfig_optional ?? global::io.vavr.control.Option.none();
+			private global::io.vavr.control.Option spoutConfig_build() => spoutConfig_optional ?? global::io.vavr.control.Option.none();
+			private global::io.vavr.control.Option projectsConfig_build() => projectsConfig_optional ?? global::io.vavr.control.Option.none();
+			private global::io.vavr.control.Option requestsConfig_build() => requestsConfig_optional ?? global::io.vavr.control.Option.none();
+			private global::io.vavr.control.Option organizersConfig_build() => organizersConfig_optional ?? global::io.vavr.control.Option.none();
+			private global::io.vavr.control.Option mxsServiceConfig_build() => mxsServiceConfig_optional ?? global::io.vavr.control.Option.none();
+			private global::io.vavr.control.Option ixpServiceConfig_build() => ixpServiceConfig_optional ?? global::io.vavr.control.Option.none();
+			private global::io.vavr.control.Option keServiceConfig_build() => keServiceConfig_optional ?? global::io.vavr.control.Option.none();
+			private global::io.vavr.control.Option formsModeConfig_build() => formsModeConfig_optional ?? global::io.vavr.control.Option.none();
+			private global::io.vavr.control.Option uedataServiceConfig_build() => uedataServiceConfig_optional ?? global::io.vavr.control.Option.none();
+			private global::io.vavr.control.Option oirServiceConfig_build() => oirServiceConfig_optional ?? global::io.vavr.control.Option.none();
+		}
 	}
 }

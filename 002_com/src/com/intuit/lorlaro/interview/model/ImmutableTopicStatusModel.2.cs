@@ -472,6 +472,7 @@ namespace com.intuit.lorlaro.interview.model
 			[global::IKVM.Attributes.Signature("Lcom/google/common/collect/ImmutableMap$Builder<Lcom/intuit/lorlaro/interview/model/TopicId;Lco" +
 				"m/intuit/lorlaro/interview/model/UeData;>;")]
 			private global::com.google.common.collect.ImmutableMap.Builder ueDataMapBuilder;
+			private global::com.google.common.collect.ImmutableList.Builder topicStatusRequestListBuilder;
 			[global::IKVM.Attributes.Signature("Lcom/google/common/collect/ImmutableMap$Builder<Ljava/lang/String;Lcom/intuit/lorlaro/client/tk" +
 				"e/model/TkeResponseError;>;")]
 			private global::com.google.common.collect.ImmutableMap.Builder topicIdToTkeResponseErrorMapBuilder;
@@ -489,7 +490,7 @@ namespace com.intuit.lorlaro.interview.model
 			{
 				initBits = 1L;
 				topicCompletenessMapBuilder = null;
-				aeos = global::com.google.common.collect.ImmutableList.builder();
+				topicStatusRequestListBuilder = global::com.google.common.collect.ImmutableList.builder();
 				ueDataMapBuilder = null;
 				topicIdToTkeResponseErrorMapBuilder = null;
 			}
@@ -659,7 +660,7 @@ namespace com.intuit.lorlaro.interview.model
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 146, 109 })]
 			public global::com.intuit.lorlaro.interview.model.ImmutableTopicStatusModel.Builder addAllTopicStatusRequestList(global::java.lang.Iterable elements)
 			{
-				aeos.addAll(elements);
+				topicStatusRequestListBuilder.addAll(elements);
 				return this;
 			}
 			
@@ -786,7 +787,7 @@ namespace com.intuit.lorlaro.interview.model
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 111, 109 })]
 			public global::com.intuit.lorlaro.interview.model.ImmutableTopicStatusModel.Builder addTopicStatusRequestList(global::javaslang.Tuple2 element)
 			{
-				aeos.@add((object) element);
+				topicStatusRequestListBuilder.@add((object) element);
 				return this;
 			}
 			
@@ -801,7 +802,7 @@ namespace com.intuit.lorlaro.interview.model
 			[global::java.lang.SafeVarargs(new object[] {(byte)64, "Ljava/lang/SafeVarargs;"})]
 			public global::com.intuit.lorlaro.interview.model.ImmutableTopicStatusModel.Builder addTopicStatusRequestList(params global::javaslang.Tuple2[] elements)
 			{
-				aeos.@add((object[]) elements);
+				topicStatusRequestListBuilder.@add((object[]) elements);
 				return this;
 			}
 			
@@ -816,7 +817,7 @@ namespace com.intuit.lorlaro.interview.model
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 135, 107 })]
 			public global::com.intuit.lorlaro.interview.model.ImmutableTopicStatusModel.Builder topicStatusRequestList(global::java.lang.Iterable elements)
 			{
-				aeos = global::com.google.common.collect.ImmutableList.builder();
+				topicStatusRequestListBuilder = global::com.google.common.collect.ImmutableList.builder();
 				return addAllTopicStatusRequestList(elements);
 			}
 			
@@ -921,7 +922,7 @@ namespace com.intuit.lorlaro.interview.model
 					string message = formatRequiredAttributesMessage();
 					throw new global::java.lang.IllegalStateException(message);
 				}
-				return new global::com.intuit.lorlaro.interview.model.ImmutableTopicStatusModel(pendingTransactionContext, pendingTopicController, pendingUeData, pendingFuegoData, topicCompletenessMapBuilder != null ? topicCompletenessMapBuilder.build() : null, aeos.build(), ueDataMapBuilder != null ? ueDataMapBuilder.build() : null, topicIdToTkeResponseErrorMapBuilder != null ? topicIdToTkeResponseErrorMapBuilder.build() : null, pendingTopicStatusEnabled, pendingContext, null);
+				return new global::com.intuit.lorlaro.interview.model.ImmutableTopicStatusModel(pendingTransactionContext, pendingTopicController, pendingUeData, pendingFuegoData, topicCompletenessMapBuilder != null ? topicCompletenessMapBuilder.build() : null, topicStatusRequestListBuilder.build(), ueDataMapBuilder != null ? ueDataMapBuilder.build() : null, topicIdToTkeResponseErrorMapBuilder != null ? topicIdToTkeResponseErrorMapBuilder.build() : null, pendingTopicStatusEnabled, pendingContext);
 			}
 			
 			/// <summary>

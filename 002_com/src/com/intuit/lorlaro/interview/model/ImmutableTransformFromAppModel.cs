@@ -472,15 +472,15 @@ namespace com.intuit.lorlaro.interview.model
                 ArrayList arrayList = new ArrayList();
                 if ((this.initBits & 1L) != 0L)
                 {
-                    ((List)arrayList).add((Object)"multiCopyElements");
+                    ((List)arrayList).add((object)"multiCopyElements");
                 }
                 if ((this.initBits & 2L) != 0L)
                 {
-                    ((List)arrayList).add((Object)"context");
+                    ((List)arrayList).add((object)"context");
                 }
                 if ((this.initBits & 4L) != 0L)
                 {
-                    ((List)arrayList).add((Object)"dataBeforeTwisting");
+                    ((List)arrayList).add((object)"dataBeforeTwisting");
                 }
                 return new StringBuilder().append("Cannot build TransformFromAppModel, some of required attributes are not set ").append((Object)arrayList).toString();
             }

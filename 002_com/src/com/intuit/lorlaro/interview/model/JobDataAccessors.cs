@@ -80,6 +80,28 @@ namespace com.intuit.lorlaro.interview.model
 			return this.parentTopicId;
 		}
 
+		// Realigns the job's topic with the sub-topic stack of the UE data: with a sub-topic on top,
+		// the job works on it and the topic it came from becomes its parent; with an empty stack, the
+		// job goes back to the parent topic, if there is one.
+		public virtual void overrideTopicToTopOfStack()
+		{
+			Deque stack = getSubTopicStack();
+			if (!stack.isEmpty())
+			{
+				TopicId top = new TopicId((string)stack.peek());
+				if (this.parentTopicId == null && !top.equals(this.topicId))
+				{
+					setParentTopicId(this.topicId);
+				}
+				setTopicId(top);
+			}
+			else if (this.parentTopicId != null)
+			{
+				setTopicId(this.parentTopicId);
+				setParentTopicId(null);
+			}
+		}
+
 		public virtual PriorityList getPriorityList()
 		{
 			return this.priorityList;

@@ -186,6 +186,8 @@ namespace com.intuit.lorlaro.interview.model
             return MissingNode.getInstance();
         }
 
+        private ObjectMapper mapper;
+
         public NavigationField(ObjectNode value)
         {
             mapper = new ObjectMapper();

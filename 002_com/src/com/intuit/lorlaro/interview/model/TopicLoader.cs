@@ -45,7 +45,7 @@ public partial class TopicLoader : java.lang.Object {
 		this.topicId = topicId;
 		this.version = version;
 		this.supplier = supplier;
-		classLoader = java.lang.Object.instancehelper_getClass(this).getClassLoader(getCallerId());
+		classLoader = java.lang.Object.instancehelper_getClass(this).getClassLoader();
 	}
 }
 }

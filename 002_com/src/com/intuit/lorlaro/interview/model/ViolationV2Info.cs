@@ -13,5 +13,10 @@ namespace com.intuit.lorlaro.interview.model
 			// Holds only the "Violations.Violation" subtree of the given node.
 			this.allViolationV2Fields = DataUtils.getPathValue(jsonNode, "Violations.Violation");
 		}
+
+		public virtual JsonNode getAllViolationV2Fields()
+		{
+			return this.allViolationV2Fields;
+		}
 	}
 }

@@ -59,6 +59,52 @@ namespace com.intuit.lorlaro.interview.topic
 			return new Builder();
 		}
 
+		public sealed partial class Builder
+		{
+			// The field names are gathered as a set; a null set or name is refused.
+			private global::com.google.common.collect.ImmutableSet.Builder relevantFieldsBuilder = global::com.google.common.collect.ImmutableSet.builder();
+			private global::com.google.common.collect.ImmutableSet.Builder incompleteFieldsBuilder = global::com.google.common.collect.ImmutableSet.builder();
+
+			// Each of the six required attributes starts unset.
+			internal Builder()
+			{
+				this.initBits = 0x3fL;
+			}
+
+			public Builder relevantFields(global::java.lang.Iterable elements)
+			{
+				this.relevantFieldsBuilder = global::com.google.common.collect.ImmutableSet.builder();
+				return this.addAllRelevantFields(elements);
+			}
+
+			public Builder addAllRelevantFields(global::java.lang.Iterable elements)
+			{
+				this.relevantFieldsBuilder.addAll(elements);
+				return this;
+			}
+
+			public Builder incompleteFields(global::java.lang.Iterable elements)
+			{
+				this.incompleteFieldsBuilder = global::com.google.common.collect.ImmutableSet.builder();
+				return this.addAllIncompleteFields(elements);
+			}
+
+			public Builder addAllIncompleteFields(global::java.lang.Iterable elements)
+			{
+				this.incompleteFieldsBuilder.addAll(elements);
+				return this;
+			}
+
+			public ImmutableTopicContext build()
+			{
+				if (this.initBits != 0L)
+				{
+					throw new global::java.lang.IllegalStateException(this.formatRequiredAttributesMessage());
+				}
+				return new ImmutableTopicContext(this.fuegoDataValue, this.ueDataValue, this.requestInfoValue, this.topicControllerValue, this.transactionContextValue, this.dataStoreProviderValue, (global::com.google.common.collect.ImmutableSet)this.relevantFieldsBuilder.build(), (global::com.google.common.collect.ImmutableSet)this.incompleteFieldsBuilder.build(), (ConstructorAccess)null);
+			}
+		}
+
 		// Two values are equal when every attribute is.
 		private bool equalTo(int synthetic, ImmutableTopicContext another)
 		{

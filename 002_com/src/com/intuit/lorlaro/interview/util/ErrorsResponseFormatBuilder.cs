@@ -33,6 +33,21 @@ using com.intuit.lorlaro.fuego.model;
 
 namespace com.intuit.lorlaro.interview.util {
     public class ErrorsResponseFormatBuilder : global::java.lang.Object {
+        // The errors response of a topic: its ids, schema, data and errors, as the player response
+        // carries them.
+        public virtual global::com.intuit.lorlaro.interview.model.errors.ErrorsResponseFormat constructErrorsResponse(global::com.intuit.lorlaro.interview.model.FuegoResponseFormatModel model) {
+            global::com.intuit.lorlaro.interview.model.errors.ErrorsResponseFormat response = new global::com.intuit.lorlaro.interview.model.errors.ErrorsResponseFormat();
+            response.setTopic(model.getTopicId().toString());
+            response.setSubtopic(model.getSubtopicId());
+            response.setId(getId(model.getContentAsset()));
+            response.setSchema(model.getContentSchema());
+            response.setData(getFuegoData(model));
+            response.setErrorsAndWarnings(model.getErrorsAndWarnings());
+            response.setTkeResponse(model.getTkeResponse());
+            response.setNavDebugOutput(model.getNavDebugOutput());
+            return response;
+        }
+
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTable(new byte[] {
             159, 163, 99, 113, 137})]

@@ -15,20 +15,20 @@ namespace com.intuit.lorlaro.interview.util
 		private static readonly java.util.regex.Pattern COPY = java.util.regex.Pattern.compile("\\[@?(?:uuid|UUID)='([^']*)'\\]");
 
 		/// <summary>The dotted data path of the element that a field path names, copies left out.</summary>
-		public static string transformToCopyIdPath(string path, string primaryReturnType)
+		public static string transformToCopyIdPath(string path, object primaryReturnType)
 		{
 			string dotted = TkeUtils.removeXmlAttributes(COPY.matcher(path).replaceAll("")).Replace('/', '.').TrimStart('.');
-			return dotted.StartsWith("returns.") ? dotted : TkeUtils.formatFieldForFuego(primaryReturnType, dotted);
+			return dotted.StartsWith("returns.") ? dotted : TkeUtils.formatFieldForFuego(primaryReturnType.ToString(), dotted);
 		}
 
 		/// <summary>Where the copies of an instance path stand in the data.</summary>
-		public static string createSearchAssetField(string instancePath, string primaryReturnType)
+		public static string createSearchAssetField(string instancePath, object primaryReturnType)
 		{
 			return transformToCopyIdPath(instancePath, primaryReturnType);
 		}
 
 		/// <summary>Makes each copy that the path names the current copy of its element.</summary>
-		public static void setCurrentCopiesFromPath(string path, string primaryReturnType, CopyIds copyIds)
+		public static void setCurrentCopiesFromPath(string path, object primaryReturnType, CopyIds copyIds)
 		{
 			if (path == null || copyIds == null || !(copyIds.get() is ObjectNode ids))
 				return;

@@ -11,7 +11,7 @@ namespace com.intuit.lorlaro.interview.util
 	// The accessors of the immutable value; the values are the fields that its constructor sets.
 	public partial class ImmutablePlayerContentServiceClient
 	{
-		public WebClient getWebClient()
+		public WebClient webClient()
 		{
 			return this.webClientValue;
 		}
@@ -24,6 +24,11 @@ namespace com.intuit.lorlaro.interview.util
 		public WebClientRequest webClientRequest()
 		{
 			return this.webClientRequestValue;
+		}
+
+		public global::reactor.core.publisher.Mono doRequestForDynamicContent(com.intuit.lorlaro.models.interfaces.TransactionContext transactionContext, com.intuit.lorlaro.interview.model.GenerateDynamicContentTaskModel model)
+		{
+			return PlayerContentServiceClient.__DefaultMethods.doRequestForDynamicContent(this, transactionContext, model);
 		}
 
 		/// <summary>A new builder, with no value set.</summary>
@@ -40,7 +45,8 @@ namespace com.intuit.lorlaro.interview.util
 				{
 					throw new global::java.lang.IllegalStateException(this.formatRequiredAttributesMessage());
 				}
-				return new ImmutablePlayerContentServiceClient(this.webClientValue, this.playerContentServiceConfigValue, this.webClientRequestValue);
+				// Without a request of its own, the client's requests are built from its configuration.
+				return new ImmutablePlayerContentServiceClient(this.webClientValue, this.playerContentServiceConfigValue, this.webClientRequestValue ?? new WebClientRequest(this.playerContentServiceConfigValue));
 			}
 		}
 	}

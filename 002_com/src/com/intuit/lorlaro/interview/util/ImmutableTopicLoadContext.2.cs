@@ -82,17 +82,17 @@ namespace com.intuit.lorlaro.interview.util
 
         private com.intuit.lorlaro.interview.model.ClientContext clientContextInitialize()
         {
-            return TopicLoadContext.aebo(this);
+            return TopicLoadContext.__DefaultMethods.clientContext(this);
         }
 
         private com.intuit.lorlaro.models.interfaces.TransactionContext txInitialize()
         {
-            return TopicLoadContext.aebq(this);
+            return TopicLoadContext.__DefaultMethods.tx(this);
         }
 
         private bool isBonfireModeInitialize()
         {
-            return TopicLoadContext.aebp(this);
+            return TopicLoadContext.__DefaultMethods.isBonfireMode(this);
         }
 
         // Used by the with* copies. isBonfireMode is always seeded, so only tx and clientContext

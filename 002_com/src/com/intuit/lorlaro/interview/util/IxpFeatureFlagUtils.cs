@@ -19,7 +19,22 @@ namespace com.intuit.lorlaro.interview.util {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void copyFeatureFlag(global::com.intuit.lorlaro.navalgorithm.DataStore dataStore, com.fasterxml.jackson.databind.JsonNode context, string flagName) {
             global::java.lang.Boolean flagValue = global::java.lang.Boolean.valueOf(dataStore.getValue(flagName));
-            global::com.intuit.lorlaro.util.DataUtils.setPathValue(context, new java.lang.StringBuilder().append("featureFlags.").append(flagName).toString(), (object)flagValue);
+            global::com.intuit.lorlaro.util.DataUtils.setPathValue(context, new java.lang.StringBuilder().append("featureFlags.").append(flagName).toString(), flagValue);
+        }
+
+        // Where a return's data holds the IXP context (its featureFlags).
+        public static string getIxpFeatureFlagDataPath(string returnType) {
+            return new java.lang.StringBuilder().append("returns.").append(returnType).append(".").append(IXP_FEATURE_FLAG_DATA_PATH).toString();
+        }
+
+        // The named flags' values as the feature-flag store gives them, under "featureFlags"; none
+        // without a store.
+        public static global::com.intuit.lorlaro.navalgorithm.datastore.JsonNodeDataStore getIxpFeatureFlagDataStore(global::com.intuit.lorlaro.navalgorithm.DataStore dataStore, global::java.util.List flagNames) {
+            if (dataStore == null)
+                return null;
+            com.fasterxml.jackson.databind.JsonNode context = global::com.fasterxml.jackson.databind.node.JsonNodeFactory.instance.objectNode();
+            ((global::java.lang.Iterable)flagNames).forEach((java.util.function.Consumer)(object)new FeatureFlagCopier(dataStore, context));
+            return new global::com.intuit.lorlaro.navalgorithm.datastore.JsonNodeDataStore(context);
         }
 
         private sealed partial class FeatureFlagCopier : global::java.util.function.Consumer {

@@ -66,7 +66,7 @@ public static Optional getValue(JsonNode sourceNode, string path)
     {
         // The path is read with the shared Jackson configuration, and the result is cast to
         // JsonNode.
-        JsonNode jsonNode = (JsonNode)JsonPath.parse(sourceNode, JsonUtils.jacksonConfig).read(path, new Predicate[0]);
+        JsonNode jsonNode = (JsonNode)JsonPath.parse(sourceNode, JsonUtils.jacksonConfig).read(path, new com.jayway.jsonpath.Predicate[0]);
         // A JSON null at the path is treated the same as an absent value and gives an empty
         // Optional.
         return !jsonNode.isNull() ? Optional.of(jsonNode) : Optional.empty();
@@ -126,6 +126,29 @@ public static JsonNode changeDoubleToInt(JsonNode jso)
     ((Iterable)list).forEach(new JsonUtils.ConvertToIntConsumer());
     // The input tree is changed in place and returned for chaining.
     return jso;
+}
+
+// A node that holds a floating-point number.
+private static bool isDoubleNode(JsonNode node, string path)
+{
+    return node is com.fasterxml.jackson.databind.node.DoubleNode;
+}
+
+// The node's value as plain Java values (maps, lists, strings, numbers, booleans).
+private static object transformNode(JsonNode node)
+{
+    return new ObjectMapper().convertValue(node, ikvm.@internal.ClassLiteral<Object>.Value);
+}
+
+// Sets one field of the source on the target object, replacing a field of the same name.
+private static void mergeField(JsonNode targetNode, Map.Entry field)
+{
+    ((com.fasterxml.jackson.databind.node.ObjectNode)targetNode).set((string)field.getKey(), (JsonNode)field.getValue());
+}
+
+private static void putEntry(Map map, Map.Entry entry)
+{
+    map.put(entry.getKey(), entry.getValue());
 }
 
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

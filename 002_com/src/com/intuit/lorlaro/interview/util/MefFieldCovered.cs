@@ -31,6 +31,16 @@ namespace com.intuit.lorlaro.interview.util {
             ((global::java.lang.Iterable)names).forEach((java.util.function.Consumer)(object)new global::com.intuit.lorlaro.interview.util.MefFieldCovered.CoveredFlagSetter(mef));
         }
 
+        // Marks a shown input as covered: the flag stands beside the field, under its parent's
+        // FieldAttributes ("A.B" gives "A.FieldAttributes.B.Covered").
+        private static void aebg(global::com.intuit.lorlaro.fuego.model.FuegoData mef, string name) {
+            if (name == null)
+                return ;
+            int last = name.LastIndexOf('.');
+            string covered = last < 0 ? "FieldAttributes." + name + ".Covered" : name.Substring(0, last) + ".FieldAttributes." + name.Substring(last + 1) + ".Covered";
+            DataUtils.setPathValue(mef, covered, global::java.lang.Boolean.valueOf(true));
+        }
+
         private sealed partial class ShownInputCollector : global::java.util.function.Consumer {
             private readonly global::java.util.SortedSet shownInputs;
             internal ShownInputCollector(global::java.util.SortedSet shownInputs) {

@@ -62,6 +62,25 @@ namespace com.intuit.lorlaro.interview.util
             return Optional.empty();
         }
 
+        // Calls the target's method of that name that takes the arguments' runtime classes; nothing
+        // (and null) when it has none.
+        public static object callMethod(string methodName, object target, params object[] args)
+        {
+            Optional method = MethodHelper.getMethod(methodName, target, args);
+            return method.isPresent() ? ((java.lang.reflect.Method)method.get()).invoke(target, args) : null;
+        }
+
+        // The runtime class of each argument.
+        private static Class[] types(object[] args)
+        {
+            Class[] types = new Class[args.Length];
+            for (int i = 0; i < args.Length; i++)
+            {
+                types[i] = Object.instancehelper_getClass(args[i]);
+            }
+            return types;
+        }
+
         [LineNumberTable(12)]
         static MethodHelper()
         {

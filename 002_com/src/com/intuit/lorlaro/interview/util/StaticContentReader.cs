@@ -154,6 +154,39 @@ namespace com.intuit.lorlaro.interview.util
             }
         }
 
+        // The text of the resource path/filename through the class loader, read once per loader.
+        public static string getResourceAsString(string path, string filename, ClassLoader classLoader)
+        {
+            string resourcePath = new StringBuilder().append(path).append(FILE_SEPARATOR).append(filename).toString();
+            Cache contents = (Cache)StaticContentReader.classLoaderCache.get(classLoader, new ContentCacheLoader());
+            return (string)contents.get(resourcePath, new ResourceLoader(resourcePath, classLoader, true));
+        }
+
+        private static Cache createContentCache()
+        {
+            return CacheBuilder.newBuilder().build();
+        }
+
+        // Reads the resource as the engine's reader does; a missing one fails when required.
+        private static string loadResource(string path, ClassLoader classLoader, bool required)
+        {
+            int slash = path.LastIndexOf(FILE_SEPARATOR);
+            return com.intuit.lorlaro.util.StaticContentReader.maybeGetResourceAsString(path.Substring(0, System.Math.Max(slash, 0)), path.Substring(slash + 1), classLoader, required);
+        }
+
+        public static string getResourceFromFileOnDiskAsString(string path)
+        {
+            return com.intuit.lorlaro.util.StaticContentReader.getResourceFromFileOnDiskAsString(path);
+        }
+
+        public sealed partial class StaticContentAsset
+        {
+            public string getFilename()
+            {
+                return this.filename;
+            }
+        }
+
         /// <summary>
         /// This builds a fresh content cache when a class loader has no entry yet.
         /// </summary>

@@ -21,5 +21,24 @@ namespace com.intuit.lorlaro.interview.util
 
         [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public)]
         global::com.intuit.lorlaro.models.interfaces.TransactionContext tx();
+
+        /// <summary>The Java default methods: the values come from the request.</summary>
+        public static class __DefaultMethods
+        {
+            public static global::com.intuit.lorlaro.interview.model.ClientContext clientContext(TopicLoadContext self)
+            {
+                return self.requestInfo().getContext();
+            }
+
+            public static global::com.intuit.lorlaro.models.interfaces.TransactionContext tx(TopicLoadContext self)
+            {
+                return self.requestInfo().getTransactionContext();
+            }
+
+            public static bool isBonfireMode(TopicLoadContext self)
+            {
+                return self.clientContext() != null && self.clientContext().isBonfireMode();
+            }
+        }
     }
 }

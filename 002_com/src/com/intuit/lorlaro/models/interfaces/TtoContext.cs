@@ -55,5 +55,19 @@ namespace com.intuit.lorlaro.models.interfaces
         // Its type is Object, so its JSON shape is not fixed here.
         [global::javax.annotation.NullableAttribute(new object[] { (byte)0x40, "Ljavax/annotation/Nullable;" })]
         global::System.Object getPricingSegment();
+
+        /// <summary>The Java default methods: a context without these values has no refund and no Apple Pay.</summary>
+        public static class __DefaultMethods
+        {
+            public static bool isApplePayEnabled(TtoContext self)
+            {
+                return false;
+            }
+
+            public static int getTotalRefundAmount(TtoContext self)
+            {
+                return 0;
+            }
+        }
     }
 }

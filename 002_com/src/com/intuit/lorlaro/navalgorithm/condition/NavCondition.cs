@@ -13,5 +13,13 @@ namespace com.intuit.lorlaro.navalgorithm.condition
         void onLandOnEntry(global::com.intuit.lorlaro.navalgorithm.prioritylist.PriorityListEntry ple);
         [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public)]
         void onIncludeInRelevantList(global::com.intuit.lorlaro.navalgorithm.prioritylist.PriorityListEntry entry);
+
+        public static class __DefaultMethods
+        {
+            // By default a condition does nothing when its entry joins the relevant list.
+            public static void onIncludeInRelevantList(NavCondition self, global::com.intuit.lorlaro.navalgorithm.prioritylist.PriorityListEntry entry)
+            {
+            }
+        }
     }
 }

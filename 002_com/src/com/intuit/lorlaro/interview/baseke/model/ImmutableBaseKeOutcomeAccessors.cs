@@ -40,6 +40,14 @@ namespace com.intuit.lorlaro.interview.baseke.model
 				this.outcomeValue = outcome;
 				return this;
 			}
+
+			/// <summary>The value; it fails, naming them, when a required attribute was not set.</summary>
+			public ImmutableBaseKeOutcome build()
+			{
+				if (this.initBits != 0)
+					throw new java.lang.IllegalStateException(this.formatRequiredAttributesMessage());
+				return new ImmutableBaseKeOutcome(this.outcomeName, this.outcomePath, this.outcomeValue);
+			}
 		}
 
 		public static ImmutableBaseKeOutcome of(string name, string path, string value)

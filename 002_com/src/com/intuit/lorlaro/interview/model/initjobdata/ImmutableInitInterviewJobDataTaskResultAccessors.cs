@@ -24,6 +24,33 @@ namespace com.intuit.lorlaro.interview.model.initjobdata
 			return new Builder();
 		}
 
+		public sealed partial class Builder
+		{
+			// The view names are gathered in order; a null set or name is refused.
+			private ImmutableSet.Builder viewCacheBuilder = ImmutableSet.builder();
+
+			public Builder viewCache(global::java.lang.Iterable elements)
+			{
+				this.viewCacheBuilder = ImmutableSet.builder();
+				return this.addAllViewCache(elements);
+			}
+
+			public Builder addAllViewCache(global::java.lang.Iterable elements)
+			{
+				this.viewCacheBuilder.addAll(elements);
+				return this;
+			}
+
+			public ImmutableInitInterviewJobDataTaskResult build()
+			{
+				if (this.initBits != 0L)
+				{
+					throw new global::java.lang.IllegalStateException(this.formatRequiredAttributesMessage());
+				}
+				return new ImmutableInitInterviewJobDataTaskResult((ImmutableSet)this.viewCacheBuilder.build(), this.ueDataValue);
+			}
+		}
+
 		// Two values are equal when every attribute is.
 		private bool equalTo(int synthetic, ImmutableInitInterviewJobDataTaskResult another)
 		{

@@ -49,6 +49,9 @@ namespace com.intuit.lorlaro.interview.model.navigation {
 
 		public const string CUSTOM_ASYNC_ACTION_HANDLER_CSM = "CSM";
 
+		// The async actions that read and write through the data API store.
+		public static readonly Set DATA_API_ACTIONS = new HashSet(Arrays.asList(new object[] { CUSTOM_ASYNC_ACTION_HANDLER_GRAPHQL, CUSTOM_ASYNC_ACTION_HANDLER_MAPPING, CUSTOM_ASYNC_ACTION_HANDLER_CSM }));
+
 		internal static List customAsyncActionHandlers;
 
 		internal static PriorityListEntry defaultLeftBoundary;
@@ -646,6 +649,7 @@ namespace com.intuit.lorlaro.interview.model.navigation {
 
 		private sealed partial class BindingAppender : Consumer
 		{
+			private readonly ArrayNode dxqo;
 
 			internal BindingAppender(ArrayNode arrayNode)
 			{
@@ -666,6 +670,7 @@ namespace com.intuit.lorlaro.interview.model.navigation {
 
 		private sealed partial class ArgPutter : Consumer
 		{
+			private readonly ObjectNode dxqp;
 
 			internal ArgPutter(ObjectNode objectNode)
 			{

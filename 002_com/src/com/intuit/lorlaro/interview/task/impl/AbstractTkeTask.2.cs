@@ -115,6 +115,13 @@ namespace com.intuit.lorlaro.interview.task.impl
 			return withTkeLogging(transactionContext, getTkeServiceClient(tkeOrchestration, transactionContext)).publishOn(InterviewScheduler.getSchedulerReactor(InterviewScheduler.WorkType.Io));
 		}
 
+		/// <summary>The engine's answer as its text and as parsed response data (the parser that the model's CRUD flag picks).</summary>
+		internal static javaslang.Tuple2 extractTkeResponse(TransactionContext transactionContext, CallTkeModel callTkeModel, TkeOrchestration tkeOrchestration)
+		{
+			TkeResponseData tkeResponseData = com.intuit.lorlaro.interview.task.util.TkeParsingUtil.parseTkeResponse(transactionContext, tkeOrchestration, callTkeModel.isTkeCRUDMultipleReturnTypesEnabled());
+			return javaslang.Tuple.of(tkeOrchestration.getResponse().toString(), tkeResponseData);
+		}
+
 		internal virtual CompletenessInfo getCompletenessInfo(TopicCompletenessInfo topicCompletenessInfo, TkeResponseData tkeResponseData, CallTkeModel callTkeModel, TransactionContext transactionContext)
 		{
 			EventLogger.info(log, transactionContext, "Topic Completeness Info", new LogNameValuePair[3]

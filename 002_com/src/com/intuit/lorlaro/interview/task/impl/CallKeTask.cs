@@ -51,6 +51,14 @@ namespace com.intuit.lorlaro.interview.task.impl
 		/// Method is added to extract file Completeness_info from KE response which needs to be directed to taxcore. </summary>
 		/// <param name="keResponseData"> KeResponseData response from KE microservice. </param>
 		/// <returns> Map<java.lang.String,com.fasterxml.jackson.databind.JsonNode> completeness info data which needs to be directed to taxcore. </returns>
+		/// <summary>The current copy's incomplete and complete fields, as the model's hook may modify them.</summary>
+		internal virtual CompletenessInfo getCompletenessInfo(TopicCompletenessInfo topicCompletenessInfo, KeResponseData keResponseData, CallKeModel callKeModel, TransactionContext transactionContext)
+		{
+			CompletenessInfo completenessInfo = new CompletenessInfo((java.util.List)new java.util.ArrayList((java.util.Collection)topicCompletenessInfo.getTransformedCurrentCopyIncompleteFields(callKeModel.isCurrentCopyV2Enabled())), (java.util.List)new java.util.ArrayList((java.util.Collection)topicCompletenessInfo.getTransformedCurrentCopyCompleteFields(callKeModel.isCurrentCopyV2Enabled())));
+			java.util.Optional optional = (java.util.Optional)callKeModel.modifyCompletenessInfo().apply(com.intuit.lorlaro.fuego.model.MefData.valueOf(keResponseData.getMefData()), completenessInfo, java.lang.Boolean.valueOf(callKeModel.errorCheckMode()));
+			return (CompletenessInfo)optional.orElse(completenessInfo);
+		}
+
 		internal virtual java.util.Map getKeCompletenessGraphInfo(KeResponseData keResponseData)
 		{
 			return BaseKeExtractionUtil.extractCompletenessGraphInfo(keResponseData.getRulesSection(), keResponseData.getCompletenessInterviewResponse());
@@ -79,13 +87,13 @@ namespace com.intuit.lorlaro.interview.task.impl
 			SubtaskContext subtaskContext = ContextFactory.getSubtaskContext("CallKE.CallKeTask");
 			// Start is logged when the client call is subscribed and end when a result arrives; an
 			// error or an empty completion logs no end event.
-			return orchestrationClient.doOrchestration(transactionContext, keOrchestration).doOnSubscribe((subscription) =>
+			return orchestrationClient.doOrchestration(transactionContext, keOrchestration).doOnSubscribe(JavaLambdas.consumer(subscription =>
 			{
 				EventLogger.subtaskStart(log, transactionContext, subtaskContext);
-			}).doOnNext((result) =>
+			})).doOnNext(JavaLambdas.consumer(result =>
 			{
 				EventLogger.subtaskEnd(log, transactionContext, subtaskContext);
-			});
+			}));
 		}
 
 		private CallKeTaskResult createKeResult(CallKeModel callKeModel, TransactionContext transactionContext, javaslang.Tuple2 charArrayListTuple)

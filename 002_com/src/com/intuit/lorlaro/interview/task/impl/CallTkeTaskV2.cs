@@ -12,26 +12,30 @@ namespace com.intuit.lorlaro.interview.task.impl
 	{
 		private static readonly Logger log = LoggerFactory.getLogger(typeof(CallTkeTaskV2));
 
+		public CallTkeTaskV2(TkeOrchestrationClient orchestrationClient, TkeServiceBusClient tkeServiceBusClient) : base(orchestrationClient, tkeServiceBusClient)
+		{
+		}
+
 		public virtual reactor.core.publisher.Mono runTask(CallTkeModel callTkeModel)
 		{
 			// Checked eagerly, before the Mono is built, so a missing transaction context fails at
 			// call time rather than on subscription.
 			TransactionContext transactionContext = (TransactionContext) java.util.Objects.requireNonNull(callTkeModel.getTransactionContext());
-			return reactor.core.publisher.Mono.defer(() =>
+			return reactor.core.publisher.Mono.defer(JavaLambdas.supplier(() =>
 			{
 				return reactor.core.publisher.Mono.just(callTkeModel);
-			}).publishOn(InterviewScheduler.getSchedulerReactor(InterviewScheduler.WorkType.Processing)).flatMap(model =>
+			})).publishOn(InterviewScheduler.getSchedulerReactor(InterviewScheduler.WorkType.Processing)).flatMap(JavaLambdas.function(model =>
 			{
 				return callTke((CallTkeModel) model);
-			}).map(tkeOrchestration =>
+			})).map(JavaLambdas.function(tkeOrchestration =>
 			{
 				// Yields a tuple whose first item is the raw response string and whose second is
 				// the parsed response data.
 				return extractTkeResponse(transactionContext, callTkeModel, (TkeOrchestration) tkeOrchestration);
-			}).map(tkeResultTuple =>
+			})).map(JavaLambdas.function(tkeResultTuple =>
 			{
 				return createTkeResult(callTkeModel, transactionContext, (javaslang.Tuple2) tkeResultTuple);
-			});
+			}));
 		}
 
 		private CallTkeTaskResult createTkeResult(CallTkeModel callTkeModel, TransactionContext transactionContext, javaslang.Tuple2 tkeResultTuple)

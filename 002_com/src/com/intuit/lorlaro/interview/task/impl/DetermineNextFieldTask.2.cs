@@ -168,7 +168,7 @@ namespace com.intuit.lorlaro.interview.task.impl
       Direction directionParam1 = determineNextFieldModelParam.getDirection();
       UeData ueDataParam = determineNextFieldModelParam.getUeData();
       CopyIds copyIds1 = determineNextFieldModelParam.getCurrentCopyIDs();
-      JsonNode convertedPriorityListNode = PriorityList.getConvertedPriorityListNode(determineNextFieldModelParam.getPriorityList().get());
+      JsonNode convertedPriorityListNode = com.intuit.lorlaro.interview.model.PriorityList.getConvertedPriorityListNode(determineNextFieldModelParam.getPriorityList().get());
       FuegoData fuegoData = determineNextFieldModelParam.getFuegoData();
       RequestInfo requestInfo = determineNextFieldModelParam.getRequestInfo();
       FuegoData data = requestInfo.getData();
@@ -325,7 +325,7 @@ namespace com.intuit.lorlaro.interview.task.impl
       }
       // Only lists with an iterate element get the iterate context. It needs the scratch data
       // store, and getOrThrow fails if that store is not registered.
-      if (PriorityList.hasIterateElement(convertedPriorityListNode))
+      if (com.intuit.lorlaro.interview.model.PriorityList.hasIterateElement(convertedPriorityListNode))
         navAlgorithm.applyPlugin(new IterateContextManager(navOperation1.getDirection(), fuegoData, (ScratchDataStore) navAlgorithm.getDataStoreProvider().getOrThrow("DATA_STORE_SCRATCH"), copyIds1));
       // Same precedence as the cursor id above, kept as an Optional so an absent cursor stays
       // absent.

@@ -61,8 +61,8 @@ namespace com.intuit.lorlaro.interview.task.impl
             while (topicControllerRequests.hasNext())
             {
                 Tuple2 topicControllerRequest = (Tuple2)topicControllerRequests.next();
-                TopicId topicId = (TopicId)topicControllerRequest._1();
-                TopicController topicController = (TopicController)topicControllerRequest._2();
+                TopicId topicId = (TopicId)topicControllerRequest._1;
+                TopicController topicController = (TopicController)topicControllerRequest._2;
                 UeData ueData = (UeData)topicIdToUeDataMap.get(topicId);
 
                 // The engine error map is keyed by the topic id's string form, not by the TopicId.

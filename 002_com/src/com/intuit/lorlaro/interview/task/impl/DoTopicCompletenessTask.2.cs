@@ -154,14 +154,14 @@ namespace com.intuit.lorlaro.interview.task.impl
 			// path, with the same values each time.
 			if (topicController.injectFieldLevelCompleteness())
 			{
-				string primaryReturnType = topicController.getPrimaryReturnType();
+				string primaryReturnType = topicController.getPrimaryReturnType().toString();
 				// DataUtils takes dotted paths here, while field paths are slash based. That is
 				// why the same return type appears as "returns.X" and "/returns/X".
 				com.fasterxml.jackson.databind.JsonNode pathValue = com.intuit.lorlaro.util.DataUtils.getPathValue((com.intuit.lorlaro.fuego.model.JsonData)fuegoData, "returns." + primaryReturnType);
-				string primaryReturnType2 = topicController.getPrimaryReturnType();
+				string primaryReturnType2 = topicController.getPrimaryReturnType().toString();
 				setCompletenessFieldInfo(pathValue, "/returns/" + primaryReturnType2, topicCompletenessInfo.getAllCompleteFields().get(""), topicCompletenessInfo.getAllIncompleteFields().get(""), topicController.omitIncompleteFieldsFromCompleteness(), false);
 			}
-			string primaryReturnType3 = topicController.getPrimaryReturnType();
+			string primaryReturnType3 = topicController.getPrimaryReturnType().toString();
 			// Each element of the node found at this search path is handled as one instance node.
 			string pathOrXPath = com.intuit.lorlaro.interview.util.FrfAssetUtil.createSearchAssetField(instancePath, primaryReturnType3);
 			com.fasterxml.jackson.databind.JsonNode pathValue2 = com.intuit.lorlaro.util.DataUtils.getPathValue((com.intuit.lorlaro.fuego.model.JsonData)fuegoData, pathOrXPath);

@@ -217,7 +217,7 @@ namespace com.intuit.lorlaro.interview.task.impl
         {
             // A covered field is only a warning and an uncovered one is a blocking error.
             // Incompleteness entries carry an empty message.
-            return new FrfError(this.formatBindingForId((string)errorOrWarningMap._1), FrfError.Category.SOFT_ERROR, !((java.lang.Boolean)errorOrWarningMap._2).booleanValue() ? FrfError.Severity.ERROR : FrfError.Severity.WARNING, "", errorMode, locale);
+            return new FrfError(this.formatBindingForId((string)errorOrWarningMap._1), FrfError.Category.COMPLETENESS, !((java.lang.Boolean)errorOrWarningMap._2).booleanValue() ? FrfError.Severity.ERROR : FrfError.Severity.WARNING, "", errorMode, locale);
         }
 
         /// <summary>
@@ -241,7 +241,7 @@ namespace com.intuit.lorlaro.interview.task.impl
 
         private FrfError completeFrfError(JobData.ErrorModeType errorMode, string locale, Tuple3 errorOrWarningMap)
         {
-            return new FrfError(this.formatBindingForId((string)errorOrWarningMap._1), FrfError.Category.VIOLATION, (FrfError.Severity)errorOrWarningMap._2, (string)errorOrWarningMap._3, errorMode, locale);
+            return new FrfError(this.formatBindingForId((string)errorOrWarningMap._1), FrfError.Category.CALC, (FrfError.Severity)errorOrWarningMap._2, (string)errorOrWarningMap._3, errorMode, locale);
         }
 
         /// <summary>

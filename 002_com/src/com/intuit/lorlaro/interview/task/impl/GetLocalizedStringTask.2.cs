@@ -65,7 +65,7 @@ namespace com.intuit.lorlaro.interview.task.impl
             // the constructor placed on contentCriteria.
             model.getContentAsset().ifPresent(new AdditionalPagesSetter(contentCriteria));
 
-            TopicController controller = model.getTopicController();
+            com.intuit.lorlaro.interview.topic.TopicController controller = model.getTopicController();
             Optional binding = controller.maybeUpdateBinding(
                     contentCriteria.getBinding(),
                     model.getContext(),
@@ -115,7 +115,7 @@ namespace com.intuit.lorlaro.interview.task.impl
         {
             public object apply(object context)
             {
-                return ((ClientContext)context).getLocale();
+                return ((com.intuit.lorlaro.interview.model.ClientContext)context).getLocale();
             }
 
             public java.util.function.Function compose(java.util.function.Function before)

@@ -12,13 +12,13 @@ namespace com.intuit.lorlaro.interview.task.impl
 		{
 			// Work is deferred to subscription time, so the nav config below is created fresh for
 			// every subscriber.
-			return reactor.core.publisher.Mono.defer(() =>
+			return reactor.core.publisher.Mono.defer(JavaLambdas.supplier(() =>
 			{
 				return reactor.core.publisher.Mono.just(getNavListModel);
-			}).map(model =>
+			})).map(JavaLambdas.function(model =>
 			{
 				return getNavList((GetNavListModel) model);
-			});
+			}));
 		}
 
 		private NavList getNavList(GetNavListModel getNavListModel)

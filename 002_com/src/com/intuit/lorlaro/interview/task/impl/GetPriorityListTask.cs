@@ -9,13 +9,13 @@ namespace com.intuit.lorlaro.interview.task.impl
 		{
 			// Deferring means the topic controller is not consulted until something subscribes, so
 			// building this Mono costs nothing and each subscription recomputes the list.
-			return reactor.core.publisher.Mono.defer(() =>
+			return reactor.core.publisher.Mono.defer(JavaLambdas.supplier(() =>
 			{
 				return reactor.core.publisher.Mono.just(getPriorityListModel);
-			}).map(model =>
+			})).map(JavaLambdas.function(model =>
 			{
 				return getPriorityList((GetPriorityListModel) model);
-			});
+			}));
 		}
 
 		private PriorityList getPriorityList(GetPriorityListModel getPriorityListModel)

@@ -4,6 +4,9 @@ namespace com.intuit.lorlaro.interview.task.impl
 	// own method for it.
 	public partial class BuildErrorsResponseTask
 	{
+		// The deferred pipelines of these tasks start from their model.
+		private static reactor.core.publisher.Mono aexd(com.intuit.lorlaro.interview.model.FuegoResponseFormatModel model) => reactor.core.publisher.Mono.just(model);
+
 		sealed partial class ResponseConverter
 		{
 			public object apply(object model)
@@ -20,6 +23,17 @@ namespace com.intuit.lorlaro.interview.task.impl
 		{
 		}
 
+		/// <summary>Calls the engine for the model and gives the task result (as CallTkeTaskV2, one value).</summary>
+		public virtual reactor.core.publisher.Flux runTask(com.intuit.lorlaro.interview.tke.model.calltke.CallTkeModel callTkeModel)
+		{
+			com.intuit.lorlaro.models.interfaces.TransactionContext transactionContext = callTkeModel.getTransactionContext();
+			return reactor.core.publisher.Mono.defer(new ModelSupplier(callTkeModel)).flatMap(new CallTkeFunction(this)).map(new OrchestrationFunction(transactionContext, callTkeModel)).map(new TaskResultFunction(this, callTkeModel, transactionContext)).flux();
+		}
+
+		private static reactor.core.publisher.Mono afag(com.intuit.lorlaro.interview.tke.model.calltke.CallTkeModel callTkeModel) => reactor.core.publisher.Mono.just(callTkeModel);
+
+		private static global::javaslang.Tuple2 afah(com.intuit.lorlaro.models.interfaces.TransactionContext transactionContext, com.intuit.lorlaro.interview.tke.model.calltke.CallTkeModel callTkeModel, com.intuit.lorlaro.client.tke.TkeOrchestration tkeOrchestration) => extractTkeResponse(transactionContext, callTkeModel, tkeOrchestration);
+
 		private sealed partial class TaskResultFunction
 		{
 			public object apply(object responses)
@@ -31,6 +45,8 @@ namespace com.intuit.lorlaro.interview.task.impl
 
 	public partial class DoDasTask
 	{
+		private static reactor.core.publisher.Mono supplyDoDasModel(com.intuit.lorlaro.interview.model.DoDasModel model) => reactor.core.publisher.Mono.just(model);
+
 		private sealed partial class UeDataFunction
 		{
 			public object apply(object model)
@@ -42,6 +58,11 @@ namespace com.intuit.lorlaro.interview.task.impl
 
 	public partial class GetContentTask
 	{
+		private static reactor.core.publisher.Mono aezx(com.intuit.lorlaro.interview.model.GetContentModel model) => reactor.core.publisher.Mono.just(model);
+
+		/// <summary>The binding that the topic controller gave in place of the field's own.</summary>
+		private static void aezy(com.intuit.lorlaro.interview.model.ContentCriteria contentCriteria, string binding) => contentCriteria.setBinding(binding);
+
 		private sealed partial class ContentAssetFunction
 		{
 			/// <summary>The content asset that the topic gives for the model's field.</summary>
@@ -50,6 +71,29 @@ namespace com.intuit.lorlaro.interview.task.impl
 				com.intuit.lorlaro.interview.model.GetContentModel getContentModel = (com.intuit.lorlaro.interview.model.GetContentModel)model;
 				return getContentModel.getTopicController().getContentAssets(task.createContentCriteria(getContentModel));
 			}
+		}
+	}
+
+	public partial class InitInterviewJobDataTask
+	{
+		private static reactor.core.publisher.Mono aexe(com.intuit.lorlaro.interview.model.initjobdata.InitJobDataModel model) => reactor.core.publisher.Mono.just(model);
+	}
+
+	public partial class InitSchemaTaskV2
+	{
+		private static reactor.core.publisher.Mono deferSchemaModel(com.intuit.lorlaro.interview.model.initschema.SchemaModel model) => reactor.core.publisher.Mono.just(model);
+	}
+
+	public partial class UpdateCursorTask
+	{
+		private static reactor.core.publisher.Mono aezr(com.intuit.lorlaro.interview.model.UpdateCursorModel model) => reactor.core.publisher.Mono.just(model);
+
+		/// <summary>Puts the topic's cursor on the next field; the UE data that holds it goes on.</summary>
+		internal virtual com.intuit.lorlaro.interview.model.UeData updateCursor(com.intuit.lorlaro.interview.model.UpdateCursorModel model)
+		{
+			com.intuit.lorlaro.interview.model.UeData ueData = model.getUeData();
+			ueData.setCursor(model.getNextField());
+			return ueData;
 		}
 	}
 }

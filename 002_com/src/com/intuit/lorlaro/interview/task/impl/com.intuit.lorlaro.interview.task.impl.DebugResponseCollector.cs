@@ -72,6 +72,8 @@ namespace com.intuit.lorlaro.interview.task.impl
 			return global::kotlin.Unit.dbrn;
 		}
 
+		private readonly global::com.fasterxml.jackson.databind.ObjectMapper mapper;
+
 		[LineNumberTable(new byte[] { 159, 184, 136, 139, 235, 70 })]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public DebugResponseCollector()

@@ -150,6 +150,18 @@ namespace com.intuit.lorlaro.navalgorithm.prioritylist.json
 			return Optional.ofNullable((object)entry).map((Function)(object)new InterviewEntryWrapper());
 		}
 
+		// A navigator condition is used as it is; an algorithm condition goes through the wrapper
+		// that lets the navigator call it.
+		private static NavCondition provideCoreCondition(NavCondition condition, JsonNode node, ConditionProviderEntryInfo entryInfo)
+		{
+			return condition;
+		}
+
+		private static NavCondition provideAlgorithmCondition(com.intuit.lorlaro.navalgorithm.condition.NavCondition condition, JsonNode node, ConditionProviderEntryInfo entryInfo)
+		{
+			return new com.intuit.lorlaro.navalgorithm.NavigatorNavConditionWrapper(condition);
+		}
+
 		/// <summary>
 		/// Adapts a core NavCondition to the provider interface so it can be stored in the provider
 		/// map.

@@ -7,7 +7,7 @@ namespace com.intuit.lorlaro.interview.baseke.model.callke
 	/// </summary>
 	[global::IKVM.Attributes.ImplementsAttribute(new string[] {
 		"com.intuit.lorlaro.interview.model.BaseTaskModel"})]
-	public interface CallBaseKeModel : global::com.intuit.lorlaro.interview.model.BaseTaskModel
+	public partial interface CallBaseKeModel : global::com.intuit.lorlaro.interview.model.BaseTaskModel
 	{
 		// Created on first use by CallerIdHolder and reused afterwards. Both bootstrap stubs pass
 		// it to the lookup so lambda linking resolves members as this interface.

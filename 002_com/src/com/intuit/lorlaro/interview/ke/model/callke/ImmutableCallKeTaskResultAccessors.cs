@@ -49,5 +49,24 @@ namespace com.intuit.lorlaro.interview.ke.model.callke
 		{
 			return global::java.util.Objects.equals((object)this.completenessInfoValue, (object)another.completenessInfoValue) && global::java.util.Objects.equals((object)this.topicCompletenessInfoValue, (object)another.topicCompletenessInfoValue) && global::java.util.Objects.equals((object)this.mefDataValue, (object)another.mefDataValue) && global::java.util.Objects.equals((object)this.keResponseValue, (object)another.keResponseValue) && global::java.util.Objects.equals((object)this.rawKeResponseDataValue, (object)another.rawKeResponseDataValue) && global::java.util.Objects.equals((object)this.keCompletenessGraphInfoResponseValue, (object)another.keCompletenessGraphInfoResponseValue);
 		}
+
+		public sealed partial class Builder
+		{
+			public Builder putAllKeCompletenessGraphInfoResponse(global::java.util.Map entries)
+			{
+				if (keCompletenessGraphInfoResponseValue == null)
+					keCompletenessGraphInfoResponseValue = global::com.google.common.collect.ImmutableMap.builder();
+				keCompletenessGraphInfoResponseValue.putAll(entries);
+				return this;
+			}
+
+			/// <summary>The value; it fails, naming them, when a required attribute was not set.</summary>
+			public ImmutableCallKeTaskResult build()
+			{
+				if (initBits != 0)
+					throw new global::java.lang.IllegalStateException(formatRequiredAttributesMessage());
+				return new ImmutableCallKeTaskResult(completenessInfoValue, topicCompletenessInfoValue, mefDataValue, keResponseValue, rawKeResponseDataValue, (keCompletenessGraphInfoResponseValue ?? global::com.google.common.collect.ImmutableMap.builder()).build());
+			}
+		}
 	}
 }

@@ -75,5 +75,40 @@ namespace com.intuit.lorlaro.interview.model.navigation.actionhandler
 		{
 			return global::java.util.Objects.equals((object)this.fuegoData, (object)another.fuegoData) && global::java.util.Objects.equals((object)this.ueData, (object)another.ueData) && global::java.util.Objects.equals((object)this.requestInfo, (object)another.requestInfo) && global::java.util.Objects.equals((object)this.topicController, (object)another.topicController) && global::java.util.Objects.equals((object)this.transactionContext, (object)another.transactionContext) && global::java.util.Objects.equals((object)this.dataStoreProvider, (object)another.dataStoreProvider) && global::java.util.Objects.equals((object)this.webClient, (object)another.webClient) && global::java.util.Objects.equals((object)this.configManager, (object)another.configManager) && global::java.util.Objects.equals((object)this.propertyManager, (object)another.propertyManager) && global::java.util.Objects.equals((object)this.desktopClientsValue, (object)another.desktopClientsValue);
 		}
+
+		public sealed partial class Builder
+		{
+			public Builder webClient(WebClient webClient)
+			{
+				pendingWebClient = webClient;
+				return this;
+			}
+
+			public Builder configManager(TopicConfigManager configManager)
+			{
+				pendingConfigManager = configManager;
+				return this;
+			}
+
+			public Builder propertyManager(TopicPropertyManager propertyManager)
+			{
+				pendingPropertyManager = propertyManager;
+				return this;
+			}
+
+			public Builder desktopClients(DesktopClients desktopClients)
+			{
+				pendingDesktopClients = desktopClients;
+				return this;
+			}
+
+			/// <summary>The value; it fails, naming them, when a required attribute was not set.</summary>
+			public ImmutableTopicSpecificActionHandlerArgs build()
+			{
+				if (initBits != 0)
+					throw new global::java.lang.IllegalStateException(formatRequiredAttributesMessage());
+				return new ImmutableTopicSpecificActionHandlerArgs(pendingFuegoData, pendingUeData, pendingRequestInfo, pendingTopicController, pendingTransactionContext, pendingDataStoreProvider, pendingWebClient, pendingConfigManager, pendingPropertyManager, pendingDesktopClients);
+			}
+		}
 	}
 }

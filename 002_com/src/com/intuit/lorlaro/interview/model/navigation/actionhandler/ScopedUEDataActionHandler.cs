@@ -5,8 +5,6 @@ namespace com.intuit.lorlaro.interview.model.navigation.actionhandler
 	using JsonNode = com.fasterxml.jackson.databind.JsonNode;
 	using CtdsResponseData = com.intuit.lorlaro.client.consumertaxdocuments.models.CtdsResponseData;
 	using FuegoData = com.intuit.lorlaro.fuego.model.FuegoData;
-	using ImmutableUeDataClient = com.intuit.lorlaro.client.consumertaxdocuments.ImmutableUeDataClient;
-	using UeDataClient = com.intuit.lorlaro.client.consumertaxdocuments.UeDataClient;
 	using WebClientServiceConfig = com.intuit.lorlaro.client.common.interfaces.WebClientServiceConfig;
 	using DesktopUeDataClient = com.intuit.lorlaro.interview.util.DesktopUeDataClient;
 	using TransactionContext = com.intuit.lorlaro.models.interfaces.TransactionContext;
@@ -49,15 +47,15 @@ namespace com.intuit.lorlaro.interview.model.navigation.actionhandler
 		}
 
 		/// <summary>
-		/// Loads the UE data (from the desktop client, or else from the UE data service for this
-		/// transaction) and stores it in the return data at dataRootPath, replacing what was there.
-		/// The entry's args are not read.
+		/// Loads the UE data from the desktop client and stores it in the return data at
+		/// dataRootPath, replacing what was there. The UE data service's web client is lost, so a
+		/// handler that is not for the desktop has nothing to load from. The entry's args are not read.
 		/// </summary>
 		public virtual void handleAction(com.intuit.lorlaro.navalgorithm.prioritylist.PriorityListEntry priorityListEntry)
 		{
-			JsonNode ueData = isDesktop
-				? parseUeData(desktopUeDataClient.loadUeData())
-				: parseResponseDocument((CtdsResponseData)getUeDataClient().getByTaxReturnEntityKeyV3(transactionContext).block());
+			if (!isDesktop)
+				throw new java.lang.UnsupportedOperationException("UE data service client is not available");
+			JsonNode ueData = parseUeData(desktopUeDataClient.loadUeData());
 			com.intuit.lorlaro.util.DataUtils.setPathValue(fuegoData, dataRootPath, ueData);
 		}
 
@@ -78,15 +76,6 @@ namespace com.intuit.lorlaro.interview.model.navigation.actionhandler
 			{
 				throw toParseException(e);
 			}
-		}
-
-		/// <summary>
-		/// Builds a new client on each call, fixing UTF-8 as the charset, with the shared web
-		/// client and service config.
-		/// </summary>
-		public virtual UeDataClient getUeDataClient()
-		{
-			return ImmutableUeDataClient.builder().webClient(webClient).webClientServiceConfig(webClientServiceConfig).charset(StandardCharsets.UTF_8).build();
 		}
 
 		/// <summary>

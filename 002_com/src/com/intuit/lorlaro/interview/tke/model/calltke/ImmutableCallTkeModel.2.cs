@@ -253,51 +253,51 @@ namespace com.intuit.lorlaro.interview.tke.model.calltke
         [LineNumberTable(364)]
         private bool isViolationV2EnabledInitialize()
         {
-            return CallBaseKeModel.defaultIsViolationV2Enabled(this);
+            return CallBaseKeModel.isViolationV2EnabledDefault(this);
         }
 
         [LineNumberTable(360)]
         private bool isCurrentCopyV2EnabledInitialize()
         {
-            return CallBaseKeModel.defaultIsCurrentCopyV2Enabled(this);
+            return CallBaseKeModel.isCurrentCopyV2EnabledDefault(this);
         }
 
         [LineNumberTable(356)]
         private bool getCompletenessGraphInfoInitialize()
         {
-            return CallBaseKeModel.defaultGetCompletenessGraphInfo(this);
+            return CallBaseKeModel.getCompletenessGraphInfoDefault(this);
         }
 
         [LineNumberTable(352)]
         private bool enableCompletenessInitialize()
         {
-            return CallBaseKeModel.defaultEnableCompleteness(this);
+            return CallBaseKeModel.enableCompletenessDefault(this);
         }
 
         [LineNumberTable(348)]
         private bool errorCheckModeInitialize()
         {
-            return CallBaseKeModel.defaultErrorCheckMode(this);
+            return CallBaseKeModel.errorCheckModeDefault(this);
         }
 
         [LineNumberTable(344)]
         [Signature("()Ljava/util/function/Function<Lcom/intuit/lorlaro/fuego/model/MefData;Ljava/util/Set<Ljava/lang/String;>;>;")]
         private Function allowedViolationAgenciesInitialize()
         {
-            return CallBaseKeModel.defaultAllowedViolationAgencies(this);
+            return CallBaseKeModel.allowedViolationAgenciesDefault(this);
         }
 
         [LineNumberTable(340)]
         [Signature("()Ljavaslang/Function3<Lcom/intuit/lorlaro/fuego/model/MefData;Lcom/intuit/lorlaro/interview/model/CompletenessInfo;Ljava/lang/Boolean;Ljava/util/Optional<Lcom/intuit/lorlaro/interview/model/CompletenessInfo;>;>;")]
         private Function3 modifyCompletenessInfoInitialize()
         {
-            return CallBaseKeModel.defaultModifyCompletenessInfo(this);
+            return CallBaseKeModel.modifyCompletenessInfoDefault(this);
         }
 
         [LineNumberTable(336)]
         private CopyIds currentCopyIdsInitialize()
         {
-            return CallBaseKeModel.defaultCurrentCopyIds(this);
+            return CallBaseKeModel.currentCopyIdsDefault(this);
         }
 
         // Takes every attribute already resolved, as the with-methods copy them from an existing
