@@ -228,12 +228,12 @@ namespace com.intuit.lorlaro.util
 			return jsonFactory.textNode(text);
 		}
 
-		/// <summary>The text of a value node, the JSON of a container; null when absent or JSON null.</summary>
+		/// <summary>The text of a value node, the JSON of a container; empty when absent or JSON null, as its callers test it.</summary>
 		public static string toString(JsonNode jso)
 		{
 			if (notExists(jso).booleanValue())
 			{
-				return null;
+				return "";
 			}
 			return jso.isValueNode() ? jso.asText() : jso.toString();
 		}

@@ -35,6 +35,11 @@ namespace com.intuit.lorlaro.fuego.schema
 			return this.schema;
 		}
 
+		public override com.intuit.lorlaro.fuego.model.JsonData copy()
+		{
+			return new ContentSchema(this.schema == null ? null : this.schema.deepCopy());
+		}
+
 		/// <summary>
 		/// Constructor using ObjectNode passed.
 		/// </summary>

@@ -9,14 +9,15 @@ namespace com.intuit.lorlaro.interview.model
 		/// <summary>
 		/// The priority list in the form that the readers here take, its entries under "elements":
 		/// a topic's list written with "entries" (the navigator's JSON nav list) is copied with that
-		/// array renamed; a list already in that form comes back as it is.
+		/// array also under "elements", as the nav-list parser that gets the same node reads "entries";
+		/// a list already in that form comes back as it is.
 		/// </summary>
 		public static JsonNode getConvertedPriorityListNode(JsonNode priorityListNode)
 		{
 			if (priorityListNode == null || !priorityListNode.isObject() || priorityListNode.has("elements") || !priorityListNode.has("entries"))
 				return priorityListNode;
 			ObjectNode converted = (ObjectNode)priorityListNode.deepCopy();
-			converted.set("elements", converted.remove("entries"));
+			converted.set("elements", converted.get("entries"));
 			return converted;
 		}
 

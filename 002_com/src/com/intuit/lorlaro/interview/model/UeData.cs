@@ -150,8 +150,10 @@ namespace com.intuit.lorlaro.interview.model
 		
 		public static UeData getFromFuegoData(FuegoData data, TopicId topicId, MefReturnType primaryReturnType)
 		{
+			// A request that carries no UE data gets an empty object, which later steps fill in.
+			JsonNode ueData = DataUtils.getPathValue(data, UeData.makeUeDataPath(primaryReturnType));
 			return new UeData(
-				DataUtils.getPathValue(data, UeData.makeUeDataPath(primaryReturnType)), 
+				DataUtils.notExists(ueData).booleanValue() ? DataUtils.newObjectNode() : ueData, 
 				topicId, 
 				primaryReturnType);
 		}

@@ -35,6 +35,10 @@ namespace com.intuit.lorlaro.interview.task.impl{
             return this.runTask((DoDasModel)obj);
         }
 
+        public virtual global::reactor.core.publisher.Mono runTask(DoDasModel doDasModel) {
+            return global::reactor.core.publisher.Mono.defer(new DoDasModelSupplier(doDasModel)).map(new UeDataFunction(this));
+        }
+
         /// <summary>
         /// Delays supplyDoDasModel until subscription, so each subscriber gets its own evaluation.
         /// </summary>

@@ -19,6 +19,10 @@ namespace com.intuit.lorlaro.interview.task.impl
             return this.runTask((SchemaModel)obj);
         }
 
+        public virtual global::reactor.core.publisher.Mono runTask(SchemaModel schemaModel) {
+            return global::reactor.core.publisher.Mono.defer(new SchemaModelSupplier(schemaModel)).map(new InitSchemaFunction(this));
+        }
+
         // Defers deferSchemaModel to subscription time rather than pipeline assembly.
         [SpecialName]
         private sealed class SchemaModelSupplier : Supplier

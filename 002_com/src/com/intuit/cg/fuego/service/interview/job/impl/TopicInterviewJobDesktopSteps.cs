@@ -154,9 +154,11 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 
 		private Mono maybeCallErrorsAndWarningsTask(JobData jobData)
 		{
-			// Errors and warnings are looked up only when the job shows them (error check mode).
+			// Errors and warnings are looked up only when the job shows them (error check mode); else
+			// the response is built with none.
 			if (!jobData.showErrorsAndWarnings())
 			{
+				jobData.setErrorsAndWarnings(com.google.common.collect.ArrayListMultimap.create());
 				return Mono.just(jobData);
 			}
 

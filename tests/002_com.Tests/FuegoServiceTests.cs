@@ -14,8 +14,6 @@ using Xunit;
 
 // The fuego service as the bridge (003) drives it: the navigation stack, the topic controllers that
 // the loader reaches by name, and one topic played through InterviewTopicRequest.interviewTopicV3.
-// Prepared while the engine (lorlaro) does not compile yet: move this file up one folder when
-// dalvevik and cg land in 002_com.csproj.
 public class NavigationStackTests
 {
 	[Fact]
@@ -49,6 +47,8 @@ public class NavigationStackTests
 	}
 }
 
+// The topic registry is one for the process: the tests that scan a topic path run one at a time.
+[Collection("topic registry")]
 public class TopicControllerLoadingTests
 {
 	// A topic checkout as the local topic path holds it; only the folder's presence registers it.
@@ -70,7 +70,7 @@ public class TopicControllerLoadingTests
 		java.util.Optional loader = TopicVersionManagerV2.getTopicLoader(new TopicId(topicId), TopicRegistrationManager.DEFAULT_TOPIC_VERSION);
 
 		Assert.True(loader.isPresent());
-		Assert.IsType(controller, ((TopicLoader)loader.get()).getTopicController());
+		Assert.IsType(controller, ((com.intuit.cg.fuego.service.interview.util.TopicLoader)loader.get()).getTopicController());
 	}
 
 	[Fact]
@@ -83,6 +83,7 @@ public class TopicControllerLoadingTests
 	}
 }
 
+[Collection("topic registry")]
 public class InterviewTopicRequestTests
 {
 	// The tax engine as the bridge's host stands in for it (stubs/BridgeHost/taxengine.c): the leaves
@@ -91,7 +92,7 @@ public class InterviewTopicRequestTests
 	private sealed class KeepingTkeClient : java.lang.Object, TkeServiceBusClient
 	{
 		private readonly SortedDictionary<string, string> store = new SortedDictionary<string, string>(StringComparer.Ordinal);
-		internal int Requests;
+		internal IEnumerable<string> Values => store.Values;
 
 		public string doOrchestration(TkeOrchestration orchestration)
 		{
@@ -99,7 +100,6 @@ public class InterviewTopicRequestTests
 			var answer = new XElement(ns + "doOrchestration");
 			foreach (XElement request in XDocument.Parse(orchestration.getRequest().ToString()).Descendants().Where(e => e.Name.LocalName == "request"))
 			{
-				Requests++;
 				string method = Child(request, "method")?.Value ?? "", path = Child(request, "path")?.Value ?? "";
 				XElement content = Child(request, "content");
 				XElement written = content == null ? null : content.HasElements ? content.Elements().First() : content.Value.Trim().Length > 0 ? XElement.Parse(content.Value) : null;
@@ -113,6 +113,9 @@ public class InterviewTopicRequestTests
 				if (method == "DELETE")
 					foreach (string key in store.Keys.Where(k => Under(k, path)).ToList())
 						store.Remove(key);
+				// A read of a return that holds no values yet answers the bare return, as the engine expects one.
+				if (method == "POST" && !read.HasElements && written != null)
+					read.Add(new XElement(written.Name, written.Elements().Take(1).Select(e => new XElement(e.Name, e.Attributes()))));
 				bool known = method == "GET" || method == "POST" || method == "PUT" || method == "DELETE";
 				int code = !known ? 405 : (method == "GET" || method == "DELETE") && !read.HasElements ? 404 : 200;
 				answer.Add(new XElement(ns + "response", new XAttribute("uuid", (string)request.Attribute("uuid") ?? ""),
@@ -129,10 +132,12 @@ public class InterviewTopicRequestTests
 
 		private static string Key(XElement leaf) => string.Join("/", leaf.AncestorsAndSelf().Reverse().Select(Segment));
 
-		// returns/IRS1040[u1]/Return lies under /returns/IRS1040/u1.
+		// returns/IRS1040[u1]/Return lies under /returns/IRS1040/u1; the engine names the return by a
+		// placeholder id (/returns/IRS1040/bbbbbbbb-...), which stands for the one return kept.
 		private static bool Under(string key, string path)
 		{
-			string plain = key.Replace(":", "/").Replace("[", "/").Replace("]", ""), wanted = path.Trim('/');
+			string wanted = System.Text.RegularExpressions.Regex.Replace(path.Split('?')[0].Trim('/'), "^(returns/[^/]+)/[^/]+", "$1");
+			string plain = System.Text.RegularExpressions.Regex.Replace(key, @"\[[^\]]*\]", "").Replace(":", "/");
 			return plain == wanted || plain.StartsWith(wanted + "/", StringComparison.Ordinal);
 		}
 
@@ -174,12 +179,14 @@ public class InterviewTopicRequestTests
 		return System.IO.Path.Combine(dir, "002_com", "topics");
 	}
 
-	private static string Play(InterviewTopicRequest request, string topicId, string outcome, string body)
+	// One step as the bridge sends it: the desktop hands back the data of the last screen, with the
+	// user's answers in it.
+	private static com.fasterxml.jackson.databind.JsonNode Play(InterviewTopicRequest request, string outcome, string data)
 	{
-		DesktopRequestModel model = ImmutableDesktopRequestModel.builder().requestBody(body).topicId(topicId).outcome(outcome).build();
+		string body = "{\"context\":{},\"data\":" + data + "}";
+		DesktopRequestModel model = ImmutableDesktopRequestModel.builder().requestBody(body).topicId("irs1099int").outcome(outcome).build();
 		var tx = com.intuit.lorlaro.models.TransactionContext.builder().test(false).securityScan(false).build();
-		com.fasterxml.jackson.databind.JsonNode json = request.interviewTopicV3(DesktopInterviewTopicRequest.create(model, tx));
-		return json?.ToString();
+		return request.interviewTopicV3(DesktopInterviewTopicRequest.create(model, tx)).get("data");
 	}
 
 	[Fact]
@@ -193,15 +200,18 @@ public class InterviewTopicRequestTests
 		properties.setLocalTopicPath(ShippedTopics());
 		var request = new InterviewTopicRequest();
 
-		string first = Play(request, "irs1099int", "initTopic", "{}");
-		string next = Play(request, "irs1099int", "Next", "{}");
-		string back = Play(request, "irs1099int", "Back", "{}");
+		var first = Play(request, "initTopic", "{\"_ClientState\":{}}");
+		var answered = (com.fasterxml.jackson.databind.node.ObjectNode)first.get("data").deepCopy();
+		// The answer, tagged as changed ("_update") as the desktop tags what the user typed.
+		com.intuit.lorlaro.util.DataUtils.setPathValue(answered, "returns.IRS1040.Return.ReturnData.PP1099Int.PayerNamePP", com.intuit.lorlaro.util.DataUtils.toJsonNode("{\"BusinessNameLine1Txt\":\"First Bank\",\"_update\":[\"BusinessNameLine1Txt\"]}"));
+		var next = Play(request, "Next", answered.toString());
+		var back = Play(request, "Back", next.get("data").toString());
 
-		Assert.NotNull(first);
-		Assert.NotNull(next);
-		Assert.NotEqual(first, next);
-		Assert.Equal(first, back);
-		Assert.NotEqual("{}", ueData.Saved);
-		Assert.True(tke.Requests > 0);
+		Assert.Equal("irs1099int_payer", first.get("id").asText());
+		Assert.Equal("Who paid you this interest?", first.get("views").get("title").asText());
+		Assert.Equal("irs1099int_interest", next.get("id").asText());
+		Assert.Equal("irs1099int_payer", back.get("id").asText());
+		Assert.Contains("First Bank", tke.Values);
+		Assert.Contains("irs1099int_payer", ueData.Saved);
 	}
 }
