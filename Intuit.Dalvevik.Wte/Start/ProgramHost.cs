@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Threading.Tasks;
+using BridgeHost;
 using Intuit.Dalvevik.Map;
 using Intuit.Dalvevik.Map.Factory;
 using Intuit.Dalvevik.Map.UI;
@@ -13,6 +15,7 @@ using Intuit.Dalvevik.Wte.Service.Delivery;
 using Intuit.Dalvevik.Wte.Service.EasyStep;
 using Intuit.Dalvevik.Wte.Service.Entitlement;
 using Intuit.Dalvevik.Wte.Service.Filing;
+using Intuit.Dalvevik.Wte.Service.Fuego;
 using Intuit.Dalvevik.Wte.Service.Import;
 using Intuit.Dalvevik.Wte.Service.Interview;
 using Intuit.Dalvevik.Wte.Service.OII;
@@ -84,6 +87,10 @@ namespace Intuit.Dalvevik.Wte.Start
             Ioc.Register<IFilingService>(Engine);
             Ioc.Register<ICommunityService>(Engine);
             Ioc.Register<IEntitlementService>(EntitlementService.Instance);
+            // The interview engine over the bridge, with the tax engine stand-in's clients and their files beside the program.
+            var fuego = new FuegoService(new TaxEngineTkeClient(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "taxengine.txt")), new TaxEngineUeDataClient(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "uedata.txt")));
+            fuego.Initialize();
+            Ioc.Register<IFuegoService>(fuego);
             FileProtectionService.Instance.ContainerCheck = CheckContainer;
             UseCaseMeditor.CommandMediator.Subscribe(Commands.DialogPrompt, (s, a) => (s as IDialogPrompt)?.ShowDialog());
             UseCaseMeditor.CommandMediator.Subscribe(NewTaxReturnCommand, OnNewTaxReturn);

@@ -11,14 +11,15 @@ using Intuit.Dalvevik.Wte.Bridge.Interface;
 using Intuit.Dalvevik.Wte.Bridge.Service;
 using Xunit;
 
+// The bridge's logger is one for the whole process.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 /// <summary>
 /// The bridge as its native host runs it (the host stand-in, in a folder of its own), and the
 /// bridge's own checks.
 /// </summary>
-public class BridgeTests
+public partial class BridgeTests
 {
-	private const string Payer = "returns.IRS1040.Return.ReturnData.PP1099Int.PayerNamePP.BusinessNameLine1Txt";
-
 	private class RecordingLogger : IBridgeLogger
 	{
 		public readonly List<string> Lines = new List<string>();
@@ -68,25 +69,6 @@ public class BridgeTests
 			dir = Path.GetDirectoryName(dir);
 		}
 		return Path.Combine(dir, "002_com", "topics");
-	}
-
-	[Fact]
-	public void TopicShowsItsFirstScreenTakesTheAnswerAndReadsItBack()
-	{
-		string dir = NewFolder();
-		File.WriteAllText(Path.Combine(dir, "start.json"), "{\"context\":{},\"data\":{}}");
-		File.WriteAllText(Path.Combine(dir, "answer.json"), "{\"context\":{},\"data\":{\"" + Payer + "\":\"First Bank\"}}");
-		string topics = "-t \"" + ShippedTopics() + "\" ";
-
-		string[] screens = RunHost(dir, topics + "topic irs1099int initTopic start.json topic irs1099int Next answer.json");
-		string[] back = RunHost(dir, topics + "topic irs1099int Back start.json");
-
-		Assert.Contains("irs1099int_payer", screens[0]);
-		Assert.Contains("irs1099int_interest", screens[1]);
-		Assert.Contains("First Bank", File.ReadAllText(Path.Combine(dir, "taxengine.txt")));
-		Assert.Contains("irs1099int_payer", back[0]);
-		Assert.Contains("First Bank", back[0]);
-		Directory.Delete(dir, true);
 	}
 
 	[Fact]
