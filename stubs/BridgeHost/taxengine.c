@@ -231,20 +231,29 @@ static void write_set(const char *key, const char *val)
 		write_all(key, val);
 }
 
-/* Whether key lies under the request path: returns/IRS1040[u1]/Return is under /returns/IRS1040/u1. */
+/*
+ * Whether key lies under the request path, its query left out: returns/IRS1040[u1]/Return is under
+ * /returns/IRS1040/u1. The path's return id stands for the one return kept, whatever id it gives.
+ */
 static int under(const char *key, const char *path)
 {
+	int slashes = 0;
 	while (*path == '/')
 		path++;
-	for (; *path; key++, path++) {
+	for (; *path && *path != '?'; key++, path++) {
 		if (*key == ']')
 			key++;
+		if (*path == '/' && ++slashes == 2 && *key == '[') {
+			key = strchr(key, ']');
+			path += strcspn(path + 1, "/?");
+			continue;
+		}
 		if (!(*key == *path || (*path == '/' && (*key == ':' || *key == '['))))
 			return 0;
 	}
 	if (*key == ']')
 		key++;
-	return *path == 0 && (*key == 0 || *key == '/' || *key == ':' || *key == '[');
+	return (*key == 0 || *key == '/' || *key == ':' || *key == '[');
 }
 
 /* Writes the element that segment seg opens (close: closes). */
@@ -336,6 +345,25 @@ static void remove_path(const char *path, int *found)
 	count = kept;
 }
 
+/* The bare return that a POST's content names (its root and the root's first child, no values). */
+static char *bare_return(const char *content)
+{
+	Buf out = { 0 };
+	const char *root = content, *child, *end;
+	while ((root = strchr(root, '<')) && (root[1] == '?' || root[1] == '!'))
+		root++;
+	put_s(&out, "");
+	if (!root || !(child = strchr(root, '>')) || !(child = strchr(child, '<')) || child[1] == '/' || !(end = strchr(child, '>')))
+		return out.s;
+	put_n(&out, root, strcspn(root, " \t\r\n/>"));
+	put_s(&out, ">");
+	put_n(&out, child, end - child - (end[-1] == '/'));
+	put_s(&out, "/></");
+	put_n(&out, root + 1, strcspn(root + 1, " \t\r\n/>"));
+	put_s(&out, ">");
+	return out.s;
+}
+
 /* Answers each request of a doOrchestration with a response of the same uuid. */
 char *te_orchestrate(const char *request)
 {
@@ -357,6 +385,10 @@ char *te_orchestrate(const char *request)
 			body = read_path(path, &found);
 			if (!found && strcmp(method, "GET") == 0)
 				status = 404;
+			else if (!found) {
+				free(body);
+				body = bare_return(content);
+			}
 		} else if (strcmp(method, "DELETE") == 0) {
 			remove_path(path, &found);
 			if (!found)
