@@ -25,11 +25,13 @@ namespace com.intuit.navigator.interview
 		{
 		}
 
-		// an action is no screen: it runs when the navigation lands on it, and the navigation goes on
+		// an action is no screen: it runs when the navigation lands on it, and the navigation goes on from it, backward
+		// as it came or else forward (a restart or a jump that lands on it searches for the next entry, as a move does)
 		public override global::java.util.concurrent.CompletableFuture handleEntry(NavMethods navMethods, NavList navList, NavData navData)
 		{
 			handleSyncAction(navMethods, navList, navData);
-			return navMethods.navigateAsync();
+			return navData.getOperation().getDirection() == com.intuit.navigator.core.operation.NavOperationDirection.Backward
+				? navMethods.navigateAsync() : navMethods.navigateAsync(new com.intuit.navigator.core.operation.NavOperationNext());
 		}
 
 		[HideFromJava]

@@ -1,8 +1,8 @@
 namespace com.intuit.dalvevik.fuego.topic.svirecommendation
 {
 	/// <summary>
-	/// This controller adds no behaviour of its own. It only exists as the class for this topic,
-	/// and everything else comes from ConfigurableTopicController.
+	/// The tax-breakdown topic: it hands the engine its action handler BuildTbmUeData (action id
+	/// BUILD_TBM_UE_DATA); everything else comes from ConfigurableTopicController.
 	/// </summary>
 	public class TopicControllerImpl : com.intuit.lorlaro.interview.topic.ConfigurableTopicController
 	{
@@ -15,6 +15,13 @@ namespace com.intuit.dalvevik.fuego.topic.svirecommendation
 		})]
 		public TopicControllerImpl()
 		{
+		}
+
+		public override java.util.Map getTopicSpecificActionHandlers(com.intuit.lorlaro.interview.model.navigation.actionhandler.TopicSpecificActionHandlerArgs args)
+		{
+			java.util.HashMap handlers = new java.util.HashMap();
+			handlers.put(actionhandlers.BuildTbmUeData.ACTION_ID, new actionhandlers.BuildTbmUeData(args, getLogger()));
+			return handlers;
 		}
 	}
 }
