@@ -27,6 +27,13 @@ namespace com.intuit.navigator.dsl
         [SignatureAttribute("()TTEntry;")]
         public virtual NavEntry build()
         {
+            return __n54dadc30d9a157bc2a2072c3();
+        }
+
+        // The bridge of build: a subclass whose build returns a narrower entry overrides it, so that the build
+        // of any entry DSL gives that subclass's entry.
+        public virtual NavEntry __n54dadc30d9a157bc2a2072c3()
+        {
             return new NavEntry(String.valueOf(
                     ((HasConditionsDSL)this).getId()),
                 ((HasConditionsDSL)this).buildConditions());

@@ -18,8 +18,8 @@ namespace com.intuit.lorlaro.interview.topic
 	{
 		/// <summary>
 		/// The defaults of a topic: its files are schema.json, priorityList.json and config.json; it
-		/// files the federal return (IRS1040) on the tax engine; it twists no data, omits nothing and
-		/// turns on no optional behaviour. A topic overrides what it does otherwise.
+		/// files on the tax engine the returns that its schema names under ROOT.returns; it twists no
+		/// data, omits nothing and turns on no optional behaviour. A topic overrides what it does otherwise.
 		/// </summary>
 		public static class __DefaultMethods
 		{
@@ -53,9 +53,10 @@ namespace com.intuit.lorlaro.interview.topic
 				return config.isPresent() ? DataUtils.toJsonNode((string)config.get()).path(configKey) : com.fasterxml.jackson.databind.node.MissingNode.getInstance();
 			}
 
+			/// <summary>The return types that the topic's schema names under ROOT.returns, the primary one first.</summary>
 			public static List getReturnTypes(TopicController self)
 			{
-				return Collections.singletonList(new MefReturnType(DEFAULT_RETURN_TYPE));
+				return self.getReturnTypes(self.getSchema(), "ROOT.returns");
 			}
 
 			/// <summary>The return types named under the path of the schema (its keys).</summary>

@@ -262,7 +262,7 @@ namespace com.intuit.navigator.interview.dsl
 			227,
 			56
 		})]
-		public virtual InterviewNavEntry build()
+		public new virtual InterviewNavEntry build()
 		{
 			InterviewNavEntry.ensureInitialized();
 			string valueOf = String.valueOf(getId());
@@ -339,7 +339,7 @@ namespace com.intuit.navigator.interview.dsl
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[LineNumberTable(40)]
 		[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-		public virtual NavEntry __n54dadc30d9a157bc2a2072c3()
+		public override NavEntry __n54dadc30d9a157bc2a2072c3()
 		{
 			return (NavEntry)build();
 		}

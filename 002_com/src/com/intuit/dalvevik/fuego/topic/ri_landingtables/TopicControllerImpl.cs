@@ -13,4 +13,9 @@ public sealed class TopicControllerImpl : DefaultLandingTableController
     {
         
     }
+
+    public override com.intuit.navigator.core.navlist.NavList getNavList(com.intuit.navigator.interview.dsl.InterviewNavConfig config)
+    {
+        return new Rhode_IslandStateLandingTableNavList().getLtNavList(config);
+    }
 }

@@ -13,5 +13,10 @@ namespace com.intuit.dalvevik.fuego.topic.va_landingtables
 		public TopicControllerImpl()
 		{
 		}
+
+		public override com.intuit.navigator.core.navlist.NavList getNavList(com.intuit.navigator.interview.dsl.InterviewNavConfig config)
+		{
+			return new VirginiaStateLandingTableNavList().getLtNavList(config);
+		}
 	}
 }

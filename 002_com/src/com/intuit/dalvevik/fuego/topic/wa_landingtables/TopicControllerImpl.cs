@@ -17,4 +17,9 @@ public sealed class TopicControllerImpl : global::com.intuit.tax.taxdev.landingt
     : base()
     {
     }
+
+    public override global::com.intuit.navigator.core.navlist.NavList getNavList(global::com.intuit.navigator.interview.dsl.InterviewNavConfig config)
+    {
+        return new WashingtonStateLandingTableNavList().getLtNavList(config);
+    }
 }

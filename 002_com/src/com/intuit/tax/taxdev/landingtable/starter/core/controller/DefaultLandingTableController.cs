@@ -41,6 +41,12 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.controller
                 base()
         {
         }
+
+        // A landing-table topic navigates by its landing table's nav list (getNavList), not by a priority list.
+        public override bool useDynamicNavigation()
+        {
+            return true;
+        }
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.Signature("(Lcom/intuit/lorlaro/interview/model/navigation/actionhandler/TopicSpecificActionHandlerArgs;)Ljava" +

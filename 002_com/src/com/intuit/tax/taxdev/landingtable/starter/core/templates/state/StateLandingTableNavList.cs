@@ -493,6 +493,13 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.templates.state
 						{
 						}
 
+						// Back at the offramp: the topic was left there (to play an offramp topic), and the rebuilt table resumes there.
+						public java.lang.Boolean invoke(NavData a)
+						{
+							Intrinsics.checkNotNullParameter(a, "it");
+							return java.lang.Boolean.valueOf(Companion.Entries.OFFRAMP_LAUNCH_TOPIC_VIEW.getId().Equals(((TopicContext)a.getUserData()).getUeData().getCursor().getId()));
+						}
+
 						public object invoke(object a)
 						{
 							return invoke((NavData)a);
@@ -565,6 +572,13 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.templates.state
 						internal JumpToLandingTableIncludeIf()
 							: base(1)
 						{
+						}
+
+						// Back at the landing table: the topic was left there (to play one of its topics), so the onramp is not shown again.
+						public java.lang.Boolean invoke(NavData a)
+						{
+							Intrinsics.checkNotNullParameter(a, "it");
+							return java.lang.Boolean.valueOf(Companion.Entries.LANDING_TABLE_VIEW.getId().Equals(((TopicContext)a.getUserData()).getUeData().getCursor().getId()));
 						}
 
 						public object invoke(object a)
