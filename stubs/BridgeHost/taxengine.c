@@ -5,7 +5,8 @@
  *
  * A key is the element path of a leaf in the written XML, one segment per element:
  * name, ":id" when it has an id attribute, "[uuid]" when it has a uuid attribute,
- * e.g. returns/IRS1040[u1]/Return/ReturnData/IRS1040ScheduleD/Note.
+ * e.g. returns/IRS1040[u1]/Return/ReturnData/IRS1040ScheduleD/Note; the store keeps one return
+ * (IRS1040[u2] is the same) and the copies of multi-copy elements apart by their uuid.
  * PUT stores every leaf of its content, POST stores the non-empty ones and reads back, GET reads
  * the values stored under its path (/returns/IRS1040/u1 matches the key above) as XML, DELETE
  * removes them. A FormML set stores its leaves the same way (FormML/formset:ID/form:ID[uuid]/...).
@@ -143,8 +144,26 @@ static char *attribute(const char *tag, const char *end, const char *name)
 }
 
 /*
+ * The uuid under which the element whose key so far is path[0, n) ("[" included) is kept. The
+ * root's child is the return, and the store keeps one: whatever uuid a request gives it, it is
+ * the return stored first. Below it, the engine sends the uuids of multi-copy elements only
+ * (removeAllNonMultiCopyUuids), and they keep the copies apart.
+ */
+static char *kept_uuid(const char *path, size_t n, int depth, char *uuid)
+{
+	int i;
+	for (i = 0; depth == 2 && i < count; i++) {
+		if (strncmp(entries[i].key, path, n) == 0) {
+			free(uuid);
+			return strndup(entries[i].key + n, strcspn(entries[i].key + n, "]"));
+		}
+	}
+	return uuid;
+}
+
+/*
  * Calls leaf(key, text) for each element without child elements, in document order. Text in
- * CDATA is escaped, other text is kept as it is written.
+ * CDATA is escaped, other text is kept as it is written; an empty uuid names no copy.
  */
 static void walk(const char *xml, void (*leaf)(const char *, const char *))
 {
@@ -196,8 +215,9 @@ static void walk(const char *xml, void (*leaf)(const char *, const char *))
 				put_s(&path, ":");
 				put_s(&path, id);
 			}
-			if ((uuid = attribute(n, e, "uuid"))) {
+			if ((uuid = attribute(n, e, "uuid")) && *uuid) {
 				put_s(&path, "[");
+				uuid = kept_uuid(path.s, path.n, depth, uuid);
 				put_s(&path, uuid);
 				put_s(&path, "]");
 			}
