@@ -40,4 +40,27 @@ public partial class BridgeTests
 		Assert.Equal("Second Bank", DataUtils.getPathValueAsString(ScreenData(again), Payer + ".0.PayerNamePP.BusinessNameLine1Txt"));
 		Directory.Delete(dir, true);
 	}
+
+	[Fact]
+	public void TopicIsLeftByBackOnItsFirstPageAndByNextOnItsLastKeepingTheAnswers()
+	{
+		string dir = NewFolder();
+		string topics = "-t \"" + ShippedTopics() + "\" ";
+		string viewType = "returns.IRS1040.KE.ueData.navigation.viewType.irs1099int";
+		JsonNode first = ScreenData(PlayStep(dir, topics, "initTopic", "{\"_ClientState\":{}}"));
+		DataUtils.setPathValue(first, Payer + ".PayerNamePP", PayerName("First Bank"));
+		JsonNode before = ScreenData(PlayStep(dir, topics, "Back", first.toString()));
+		JsonNode last = ScreenData(PlayStep(dir, topics, "Next", ScreenData(PlayStep(dir, topics, "initTopic", "{\"_ClientState\":{}}")).toString()));
+		DataUtils.setPathValue(last, Payer + ".0", DataUtils.toJsonNode("{\"InterestIncomeAmtPP\":\"12.50\",\"_update\":[\"InterestIncomeAmtPP\"]}"));
+
+		JsonNode done = ScreenData(PlayStep(dir, topics, "Next", last.toString()));
+
+		Assert.Equal("BACK_BEFORE_TOPIC", DataUtils.getPathValueAsString(before, viewType));
+		Assert.Equal("DONE_WITH_TOPIC", DataUtils.getPathValueAsString(done, viewType));
+		Assert.Equal("12.50", DataUtils.getPathValueAsString(done, Payer + ".0.InterestIncomeAmtPP"));
+		string store = File.ReadAllText(Path.Combine(dir, "taxengine.txt"));
+		Assert.Contains("First Bank", store);
+		Assert.Contains("12.50", store);
+		Directory.Delete(dir, true);
+	}
 }

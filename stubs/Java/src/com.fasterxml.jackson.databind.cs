@@ -269,7 +269,8 @@ namespace com.fasterxml.jackson.databind
 						if (pretty) sb.Append('\n').Append(' ', 2 * (depth + 1));
 						quote(sb, e.Key);
 						sb.Append(pretty ? " : " : ":");
-						write(sb, e.Value, pretty, depth + 1);
+						// A missing value is written as null, as Jackson's MissingNode.serialize does.
+						write(sb, e.Value.isMissingNode() ? NullNode.instance : e.Value, pretty, depth + 1);
 					}
 					if (pretty) sb.Append('\n').Append(' ', 2 * depth);
 					sb.Append('}');

@@ -65,10 +65,19 @@ namespace com.intuit.lorlaro.interview.task.impl
 
 		private sealed partial class ContentAssetFunction
 		{
-			/// <summary>The content asset that the topic gives for the model's field.</summary>
+			/// <summary>
+			/// The content asset that the topic gives for the model's field; the nav list's boundaries,
+			/// which leave the topic, get the fixed pages.
+			/// </summary>
 			public object apply(object model)
 			{
 				com.intuit.lorlaro.interview.model.GetContentModel getContentModel = (com.intuit.lorlaro.interview.model.GetContentModel)model;
+				com.intuit.lorlaro.interview.model.PriorityListType type = getContentModel.getNavigationField().getPriorityListType();
+				if (type == com.intuit.lorlaro.interview.model.PriorityListType.DONE_WITH_TOPIC || type == com.intuit.lorlaro.interview.model.PriorityListType.BACK_BEFORE_TOPIC)
+				{
+					StaticContentAsset page = type == com.intuit.lorlaro.interview.model.PriorityListType.DONE_WITH_TOPIC ? StaticContentAsset.DONE : StaticContentAsset.BACK;
+					return new com.intuit.lorlaro.interview.model.ContentAsset(com.intuit.lorlaro.interview.util.StaticContentReader.getContentAsString(page.getFilename()));
+				}
 				return getContentModel.getTopicController().getContentAssets(task.createContentCriteria(getContentModel));
 			}
 		}
