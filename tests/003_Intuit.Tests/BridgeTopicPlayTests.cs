@@ -63,4 +63,18 @@ public partial class BridgeTests
 		Assert.Contains("12.50", store);
 		Directory.Delete(dir, true);
 	}
+
+	[Fact]
+	public void MalformedSavedNavigationStackIsRestoredEmpty()
+	{
+		string dir = NewFolder();
+		// A document cut short, and one item where the stack's list belongs.
+		File.WriteAllText(Path.Combine(dir, "truncated.json"), "[{\"topic\":\"x\",\"args\":{\"a\":\"b\"}}");
+		File.WriteAllText(Path.Combine(dir, "object.json"), "{\"topic\":\"x\"}");
+
+		string[] popped = RunHost(dir, "deserialize truncated.json pop deserialize object.json pop");
+
+		Assert.Equal(new[] { "", "" }, popped);
+		Directory.Delete(dir, true);
+	}
 }

@@ -225,6 +225,13 @@ namespace com.fasterxml.jackson.databind
 			catch (Newtonsoft.Json.JsonReaderException x) { throw new global::com.fasterxml.jackson.core.JsonParseException(x.Message, x); }
 		}
 
+		// The next token; the input ending inside an object or array is an error.
+		private static bool next(Newtonsoft.Json.JsonTextReader reader, Newtonsoft.Json.JsonToken end)
+		{
+			if (!reader.Read()) throw new global::com.fasterxml.jackson.core.JsonParseException("Unexpected end-of-input: expected close marker for " + (end == Newtonsoft.Json.JsonToken.EndObject ? "OBJECT" : "ARRAY"));
+			return reader.TokenType != end;
+		}
+
 		private static JsonNode read(Newtonsoft.Json.JsonTextReader reader)
 		{
 			var f = JsonNodeFactory.instance;
@@ -232,7 +239,7 @@ namespace com.fasterxml.jackson.databind
 			{
 				case Newtonsoft.Json.JsonToken.StartObject:
 					var o = f.objectNode();
-					while (reader.Read() && reader.TokenType != Newtonsoft.Json.JsonToken.EndObject)
+					while (next(reader, Newtonsoft.Json.JsonToken.EndObject))
 					{
 						string name = (string)reader.Value;
 						if (!reader.Read()) throw new global::com.fasterxml.jackson.core.JsonParseException("Unexpected end of input in an object");
@@ -241,7 +248,7 @@ namespace com.fasterxml.jackson.databind
 					return o;
 				case Newtonsoft.Json.JsonToken.StartArray:
 					var a = f.arrayNode();
-					while (reader.Read() && reader.TokenType != Newtonsoft.Json.JsonToken.EndArray) a.add(read(reader));
+					while (next(reader, Newtonsoft.Json.JsonToken.EndArray)) a.add(read(reader));
 					return a;
 				case Newtonsoft.Json.JsonToken.String: return f.textNode((string)reader.Value);
 				case Newtonsoft.Json.JsonToken.Boolean: return (bool)reader.Value ? BooleanNode.TRUE : BooleanNode.FALSE;
@@ -432,6 +439,9 @@ namespace com.fasterxml.jackson.databind
 				}
 				return map;
 			}
+			// A list is read from an array only.
+			if ((typeof(global::java.util.Collection).IsAssignableFrom(type) || type.IsArray) && !node.isArray())
+				throw new JsonMappingException("Cannot deserialize value of type `" + type.Name + "` from " + node.getNodeType() + " value");
 			if (typeof(global::java.util.Collection).IsAssignableFrom(type))
 			{
 				var c = type.IsInterface || type.IsAbstract ? collectionFor(type) : (global::java.util.Collection)Activator.CreateInstance(type);
