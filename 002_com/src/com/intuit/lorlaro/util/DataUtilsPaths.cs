@@ -176,21 +176,22 @@ namespace com.intuit.lorlaro.util
 				{
 					Map.Entry entry = (Map.Entry)it.next();
 					string childPath = path.Length == 0 ? (string)entry.getKey() : path + "." + entry.getKey();
-					visit(root, (JsonNode)entry.getValue(), childPath, predicate, found);
+					visit(root, (JsonNode)entry.getValue(), childPath, (string)entry.getKey(), predicate, found);
 				}
 			}
 			else if (node.isArray())
 			{
 				for (int i = 0; i < node.size(); i++)
 				{
-					visit(root, node.get(i), path + "." + i, predicate, found);
+					visit(root, node.get(i), path + "." + i, Integer.toString(i), predicate, found);
 				}
 			}
 		}
 
-		private static void visit(JsonNode root, JsonNode node, string path, BiPredicate predicate, List found)
+		// The predicate is given the node and its name (a field's name, an element's index); a match keeps its path.
+		private static void visit(JsonNode root, JsonNode node, string path, string name, BiPredicate predicate, List found)
 		{
-			if (predicate.test(node, path))
+			if (predicate.test(node, name))
 			{
 				found.add(new javaslang.Tuple3(root, path, node));
 			}

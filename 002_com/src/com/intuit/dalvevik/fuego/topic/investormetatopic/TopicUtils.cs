@@ -3,6 +3,7 @@ using System.Runtime.CompilerServices;
 using java.lang;
 using java.util.function;
 using com.fasterxml.jackson.databind;
+using com.fasterxml.jackson.databind.node;
 using com.intuit.lorlaro.fuego.model;
 using com.intuit.lorlaro.interview.model;
 using com.intuit.lorlaro.util;
@@ -124,6 +125,31 @@ namespace com.intuit.dalvevik.fuego.topic.investormetatopic
 			// A stock sale is kept only if none of the three incomplete markers is set, and it is
 			// not a crypto import still flagged for review.
 			return !String.instancehelper_equalsIgnoreCase("incomplete", d.path("instanceCompletenessStatus").asText()) && !String.instancehelper_equalsIgnoreCase("true", d.path("Is1099BIncompleteInd").asText()) && !String.instancehelper_equalsIgnoreCase("YES", d.path("NeedsInfoTxt").asText()) && (!DataUtils.isEmpty(d, "CryptoImportNeedsReviewInd").booleanValue() || !DataUtils.isNotEmpty(d, "'IsImportPP'").booleanValue() || !String.instancehelper_equalsIgnoreCase("true", d.path("IsCryptoInd").asText()));
+		}
+
+		/// <summary>
+		/// The financial institutions of the overview, sorted by name, each as {"fiName", "taxItems"}. With the
+		/// feature off, crypto items are left out, and an institution that holds no other item with them.
+		/// </summary>
+		public static ArrayNode getSortedFIs(java.util.HashMap fiData, Boolean isCryptoFFEnabled)
+		{
+			java.util.ArrayList names = new java.util.ArrayList(fiData.keySet());
+			java.util.Collections.sort(names);
+			ArrayNode sortedFIs = DataUtils.newArrayNode();
+			for (java.util.Iterator iterator = names.iterator(); iterator.hasNext();)
+			{
+				string name = (string)iterator.next();
+				ArrayNode taxItems = DataUtils.newArrayNode();
+				for (java.util.Iterator items = ((ArrayNode)fiData.get(name)).iterator(); items.hasNext();)
+				{
+					JsonNode item = (JsonNode)items.next();
+					if (isCryptoFFEnabled.booleanValue() || !"CRYPTO".Equals(DataUtils.getPathValueAsString(item, "type")))
+						taxItems.add(item);
+				}
+				if (taxItems.size() > 0)
+					sortedFIs.add(DataUtils.newObjectNode().put("fiName", name).set("taxItems", taxItems));
+			}
+			return sortedFIs;
 		}
 
 		[LineNumberTable(32)]

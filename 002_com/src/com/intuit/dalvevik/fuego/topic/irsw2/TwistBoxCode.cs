@@ -58,6 +58,14 @@ namespace com.intuit.dalvevik.fuego.topic.irsw2
       W2Util.removeInvalidData(w2, source, provider, EMPLOYERS_USE_GRP, EMPLOYERS_USE_CD, VALID_CODES, CODE_TABLE_DELETING_CODE, _logger, _transactionContext);
     }
 
+    /// <summary>
+    /// A box 12 row is trash unless its amount is above zero.
+    /// </summary>
+    private static bool isTrash(JsonNode row)
+    {
+      return !(DataUtils.getPathValue(row, EMPLOYERS_USE_AMT).asDouble() > 0.0D);
+    }
+
     private sealed class TrashCheck : java.util.function.Function
     {
       public object apply(object node)

@@ -1,11 +1,13 @@
 using System;
 using System.Runtime.CompilerServices;
+using System.Text.RegularExpressions;
 using com.fasterxml.jackson.databind;
 using com.intuit.lorlaro.fuego.model;
 using com.intuit.lorlaro.util;
 using java.lang;
 using java.util;
 using java.util.function;
+using org.apache.commons.lang3;
 using org.slf4j;
 using Object = java.lang.Object;
 using String = System.String;
@@ -190,7 +192,37 @@ namespace com.intuit.dalvevik.fuego.topic.irsw2
             // provider. Removals are logged under the state-abbreviation label rather than the
             // row-deletion label, so the two kinds of removal stay separate.
             W2Util.removeInvalidData(w2, source, provider, W_2_LOCAL_TAX_GRP, STATE_ABBREVIATION_CD,
-                    W2Constants.dwpa, LOCALITY_TABLE_DELETING_STATE_ABBR, logger, transactionContext);
+                    W2Constants.STATES, LOCALITY_TABLE_DELETING_STATE_ABBR, logger, transactionContext);
+        }
+
+        /// <summary>
+        /// A local row is trash when it holds nothing, or when neither its wages nor its tax is above zero.
+        /// </summary>
+        private static bool isTrash(JsonNode row)
+        {
+            if (StringUtils.isBlank(DataUtils.getPathValueAsString(row, STATE_ABBREVIATION_CD)) && StringUtils.isBlank(DataUtils.getPathValueAsString(row, LOCALITY_NM))
+                && StringUtils.isBlank(DataUtils.getPathValueAsString(row, LOCAL_WAGES_AND_TIPS_AMT)) && StringUtils.isBlank(DataUtils.getPathValueAsString(row, LOCAL_INCOME_TAX_AMT)))
+                return true;
+            return !(DataUtils.getPathValue(row, LOCAL_WAGES_AND_TIPS_AMT).asDouble() > 0.0D) && !(DataUtils.getPathValue(row, LOCAL_INCOME_TAX_AMT).asDouble() > 0.0D);
+        }
+
+        /// <summary>
+        /// The locality of each New York row, written in upper case without spaces or punctuation, becomes NYC when it is one of
+        /// the spellings of New York City, and YON when it is one of those of Yonkers; any other locality stays as it is.
+        /// </summary>
+        public virtual void transformNYLocality(JsonNode w2)
+        {
+            for (Iterator iterator = JsonNodeUtil.asList(w2, W_2_LOCAL_TAX_GRP).iterator(); iterator.hasNext();)
+            {
+                JsonNode row = (JsonNode)iterator.next();
+                if (!NEW_YORK.Equals(DataUtils.getPathValueAsString(row, STATE_ABBREVIATION_CD), StringComparison.OrdinalIgnoreCase))
+                    continue;
+                string locality = Regex.Replace(DataUtils.getPathValueAsString(row, LOCALITY_NM) ?? "", "[^A-Za-z]", "").ToUpperInvariant();
+                if (NYC_LOCALITIES.contains(locality))
+                    DataUtils.setPathValue(row, LOCALITY_NM, NYC);
+                else if (YON_LOCALITIES.contains(locality))
+                    DataUtils.setPathValue(row, LOCALITY_NM, YON);
+            }
         }
 
         /// <summary>

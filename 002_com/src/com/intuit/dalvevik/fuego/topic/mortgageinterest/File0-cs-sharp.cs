@@ -124,6 +124,41 @@ namespace com.intuit.dalvevik.fuego.topic.mortgageinterest
         }
 
         /// <summary>
+        /// Runs only when the remove.yoy.shells flag is true. A 1098 carried over from last year is deleted (recorded in the
+        /// trash) when it was not seen in an import and holds no interest paid.
+        /// </summary>
+        private void removedYoYSells(FuegoData data)
+        {
+            List f1098s = JsonNodeUtil.asList(data, TwistDataBeforeSendingToApp.RETURNS_IRS_1040_RETURN_RETURN_DATA_F1098);
+            if (f1098s.isEmpty() || !DataUtils.isTrueValue((JsonData) data, TwistDataBeforeSendingToApp.UEDATA_REMOVE_YOY_SHELLS).booleanValue())
+                return;
+            for (int i = f1098s.size() - 1; i >= 0; --i)
+            {
+                JsonNode f1098 = (JsonNode) f1098s.get(i);
+                if ("true".Equals(DataUtils.getPathValueAsString(f1098, TwistDataBeforeSendingToApp.SEEN_IMPORT))
+                    || org.apache.commons.lang3.StringUtils.isNotBlank(DataUtils.getPathValueAsString(f1098, TwistDataBeforeSendingToApp.MORTGAGE_INTEREST_PAID))
+                    || !"true".Equals(DataUtils.getPathValueAsString(f1098, TwistDataBeforeSendingToApp.YOY_SHELL)))
+                    continue;
+                string uuid = DataUtils.getPathValueAsString(f1098, TwistDataBeforeSendingToApp.F1098_UUID);
+                com.intuit.lorlaro.logging.EventLogger.info(this.logger, this.transactionContext, TwistDataBeforeSendingToApp.F1098_UPDATE_TRASH, com.intuit.lorlaro.models.LogNameValuePair.of(TwistDataBeforeSendingToApp.DELETING_YOY_F1098, uuid));
+                ((com.fasterxml.jackson.databind.node.ArrayNode) JsonNodeUtil.getTrash(data).get()).add(java.lang.String.format(TwistDataBeforeSendingToApp.TRASH_PATH_RETURNS_IRS_1040_RETURN_RETURN_DATA_F1098,
+                    DataUtils.getPathValueAsString((JsonData) data, TwistDataBeforeSendingToApp.RETURNS_IRS_1040_UUID), uuid));
+                f1098s.remove(i);
+            }
+            com.fasterxml.jackson.databind.node.ArrayNode kept = DataUtils.newArrayNode();
+            kept.addAll((Collection) f1098s);
+            DataUtils.setPathValue((JsonData) data, TwistDataBeforeSendingToApp.RETURNS_IRS_1040_RETURN_RETURN_DATA_F1098, (JsonNode) kept);
+        }
+
+        /// <summary>
+        /// Whether the 1098 is the current one: the marker holds its UUID.
+        /// </summary>
+        private static bool dwps(JsonNode currentNode, JsonNode f1098)
+        {
+            return currentNode.asText().Equals(DataUtils.getPathValueAsString(f1098, TwistDataBeforeSendingToApp.F1098_UUID));
+        }
+
+        /// <summary>
         /// Java Predicate adapter so the stream match can hold the current node captured for the
         /// comparison.
         /// </summary>

@@ -85,6 +85,55 @@ public sealed partial class TwistDataFromTkeProcessor : java.lang.Object
     }
 
     /// <summary>
+    /// For each section of COMMON_PATTERN_SECTIONS: its relevant flag tells whether any of its bindings is relevant, and its
+    /// incomplete flag whether any is incomplete. A section whose precondition binding has no value is left out when it is
+    /// evaluated only with that value, and is incomplete when a missing value makes it so.
+    /// </summary>
+    private static void updateCalculatedUEDataCommonPattern(MefData mefData, lorlaro.interview.model.CompletenessInfo completenessInfo)
+    {
+        for (Iterator iterator = COMMON_PATTERN_SECTIONS.iterator(); iterator.hasNext();)
+        {
+            SectionRelevancyModel section = (SectionRelevancyModel)iterator.next();
+            bool preconditionMissing = section.getPreconditionBindingPath() != null
+                && com.intuit.lorlaro.util.DataUtils.isEmpty(mefData, section.getPreconditionBindingPath()).booleanValue();
+            if (preconditionMissing && section.isOnlyEvaluateCompletenessAndRelevancyIfPreconditionBindingPathIsPresent())
+                continue;
+            com.intuit.lorlaro.util.DataUtils.setPathValue(mefData, section.getRelevantPath(), anyBindingIn(completenessInfo.getRelevantList(), section));
+            if (preconditionMissing && section.isIncompleteIfPreconditionBindingPathMissing())
+                com.intuit.lorlaro.util.DataUtils.setPathValue(mefData, section.getIncompletePath(), TRUE);
+            else
+                updateCalculatedUEDataCompletenessStatusForSection(mefData, completenessInfo, section);
+        }
+    }
+
+    /// <summary>
+    /// The section's incomplete flag: whether any of its bindings is in the incomplete list.
+    /// </summary>
+    private static void updateCalculatedUEDataCompletenessStatusForSection(MefData mefData, lorlaro.interview.model.CompletenessInfo completenessInfo, SectionRelevancyModel section)
+    {
+        com.intuit.lorlaro.util.DataUtils.setPathValue(mefData, section.getIncompletePath(), anyBindingIn(completenessInfo.getIncompleteList(), section));
+    }
+
+    /// <summary>
+    /// Each dependent section's relevant flag (the show flag of its question): whether its binding is relevant.
+    /// </summary>
+    private static void updateMefDataWithDependentStexRelevancyInfo(MefData mefData, lorlaro.interview.model.CompletenessInfo completenessInfo)
+    {
+        for (Iterator iterator = DEPENDENT_STEX_SECTIONS.iterator(); iterator.hasNext();)
+        {
+            SectionRelevancyModel section = (SectionRelevancyModel)iterator.next();
+            com.intuit.lorlaro.util.DataUtils.setPathValue(mefData, section.getRelevantPath(), anyBindingIn(completenessInfo.getRelevantList(), section));
+        }
+    }
+
+    private static string anyBindingIn(List mefPaths, SectionRelevancyModel section)
+    {
+        ArrayList found = new ArrayList(section.getBindings());
+        found.retainAll(mefPaths);
+        return found.isEmpty() ? FALSE : TRUE;
+    }
+
+    /// <summary>
     /// Prefixes MEF_ROOT with no separator, so path must start with "/". For example,
     /// "/PPReturnInformation/X" becomes "/Return/ReturnData/PPReturnInformation/X".
     /// </summary>
