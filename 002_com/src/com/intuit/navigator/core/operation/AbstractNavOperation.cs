@@ -85,8 +85,9 @@ namespace com.intuit.navigator.core.operation
         // A blank cursor lands on no index of its own unless the operation says one.
         public virtual Integer getIndexForBlankCursor(java.util.List relevantSet) => null;
 
-        // Without a move of its own, an operation stays on the cursor's entry.
-        public virtual int getNextEntryIndex(java.util.List relevantSet, Integer cursorIndex) => cursorIndex == null ? 0 : cursorIndex.intValue();
+        // Without a move of its own (a restart), an operation starts at the first relevant entry, wherever the cursor
+        // is; staying on the cursor's entry is NavOperationCurrent's move.
+        public virtual int getNextEntryIndex(java.util.List relevantSet, Integer cursorIndex) => 0;
         
         [Signature("(Lcom/intuit/navigator/core/NavData<TTData;>;)Ljava/util/List<Lcom/intuit/navigator/core/condition/ExplainCondition<TTData;>;>;")]
         [MethodImpl(MethodImplOptions.NoInlining)]
