@@ -8,7 +8,8 @@ using System.IO;
 namespace Intuit.Dalvevik.Wte.Service.Activation
 {
     /// <summary>
-    /// The product configuration (ProductConfiguration.json beside the program): what was activated. Activation is required until one is stored.
+    /// The product configuration (ProductConfiguration.json beside the program). An activation is
+    /// the activation server's, which nothing here rebuilds: activation stays required.
     /// </summary>
     public class ProductConfigurationService : IProductConfigurationService
     {
@@ -38,12 +39,12 @@ namespace Intuit.Dalvevik.Wte.Service.Activation
         }
 
         /// <summary>
-        /// True while no activation (activation and licence code) is stored.
+        /// Always true: only the activation server activates, so no stored codes (nor a file written
+        /// by hand) pass the check.
         /// </summary>
         public bool IsProductActivationRequired()
         {
-            var properties = GetProductConfigProperties();
-            return string.IsNullOrEmpty(properties.activationCode) || string.IsNullOrEmpty(properties.licenseCode);
+            return true;
         }
 
         /// <summary>
