@@ -1,7 +1,8 @@
 // Stand-in for the native tax engine, a host that is not in this tree: the interview, the tax data
 // model, import, filing and community services, and the transfer and calculation of a return. It
-// keeps what it is given (the open return, result codes, transfers, tags) and does no tax work. The
-// return lists and their scan are the program's own (TaxReturnService in 006).
+// keeps what it is given (the open return, the interview's mode and suspension, result codes,
+// transfers, tags) and does no tax work. The return lists and their scan are the program's own
+// (TaxReturnService in 006).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -98,10 +99,30 @@ namespace TaxEngine
 
         public string Tags { get; set; }
 
+        /// <summary>
+        /// The mode the interview was started in, and whether it is suspended.
+        /// </summary>
+        public EasyStepMode? InterviewMode { get; private set; }
+
+        public bool IsInterviewSuspended { get; private set; }
+
+        public void StartEasyStep(EasyStepMode mode)
+        {
+            InterviewMode = mode;
+            IsInterviewSuspended = false;
+        }
+
+        public void SuspendEasyStep()
+        {
+            IsInterviewSuspended = true;
+        }
+
+        public void ResumeEasyStep()
+        {
+            IsInterviewSuspended = false;
+        }
+
         // Not called by the use cases.
-        void IInterview.StartEasyStep(EasyStepMode mode) { throw new NotSupportedException(); }
-        void IInterview.SuspendEasyStep() { throw new NotSupportedException(); }
-        void IInterview.ResumeEasyStep() { throw new NotSupportedException(); }
         void IInterview.JumpToEasyStep(string epMapId, string epPoint, string formSetId) { throw new NotSupportedException(); }
         void IInterview.SetShowFormIfAvailableCallback(TestValue showFormCallback) { throw new NotSupportedException(); }
         void IInterview.ExecuteQAHandlerCommand(int resultCode) { throw new NotSupportedException(); }

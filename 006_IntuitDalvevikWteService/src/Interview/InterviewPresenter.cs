@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Intuit.Dalvevik.Map.Factory;
 
 namespace Intuit.Dalvevik.Wte.Service.Interview
 {
@@ -23,22 +24,29 @@ namespace Intuit.Dalvevik.Wte.Service.Interview
         public bool ShowDebugInfo { get; set; }
         public bool ShowDebugToolTipInfo { get; set; }
         public EasyStepMode? Mode { get; private set; }
-        public bool IsSuspended { get; private set; }
+
+        /// <summary>
+        /// The tax engine's interview, which the start registers.
+        /// </summary>
+        private static IInterview Interview
+        {
+            get { return Ioc.Resolve<IInterview>(); }
+        }
 
         public void StartEasyStep(EasyStepMode mode)
         {
             Mode = mode;
-            IsSuspended = false;
+            Interview.StartEasyStep(mode);
         }
 
         public void SuspendEasyStep()
         {
-            IsSuspended = true;
+            Interview.SuspendEasyStep();
         }
 
         public void ResumeEasyStep()
         {
-            IsSuspended = false;
+            Interview.ResumeEasyStep();
         }
 
         public void ClearEasyStepInterface()
