@@ -20,6 +20,7 @@ using Intuit.Dalvevik.Wte.Service.Import;
 using Intuit.Dalvevik.Wte.Service.Interview;
 using Intuit.Dalvevik.Wte.Service.OII;
 using Intuit.Dalvevik.Wte.Service.Overlay;
+using Intuit.Dalvevik.Wte.Service.Registration;
 using Intuit.Dalvevik.Wte.Service.Reporter;
 using Intuit.Dalvevik.Wte.Service.TaxDataModel;
 using Intuit.Dalvevik.Wte.UseCase;
@@ -34,7 +35,7 @@ namespace Intuit.Dalvevik.Wte.Start
     /// commands it answers, the check of protected return files, the online sign-in and the sending of
     /// feedback. The windows are the program's (Intuit.Dalvevik.Wte); they get the events below.
     /// </summary>
-    public class ProgramHost
+    public partial class ProgramHost
     {
         public const string NewTaxReturnCommand = WorkFlowConst.CommandNameNewTaxReturn;
         public const string OpenTaxReturnCommand = "Intuit.Dalvevik.Wte.UseCase.Commands.OpenTaxReturn";
@@ -98,6 +99,7 @@ namespace Intuit.Dalvevik.Wte.Start
             UseCaseMeditor.CommandMediator.Subscribe(Commands.SwitchActiveMode, OnSwitchActiveMode);
             ServiceMediator.CommandMediator.Subscribe(AlertPromptServiceCommand, (s, a) => UseCaseMeditor.CommandMediator.Publish(AlertService.AlertPromptCommand, s, a));
             ServiceMediator.CommandMediator.Subscribe(ShowOIIWindowCommand, OnShowOIIWindow);
+            RegistrationPresenter.Sender = SendRegistration;
         }
 
         /// <summary>
@@ -196,7 +198,10 @@ namespace Intuit.Dalvevik.Wte.Start
                     CheckAuthorizationResult authorization = await SignInClient.CheckAuthorizationAsync();
                     if (authorization.AuthorizationState == AuthorizationState.SignedIn)
                     {
-                        ((AuthenticationImpl)Ioc.Resolve<IAuthentication>()).SetSession(ScopeType.OIISync, result.Username, authorization.AuthenticationHeaderValue.Parameter);
+                        var authentication = (AuthenticationImpl)Ioc.Resolve<IAuthentication>();
+                        authentication.SetSession(ScopeType.OIISync, result.Username, authorization.AuthenticationHeaderValue.Parameter);
+                        // The same account is the single sign-on one (the registration's e-mail).
+                        authentication.SetSession(ScopeType.ssoexchange, result.Username, authorization.AuthenticationHeaderValue.Parameter);
                         signedIn = true;
                     }
                 }

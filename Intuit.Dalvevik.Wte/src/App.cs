@@ -47,7 +47,7 @@ namespace Intuit.Dalvevik.Wte
             FeedbackView.Send += (s, e) =>
             {
                 var view = (FeedbackView)s;
-                myHost.SendFeedback(view.StartContext, view.HelpContext, view.Comment);
+                myHost.SendFeedbackInBackground(view.StartContext, view.HelpContext, view.Comment);
             };
             try
             {

@@ -43,6 +43,14 @@ namespace Intuit.Dalvevik.Wte
             homeBase.DataContext = EntitlementService.Instance.EntitledEdition == VariantConst.EditionNames.Business
                 ? (TaxReturnManagerBaseViewModel)new TaxReturnManagerSmallBizViewModel() : new TaxReturnManagerIndividualViewModel();
             myWorkspace.Content = homeBase;
+            // The registration first when its setting asks for it; leaving it shows the home base.
+            var registration = host.StartRegistration(() => Show(homeBase));
+            if (registration != null)
+            {
+                var registrationView = (FrameworkElement)DeclaredBuilder.ObjectFromConfig(ConfigConst.WntaConfiguration, HomeBaseConst.RegistrationViewXamlKey);
+                registrationView.DataContext = registration;
+                myWorkspace.Content = registrationView;
+            }
             myLayers.Children.Add(myWorkspace);
             Content = myLayers;
             host.ReturnOpened += (s, e) => Show(myInterview.InterviewContent);

@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
 
 namespace Intuit.Dalvevik.Wte.Service.Registration
 {
@@ -42,11 +45,22 @@ namespace Intuit.Dalvevik.Wte.Service.Registration
         public SurveyQuestions MySurveyQuestions { get; } = new SurveyQuestions();
 
         /// <summary>
-        /// Loads the survey questions; those of the product when business is false.
+        /// Loads the survey questions; those of the product when business is false. They are in
+        /// RegistrationSurvey.xml beside this assembly.
         /// </summary>
         public void ReadSurvey(bool business)
         {
             MySurveyQuestions.Questions.Clear();
+            var survey = XDocument.Load(Path.Combine(Path.GetDirectoryName(typeof(RegistrationUserData).Assembly.Location), "RegistrationSurvey.xml"));
+            foreach (var element in survey.Root.Elements("Questions").Where(q => (bool)q.Attribute("Business") == business).Elements("Question"))
+            {
+                var question = new Question { MyQuestionId = (string)element.Attribute("Id"), MyQuestion = (string)element.Attribute("Text") };
+                foreach (var answer in element.Elements("Answer"))
+                {
+                    question.Answers.Add((string)answer.Attribute("Code"), answer.Value);
+                }
+                MySurveyQuestions.Questions.Add(question);
+            }
         }
     }
 
