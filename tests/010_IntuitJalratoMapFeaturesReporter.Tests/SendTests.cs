@@ -67,7 +67,7 @@ public class FeedbackLoopTests : IDisposable
 		Assert.NotNull(upload.SelectSingleNode("/UploadData/ErrorInfo/ProgErrorInfo/ErrorID"));
 		Assert.Matches("^[1-9][0-9]*$", upload.SelectSingleNode("/UploadData/EnvironmentInfo/TotalRam").InnerText);
 		Assert.Equal(Environment.ProcessorCount.ToString(), upload.SelectSingleNode("/UploadData/ProcessorInfo/NumberOfProcessors").InnerText);
-		Assert.Equal("a&amp;b@example.com", Entry(received.Zip, "ProblemReport.xml").SelectSingleNode("//UserDetailsInfo/Email").InnerText);
+		Assert.Equal("a&b@example.com", Entry(received.Zip, "ProblemReport.xml").SelectSingleNode("//UserDetailsInfo/Email").InnerText);
 	}
 
 	[Fact]
