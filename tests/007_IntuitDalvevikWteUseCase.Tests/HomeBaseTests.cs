@@ -133,7 +133,7 @@ namespace Intuit.Dalvevik.Wte.UseCase.Tests
         {
             using (var rsa = new RSACryptoServiceProvider(2048))
             {
-                CryptoManagerService.ProdPublicKeyXml = rsa.ToXmlString(false);
+                SetConfig(ConfigConst.ProductUrlConfiguration, CryptoManagerService.ProdPublicKeyKey, rsa.ToXmlString(false));
                 Ioc.Register<IEntitlementService>(new Fake<IEntitlementService>(new Dictionary<string, object> { { "get_MachineId", "MACHINE-1" } }).Object);
                 var vm = new AmazonQuickenOfferViewModel("menuItem");
 

@@ -1,5 +1,7 @@
 using System;
 using System.Diagnostics;
+using Intuit.Dalvevik.Map;
+using Intuit.Dalvevik.Wte.Kernel.Config;
 
 namespace Intuit.Dalvevik.Wte.Service.Help
 {
@@ -15,9 +17,21 @@ namespace Intuit.Dalvevik.Wte.Service.Help
         public static HelpService Instance { get; } = new HelpService();
 
         /// <summary>
-        /// The address help pages are found under ({0} help type, {1} topic id).
+        /// ProductUrlConfiguration entry: the address help pages are found under.
         /// </summary>
-        public string HelpUrlFormat { get; set; } = "https://help.example/{0}/{1}";
+        public const string HelpUrlKey = "OnLine.HelpUrl";
+
+        private string myHelpUrlFormat;
+
+        /// <summary>
+        /// The address help pages are found under ({0} help type, {1} topic id): the product's URL
+        /// configuration's, unless one is set.
+        /// </summary>
+        public string HelpUrlFormat
+        {
+            get { return myHelpUrlFormat ?? ConfigManager.GetString(ConfigConst.ProductUrlConfiguration, HelpUrlKey, string.Empty); }
+            set { myHelpUrlFormat = value; }
+        }
 
         /// <summary>
         /// Opens the page; set to another action by a host that shows help itself.

@@ -1,6 +1,8 @@
 using System;
 using System.Security.Cryptography;
 using System.Text;
+using Intuit.Dalvevik.Map;
+using Intuit.Dalvevik.Wte.Kernel.Config;
 
 namespace Intuit.Dalvevik.Wte.Service.Security
 {
@@ -22,17 +24,17 @@ namespace Intuit.Dalvevik.Wte.Service.Security
 
     /// <summary>
     /// RSA-OAEP encryption for a partner with its public key (RSA key XML) of the production or
-    /// pre-production environment, which the product's configuration supplies.
+    /// pre-production environment, which the product's URL configuration supplies.
     /// </summary>
     public class CryptoManagerService
     {
-        public static string ProdPublicKeyXml { get; set; }
+        public const string ProdPublicKeyKey = "Partner.RsaOaepPublicKey";
 
-        public static string PreProdPublicKeyXml { get; set; }
+        public const string PreProdPublicKeyKey = "Partner.RsaOaepPublicKey.PreProd";
 
         public string GetRsaOaepPublicKey(bool isPreProd)
         {
-            string key = isPreProd ? PreProdPublicKeyXml : ProdPublicKeyXml;
+            string key = ConfigManager.GetString(ConfigConst.ProductUrlConfiguration, isPreProd ? PreProdPublicKeyKey : ProdPublicKeyKey, null);
             if (string.IsNullOrEmpty(key))
             {
                 throw new InvalidOperationException("No RSA public key is configured for " + (isPreProd ? "pre-production" : "production"));

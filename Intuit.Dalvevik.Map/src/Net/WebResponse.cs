@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Net;
 using System.Text;
@@ -12,7 +13,7 @@ namespace Intuit.Dalvevik.Map.Net
 
     /// <summary>
     /// Sends a GET or POST to an endpoint with its headers and returns the response body;
-    /// null when the request fails.
+    /// null when the request fails, or when the endpoint has no valid address.
     /// </summary>
     public class WebResponse : IWebResponse
     {
@@ -57,7 +58,7 @@ namespace Intuit.Dalvevik.Map.Net
                     return reader.ReadToEnd();
                 }
             }
-            catch (WebException e)
+            catch (Exception e) when (e is WebException || e is UriFormatException)
             {
                 Logger.Instance().Error("WebResponse " + method + " " + endpoint.Address + " failed", e);
                 return null;
