@@ -369,10 +369,10 @@ namespace com.intuit.lorlaro.interview.model
 			return topicId.getQualifiedOrSimpleTopicId();
 		}
 
-		/// <summary>Where the UE data sits in the return data: returns.&lt;return type&gt;.KE.ueData.</summary>
+		/// <summary>Where the UE data sits in the return data: returns.&lt;return type&gt;.ueData.</summary>
 		public static string[] getBasePath(MefReturnType primaryReturnType)
 		{
-			return new string[] { "returns", primaryReturnType.toString(), "KE", "ueData" };
+			return new string[] { "returns", primaryReturnType.toString(), "ueData" };
 		}
 
 		public virtual void setInFlow(bool inFlow)
