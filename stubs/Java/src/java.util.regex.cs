@@ -53,7 +53,7 @@ namespace java.util.regex
 			this.input = input;
 			whole = new Regex("\\A(?:" + source + ")\\z", RegexOptions.CultureInvariant);
 		}
-		public bool matches() => whole.IsMatch(input);
+		public bool matches() { current = whole.Match(input); return current.Success; }
 		public bool find()
 		{
 			current = current == null ? regex.Match(input) : current.NextMatch();
