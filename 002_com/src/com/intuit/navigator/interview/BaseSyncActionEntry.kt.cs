@@ -26,10 +26,12 @@ namespace com.intuit.navigator.interview
 		}
 
 		// an action is no screen: it runs when the navigation lands on it, and the navigation goes on
+		// past it (back when it came back), else an operation that stays on its cursor lands on it again
 		public override global::java.util.concurrent.CompletableFuture handleEntry(NavMethods navMethods, NavList navList, NavData navData)
 		{
 			handleSyncAction(navMethods, navList, navData);
-			return navMethods.navigateAsync();
+			bool back = navData.getOperation().getDirection() == com.intuit.navigator.core.operation.NavOperationDirection.Backward;
+			return navMethods.navigateAsync(back ? new com.intuit.navigator.core.operation.NavOperationBack() : (com.intuit.navigator.core.operation.NavOperation)new com.intuit.navigator.core.operation.NavOperationNext());
 		}
 
 		[HideFromJava]
