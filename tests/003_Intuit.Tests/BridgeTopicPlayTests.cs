@@ -46,7 +46,7 @@ public partial class BridgeTests
 	{
 		string dir = NewFolder();
 		string topics = "-t \"" + ShippedTopics() + "\" ";
-		string viewType = "returns.IRS1040.KE.ueData.navigation.viewType.irs1099int";
+		string viewType = "returns.IRS1040.ueData.navigation.viewType.irs1099int";
 		JsonNode first = ScreenData(PlayStep(dir, topics, "initTopic", "{\"_ClientState\":{}}"));
 		DataUtils.setPathValue(first, Payer + ".PayerNamePP", PayerName("First Bank"));
 		JsonNode before = ScreenData(PlayStep(dir, topics, "Back", first.toString()));
