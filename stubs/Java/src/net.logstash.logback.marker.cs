@@ -25,6 +25,7 @@ namespace net.logstash.logback.marker
 		private readonly object value;
 		public ObjectAppendingMarker(string fieldName, object value) { this.fieldName = fieldName; this.value = value; }
 		public string getFieldName() => fieldName;
+		public object getFieldValue() => value;
 		protected override string fields() => fieldName + "=" + str(value);
 	}
 

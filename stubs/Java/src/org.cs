@@ -1,4 +1,4 @@
-// Stand-in for the Java libraries that 001 and 002 call: commons-lang3 (StringUtils, ArrayUtils, StringEscapeUtils, exception.ExceptionUtils,
+// Stand-in for the Java libraries that 001 and 002 call: commons-lang3 (StringUtils, ArrayUtils, StringEscapeUtils, SystemUtils, exception.ExceptionUtils,
 // math.NumberUtils, tuple.Pair), commons-text (StringEscapeUtils and its translators) and slf4j (Logger, Marker, MDC,
 // spi.MDCAdapter, helpers.MessageFormatter) with a simple logger behind it.
 using System.Collections.Generic;
@@ -180,6 +180,15 @@ namespace org.apache.commons.lang3
 	{
 		private StringEscapeUtils() { }
 		public static string escapeXml10(string input) => global::org.apache.commons.text.StringEscapeUtils.escapeXml10(input);
+	}
+}
+
+namespace org.apache.commons.lang3
+{
+	public sealed class SystemUtils : global::java.lang.Object
+	{
+		public static readonly bool IS_OS_WINDOWS = System.Environment.OSVersion.Platform == System.PlatformID.Win32NT;
+		private SystemUtils() { }
 	}
 }
 

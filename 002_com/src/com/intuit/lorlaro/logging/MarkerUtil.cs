@@ -331,6 +331,14 @@ namespace com.intuit.lorlaro.logging
             return false;
         }
 
+        /// <summary>
+        /// The value that a marker appends to the log event, as text ("null" for none).
+        /// </summary>
+        public static string getMarkerFieldValue(ObjectAppendingMarker marker)
+        {
+            return java.lang.String.valueOf(marker.getFieldValue());
+        }
+
         private static void appendEntry(Marker marker, java.util.Map.Entry entry)
         {
             marker.add(Markers.append((string)entry.getKey(), entry.getValue()));

@@ -355,6 +355,15 @@ namespace com.intuit.lorlaro.client.core
         
         private static partial class npz
         {
+            /// <summary>
+            /// The header of authorizationHeader() for the request's algorithm type: PrivateAuthHeader, the one
+            /// header class there is (PRIVATE_AUTH_PLUS writes the same scheme), from the request's security context.
+            /// </summary>
+            internal static global::com.intuit.dalvevik.tto.authorization.AuthorizationHeader eaeu(HttpRequest request, global::com.intuit.dalvevik.tto.authorization.constants.AuthorizationAlgorithmTypes type)
+            {
+                return new global::com.intuit.dalvevik.tto.authorization.headers.PrivateAuthHeader(request.securityContext());
+            }
+
             [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Synthetic)]
             internal static bool isSuccessStatusCode(int statusCode)
             {

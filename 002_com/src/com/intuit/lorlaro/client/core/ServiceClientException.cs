@@ -4,6 +4,17 @@ namespace com.intuit.lorlaro.client.core
 {
 	public interface ServiceClientException
 	{
+		/// <summary>
+		/// The message of a failed call: the URL, the status code ("none" when no response arrived) and text,
+		/// and the response headers.
+		/// </summary>
+		internal static string formattedMessage(string url, global::java.util.Map headers, global::java.lang.Integer statusCode, string statusText)
+		{
+			object code = global::java.util.Optional.ofNullable(statusCode).map(new IntegerToStringFunction()).orElse("none");
+			object headerText = global::java.util.Optional.ofNullable(headers).map(new MapToStringFunction()).orElse("none");
+			return global::java.lang.String.format("request to %s failed: status %s %s, headers %s", new object[] { url, code, statusText ?? "", headerText });
+		}
+
 		[global::System.Runtime.CompilerServices.SpecialName]
 		private sealed class IntegerToStringFunction : global::java.util.function.Function
 		{

@@ -160,6 +160,33 @@ namespace com.intuit.lorlaro.client.taxdocument.impl
         }
 
         /// <summary>
+        /// A POST of the body as JSON to the URI, with the given headers.
+        /// </summary>
+        private global::org.springframework.web.reactive.function.client.WebClient.RequestHeadersSpec generatePostRequestHeadersSpecification(java.net.URI uri, object body, global::org.springframework.util.MultiValueMap headers)
+        {
+            return webClient.post().uri(uri.toString(), new object[0]).body(global::reactor.core.publisher.Mono.just(body), java.lang.Object.instancehelper_getClass(body)).headers(new PostHeadersSetter(headers));
+        }
+
+        /// <summary>
+        /// A GET of the URI, with the given headers.
+        /// </summary>
+        private global::org.springframework.web.reactive.function.client.WebClient.RequestHeadersSpec generateGetRequestHeadersSpecification(java.net.URI uri, global::org.springframework.util.MultiValueMap headers)
+        {
+            return webClient.get().uri(uri.toString(), new object[0]).headers(new GetHeadersSetter(headers));
+        }
+
+        private static void setPostHeaders(global::org.springframework.util.MultiValueMap headers, global::org.springframework.http.HttpHeaders httpHeaders)
+        {
+            setGetHeaders(headers, httpHeaders);
+            httpHeaders.set("Content-Type", global::org.springframework.http.MediaType.APPLICATION_JSON.toString());
+        }
+
+        private static void setGetHeaders(global::org.springframework.util.MultiValueMap headers, global::org.springframework.http.HttpHeaders httpHeaders)
+        {
+            httpHeaders.addAll(headers);
+        }
+
+        /// <summary>
         /// Function adapters let the static body readers be passed to Mono.flatMap; each casts its
         /// argument to ClientResponse and fails with a cast error on anything else.
         /// </summary>
