@@ -8,7 +8,7 @@ namespace org.checkerframework.checker.index.qual
   [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final)]
   [global::IKVM.Attributes.InnerClass("org.checkerframework.checker.index.qual.$ProxyNegativeIndexFor", global::IKVM.Attributes.Modifiers.Final)]
   [global::IKVM.Attributes.Implements(new string[] {"org.checkerframework.checker.index.qual.NegativeIndexFor"})]
-  [global::System.AttributeUsage(0)]
+  [global::System.AttributeUsage(global::System.AttributeTargets.GenericParameter)]
   public sealed class NegativeIndexForAttribute : global::ikvm.@internal.AnnotationAttributeBase, global::org.checkerframework.checker.index.qual.NegativeIndexFor
   {
     // Runs this() first so the base knows the annotation type before setDefinition applies the

@@ -2,13 +2,14 @@
 namespace org.checkerframework.checker.index.qual
 {
   /// <summary>
-  /// Wraps the Java Positive annotation. AttributeUsage(0) lists no targets, so C# code cannot
-  /// place it directly and instances come from these constructors.
+  /// Wraps the Java Positive annotation, a type-use qualifier. .NET has no such target, so it is
+  /// declared for generic parameters (AttributeUsage(0) does not compile), and instances come from
+  /// these constructors.
   /// </summary>
   [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final)]
   [global::IKVM.Attributes.InnerClass("org.checkerframework.checker.index.qual.$ProxyPositive", global::IKVM.Attributes.Modifiers.Final)]
   [global::IKVM.Attributes.Implements(new string[] {"org.checkerframework.checker.index.qual.Positive"})]
-  [global::System.AttributeUsage(0)]
+  [global::System.AttributeUsage(global::System.AttributeTargets.GenericParameter)]
   public sealed class PositiveAttribute : global::ikvm.@internal.AnnotationAttributeBase, global::org.checkerframework.checker.index.qual.Positive
   {
     // Runs this() first so the base knows the annotation type before setDefinition applies

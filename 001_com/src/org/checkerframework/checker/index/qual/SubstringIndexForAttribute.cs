@@ -8,7 +8,7 @@ namespace org.checkerframework.checker.index.qual
   [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final)]
   [global::IKVM.Attributes.InnerClass("org.checkerframework.checker.index.qual.$ProxySubstringIndexFor", global::IKVM.Attributes.Modifiers.Final)]
   [global::IKVM.Attributes.Implements(new string[] {"org.checkerframework.checker.index.qual.SubstringIndexFor"})]
-  [global::System.AttributeUsage(0)]
+  [global::System.AttributeUsage(global::System.AttributeTargets.GenericParameter)]
   public sealed class SubstringIndexForAttribute : global::ikvm.@internal.AnnotationAttributeBase, global::org.checkerframework.checker.index.qual.SubstringIndexFor
   {
     // Runs this() first so the base knows the annotation type before setDefinition applies

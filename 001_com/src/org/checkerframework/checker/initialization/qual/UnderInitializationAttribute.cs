@@ -8,7 +8,7 @@ namespace org.checkerframework.checker.initialization.qual
   [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final)]
   [global::IKVM.Attributes.InnerClass("org.checkerframework.checker.initialization.qual.$ProxyUnderInitialization", global::IKVM.Attributes.Modifiers.Final)]
   [global::IKVM.Attributes.Implements(new string[] {"org.checkerframework.checker.initialization.qual.UnderInitialization"})]
-  [global::System.AttributeUsage(0)]
+  [global::System.AttributeUsage(global::System.AttributeTargets.GenericParameter)]
   public sealed class UnderInitializationAttribute : global::ikvm.@internal.AnnotationAttributeBase, global::org.checkerframework.checker.initialization.qual.UnderInitialization
   {
     // Runs this() first so the base knows the annotation type before setDefinition applies
