@@ -249,6 +249,7 @@ namespace ikvm.@internal
 		}
 		protected bool getBooleanValue(string name) => getValue(name) is bool b ? b : getValue(name) is global::java.lang.Boolean jb && jb.booleanValue();
 		protected int getIntValue(string name) { var v = getValue(name); return v is int i ? i : v is global::java.lang.Number n ? n.intValue() : 0; }
+		protected long getLongValue(string name) { var v = getValue(name); return v is long l ? l : v is int i ? i : v is global::java.lang.Number n ? n.longValue() : 0; }
 
 		/// <summary>IKVM's encoding of a value: 'e' enum constant, 'c' class, '[' array, '@' nested annotation; anything else is the value.</summary>
 		private static object decode(object v)
@@ -346,4 +347,10 @@ namespace ikvm.extensions
 		public static Exception getCause(this Exception x) => global::java.lang.Throwable.instancehelper_getCause(x);
 		public static void printStackTrace(this Exception x) => global::java.lang.Throwable.instancehelper_printStackTrace(x);
 	}
+}
+
+namespace IKVM.Runtime
+{
+	/// <summary>IKVM's runtime class: some library copies name it (using Runtime = ...) and call none of its members.</summary>
+	public static class Runtime { }
 }

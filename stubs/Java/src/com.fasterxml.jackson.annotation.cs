@@ -1,4 +1,4 @@
-// Stand-in for Jackson's annotations (com.fasterxml.jackson.annotation, databind.annotation):
+// Stand-in for Jackson's annotations (com.fasterxml.jackson.annotation, databind.annotation, dataformat.xml.annotation):
 // the annotation interfaces and their enums, whose attribute classes 002's library copies hold, and JsonIgnore,
 // which no copy holds. ObjectMapper reads JsonProperty, JsonIgnore and JsonCreator when it binds beans.
 using System;
@@ -125,4 +125,29 @@ namespace com.fasterxml.jackson.databind.annotation
 		global::java.lang.Class converter();
 		global::java.lang.Class contentConverter();
 	}
+}
+
+namespace com.fasterxml.jackson.annotation
+{
+	public interface JacksonAnnotation { }
+	public interface JacksonAnnotationsInside { }
+	public interface JacksonInject { string value(); OptBoolean useInput(); }
+	public interface JsonAlias { string[] value(); }
+	public interface JsonAnySetter { bool enabled(); }
+	public interface JsonPropertyOrder { string[] value(); bool alphabetic(); }
+	public sealed class OptBoolean : global::java.lang.Enum { private OptBoolean(string name, int ordinal) : base(name, ordinal) { } }
+}
+
+namespace com.fasterxml.jackson.databind.annotation
+{
+	public interface JacksonStdImpl { }
+}
+
+namespace com.fasterxml.jackson.dataformat.xml.annotation
+{
+	public interface JacksonXmlCData { bool value(); }
+	public interface JacksonXmlElementWrapper { string @namespace(); string localName(); bool useWrapping(); }
+	public interface JacksonXmlProperty { bool isAttribute(); string @namespace(); string localName(); }
+	public interface JacksonXmlRootElement { string @namespace(); string localName(); }
+	public interface JacksonXmlText { bool value(); }
 }

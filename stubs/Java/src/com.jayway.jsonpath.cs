@@ -219,8 +219,8 @@ namespace com.jayway.jsonpath
 
 namespace com.jayway.jsonpath.spi.json
 {
-	/// <summary>How JsonPath reads and builds JSON values.</summary>
-	public interface JsonProvider
+	/// <summary>How JsonPath reads and builds JSON values (with the fields of 002's copy, built here).</summary>
+	public partial interface JsonProvider
 	{
 		public static readonly object UNDEFINED = new global::java.lang.Object();
 	}

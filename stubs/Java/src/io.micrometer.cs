@@ -1,4 +1,4 @@
-// Stand-in for Micrometer (io.micrometer.core): the Nullable annotation interface, whose attribute class
+// Stand-in for Micrometer (io.micrometer.core): the Nullable and NonNull annotation interfaces, whose attribute classes
 // 002's copy holds, and the Timer, Tag and MeterRegistry that the HTTP layer records with.
 namespace io.micrometer.core.lang
 {
@@ -39,4 +39,9 @@ namespace io.micrometer.core.instrument
 			public Timer register(MeterRegistry registry) => new Timer();
 		}
 	}
+}
+
+namespace io.micrometer.core.lang
+{
+	public interface NonNull { }
 }

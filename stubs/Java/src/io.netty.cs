@@ -1,5 +1,5 @@
 // Stand-in for the parts of Netty that the HTTP layer names: HTTP headers (name-value entries), the status codes,
-// Channel and ConnectTimeoutException.
+// Channel and ConnectTimeoutException, and ChannelHandler's Sharable annotation.
 namespace io.netty.handler.codec.http
 {
 	/// <summary>HTTP headers as name-value entries in the order they were added.</summary>
@@ -27,5 +27,14 @@ namespace io.netty.channel
 	public class ConnectTimeoutException : global::java.io.IOException
 	{
 		public ConnectTimeoutException(string message) : base(message) { }
+	}
+}
+
+namespace io.netty.channel
+{
+	/// <summary>The handler interface; its Sharable annotation's attribute class is in 002's copy (ChannelHandler.cs), built here.</summary>
+	public partial interface ChannelHandler
+	{
+		public interface Sharable { }
 	}
 }

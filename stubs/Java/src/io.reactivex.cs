@@ -1,5 +1,6 @@
 // Stand-in for RxJava 2 (io.reactivex) as the HTTP layer calls it: Single, a lazy synchronous single value or error
-// (fromFuture waits for the future when subscribed), and Observable, zero or more values.
+// (fromFuture waits for the future when subscribed), and Observable, zero or more values; the annotation interfaces whose
+// attribute classes 002's copies hold.
 namespace io.reactivex
 {
 	public interface SingleSource { }
@@ -55,4 +56,11 @@ namespace io.reactivex.functions
 	{
 		bool test(object t);
 	}
+}
+
+namespace io.reactivex.annotations
+{
+	public interface BackpressureSupport { BackpressureKind value(); }
+	public interface SchedulerSupport { string value(); }
+	public sealed class BackpressureKind : global::java.lang.Enum { public enum __Enum { } private BackpressureKind(string name, int ordinal) : base(name, ordinal) { } }
 }

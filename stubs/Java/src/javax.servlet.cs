@@ -1,5 +1,6 @@
 // Stand-in for the Servlet API (javax.servlet.http): the request and response that a servlet container hands in
-// (interfaces; nothing in the project creates them) and Cookie.
+// (interfaces; nothing in the project creates them) and Cookie; the annotation interfaces whose attribute classes
+// 002's copies hold.
 namespace javax.servlet.http
 {
 	public class Cookie : global::java.lang.Object
@@ -31,4 +32,17 @@ namespace javax.servlet.http
 		string getContentType();
 		int getStatus();
 	}
+}
+
+namespace javax.servlet
+{
+	public sealed class DispatcherType : global::java.lang.Enum { public enum __Enum { } private DispatcherType(string name, int ordinal) : base(name, ordinal) { } }
+}
+
+namespace javax.servlet.annotation
+{
+	public interface MultipartConfig { string location(); long maxFileSize(); long maxRequestSize(); int fileSizeThreshold(); }
+	public interface WebFilter { string description(); string displayName(); WebInitParam[] initParams(); string filterName(); string smallIcon(); string largeIcon(); string[] servletNames(); string[] value(); string[] urlPatterns(); global::javax.servlet.DispatcherType[] dispatcherTypes(); bool asyncSupported(); }
+	public interface WebListener { string value(); }
+	public interface WebInitParam { }
 }

@@ -94,6 +94,7 @@ namespace kotlin
 namespace kotlin.jvm
 {
 	public interface JvmStatic { }
+	public interface JvmInline { }
 }
 
 namespace kotlin.jvm.functions
@@ -540,4 +541,13 @@ namespace kotlin.coroutines.jvm.@internal
 		protected SuspendLambda() : base((Continuation)null) { }
 		protected SuspendLambda(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
 	}
+}
+
+namespace kotlin.annotation
+{
+	public interface MustBeDocumented { }
+	public interface Retention { AnnotationRetention value(); }
+	public interface Target { AnnotationTarget[] allowedTargets(); }
+	public sealed class AnnotationRetention : global::java.lang.Enum { public enum __Enum { } private AnnotationRetention(string name, int ordinal) : base(name, ordinal) { } }
+	public sealed class AnnotationTarget : global::java.lang.Enum { public enum __Enum { } private AnnotationTarget(string name, int ordinal) : base(name, ordinal) { } }
 }

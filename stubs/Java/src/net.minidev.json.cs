@@ -1,7 +1,9 @@
-// Stand-in for json-smart's annotations (net.minidev.json.annotate): the JsonIgnore annotation interface, whose attribute
-// class 002's copy holds.
+// Stand-in for json-smart's annotations (net.minidev.json.annotate): the JsonIgnore and JsonSmartAnnotation annotation
+// interfaces, whose attribute classes 002's copies hold.
 namespace net.minidev.json.annotate
 {
+	public interface JsonSmartAnnotation { }
+
 	public interface JsonIgnore
 	{
 		bool value();

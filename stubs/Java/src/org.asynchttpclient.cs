@@ -48,8 +48,11 @@ namespace org.asynchttpclient
 		public abstract byte[] getBodyPartBytes();
 	}
 
-	/// <summary>Receives a response in parts; compiled handlers implement every method, most through __DefaultMethods.</summary>
-	public interface AsyncHandler
+	/// <summary>
+	/// Receives a response in parts; compiled handlers implement every method, most through __DefaultMethods. Its State (go on
+	/// or stop) is 002's copy, built here.
+	/// </summary>
+	public partial interface AsyncHandler
 	{
 		State onStatusReceived(HttpResponseStatus responseStatus);
 		State onHeadersReceived(global::io.netty.handler.codec.http.HttpHeaders headers);
@@ -71,13 +74,6 @@ namespace org.asynchttpclient
 		void onConnectionOffer(global::io.netty.channel.Channel connection);
 		void onRequestSend(global::org.asynchttpclient.netty.request.NettyRequest request);
 		void onRetry();
-
-		/// <summary>What a handler tells the client after each part: go on or stop.</summary>
-		public sealed class State : global::java.lang.Enum
-		{
-			public static readonly State ABORT = new State("ABORT", 0), CONTINUE = new State("CONTINUE", 1);
-			private State(string name, int ordinal) : base(name, ordinal) { }
-		}
 
 		/// <summary>The default methods: trailing headers continue, the connection events do nothing.</summary>
 		public static class __DefaultMethods

@@ -1,7 +1,8 @@
 // Stand-in for the parts of Spring that the engine names: http (HttpHeaders, MediaType, HttpStatus, HttpMethod,
 // ResponseEntity), boot's metrics Outcome, util (MultiValueMap, LinkedMultiValueMap, StringUtils), web.util (UriComponentsBuilder, UriUtils),
 // core.env.Environment, and the WebFlux client interfaces (WebClient, ClientResponse, ExchangeFilterFunction), which
-// the hosting application hands in; nothing in the project creates a WebClient.
+// the hosting application hands in; nothing in the project creates a WebClient; and the annotation interfaces whose
+// attribute classes 002's copies hold.
 using System.Collections.Generic;
 using System.Text;
 
@@ -279,4 +280,58 @@ namespace org.springframework.web.reactive.function.client
 	}
 
 	public interface ExchangeFilterFunction { }
+}
+
+namespace org.springframework.boot.actuate.autoconfigure.cloudfoundry
+{
+	public interface EndpointCloudFoundryExtension { global::java.lang.Class endpoint(); }
+}
+
+namespace org.springframework.boot.actuate.autoconfigure.health
+{
+	public interface ConditionalOnEnabledHealthIndicator { string value(); }
+}
+
+namespace org.springframework.boot.actuate.autoconfigure.info
+{
+	public interface ConditionalOnEnabledInfoContributor { string value(); InfoContributorFallback fallback(); }
+	public sealed class InfoContributorFallback : global::java.lang.Enum { private InfoContributorFallback(string name, int ordinal) : base(name, ordinal) { } }
+}
+
+namespace org.springframework.boot.actuate.autoconfigure.web
+{
+	public interface ManagementContextConfiguration { ManagementContextType value(); bool proxyBeanMethods(); }
+	public sealed class ManagementContextType : global::java.lang.Enum { public enum __Enum { } private ManagementContextType(string name, int ordinal) : base(name, ordinal) { } }
+}
+
+namespace org.springframework.boot.actuate.autoconfigure.web.server
+{
+	public interface ConditionalOnManagementPort { ManagementPortType value(); }
+	public sealed class ManagementPortType : global::java.lang.Enum { public enum __Enum { } private ManagementPortType(string name, int ordinal) : base(name, ordinal) { } }
+}
+
+namespace org.springframework.boot.actuate.endpoint.annotation
+{
+	public interface Endpoint { string id(); bool enableByDefault(); }
+	public interface EndpointConverter { }
+	public interface EndpointExtension { global::java.lang.Class filter(); global::java.lang.Class endpoint(); }
+	public interface ReadOperation { string[] produces(); global::java.lang.Class producesFrom(); }
+	public interface Selector { Match match(); public sealed class Match : global::java.lang.Enum { private Match(string name, int ordinal) : base(name, ordinal) { } } }
+}
+
+namespace org.springframework.boot.actuate.endpoint.web.annotation
+{
+	public interface ServletEndpoint { string id(); bool enableByDefault(); }
+}
+
+namespace org.springframework.lang
+{
+	public interface NonNullApi { }
+	public interface NonNullFields { }
+	public interface Nullable { }
+}
+
+namespace org.springframework.web.bind.annotation
+{
+	public interface ResponseBody { }
 }

@@ -10,7 +10,7 @@ namespace org.asynchttpclient
     /// parameter.
     /// </summary>
     [Signature("<T:Ljava/lang/Object;>Ljava/lang/Object;")]
-    public interface AsyncHandler
+    public partial interface AsyncHandler
     {
         [Serializable]
         [InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
