@@ -156,6 +156,7 @@ namespace java.io
 	public abstract class Writer : global::java.lang.Object, Closeable, Flushable
 	{
 		public abstract void write(string s);
+		public void write(int c) => write(((char)c).ToString());
 		public virtual void flush() { }
 		public virtual void close() { }
 		void global::System.IDisposable.Dispose() => close();

@@ -575,6 +575,7 @@ namespace java.lang
 		public static bool isLetter(char c) => char.IsLetter(c);
 		public static bool isWhitespace(char c) => c == '\u001c' || c == '\u001d' || c == '\u001e' || c == '\u001f' || (char.IsWhiteSpace(c) && c != '\u00a0' && c != '\u2007' && c != '\u202f');
 		public static char toLowerCase(char c) => char.ToLowerInvariant(c);
+		public static char toUpperCase(char c) => char.ToUpperInvariant(c);
 		public static string toString(char c) => c.ToString();
 		public static char forDigit(int digit, int radix) => digit < 0 || digit >= radix || radix < 2 || radix > 36 ? '\0' : (char)(digit < 10 ? '0' + digit : 'a' + digit - 10);
 

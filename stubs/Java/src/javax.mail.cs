@@ -1,11 +1,17 @@
 // Stand-in for the parts of JavaMail (javax.mail.internet) that 002's copy of ByteArrayDataSource calls: ContentType,
-// MimeUtility's charset names and SharedByteArrayInputStream.
+// MimeUtility's charset names and SharedByteArrayInputStream; and MessagingException and Folder, which its exceptions extend and name.
 namespace javax.mail
 {
 	public class MessagingException : global::java.lang.Exception
 	{
+		public MessagingException() { }
 		public MessagingException(string message) : base(message) { }
+		public MessagingException(string message, global::System.Exception cause) : base(message, cause) { }
+		protected MessagingException(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
 	}
+
+	/// <summary>A folder of a message store, which the folder exceptions of 002's copies name.</summary>
+	public abstract class Folder : global::java.lang.Object { }
 }
 
 namespace javax.mail.internet

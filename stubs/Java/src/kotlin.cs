@@ -91,6 +91,18 @@ namespace kotlin
 	}
 }
 
+namespace kotlin
+{
+	public class ExceptionsKt__ExceptionsKt : global::java.lang.Object
+	{
+		/// <summary>Adds the exception to the ones suppressed by this one, unless it is this one.</summary>
+		public static void addSuppressed(global::System.Exception self, global::System.Exception exception)
+		{
+			if (self != exception) global::java.lang.Throwable.instancehelper_addSuppressed(self, exception);
+		}
+	}
+}
+
 namespace kotlin.jvm
 {
 	public interface JvmStatic { }

@@ -1,5 +1,5 @@
-// Stand-in for the Java libraries that 001 and 002 call: commons-lang3 (StringUtils, ArrayUtils, StringEscapeUtils, SystemUtils, exception.ExceptionUtils,
-// math.NumberUtils, tuple.Pair), commons-text (StringEscapeUtils and its translators) and slf4j (Logger, Marker, MDC,
+// Stand-in for the Java libraries that 001 and 002 call: commons-lang3 (StringUtils, ArrayUtils, StringEscapeUtils, SystemUtils, Validate, exception.ExceptionUtils,
+// math.NumberUtils, tuple.Pair), commons-text (StringEscapeUtils and its translators, similarity.EditDistance) and slf4j (Logger, Marker, MDC,
 // spi.MDCAdapter, helpers.MessageFormatter) with a simple logger behind it.
 using System.Collections.Generic;
 using System.Text;
@@ -192,6 +192,18 @@ namespace org.apache.commons.lang3
 	}
 }
 
+namespace org.apache.commons.lang3
+{
+	public sealed class Validate : global::java.lang.Object
+	{
+		private Validate() { }
+		public static void isTrue(bool expression, string message, params object[] values)
+		{
+			if (!expression) throw new global::java.lang.IllegalArgumentException(global::java.lang.String.format(message, values));
+		}
+	}
+}
+
 namespace org.apache.commons.lang3.exception
 {
 	public sealed class ExceptionUtils : global::java.lang.Object
@@ -248,6 +260,26 @@ namespace org.apache.commons.text.translate
 	{
 		public string translate(global::java.lang.CharSequence input) => input.IsNull ? null : translate(input.ToString());
 		internal abstract string translate(string input);
+		public static readonly char[] HEX_DIGITS = "0123456789ABCDEF".ToCharArray();
+		/// <summary>The code point in upper-case hexadecimal.</summary>
+		public static string hex(int codepoint) => codepoint.ToString("X");
+	}
+
+	/// <summary>Translates code point by code point: a code point that translate(codePoint, writer) does not write is kept.</summary>
+	public abstract class CodePointTranslator : CharSequenceTranslator
+	{
+		public abstract bool translate(int codePoint, global::java.io.Writer writer);
+		internal override string translate(string input)
+		{
+			var writer = new global::java.io.StringWriter();
+			for (int i = 0; i < input.Length; i++)
+			{
+				bool pair = char.IsSurrogatePair(input, i);
+				if (!translate(pair ? char.ConvertToUtf32(input, i) : input[i], writer)) writer.write(input.Substring(i, pair ? 2 : 1));
+				if (pair) i++;
+			}
+			return writer.toString();
+		}
 	}
 
 	internal sealed class Translator : CharSequenceTranslator
@@ -255,6 +287,14 @@ namespace org.apache.commons.text.translate
 		private readonly System.Func<string, string> f;
 		internal Translator(System.Func<string, string> f) { this.f = f; }
 		internal override string translate(string input) => f(input);
+	}
+}
+
+namespace org.apache.commons.text.similarity
+{
+	public interface EditDistance
+	{
+		object apply(global::java.lang.CharSequence left, global::java.lang.CharSequence right);
 	}
 }
 

@@ -117,12 +117,6 @@ public class NoOpLog : java.lang.Object, Log, java.io.Serializable.__Interface, 
 	{
 	}
 
-	[HideFromJava]
-	public static implicit operator java.io.Serializable(NoOpLog value)
-	{
-		return global::java.io.Serializable.Cast(value);
-	}
-
 	// Serialization goes through the IKVM helpers so the object can travel as a Java serializable.
 	// The class has no fields, so only its type is carried.
 	[HideFromJava]
