@@ -7,10 +7,9 @@ using System.Runtime.InteropServices;
 namespace NetFwTypeLib
 {
     /// <summary>
-    /// Minimal local declarations of the Windows Firewall COM types, giving just the members this
-    /// program uses.
+    /// Minimal declarations of the Windows Firewall COM types, giving just the members that this
+    /// program and the sign-in library (008, which references this one) use.
     /// </summary>
-    [TypeIdentifier("58fbcf7c-e7a9-467c-80b3-fc65e8fcca08", "NetFwTypeLib.NET_FW_ACTION_")]
     public enum NET_FW_ACTION_
     {
         NET_FW_ACTION_BLOCK,
@@ -18,7 +17,6 @@ namespace NetFwTypeLib
         NET_FW_ACTION_MAX
     }
 
-    [TypeIdentifier("58fbcf7c-e7a9-467c-80b3-fc65e8fcca08", "NetFwTypeLib.NET_FW_RULE_DIRECTION_")]
     public enum NET_FW_RULE_DIRECTION_
     {
         NET_FW_RULE_DIR_IN = 1,
@@ -26,7 +24,6 @@ namespace NetFwTypeLib
         NET_FW_RULE_DIR_MAX = 3
     }
 
-    [TypeIdentifier("58fbcf7c-e7a9-467c-80b3-fc65e8fcca08", "NetFwTypeLib.NET_FW_IP_PROTOCOL_")]
     public enum NET_FW_IP_PROTOCOL_
     {
         NET_FW_IP_PROTOCOL_TCP = 6,
@@ -34,7 +31,6 @@ namespace NetFwTypeLib
         NET_FW_IP_PROTOCOL_ANY = 256
     }
 
-    [TypeIdentifier("58fbcf7c-e7a9-467c-80b3-fc65e8fcca08", "NetFwTypeLib.NET_FW_PROFILE_TYPE2_")]
     public enum NET_FW_PROFILE_TYPE2_
     {
         NET_FW_PROFILE2_DOMAIN = 1,
@@ -47,7 +43,7 @@ namespace NetFwTypeLib
     /// The GUID and dispatch IDs must match the system type library, because calls are bound
     /// through IDispatch by DispId.
     /// </summary>
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeIdentifier, Guid("98325047-C671-4174-8D81-DEFCD3F03186")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("98325047-C671-4174-8D81-DEFCD3F03186")]
     public interface INetFwPolicy2
     {
         [DispId(7)]
@@ -58,7 +54,7 @@ namespace NetFwTypeLib
     /// Only the rule properties that are set or read are declared; each DispId must match the real
     /// interface member.
     /// </summary>
-    [ComImport, Guid("AF230D27-BABA-4E42-ACED-F524F22CFCE2"), TypeIdentifier, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, Guid("AF230D27-BABA-4E42-ACED-F524F22CFCE2"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface INetFwRule
     {
         [DispId(1)]
@@ -95,7 +91,7 @@ namespace NetFwTypeLib
     /// <summary>
     /// Calls to the rules collection go through IDispatch; enumeration uses DispId -4 (NEWENUM).
     /// </summary>
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("9C4C6277-5027-441E-AFAE-CA1F542DA009"), TypeIdentifier]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("9C4C6277-5027-441E-AFAE-CA1F542DA009")]
     public interface INetFwRules : IEnumerable
     {
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
