@@ -12,7 +12,7 @@ namespace com.intuit.lorlaro.client.core
 		{
 			object code = global::java.util.Optional.ofNullable(statusCode).map(new IntegerToStringFunction()).orElse("none");
 			object headerText = global::java.util.Optional.ofNullable(headers).map(new MapToStringFunction()).orElse("none");
-			return global::java.lang.String.format("request to %s failed: status %s %s, headers %s", new object[] { url, code, statusText ?? "", headerText });
+			return global::java.lang.String.format("request to %s failed: status %s, headers %s", new object[] { url, statusText == null ? code : code + " " + statusText, headerText });
 		}
 
 		[global::System.Runtime.CompilerServices.SpecialName]
