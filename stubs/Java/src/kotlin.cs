@@ -91,9 +91,22 @@ namespace kotlin
 	}
 }
 
+namespace kotlin
+{
+	public class ExceptionsKt__ExceptionsKt : global::java.lang.Object
+	{
+		/// <summary>Adds the exception to the ones suppressed by this one, unless it is this one.</summary>
+		public static void addSuppressed(global::System.Exception self, global::System.Exception exception)
+		{
+			if (self != exception) global::java.lang.Throwable.instancehelper_addSuppressed(self, exception);
+		}
+	}
+}
+
 namespace kotlin.jvm
 {
 	public interface JvmStatic { }
+	public interface JvmInline { }
 }
 
 namespace kotlin.jvm.functions
@@ -540,4 +553,13 @@ namespace kotlin.coroutines.jvm.@internal
 		protected SuspendLambda() : base((Continuation)null) { }
 		protected SuspendLambda(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
 	}
+}
+
+namespace kotlin.annotation
+{
+	public interface MustBeDocumented { }
+	public interface Retention { AnnotationRetention value(); }
+	public interface Target { AnnotationTarget[] allowedTargets(); }
+	public sealed class AnnotationRetention : global::java.lang.Enum { public enum __Enum { } private AnnotationRetention(string name, int ordinal) : base(name, ordinal) { } }
+	public sealed class AnnotationTarget : global::java.lang.Enum { public enum __Enum { } private AnnotationTarget(string name, int ordinal) : base(name, ordinal) { } }
 }
