@@ -8,7 +8,8 @@ namespace Intuit.Dalvevik.Wte.Persistence
 {
     /// <summary>
     /// The container's manifest: which entry holds which document, how the documents relate,
-    /// and who protects the return or backs it up to the cloud. It is stored as XML.
+    /// who protects the return or backs it up to the cloud, and the return's template and filing
+    /// status as the return list shows them. It is stored as XML.
     /// </summary>
     public class ManifestService
     {
@@ -29,6 +30,10 @@ namespace Intuit.Dalvevik.Wte.Persistence
 
         public string CFPIntuitIdentity { get; set; }
 
+        public string TemplateId { get; set; }
+
+        public string StatusText { get; set; }
+
         public string GetDocumentId(EntityType documentType)
         {
             return this.EntiyKeyToDocumentMap.Values.Where(z => z.DocumentType == documentType).Select(z => z.EntityKey).FirstOrDefault();
@@ -45,6 +50,8 @@ namespace Intuit.Dalvevik.Wte.Persistence
             this.SecurityData = manifest.SecurityData;
             this.IntuitIdentity = manifest.IntuitIdentity;
             this.CFPIntuitIdentity = manifest.CFPIntuitIdentity;
+            this.TemplateId = manifest.TemplateId;
+            this.StatusText = manifest.StatusText;
             this.EntiyKeyToDocumentMap = manifest.Documents.ToDictionary(z => z.EntityKey);
         }
 
@@ -70,6 +77,8 @@ namespace Intuit.Dalvevik.Wte.Persistence
                 SecurityData = this.SecurityData,
                 IntuitIdentity = this.IntuitIdentity,
                 CFPIntuitIdentity = this.CFPIntuitIdentity,
+                TemplateId = this.TemplateId,
+                StatusText = this.StatusText,
                 Documents = documentMap.Values.ToList(),
                 Relationships = relationships.Select(z => new ManifestRelationship { RelationshipType = z.RelationshipType, From = z.From.EntityId, To = z.To.EntityId }).ToList()
             };
@@ -93,6 +102,10 @@ namespace Intuit.Dalvevik.Wte.Persistence
             public string IntuitIdentity { get; set; }
 
             public string CFPIntuitIdentity { get; set; }
+
+            public string TemplateId { get; set; }
+
+            public string StatusText { get; set; }
 
             public List<ManifestDocument> Documents { get; set; }
 

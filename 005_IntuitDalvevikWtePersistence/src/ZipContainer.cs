@@ -116,6 +116,18 @@ namespace Intuit.Dalvevik.Wte.Persistence
             set { this.manifestService.CFPIntuitIdentity = value; }
         }
 
+        public string TemplateId
+        {
+            get { return this.manifestService.TemplateId; }
+            set { this.manifestService.TemplateId = value; }
+        }
+
+        public string StatusText
+        {
+            get { return this.manifestService.StatusText; }
+            set { this.manifestService.StatusText = value; }
+        }
+
         private ZipFile ZipFileInstance
         {
             get

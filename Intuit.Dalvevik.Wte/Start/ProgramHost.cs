@@ -13,6 +13,7 @@ using Intuit.Dalvevik.Wte.Service.Authentication;
 using Intuit.Dalvevik.Wte.Service.Community;
 using Intuit.Dalvevik.Wte.Service.Delivery;
 using Intuit.Dalvevik.Wte.Service.EasyStep;
+using Intuit.Dalvevik.Wte.Service.EasyStep.ElectronicFiling;
 using Intuit.Dalvevik.Wte.Service.Entitlement;
 using Intuit.Dalvevik.Wte.Service.Filing;
 using Intuit.Dalvevik.Wte.Service.Fuego;
@@ -23,6 +24,7 @@ using Intuit.Dalvevik.Wte.Service.Overlay;
 using Intuit.Dalvevik.Wte.Service.Reporter;
 using Intuit.Dalvevik.Wte.Service.TaxDataModel;
 using Intuit.Dalvevik.Wte.UseCase;
+using Intuit.Dalvevik.Wte.UseCase.HomeBase;
 using Intuit.Jalrato.Authorization;
 using Intuit.Jalrato.Map.Features.Reporter;
 using SignInResult = Intuit.Jalrato.Authorization.SignInResult;
@@ -40,6 +42,7 @@ namespace Intuit.Dalvevik.Wte.Start
         public const string OpenTaxReturnCommand = "Intuit.Dalvevik.Wte.UseCase.Commands.OpenTaxReturn";
         public const string AlertPromptServiceCommand = "Intuit.Dalvevik.Wte.Kernel.ServiceCommands.AlertPrompt";
         public const string ShowOIIWindowCommand = "Intuit.Dalvevik.Wte.Kernel.ServiceCommands.ShowOIIWindow";
+        public const string TaxReturnProjectCreatedEvent = "Intuit.Dalvevik.Wte.UseCase.UseCaseEvents.TaxReturnProjectCreated";
 
         /// <summary>
         /// WntaConfiguration entries: the address of the feedback loop service, and the folder of the return files.
@@ -51,7 +54,7 @@ namespace Intuit.Dalvevik.Wte.Start
         public ProgramHost(Func<AuthorizationClient, Task<SignInResult>> webSignIn)
         {
             WebSignIn = webSignIn;
-            Engine = new TaxEngine.TaxEngine(ConfigManager.GetString(ConfigConst.WntaConfiguration, ReturnFolderKey, Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments)));
+            Engine = new TaxEngine.TaxEngine(ConfigManager.GetString(ConfigConst.WntaConfiguration, ReturnFolderKey, Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments)), GetTaxReturnFromTTO.ReturnFolder);
             SignInClient = new AuthorizationClient(DataStorageScope.User, IdentityEnvironment.Production, eDelivery.ApplicationId, eDelivery.ApplicationId, IntuitAppGroups.TurboTaxDesktop);
         }
 
@@ -62,9 +65,19 @@ namespace Intuit.Dalvevik.Wte.Start
         public Func<AuthorizationClient, Task<SignInResult>> WebSignIn { get; }
 
         /// <summary>
+        /// Asks for the password of a protected return file: true once the prompt took a right one.
+        /// </summary>
+        public Func<PromptForCredentialsViewModel, bool> PromptForCredentials { get; set; }
+
+        /// <summary>
         /// A new or opened return is the active one.
         /// </summary>
         public event EventHandler ReturnOpened;
+
+        /// <summary>
+        /// A new return was made (after ReturnOpened), before TaxReturnProjectCreated is published.
+        /// </summary>
+        public event EventHandler<TaxReturnCreatedEventArgs> ReturnCreated;
 
         public event EventHandler<SwitchActiveModeEventArgs> ModeSwitched;
 
@@ -92,6 +105,7 @@ namespace Intuit.Dalvevik.Wte.Start
             fuego.Initialize();
             Ioc.Register<IFuegoService>(fuego);
             FileProtectionService.Instance.ContainerCheck = CheckContainer;
+            ElectronicFilingStatus.PYEFileStatusRequested += (s, a) => Engine.RequestPYEFileStatus();
             UseCaseMeditor.CommandMediator.Subscribe(Commands.DialogPrompt, (s, a) => (s as IDialogPrompt)?.ShowDialog());
             UseCaseMeditor.CommandMediator.Subscribe(NewTaxReturnCommand, OnNewTaxReturn);
             UseCaseMeditor.CommandMediator.Subscribe(OpenTaxReturnCommand, OnOpenTaxReturn);
@@ -101,8 +115,9 @@ namespace Intuit.Dalvevik.Wte.Start
         }
 
         /// <summary>
-        /// A return file that is not password protected needs no credentials; a protected one needs a
-        /// password, unless it is protected with the online account that is signed in.
+        /// A return file that is not password protected needs no credentials; a protected one needs
+        /// its password (a wrong one is InvalidPassword), unless it is protected with the online
+        /// account that is signed in.
         /// </summary>
         public static AuthenticationResultCode CheckContainer(string fileName, AuthenticationCredentialsData credentials)
         {
@@ -116,14 +131,22 @@ namespace Intuit.Dalvevik.Wte.Start
                 {
                     return AuthenticationResultCode.Unknown;
                 }
-                if (!container.IsContainerPasswordProtected || (credentials != null && !string.IsNullOrEmpty(credentials.Password)))
+                if (!container.IsContainerPasswordProtected)
                 {
                     return AuthenticationResultCode.OK;
                 }
                 string account = container.IAMUserNameForPasswordProtectedContainer;
                 IAuthentication authentication = Ioc.TryResolve<IAuthentication>();
-                return !string.IsNullOrEmpty(account) && authentication != null && account == authentication.GetCurrentUserId(ScopeType.OIISync)
-                    ? AuthenticationResultCode.OK : AuthenticationResultCode.RequestCredentials;
+                if (!string.IsNullOrEmpty(account) && authentication != null && account == authentication.GetCurrentUserId(ScopeType.OIISync))
+                {
+                    return AuthenticationResultCode.OK;
+                }
+                if (credentials == null || string.IsNullOrEmpty(credentials.Password))
+                {
+                    return AuthenticationResultCode.RequestCredentials;
+                }
+                return container.SecurityData != null && container.SecurityData.IsPassword(credentials.Password)
+                    ? AuthenticationResultCode.OK : AuthenticationResultCode.InvalidPassword;
             }
         }
 
@@ -135,10 +158,14 @@ namespace Intuit.Dalvevik.Wte.Start
                 return null;
             }
             // The home base's own "start a new return" names no template: an individual return.
-            OpenReturn(Guid.NewGuid().ToString("N"), newReturn.TemplateId ?? TemplateIdConfig.TemplateId1040, args);
+            CreateReturn(newReturn.TemplateId ?? TemplateIdConfig.TemplateId1040, newReturn.Mode, null, args);
             return true;
         }
 
+        /// <summary>
+        /// Opens the return file in its mode, with the template its manifest names (none: an individual
+        /// return), once the file's check takes it; last year's return makes a new return by a transfer.
+        /// </summary>
         private object OnOpenTaxReturn(object sender, EventArgs args)
         {
             var openReturn = args as OpenTaxReturnEventArgs;
@@ -146,15 +173,62 @@ namespace Intuit.Dalvevik.Wte.Start
             {
                 return null;
             }
-            // The template of a return file is in its data, which only the tax engine reads: an individual return.
-            OpenReturn(openReturn.FileName, TemplateIdConfig.TemplateId1040, args);
+            if (!Authenticate(openReturn.FileName))
+            {
+                return false;
+            }
+            string templateId = TaxReturnService.ReadReturn(openReturn.FileName)?.TemplateId ?? TemplateIdConfig.TemplateId1040;
+            if (string.Equals(Path.GetExtension(openReturn.FileName), TaxYearConst.LYTaxReturnFileExtension, StringComparison.OrdinalIgnoreCase))
+            {
+                CreateReturn(templateId, openReturn.Mode, openReturn.FileName, args);
+            }
+            else
+            {
+                OpenReturn(openReturn.FileName, templateId, openReturn.Mode, args);
+            }
             return true;
         }
 
-        private void OpenReturn(string returnId, string templateId, EventArgs args)
+        /// <summary>
+        /// The file's container check, with the password prompt when it asks for one; a prompt given
+        /// up opens nothing, a missing file or one that is no return is refused with an alert.
+        /// </summary>
+        private bool Authenticate(string fileName)
+        {
+            var credentials = new AuthenticationCredentialsData();
+            AuthenticationResultCode result;
+            try
+            {
+                result = FileProtectionService.Instance.Authenticate(fileName, credentials);
+            }
+            catch (FileNotFoundException)
+            {
+                result = AuthenticationResultCode.Unknown;
+            }
+            if (result == AuthenticationResultCode.RequestCredentials)
+            {
+                return PromptForCredentials != null && PromptForCredentials(new PromptForCredentialsViewModel(fileName, credentials));
+            }
+            if (result != AuthenticationResultCode.OK)
+            {
+                UseCaseMeditor.CommandMediator.Publish(AlertService.AlertPromptCommand, this, new AlertEventArgs("The file " + fileName + " could not be opened."));
+                return false;
+            }
+            return true;
+        }
+
+        private void CreateReturn(string templateId, TaxReturnMode mode, string transferFilename, EventArgs args)
+        {
+            OpenReturn(Guid.NewGuid().ToString("N"), templateId, mode, args);
+            var created = new TaxReturnCreatedEventArgs { TransferFilename = transferFilename };
+            ReturnCreated?.Invoke(this, created);
+            UseCaseMeditor.EventMediator.Publish(TaxReturnProjectCreatedEvent, this, created);
+        }
+
+        private void OpenReturn(string returnId, string templateId, TaxReturnMode mode, EventArgs args)
         {
             EasyStepActions.ActiveTemplateId = templateId;
-            Engine.OpenReturn(returnId, templateId);
+            Engine.OpenReturn(returnId, templateId, mode);
             ReturnOpened?.Invoke(this, args);
         }
 

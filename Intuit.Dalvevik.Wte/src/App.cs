@@ -6,6 +6,7 @@ using System.Windows;
 using Intuit.Dalvevik.Map;
 using Intuit.Dalvevik.Map.UI;
 using Intuit.Dalvevik.Wte.Kernel;
+using Intuit.Dalvevik.Wte.Service.Authentication.Authentication.WPF;
 using Intuit.Dalvevik.Wte.Service.Reporter.Reporter.WPF;
 using Intuit.Dalvevik.Wte.Start;
 using Intuit.Dalvevik.Wte.UseCase.Help;
@@ -29,7 +30,7 @@ namespace Intuit.Dalvevik.Wte
             { "ProductActivationFailed", "The product is not activated." }
         };
 
-        private readonly ProgramHost myHost = new ProgramHost(SignInWithWindow);
+        private readonly ProgramHost myHost = new ProgramHost(SignInWithWindow) { PromptForCredentials = PromptForPassword };
         private readonly LifeCycleUseCaseController myLifeCycle = new LifeCycleUseCaseController();
         private readonly HelpUseCaseController myHelp = new HelpUseCaseController();
         private readonly InterviewUseCaseController myInterview = new InterviewUseCaseController();
@@ -74,7 +75,6 @@ namespace Intuit.Dalvevik.Wte
             myFeedback = new FeedbackUseCaseController();
             myHelp.Start(window);
             myInterview.ControlAccessor = window;
-            myInterview.Start(window, TaxReturnMode.Normal);
             CommandTargetManager.Register(window);
             MainWindow = window;
             window.Show();
@@ -89,6 +89,14 @@ namespace Intuit.Dalvevik.Wte
             window.Owner = Current.MainWindow;
             window.ShowDialog();
             return Task.FromResult(window.SignInResult);
+        }
+
+        /// <summary>
+        /// The password prompt of a protected return file, which closes once the password is right.
+        /// </summary>
+        private static bool PromptForPassword(Service.Authentication.PromptForCredentialsViewModel prompt)
+        {
+            return new PromptForCredentialsView(prompt) { Owner = Current.MainWindow }.ShowDialog() == true;
         }
     }
 }

@@ -1,29 +1,29 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
+using System.Windows.Media;
 using Intuit.Dalvevik.Map;
 using Intuit.Dalvevik.Map.Interface;
 using Intuit.Dalvevik.Map.UI;
+using Intuit.Dalvevik.Wte.Kernel;
 using Intuit.Dalvevik.Wte.Kernel.Config;
-using Intuit.Dalvevik.Wte.Service.Entitlement;
 using Intuit.Dalvevik.Wte.Service.Forms.Forms.WPF;
 using Intuit.Dalvevik.Wte.Service.Interview;
 using Intuit.Dalvevik.Wte.Start;
 using Intuit.Dalvevik.Wte.UseCase.Help;
-using Intuit.Dalvevik.Wte.UseCase.HomeBase;
-using Intuit.Dalvevik.Wte.UseCase.HomeBase.ViewModel;
-using Intuit.Dalvevik.Wte.UseCase.HomeBase.ViewModel.SmallBiz;
 using Intuit.Dalvevik.Wte.UseCase.Interview;
 using MapCommands = Intuit.Dalvevik.Map.Mediator.Commands;
 
 namespace Intuit.Dalvevik.Wte
 {
     /// <summary>
-    /// The main window: the home base until a return is open, then the interview or the forms, with
-    /// the sign-in overlay over them while it is shown. It is the workspace of the use cases and the
-    /// root of the shutdown tree.
+    /// The main window: the home base (the views of its host) until a return is open, then the
+    /// transfer step of a new return, the interview (started in the return's mode) or the forms, with
+    /// the sign-in and progress overlays over them while they are shown. It is the workspace of the
+    /// use cases and the root of the shutdown tree.
     /// </summary>
     public class MainWindow : Window, IWorkspace, IShutdownAware, IControlAccessor, ICommandTarget
     {
@@ -31,6 +31,8 @@ namespace Intuit.Dalvevik.Wte
         private readonly InterviewUseCaseController myInterview;
         private readonly ContentControl myWorkspace = new ContentControl();
         private readonly Grid myLayers = new Grid();
+        private readonly HomeBaseHost myHomeBase = new HomeBaseHost();
+        private readonly Dictionary<ProgressEventArgs, UIElement> myProgressOverlays = new Dictionary<ProgressEventArgs, UIElement>();
 
         public MainWindow(ProgramHost host, HelpUseCaseController help, InterviewUseCaseController interview)
         {
@@ -39,13 +41,35 @@ namespace Intuit.Dalvevik.Wte
             Title = "Tax Return";
             Width = 1024;
             Height = 720;
-            var homeBase = (FrameworkElement)DeclaredBuilder.ObjectFromConfig(ConfigConst.WntaConfiguration, HomeBaseConst.TaxReturnManagerXamlKey);
-            homeBase.DataContext = EntitlementService.Instance.EntitledEdition == VariantConst.EditionNames.Business
-                ? (TaxReturnManagerBaseViewModel)new TaxReturnManagerSmallBizViewModel() : new TaxReturnManagerIndividualViewModel();
-            myWorkspace.Content = homeBase;
+            ShowHomeBase();
+            myHomeBase.ViewChanged += (s, e) => ShowHomeBase();
             myLayers.Children.Add(myWorkspace);
             Content = myLayers;
-            host.ReturnOpened += (s, e) => Show(myInterview.InterviewContent);
+            host.ReturnOpened += (s, e) =>
+            {
+                myInterview.Stop();
+                myInterview.Start(this, (e as OpenTaxReturnEventArgs)?.Mode ?? ((NewTaxReturnEventArgs)e).Mode);
+                Show(myInterview.InterviewContent);
+            };
+            var transfer = new TransferStep(host);
+            transfer.Shown += (s, e) =>
+            {
+                var step = new ContentControl { DataContext = transfer.ViewModel };
+                step.SetBinding(ContentProperty, "TransferContent");
+                Show(step);
+            };
+            transfer.Ended += (s, e) => Show(myInterview.InterviewContent);
+            var progress = new ProgressOverlays();
+            progress.Shown += (s, e) =>
+            {
+                myProgressOverlays[e] = new Border { Background = Brushes.White, Opacity = 0.9, Child = new TextBlock { Text = e.Prompt, FontSize = 18, HorizontalAlignment = HorizontalAlignment.Center, VerticalAlignment = VerticalAlignment.Center } };
+                myLayers.Children.Add(myProgressOverlays[e]);
+            };
+            progress.Closed += (s, e) =>
+            {
+                myLayers.Children.Remove(myProgressOverlays[e]);
+                myProgressOverlays.Remove(e);
+            };
             host.ModeSwitched += (s, e) => Show(e.NewMode == SwitchActiveModeEventArgs.Mode.Interview ? myInterview.InterviewContent : new WpfFormView());
             host.OverlayShown += (s, e) => myLayers.Children.Add((UIElement)e.OverlayContent);
             host.OverlayClosed += (s, e) => myLayers.Children.Remove((UIElement)e.OverlayContent);
@@ -63,6 +87,13 @@ namespace Intuit.Dalvevik.Wte
         public void UnregisterWorkspaceControlRemoved(EventHandler handler)
         {
             WorkspaceControlRemoved -= handler;
+        }
+
+        private void ShowHomeBase()
+        {
+            var view = (FrameworkElement)DeclaredBuilder.ObjectFromConfig(ConfigConst.WntaConfiguration, myHomeBase.ViewKey);
+            view.DataContext = myHomeBase.ViewModel;
+            Show(view);
         }
 
         private void Show(object content)

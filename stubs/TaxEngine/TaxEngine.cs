@@ -1,13 +1,18 @@
 // Stand-in for the native tax engine, a host that is not in this tree: the interview, the tax data
 // model, import, filing and community services, and the transfer and calculation of a return. It
-// keeps what it is given (the open return, result codes, transfers, tags) and does no tax work. The
-// return lists and their scan are the program's own (TaxReturnService in 006).
+// keeps what it is given (the open return and its mode, result codes, transfers, requests of last
+// year's e-file status, tags) and does no tax work; a transfer takes the return data of last year's
+// file and reports its attachments as left behind. The return lists and their scan are the
+// program's own (TaxReturnService in 006).
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Security;
 using System.Windows.Forms;
 using System.Xml.Linq;
+using Intuit.Dalvevik.Wte.Kernel;
+using Intuit.Dalvevik.Wte.Persistence;
 using Intuit.Dalvevik.Wte.Service.Community;
 using Intuit.Dalvevik.Wte.Service.Filing;
 using Intuit.Dalvevik.Wte.Service.Import;
@@ -23,20 +28,24 @@ namespace TaxEngine
     {
         private readonly List<GroupTemplate> myGroupTemplates = new List<GroupTemplate>();
 
-        public TaxEngine(string returnFolder) : base(returnFolder)
+        public TaxEngine(string returnFolder, string importFolder) : base(returnFolder, importFolder)
         {
         }
 
         /// <summary>
-        /// Makes the return the active one, with its template as its federal group.
+        /// Makes the return the active one, with its template as its federal group, in the mode it
+        /// is opened in.
         /// </summary>
-        public void OpenReturn(string returnId, string templateId)
+        public void OpenReturn(string returnId, string templateId, TaxReturnMode mode)
         {
+            ReturnMode = mode;
             ActiveTaxReturnProject = new TaxReturnProject { Id = returnId };
             ActiveRuntime = new TaxRuntime { Id = Guid.NewGuid().ToString("N") };
             myGroupTemplates.Clear();
             myGroupTemplates.Add(new GroupTemplate { Id = templateId, AgencyScope = GroupTemplate.AgencyScopeType.FED });
         }
+
+        public TaxReturnMode ReturnMode { get; private set; }
 
         public TaxReturnProject ActiveTaxReturnProject { get; private set; }
 
@@ -52,12 +61,36 @@ namespace TaxEngine
         public override TransferReportData TransferReport { get; } = new TransferReportData();
 
         /// <summary>
-        /// Takes the file into the active return when it is there to read.
+        /// Takes the return data of the file into the active return when it opens as a container;
+        /// the attachments stay behind, and the report lists them.
         /// </summary>
         public override bool TransferReturn(TransferTaxReturnProjectContext context)
         {
             Transfers.Add(context);
-            return File.Exists(context.FileNameToTransfer);
+            TransferReport.Items.Clear();
+            using (var container = new ZipContainer())
+            {
+                try
+                {
+                    container.OpenContainerAndPrepareManifest(context.FileNameToTransfer);
+                }
+                catch (Exception e) when (e is PersistenceException || e is EncryptionProviderException)
+                {
+                    return false;
+                }
+                TransferReport.Items.AddRange(container.DocumentsList.Values.Where(d => d.DocumentType == EntityType.Attachment).Select(d => "The attachment " + d.EntityKey + " was not transferred."));
+            }
+            return true;
+        }
+
+        public int PYEFileStatusRequests { get; private set; }
+
+        /// <summary>
+        /// Asks for the e-file status of last year's return.
+        /// </summary>
+        public void RequestPYEFileStatus()
+        {
+            PYEFileStatusRequests++;
         }
 
         public int Calculations { get; private set; }
@@ -69,9 +102,15 @@ namespace TaxEngine
 
         public int UserControlResultCode { get; private set; }
 
+        /// <summary>
+        /// The interview's step that a user control shows (the transfer) is over, with its result code.
+        /// </summary>
+        public event EventHandler UserControlResultCodeSet;
+
         public void SetUserControlResultCode(int resultCode)
         {
             UserControlResultCode = resultCode;
+            UserControlResultCodeSet?.Invoke(this, EventArgs.Empty);
         }
 
         public List<string> ImportedPDFs { get; } = new List<string>();

@@ -37,7 +37,7 @@ namespace Intuit.Dalvevik.Wte.Service.Authentication
     }
 
     /// <summary>
-    /// The password prompt for a protected file.
+    /// The password prompt for a protected file: it closes once the file's check takes the password.
     /// </summary>
     public class PromptForCredentialsViewModel
     {
@@ -50,6 +50,15 @@ namespace Intuit.Dalvevik.Wte.Service.Authentication
         public string FileName { get; }
 
         public AuthenticationCredentialsData Credentials { get; }
+
+        /// <summary>
+        /// Checks the password given in the prompt; a wrong one is answered InvalidPassword.
+        /// </summary>
+        public AuthenticationResultCode Authenticate(string password)
+        {
+            Credentials.Password = password;
+            return FileProtectionService.Instance.Authenticate(FileName, Credentials);
+        }
     }
 }
 
@@ -63,14 +72,22 @@ namespace Intuit.Dalvevik.Wte.Service.Authentication.Authentication.WPF
             SizeToContent = SizeToContent.WidthAndHeight;
             var password = new PasswordBox { Width = 220, Margin = new Thickness(0, 5, 0, 10) };
             var ok = new Button { Content = "OK", IsDefault = true, Width = 75 };
+            var wrong = new TextBlock();
             ok.Click += (s, e) =>
             {
-                viewModel.Credentials.Password = password.Password;
-                DialogResult = true;
+                if (viewModel.Authenticate(password.Password) == AuthenticationResultCode.OK)
+                {
+                    DialogResult = true;
+                }
+                else
+                {
+                    wrong.Text = "The password is not correct.";
+                }
             };
             var panel = new StackPanel { Margin = new Thickness(10) };
             panel.Children.Add(new TextBlock { Text = "Enter the password of " + System.IO.Path.GetFileName(viewModel.FileName) });
             panel.Children.Add(password);
+            panel.Children.Add(wrong);
             panel.Children.Add(ok);
             Content = panel;
             DataContext = viewModel;

@@ -69,7 +69,8 @@ namespace Intuit.Dalvevik.Wte.Service.TaxDataModel
 
     /// <summary>
     /// The return files of one folder, each read through the tax-return container: this year's
-    /// returns, and last year's to transfer, found anew on each read until the scan for them ends.
+    /// returns (with those downloaded from the online account), and last year's to transfer, found
+    /// anew on each read until the scan for them ends.
     /// A file that does not open as a container is no return. The transfer is the tax engine's.
     /// </summary>
     public abstract class TaxReturnService : ITaxReturnService
@@ -78,16 +79,22 @@ namespace Intuit.Dalvevik.Wte.Service.TaxDataModel
         private IList<ReturnInfo> myTransferableReturns = new List<ReturnInfo>();
         private bool myScanEnded;
 
-        protected TaxReturnService(string returnFolder)
+        protected TaxReturnService(string returnFolder, string importFolder)
         {
             ReturnFolder = returnFolder;
+            ImportFolder = importFolder;
         }
 
         public string ReturnFolder { get; }
 
+        /// <summary>
+        /// The folder that the returns downloaded from the online account are saved in.
+        /// </summary>
+        public string ImportFolder { get; }
+
         public IList<ReturnInfo> ExistingReturns
         {
-            get { return Scan(TaxYearConst.CYTaxReturnFileExtension); }
+            get { return Scan(TaxYearConst.CYTaxReturnFileExtension, ReturnFolder, ImportFolder); }
         }
 
         public IList<ReturnInfo> TransferableReturns
@@ -98,7 +105,7 @@ namespace Intuit.Dalvevik.Wte.Service.TaxDataModel
                 {
                     if (!myScanEnded)
                     {
-                        myTransferableReturns = Scan(TaxYearConst.LYTaxReturnFileExtension);
+                        myTransferableReturns = Scan(TaxYearConst.LYTaxReturnFileExtension, ReturnFolder);
                     }
                     return myTransferableReturns;
                 }
@@ -127,29 +134,48 @@ namespace Intuit.Dalvevik.Wte.Service.TaxDataModel
 
         public abstract void CompleteCalculations();
 
-        private IList<ReturnInfo> Scan(string extension)
+        private static IList<ReturnInfo> Scan(string extension, params string[] folders)
         {
             var returns = new List<ReturnInfo>();
-            if (!Directory.Exists(ReturnFolder))
+            foreach (string folder in folders.Where(Directory.Exists).Distinct())
             {
-                return returns;
-            }
-            foreach (string file in Directory.GetFiles(ReturnFolder, "*" + extension).Where(f => string.Equals(Path.GetExtension(f), extension, StringComparison.OrdinalIgnoreCase)).OrderBy(f => f))
-            {
-                using (var container = new ZipContainer())
+                foreach (string file in Directory.GetFiles(folder, "*" + extension).Where(f => string.Equals(Path.GetExtension(f), extension, StringComparison.OrdinalIgnoreCase)).OrderBy(f => f))
                 {
-                    try
+                    ReturnInfo info = ReadReturn(file);
+                    if (info != null)
                     {
-                        container.OpenContainerAndPrepareManifest(file);
+                        returns.Add(info);
                     }
-                    catch (Exception e) when (e is PersistenceException || e is EncryptionProviderException)
-                    {
-                        continue;
-                    }
-                    returns.Add(new ReturnInfo { DisplayName = Path.GetFileNameWithoutExtension(file), FullFileName = file, ModifiedDate = File.GetLastWriteTime(file).ToShortDateString() });
                 }
             }
             return returns;
+        }
+
+        /// <summary>
+        /// The return in the file, with the template and filing status that its manifest holds;
+        /// null when the file does not open as a container.
+        /// </summary>
+        public static ReturnInfo ReadReturn(string file)
+        {
+            using (var container = new ZipContainer())
+            {
+                try
+                {
+                    container.OpenContainerAndPrepareManifest(file);
+                }
+                catch (Exception e) when (e is PersistenceException || e is EncryptionProviderException)
+                {
+                    return null;
+                }
+                return new ReturnInfo
+                {
+                    DisplayName = Path.GetFileNameWithoutExtension(file),
+                    FullFileName = file,
+                    ModifiedDate = File.GetLastWriteTime(file).ToShortDateString(),
+                    TemplateId = container.TemplateId,
+                    StatusText = container.StatusText
+                };
+            }
         }
     }
 

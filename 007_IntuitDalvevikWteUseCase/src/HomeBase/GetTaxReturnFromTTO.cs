@@ -33,6 +33,14 @@ namespace Intuit.Dalvevik.Wte.UseCase.HomeBase
         public String workFlow;
         public String taxYear;
         public String filePath;
+
+        /// <summary>
+        /// The folder the downloaded returns are saved in; the return list shows them too.
+        /// </summary>
+        public static string ReturnFolder
+        {
+            get { return System.Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\TurboTax\"; }
+        }
         
         /// <summary>
         /// Fields start empty rather than null, so the string comparisons and formatting below
@@ -265,7 +273,7 @@ namespace Intuit.Dalvevik.Wte.UseCase.HomeBase
                 string element = "document";
                 var content = string.Empty;
                 // This folder must match the one shown to the user in getDataFromTTO.
-                var path = System.Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\TurboTax\";
+                var path = ReturnFolder;
                 var userId = Ioc.TryResolve<IAuthentication>();
                 // Characters that are not allowed in Windows file names are stripped from the user
                 // id, so it can serve as a file-name prefix.

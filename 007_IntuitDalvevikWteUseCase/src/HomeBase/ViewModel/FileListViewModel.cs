@@ -2,7 +2,9 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
+using System.Windows.Input;
 using Intuit.Dalvevik.Map;
+using Intuit.Dalvevik.Wte.Kernel;
 using Intuit.Dalvevik.Wte.Kernel.Config;
 using Intuit.Dalvevik.Wte.Service.TaxDataModel;
 using Intuit.Dalvevik.Wte.UseCase.TaxReturn;
@@ -24,6 +26,7 @@ namespace Intuit.Dalvevik.Wte.UseCase.HomeBase.ViewModel
         protected const string BlankImagePath = ImageFolder + "blank.png";
 
         protected TaxReturnPresenter taxReturnPresenter = new TaxReturnPresenter();
+        private RelayCommand myContinueCommand;
 
         protected FileListViewModel()
         {
@@ -41,6 +44,27 @@ namespace Intuit.Dalvevik.Wte.UseCase.HomeBase.ViewModel
         public ObservableCollection<TRMFileInfoItem> Files { get; }
 
         public TRMFileInfoItem SelectedReturn { get; set; }
+
+        /// <summary>
+        /// Opens the selected return in the mode of this view, as the business view's amend and extend do.
+        /// </summary>
+        public ICommand ContinueCommand
+        {
+            get
+            {
+                if (myContinueCommand == null)
+                {
+                    myContinueCommand = new RelayCommand(() =>
+                    {
+                        if (SelectedReturn != null)
+                        {
+                            UseCaseMeditor.CommandMediator.Publish("Intuit.Dalvevik.Wte.UseCase.Commands.OpenTaxReturn", this, new OpenTaxReturnEventArgs(SelectedReturn.FullFileName, GetReturnMode()));
+                        }
+                    });
+                }
+                return myContinueCommand;
+            }
+        }
 
         public bool ContainsExistingReturns
         {

@@ -923,6 +923,7 @@ namespace Intuit.Dalvevik.Wte.UseCase.TaxReturn.ViewModel
                 if (tax != null && tax.ActiveTaxReturnProject != null)
                 {
                     ReportData = TaxReturnPresenter.TransferReport;
+                    TransferReportDataBodyText = string.Join(Environment.NewLine, ReportData.Items);
                     if (ReportData.IsEmpty())
                     {
                         ShowTransferReportUserControl();

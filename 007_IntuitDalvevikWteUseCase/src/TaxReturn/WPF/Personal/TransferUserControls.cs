@@ -1,51 +1,72 @@
+using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Data;
+using Intuit.Dalvevik.Wte.Service.Authentication;
+using Intuit.Dalvevik.Wte.Service.TaxDataModel;
+using Intuit.Dalvevik.Wte.UseCase.TaxReturn.ViewModel;
 
 namespace Intuit.Dalvevik.Wte.UseCase.TaxReturn.WPF.Personal
 {
     /// <summary>
-    /// The transfer screens in their plainest form: a title and the view model's content.
+    /// The transfer screens in their plainest form (the .xaml beside this file): the view model's
+    /// texts and its actions.
     /// </summary>
-    public class TransferUserControl : UserControl
+    public partial class WpfTransferFilesUserControl : UserControl
     {
-        protected TransferUserControl(string title, string textPath)
+        public WpfTransferFilesUserControl()
         {
-            var panel = new StackPanel();
-            panel.Children.Add(new TextBlock { Text = title });
-            if (textPath != null)
-            {
-                var text = new TextBlock();
-                text.SetBinding(TextBlock.TextProperty, new Binding(textPath));
-                panel.Children.Add(text);
-            }
-            Content = panel;
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// The return chosen in the list is the one to transfer.
+        /// </summary>
+        private void OnReturnSelected(object sender, SelectionChangedEventArgs e)
+        {
+            var chosen = (ReturnInfo)((ListBox)sender).SelectedItem;
+            ((TransferFilesViewModel)DataContext).UserSelectedTransferFileFromGridView = chosen == null ? null : new TaxReturnFilterInfo(chosen.DisplayName, chosen.ModifiedDate, chosen.FullFileName);
         }
     }
 
-    public class WpfTransferFilesUserControl : TransferUserControl
+    public partial class WpfTransferProgressUserControl : UserControl, ITaxReturnProgress
     {
-        public WpfTransferFilesUserControl() : base("Transfer your tax info", "Title") { }
-    }
-
-    public class WpfTransferProgressUserControl : TransferUserControl, ITaxReturnProgress
-    {
-        public WpfTransferProgressUserControl() : base("Transferring your tax info...", null) { }
+        public WpfTransferProgressUserControl()
+        {
+            InitializeComponent();
+        }
 
         public bool PDFTransfer { get; set; }
     }
 
-    public class WpfTransferReportUserControl : TransferUserControl
+    public partial class WpfTransferReportUserControl : UserControl
     {
-        public WpfTransferReportUserControl() : base("Transfer complete", null) { }
+        public WpfTransferReportUserControl()
+        {
+            InitializeComponent();
+        }
     }
 
-    public class WpfTransferReportDataUserControl : TransferUserControl
+    public partial class WpfTransferReportDataUserControl : UserControl
     {
-        public WpfTransferReportDataUserControl() : base("Transfer report", "TransferReportDataBodyText") { }
+        public WpfTransferReportDataUserControl()
+        {
+            InitializeComponent();
+        }
     }
 
-    public class WpfTransferYOYFileUserControl : TransferUserControl
+    public partial class WpfTransferYOYFileUserControl : UserControl
     {
-        public WpfTransferYOYFileUserControl() : base("Transfer last year's return", "TransferFilename") { }
+        public WpfTransferYOYFileUserControl()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Transfers the return that the new one was made from, with the credentials its open took.
+        /// </summary>
+        private void OnTransfer(object sender, RoutedEventArgs e)
+        {
+            var viewModel = (TransferFilesViewModel)DataContext;
+            viewModel.PerformAutoTransfer(viewModel.TransferFilename, FileProtectionService.Instance.Credentials);
+        }
     }
 }
