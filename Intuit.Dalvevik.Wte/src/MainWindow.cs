@@ -14,6 +14,7 @@ using Intuit.Dalvevik.Wte.Service.Forms.Forms.WPF;
 using Intuit.Dalvevik.Wte.Service.Interview;
 using Intuit.Dalvevik.Wte.Start;
 using Intuit.Dalvevik.Wte.UseCase.Help;
+using Intuit.Dalvevik.Wte.UseCase.HomeBase;
 using Intuit.Dalvevik.Wte.UseCase.Interview;
 using MapCommands = Intuit.Dalvevik.Map.Mediator.Commands;
 
@@ -43,6 +44,14 @@ namespace Intuit.Dalvevik.Wte
             Height = 720;
             ShowHomeBase();
             myHomeBase.ViewChanged += (s, e) => ShowHomeBase();
+            // The registration first when its setting asks for it; leaving it shows the home base.
+            var registration = host.StartRegistration(ShowHomeBase);
+            if (registration != null)
+            {
+                var registrationView = (FrameworkElement)DeclaredBuilder.ObjectFromConfig(ConfigConst.WntaConfiguration, HomeBaseConst.RegistrationViewXamlKey);
+                registrationView.DataContext = registration;
+                myWorkspace.Content = registrationView;
+            }
             myLayers.Children.Add(myWorkspace);
             Content = myLayers;
             host.ReturnOpened += (s, e) =>
