@@ -228,7 +228,7 @@ namespace Intuit.Dalvevik.Wte.Tests
                     var offer = new AmazonQuickenOfferViewModel("menuItem");
                     // The alert is a WPF window, which does not load where there is no WPF: the command ends there.
                     var alert = Assert.Throws<TypeLoadException>(() => offer.AmazonOfferCommand.Execute("menuItem"));
-                    Assert.Contains("System.Windows.Window", alert.Message);
+                    Assert.Contains("PresentationFramework", alert.Message);
                     offer.Release();
                 }
             }
