@@ -176,7 +176,7 @@ namespace Intuit.Dalvevik.Wte.Tests
         }
 
         [Fact]
-        public async Task AReturnOfTheOnlineAccountIsDownloadedAfterTheSignInAndOpened()
+        public async Task AReturnOfTheOnlineAccountIsDownloadedAfterTheSignInListedAndOpened()
         {
             string made = Path.Combine(myFixture.Folder, "online.tax2023");
             using (var container = new ZipContainer { AesEncryptionIVDocument = Encoding.UTF8.GetBytes("document-iv"), AesEncryptionKeyDocument = Encoding.UTF8.GetBytes("document-key") })
@@ -196,7 +196,7 @@ namespace Intuit.Dalvevik.Wte.Tests
             var download = new GetTaxReturnFromTTO { workFlow = HomeBaseConst.ImportTaxReturnFromTTO, taxYear = "2023" };
             typeof(GetTaxReturnFromTTO).GetMethod("getDataFromTTO", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(download, null);
 
-            // Saved in the user's documents under the user's name, and opened.
+            // Saved in the user's documents under the user's name, listed by the home base, and opened.
             string saved = download.filePath;
             try
             {
@@ -204,6 +204,7 @@ namespace Intuit.Dalvevik.Wte.Tests
                 Assert.StartsWith(Environment.GetFolderPath(Environment.SpecialFolder.Personal), saved);
                 Assert.EndsWith(HostFixture.Username + HomeBaseConst.TaxReturnFromTTOFile + "2023", saved);
                 Assert.Equal(file, File.ReadAllBytes(saved));
+                Assert.Contains(myFixture.Host.Engine.ExistingReturns, r => r.DisplayName == Path.GetFileNameWithoutExtension(saved));
                 Assert.Equal(saved, myFixture.Host.Engine.ActiveTaxReturnProject.Id);
             }
             finally
