@@ -11,7 +11,7 @@ namespace Intuit.Dalvevik.Wte.Start
     /// The home base's view host: for the view that ActivateTRMViewEvent names, the WntaConfiguration
     /// key that declares its view and its view model; Normal goes back to the tax return manager of
     /// the edition. The main window shows them. The business guide, new-user and transfer views,
-    /// which only a QuickBooks lead asks for, have no view here and leave the view as it is.
+    /// which only an import lead (UseLeadByQuickBooks) asks for, have no view here and leave the view as it is.
     /// </summary>
     public class HomeBaseHost
     {
