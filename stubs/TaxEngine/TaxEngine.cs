@@ -2,7 +2,7 @@
 // model, import, filing and community services, and the transfer and calculation of a return. It
 // keeps what it is given (the open return and its mode, the interview's mode and suspension, result
 // codes, transfers, requests of last year's e-file status, tags) and does no tax work; a transfer
-// takes the return data of last year's file and reports its attachments as left behind. The return
+// reads last year's file (and fails when it is no return) and reports its attachments as left behind. The return
 // lists and their scan are the program's own (TaxReturnService in 006).
 using System;
 using System.Collections.Generic;
@@ -61,8 +61,8 @@ namespace TaxEngine
         public override TransferReportData TransferReport { get; } = new TransferReportData();
 
         /// <summary>
-        /// Takes the return data of the file into the active return when it opens as a container;
-        /// the attachments stay behind, and the report lists them.
+        /// Reads the file to transfer (false when it opens as no container) and carries no data over;
+        /// the report lists its attachments as left behind.
         /// </summary>
         public override bool TransferReturn(TransferTaxReturnProjectContext context)
         {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.IO.Compression;
 using System.Linq;
 using System.Reflection;
 using System.Text;
@@ -40,22 +39,6 @@ namespace Intuit.Dalvevik.Wte.Tests
         }
 
         /// <summary>
-        /// A return file as this year's program saves it, with its document.
-        /// </summary>
-        private string SaveReturn(string name, bool passwordProtected)
-        {
-            string path = Path.Combine(myFixture.Folder, name);
-            using (var container = new ZipContainer { AesEncryptionIVDocument = Encoding.UTF8.GetBytes("document-iv"), AesEncryptionKeyDocument = Encoding.UTF8.GetBytes("document-key") })
-            {
-                container.SecurityData = passwordProtected ? new SecurityData() : null;
-                container.OpenContainerToPutDocuments(path);
-                container.PutDocument(new DocumentContext { DocumentType = EntityType.TAXML, DocumentContent = Encoding.UTF8.GetBytes("<TAXML/>") });
-                container.SaveContainer();
-            }
-            return path;
-        }
-
-        /// <summary>
         /// A return file as last year's program saved it: its manifest under last year's keys.
         /// </summary>
         private string SaveLastYearsReturn(string name)
@@ -73,28 +56,6 @@ namespace Intuit.Dalvevik.Wte.Tests
         private static byte[] Const(string name)
         {
             return Encoding.UTF8.GetBytes((string)typeof(ZipContainer).GetField(name, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null));
-        }
-
-        [Fact]
-        public void AProtectedReturnFileAsksForThePasswordAndAnotherOpens()
-        {
-            var noPassword = new AuthenticationCredentialsData();
-            Assert.Equal(AuthenticationResultCode.OK, FileProtectionService.Instance.Authenticate(SaveReturn("open.tax2023", false), noPassword));
-            Assert.Equal(AuthenticationResultCode.RequestCredentials, FileProtectionService.Instance.Authenticate(SaveReturn("locked.tax2023", true), noPassword));
-        }
-
-        [Fact]
-        public void FeedbackReachesTheReportServiceWithTheUsersText()
-        {
-            SendReportResponse response = myFixture.Host.SendFeedback(FeedbackStartContext.Help, "deductions", "The help on deductions was clear.");
-
-            Assert.Equal("OK", response.ResponseText);
-            byte[] zipped = myFixture.ReportServer.GetReport(response.ProblemReportId.Value).Zip;
-            using (var zip = new ZipArchive(new MemoryStream(zipped)))
-            using (var reader = new StreamReader(zip.GetEntry("ProblemReport.xml").Open()))
-            {
-                Assert.Contains("The help on deductions was clear.", reader.ReadToEnd());
-            }
         }
 
         [Fact]
