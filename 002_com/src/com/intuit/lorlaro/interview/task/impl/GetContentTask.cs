@@ -133,9 +133,6 @@ namespace com.intuit.lorlaro.interview.task.impl
             {
                 this.filename = filename;
             }
-
-            public string getFilename()
-                => filename;
             
             /// <summary>
             /// Returns a clone so callers cannot reorder or overwrite the shared values array.

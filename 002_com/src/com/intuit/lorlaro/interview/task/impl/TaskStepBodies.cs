@@ -75,8 +75,9 @@ namespace com.intuit.lorlaro.interview.task.impl
 				com.intuit.lorlaro.interview.model.PriorityListType type = getContentModel.getNavigationField().getPriorityListType();
 				if (type == com.intuit.lorlaro.interview.model.PriorityListType.DONE_WITH_TOPIC || type == com.intuit.lorlaro.interview.model.PriorityListType.BACK_BEFORE_TOPIC)
 				{
-					StaticContentAsset page = type == com.intuit.lorlaro.interview.model.PriorityListType.DONE_WITH_TOPIC ? StaticContentAsset.DONE : StaticContentAsset.BACK;
-					return new com.intuit.lorlaro.interview.model.ContentAsset(com.intuit.lorlaro.interview.util.StaticContentReader.getContentAsString(page.getFilename()));
+					com.intuit.lorlaro.interview.util.StaticContentReader.StaticContentAsset page = type == com.intuit.lorlaro.interview.model.PriorityListType.DONE_WITH_TOPIC
+						? com.intuit.lorlaro.interview.util.StaticContentReader.StaticContentAsset.DONE : com.intuit.lorlaro.interview.util.StaticContentReader.StaticContentAsset.BACK;
+					return new com.intuit.lorlaro.interview.model.ContentAsset(com.intuit.lorlaro.interview.util.StaticContentReader.getContentAsString(page));
 				}
 				return getContentModel.getTopicController().getContentAssets(task.createContentCriteria(getContentModel));
 			}
@@ -97,11 +98,17 @@ namespace com.intuit.lorlaro.interview.task.impl
 	{
 		private static reactor.core.publisher.Mono aezr(com.intuit.lorlaro.interview.model.UpdateCursorModel model) => reactor.core.publisher.Mono.just(model);
 
-		/// <summary>Puts the topic's cursor on the next field; the UE data that holds it goes on.</summary>
+		/// <summary>
+		/// Puts the topic's cursor on the next field; the UE data that holds it goes on. A boundary, which leaves the
+		/// topic, leaves the cursor blank, so that coming back enters where the operation starts on a blank cursor
+		/// (Back: the last relevant entry, Next: the first).
+		/// </summary>
 		internal virtual com.intuit.lorlaro.interview.model.UeData updateCursor(com.intuit.lorlaro.interview.model.UpdateCursorModel model)
 		{
 			com.intuit.lorlaro.interview.model.UeData ueData = model.getUeData();
-			ueData.setCursor(model.getNextField());
+			com.intuit.lorlaro.interview.model.PriorityListType type = model.getNextField().getPriorityListType();
+			bool leaves = type == com.intuit.lorlaro.interview.model.PriorityListType.DONE_WITH_TOPIC || type == com.intuit.lorlaro.interview.model.PriorityListType.BACK_BEFORE_TOPIC;
+			ueData.setCursor(leaves ? new com.intuit.lorlaro.interview.model.NavigationField("") : model.getNextField());
 			return ueData;
 		}
 	}
