@@ -9,7 +9,9 @@
  * (IRS1040[u2] is the same) and the copies of multi-copy elements apart by their uuid.
  * PUT stores every leaf of its content, POST stores the non-empty ones and reads back, GET reads
  * the values stored under its path (/returns/IRS1040/u1 matches the key above) as XML, DELETE
- * removes them. A FormML set stores its leaves the same way (FormML/formset:ID/form:ID[uuid]/...).
+ * removes them. A read that finds nothing answers empty in the kind asked for: a POST the bare
+ * return of its content, a GET the empty element that its query's output names (else 404).
+ * A FormML set stores its leaves the same way (FormML/formset:ID/form:ID[uuid]/...).
  */
 #include <stdio.h>
 #include <stdlib.h>
@@ -389,7 +391,7 @@ char *te_orchestrate(const char *request)
 {
 	Buf out = { 0 };
 	const char *p = request, *end, *tag_end;
-	char *uuid, *method, *path, *content, *body, code[16];
+	char *uuid, *method, *path, *content, *output, *body, code[16];
 	int found, status;
 	put_s(&out, "<doOrchestration xmlns=\"http://dalvevik.intuit.com/tax/response\">");
 	while ((p = strstr(p, "<request")) && (end = strstr(p, "</request>")) && (tag_end = strchr(p, '>'))) {
@@ -397,17 +399,22 @@ char *te_orchestrate(const char *request)
 		method = inner(p, end, "method");
 		path = inner(p, end, "path");
 		content = inner(p, end, "content");
+		output = inner(p, end, "output");
 		body = NULL;
 		status = 200;
 		if (strcmp(method, "PUT") == 0 || strcmp(method, "POST") == 0)
 			walk(content, strcmp(method, "PUT") == 0 ? write_all : write_set);
 		if (strcmp(method, "GET") == 0 || strcmp(method, "POST") == 0) {
 			body = read_path(path, &found);
-			if (!found && strcmp(method, "GET") == 0)
-				status = 404;
-			else if (!found) {
+			if (!found && strcmp(method, "POST") == 0) {
 				free(body);
 				body = bare_return(content);
+			} else if (!found && *output) {
+				free(body);
+				body = malloc(strlen(output) + 4);
+				sprintf(body, "<%s/>", output);
+			} else if (!found) {
+				status = 404;
 			}
 		} else if (strcmp(method, "DELETE") == 0) {
 			remove_path(path, &found);
@@ -428,6 +435,7 @@ char *te_orchestrate(const char *request)
 		free(method);
 		free(path);
 		free(content);
+		free(output);
 		free(body);
 		p = end;
 	}
