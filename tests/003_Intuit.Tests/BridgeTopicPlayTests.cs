@@ -8,12 +8,6 @@ public partial class BridgeTests
 {
 	private const string Payer = "returns.IRS1040.Return.ReturnData.PP1099Int";
 
-	// The data of the screen that a step printed, which the next step sends back.
-	private static JsonNode ScreenData(string[] output)
-	{
-		return DataUtils.toJsonNode(output[0]).get("data").get("data");
-	}
-
 	// The payer's name as the user types it, tagged as changed.
 	private static JsonNode PayerName(string name)
 	{
@@ -24,20 +18,23 @@ public partial class BridgeTests
 	public void AnswerCorrectedAfterBackIsStoredOnceAndShownWhenTheTopicStartsAgain()
 	{
 		string dir = NewFolder();
-		string topics = "-t \"" + ShippedTopics() + "\" ";
-		JsonNode first = ScreenData(PlayStep(dir, topics, "initTopic", "{\"_ClientState\":{}}"));
-		DataUtils.setPathValue(first, Payer + ".PayerNamePP", PayerName("First Bank"));
-		JsonNode back = ScreenData(PlayStep(dir, topics, "Back", ScreenData(PlayStep(dir, topics, "Next", first.toString())).toString()));
+		JsonNode first = PlayTopic(dir, "irs1099int", "initTopic", "{}", "{\"_ClientState\":{}}");
+		DataUtils.setPathValue(first.get("data"), Payer + ".PayerNamePP", PayerName("First Bank"));
+		JsonNode next = PlayTopic(dir, "irs1099int", "Next", "{}", first.get("data").toString());
+		JsonNode back = PlayTopic(dir, "irs1099int", "Back", "{}", next.get("data").toString());
 		// Each save names the return with a new uuid; the payer read back is the first copy.
-		DataUtils.setPathValue(back, Payer + ".0.PayerNamePP", PayerName("Second Bank"));
-		PlayStep(dir, topics, "Next", back.toString());
+		DataUtils.setPathValue(back.get("data"), Payer + ".0.PayerNamePP", PayerName("Second Bank"));
+		PlayTopic(dir, "irs1099int", "Next", "{}", back.get("data").toString());
 
-		string[] again = PlayStep(dir, topics, "initTopic", "{\"_ClientState\":{}}");
+		JsonNode again = PlayTopic(dir, "irs1099int", "initTopic", "{}", "{\"_ClientState\":{}}");
 
+		Assert.Equal("irs1099int_payer", first.get("id").asText());
+		Assert.Equal("irs1099int_interest", next.get("id").asText());
+		Assert.Equal("irs1099int_payer", back.get("id").asText());
 		string store = File.ReadAllText(Path.Combine(dir, "taxengine.txt"));
 		Assert.DoesNotContain("First Bank", store);
 		Assert.Single(Regex.Matches(store, "Second Bank"));
-		Assert.Equal("Second Bank", DataUtils.getPathValueAsString(ScreenData(again), Payer + ".0.PayerNamePP.BusinessNameLine1Txt"));
+		Assert.Equal("Second Bank", DataUtils.getPathValueAsString(again.get("data"), Payer + ".0.PayerNamePP.BusinessNameLine1Txt"));
 		Directory.Delete(dir, true);
 	}
 
@@ -45,15 +42,15 @@ public partial class BridgeTests
 	public void TopicIsLeftByBackOnItsFirstPageAndByNextOnItsLastKeepingTheAnswers()
 	{
 		string dir = NewFolder();
-		string topics = "-t \"" + ShippedTopics() + "\" ";
 		string viewType = "returns.IRS1040.ueData.navigation.viewType.irs1099int";
-		JsonNode first = ScreenData(PlayStep(dir, topics, "initTopic", "{\"_ClientState\":{}}"));
+		JsonNode first = PlayTopic(dir, "irs1099int", "initTopic", "{}", "{\"_ClientState\":{}}").get("data");
 		DataUtils.setPathValue(first, Payer + ".PayerNamePP", PayerName("First Bank"));
-		JsonNode before = ScreenData(PlayStep(dir, topics, "Back", first.toString()));
-		JsonNode last = ScreenData(PlayStep(dir, topics, "Next", ScreenData(PlayStep(dir, topics, "initTopic", "{\"_ClientState\":{}}")).toString()));
+		JsonNode before = PlayTopic(dir, "irs1099int", "Back", "{}", first.toString()).get("data");
+		JsonNode again = PlayTopic(dir, "irs1099int", "initTopic", "{}", "{\"_ClientState\":{}}").get("data");
+		JsonNode last = PlayTopic(dir, "irs1099int", "Next", "{}", again.toString()).get("data");
 		DataUtils.setPathValue(last, Payer + ".0", DataUtils.toJsonNode("{\"InterestIncomeAmtPP\":\"12.50\",\"_update\":[\"InterestIncomeAmtPP\"]}"));
 
-		JsonNode done = ScreenData(PlayStep(dir, topics, "Next", last.toString()));
+		JsonNode done = PlayTopic(dir, "irs1099int", "Next", "{}", last.toString()).get("data");
 
 		Assert.Equal("BACK_BEFORE_TOPIC", DataUtils.getPathValueAsString(before, viewType));
 		Assert.Equal("DONE_WITH_TOPIC", DataUtils.getPathValueAsString(done, viewType));

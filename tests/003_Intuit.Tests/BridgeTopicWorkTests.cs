@@ -9,13 +9,6 @@ using Xunit;
 /// </summary>
 public partial class BridgeTests
 {
-	// One step of the topic with the request's context, on the data of the screen before it; the screen that it printed.
-	private static JsonNode PlayScreen(string dir, string topicId, string outcome, string context, string data)
-	{
-		File.WriteAllText(Path.Combine(dir, outcome + ".json"), "{\"context\":" + context + ",\"data\":" + data + "}");
-		return DataUtils.toJsonNode(RunHost(dir, "-t \"" + ShippedTopics() + "\" topic " + topicId + " " + outcome + " " + outcome + ".json")[0]).get("data");
-	}
-
 	// A folder whose tax-engine store holds the given lines (key, a tab, value).
 	private static string FolderWithStore(params string[] lines)
 	{
@@ -38,9 +31,9 @@ public partial class BridgeTests
 			"returns/IRS1040[r1]/Return/ReturnData/IRS1040/TotalItemizedOrStandardDedAmt\t27700",
 			"returns/IRS1040[r1]/Return/ReturnData/IRS1040ScheduleC[c1]/PrincipalBusinessActivityDesc\tConsulting");
 		string topic = "returns.IRS1040.ueData.topics.qbideduction";
-		JsonNode first = PlayScreen(dir, "qbideduction", "initTopic", "{}", "{\"_ClientState\":{}}");
+		JsonNode first = PlayTopic(dir, "qbideduction", "initTopic", "{}", "{\"_ClientState\":{}}");
 
-		JsonNode next = PlayScreen(dir, "qbideduction", "Next", "{}", AnsweredData(first, ReturnData + ".IRS1040ScheduleC.0",
+		JsonNode next = PlayTopic(dir, "qbideduction", "Next", "{}", AnsweredData(first, ReturnData + ".IRS1040ScheduleC.0",
 			"{\"UUID\":\"c1\",\"_update\":[\"UUID\"],\"QualifiedIncomeDeductionSmartWorksheet\":{\"QBISpecifiedBusiness\":\"true\",\"_update\":[\"QBISpecifiedBusiness\"]}}"));
 
 		Assert.Equal("qbi-deduction-q1-sstb-1", first.get("id").asText());
@@ -59,9 +52,9 @@ public partial class BridgeTests
 	{
 		string dir = FolderWithStore("returns/IRS1040[r1]/Return/ReturnHeader/Filer/PrimaryFullNamePP/PersonLastNm\tLee");
 		string names = "returns.IRS1040.calculatedUEData";
-		JsonNode first = PlayScreen(dir, "returntype_irs1040", "initTopic", "{}", "{\"_ClientState\":{}}");
+		JsonNode first = PlayTopic(dir, "returntype_irs1040", "initTopic", "{}", "{\"_ClientState\":{}}");
 
-		JsonNode next = PlayScreen(dir, "returntype_irs1040", "Next", "{}", AnsweredData(first, "returns.IRS1040.Return.ReturnHeader.Filer.PrimaryFullNamePP",
+		JsonNode next = PlayTopic(dir, "returntype_irs1040", "Next", "{}", AnsweredData(first, "returns.IRS1040.Return.ReturnHeader.Filer.PrimaryFullNamePP",
 			"{\"PersonFirstNm\":\"Ann\",\"PersonLastNm\":\"Lee\",\"_update\":[\"PersonFirstNm\"]}"));
 
 		Assert.Equal("returntype_irs1040_name", first.get("id").asText());
@@ -75,10 +68,10 @@ public partial class BridgeTests
 	public void StockSalesTakesTheLargeSchemaOnTheCostBasisScreen()
 	{
 		string dir = FolderWithStore("returns/IRS1040[r1]/Return/ReturnData/PP1099B[b1]/AccountID\tBrokerage 1");
-		JsonNode first = PlayScreen(dir, "stocksales", "initTopic", "{}", "{\"_ClientState\":{}}");
-		JsonNode costBasis = PlayScreen(dir, "stocksales", "Next", "{\"screenId\":\"stockscrypto-entry-view\"}", first.get("data").toString());
+		JsonNode first = PlayTopic(dir, "stocksales", "initTopic", "{}", "{\"_ClientState\":{}}");
+		JsonNode costBasis = PlayTopic(dir, "stocksales", "Next", "{\"screenId\":\"stockscrypto-entry-view\"}", first.get("data").toString());
 
-		JsonNode back = PlayScreen(dir, "stocksales", "Back", "{\"screenId\":\"stk-cost-basis-views-0\"}", AnsweredData(costBasis, ReturnData + ".PP1099B.0",
+		JsonNode back = PlayTopic(dir, "stocksales", "Back", "{\"screenId\":\"stk-cost-basis-views-0\"}", AnsweredData(costBasis, ReturnData + ".PP1099B.0",
 			"{\"UUID\":\"b1\",\"CostBasisAmt\":\"1500\",\"_update\":[\"UUID\",\"CostBasisAmt\"]}"));
 
 		Assert.Equal("stk-cost-basis-views-0", costBasis.get("id").asText());
@@ -95,9 +88,9 @@ public partial class BridgeTests
 		string dir = FolderWithStore("returns/IRS1040[r1]/Return/ReturnData/IRS1040/TotalIncomeAmt\t60000",
 			"returns/IRS1040[r1]/Return/ReturnData/IRS1040/TotalItemizedOrStandardDedAmt\t13850");
 		string breakdown = "returns.IRS1040.calculatedUEData.tbm";
-		JsonNode first = PlayScreen(dir, "svirecommendation", "initTopic", "{}", "{\"_ClientState\":{}}");
+		JsonNode first = PlayTopic(dir, "svirecommendation", "initTopic", "{}", "{\"_ClientState\":{}}");
 
-		JsonNode next = PlayScreen(dir, "svirecommendation", "Next", "{}", AnsweredData(first, ReturnData + ".IRS1040",
+		JsonNode next = PlayTopic(dir, "svirecommendation", "Next", "{}", AnsweredData(first, ReturnData + ".IRS1040",
 			"{\"IsItemizedInd\":\"true\",\"_update\":[\"IsItemizedInd\"]}"));
 
 		Assert.Equal("svi-deduction-choice", first.get("id").asText());
@@ -108,12 +101,10 @@ public partial class BridgeTests
 		Directory.Delete(dir, true);
 	}
 
-	// Rhode Island's landing table: recommended (2), not visited (0) topics, one of the onramp and one of the offramp; the
-	// tax engine's completeness answer stored too, as the table's read of the topic statuses asks for it.
+	// Rhode Island's landing table: recommended (2), not visited (0) topics, one of the onramp and one of the offramp.
 	private static string FolderWithRhodeIslandReturn()
 	{
-		return FolderWithStore("completeness/IRS1040[r1]/CompletenessResponse\t",
-			"returns/RII[s1]/Return/RII/HNGI/GENINFTS\t2", "returns/RII[s1]/Return/RII/HNGI/GENINFNS\t0",
+		return FolderWithStore("returns/RII[s1]/Return/RII/HNGI/GENINFTS\t2", "returns/RII[s1]/Return/RII/HNGI/GENINFNS\t0",
 			"returns/RII[s1]/Return/RII/HNGI/UNDERTS\t2", "returns/RII[s1]/Return/RII/HNGI/UNDERNS\t0");
 	}
 
@@ -121,13 +112,13 @@ public partial class BridgeTests
 	public void StateLandingTableIsBuiltAndComesBackToTheViewThatTheTopicWasLeftAt()
 	{
 		string dir = FolderWithRhodeIslandReturn();
-		JsonNode onramp = PlayScreen(dir, "ri_landingtables", "initTopic", "{}", "{\"_ClientState\":{}}");
-		JsonNode table = PlayScreen(dir, "ri_landingtables", "Next", "{}", onramp.get("data").toString());
+		JsonNode onramp = PlayTopic(dir, "ri_landingtables", "initTopic", "{}", "{\"_ClientState\":{}}");
+		JsonNode table = PlayTopic(dir, "ri_landingtables", "Next", "{}", onramp.get("data").toString());
 		// Back from a topic that the table launched: the table is built again and shown without the onramp.
-		JsonNode tableAgain = PlayScreen(dir, "ri_landingtables", "initTopic", "{}", table.get("data").toString());
-		JsonNode offramp = PlayScreen(dir, "ri_landingtables", "Next", "{}", tableAgain.get("data").toString());
+		JsonNode tableAgain = PlayTopic(dir, "ri_landingtables", "initTopic", "{}", table.get("data").toString());
+		JsonNode offramp = PlayTopic(dir, "ri_landingtables", "Next", "{}", tableAgain.get("data").toString());
 
-		JsonNode offrampAgain = PlayScreen(dir, "ri_landingtables", "initTopic", "{}", offramp.get("data").toString());
+		JsonNode offrampAgain = PlayTopic(dir, "ri_landingtables", "initTopic", "{}", offramp.get("data").toString());
 
 		Assert.Equal("onramp-topic-view", onramp.get("id").asText());
 		Assert.Equal("ri_generalinfo", onramp.at("/data/returns/landingTable/onrampTopicList/0/topicId").asText());
@@ -144,10 +135,9 @@ public partial class BridgeTests
 	[Fact]
 	public void StateLandingTableWithoutRampsStartsAtTheTable()
 	{
-		string dir = FolderWithStore("completeness/IRS1040[r1]/CompletenessResponse\t",
-			"returns/WAI[s1]/Return/WAI/HNGI/WFTCTS\t2", "returns/WAI[s1]/Return/WAI/HNGI/WFTCNS\t0");
+		string dir = FolderWithStore("returns/WAI[s1]/Return/WAI/HNGI/WFTCTS\t2", "returns/WAI[s1]/Return/WAI/HNGI/WFTCNS\t0");
 
-		JsonNode table = PlayScreen(dir, "wa_landingtables", "initTopic", "{}", "{\"_ClientState\":{}}");
+		JsonNode table = PlayTopic(dir, "wa_landingtables", "initTopic", "{}", "{\"_ClientState\":{}}");
 
 		Assert.Equal("landing-table-view", table.get("id").asText());
 		Assert.Equal("wa_wftc", table.at("/data/returns/landingTable/myStuffTopics/0/topicId").asText());

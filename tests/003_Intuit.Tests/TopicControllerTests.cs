@@ -10,30 +10,15 @@ public partial class BridgeTests
 {
 	private const string ReturnData = "returns.IRS1040.Return.ReturnData";
 
-	// One step of the topic, on the data of the screen before it (with the user's answers in it).
-	private static JsonNode PlayTopic(string dir, string topicId, string outcome, string data)
-	{
-		File.WriteAllText(Path.Combine(dir, outcome + ".json"), "{\"context\":{},\"data\":" + data + "}");
-		return ScreenData(RunHost(dir, "-t \"" + ShippedTopics() + "\" topic " + topicId + " " + outcome + " " + outcome + ".json"));
-	}
-
-	// A folder whose tax-engine store holds one field of return r1 (its path below ReturnData, a tab, its value).
-	private static string FolderWithReturn(string field)
-	{
-		string dir = NewFolder();
-		File.WriteAllText(Path.Combine(dir, "taxengine.txt"), "returns/IRS1040[r1]/Return/ReturnData/" + field + "\n");
-		return dir;
-	}
-
 	[Fact]
 	public void W2FromTheScreenIsStoredWithItsNewYorkCityLocalityInItsOneSpelling()
 	{
 		string dir = NewFolder();
-		JsonNode screen = PlayTopic(dir, "irsw2", "initTopic", "{\"_ClientState\":{}}");
+		JsonNode screen = PlayTopic(dir, "irsw2", "initTopic", "{}", "{\"_ClientState\":{}}").get("data");
 		DataUtils.setPathValue(screen, ReturnData + ".IRSW2", DataUtils.toJsonNode("[{\"WagesAmt\":\"52000\",\"_update\":[\"WagesAmt\"],"
 			+ "\"W2LocalTaxGrpPP\":[{\"StateAbbreviationCd\":\"NY\",\"LocalityNm\":\"New York City\",\"LocalIncomeTaxAmt\":\"1200\"}]}]"));
 
-		JsonNode gateway = PlayTopic(dir, "irsw2", "Next", screen.toString());
+		JsonNode gateway = PlayTopic(dir, "irsw2", "Next", "{}", screen.toString()).get("data");
 
 		string store = File.ReadAllText(Path.Combine(dir, "taxengine.txt"));
 		Assert.Contains("W2LocalTaxGrpPP/LocalityNm\tNYC", store);
@@ -47,11 +32,11 @@ public partial class BridgeTests
 	{
 		string dir = NewFolder();
 		string incomplete = "returns.IRS1040.calculatedUEData.TPLEPIncomplete";
-		JsonNode first = PlayTopic(dir, "personalinfo", "initTopic", "{\"_ClientState\":{}}");
+		JsonNode first = PlayTopic(dir, "personalinfo", "initTopic", "{}", "{\"_ClientState\":{}}").get("data");
 		string before = DataUtils.getPathValueAsString(first, incomplete);
 		DataUtils.setPathValue(first, ReturnData + ".PPPerson", DataUtils.toJsonNode("{\"TaxpayerFilerInfoPP\":{\"HasScheduleLEPInd\":\"true\",\"_update\":[\"HasScheduleLEPInd\"]}}"));
 
-		JsonNode next = PlayTopic(dir, "personalinfo", "Next", first.toString());
+		JsonNode next = PlayTopic(dir, "personalinfo", "Next", "{}", first.toString()).get("data");
 
 		Assert.Equal("true", before);
 		Assert.Equal("false", DataUtils.getPathValueAsString(next, incomplete));
@@ -61,13 +46,13 @@ public partial class BridgeTests
 	[Fact]
 	public void MortgageCarriedOverEmptyFromLastYearIsTrashedWhenTheShellsAreRemoved()
 	{
-		string dir = FolderWithReturn("HomeMortgageInterestWorksheetPP[s1]/IsYearOverYearTransferredInd\ttrue");
-		JsonNode first = PlayTopic(dir, "mortgageinterest", "initTopic",
-			"{\"_ClientState\":{},\"returns\":{\"IRS1040\":{\"ueData\":{\"topics\":{\"mortgageinterest\":{\"remove\":{\"yoy\":{\"shells\":true}}}}}}}}");
+		string dir = FolderWithStore("returns/IRS1040[r1]/Return/ReturnData/HomeMortgageInterestWorksheetPP[s1]/IsYearOverYearTransferredInd\ttrue");
+		JsonNode first = PlayTopic(dir, "mortgageinterest", "initTopic", "{}",
+			"{\"_ClientState\":{},\"returns\":{\"IRS1040\":{\"ueData\":{\"topics\":{\"mortgageinterest\":{\"remove\":{\"yoy\":{\"shells\":true}}}}}}}}").get("data");
 		((com.fasterxml.jackson.databind.node.ArrayNode)DataUtils.getPathValue(first, ReturnData + ".HomeMortgageInterestWorksheetPP"))
 			.add(DataUtils.toJsonNode("{\"UUID\":\"m2\",\"MortgageInterestPaidPP\":\"8000\",\"_update\":[\"MortgageInterestPaidPP\"]}"));
 
-		JsonNode shells = PlayTopic(dir, "mortgageinterest", "Next", first.toString());
+		JsonNode shells = PlayTopic(dir, "mortgageinterest", "Next", "{}", first.toString()).get("data");
 
 		Assert.Equal("s1", DataUtils.getPathValueAsString(first, ReturnData + ".HomeMortgageInterestWorksheetPP.0.UUID"));
 		Assert.Equal(1, DataUtils.getPathValue(shells, ReturnData + ".HomeMortgageInterestWorksheetPP").size());
@@ -79,11 +64,11 @@ public partial class BridgeTests
 	[Fact]
 	public void InvestmentsOverviewGroupsTheFormsByInstitutionInNameOrder()
 	{
-		string dir = FolderWithReturn("PP1099Int[i1]/PayerNamePP/BusinessNameLine1Txt\tFirst Bank");
-		JsonNode first = PlayTopic(dir, "investormetatopic", "initTopic", "{\"_ClientState\":{}}");
+		string dir = FolderWithStore("returns/IRS1040[r1]/Return/ReturnData/PP1099Int[i1]/PayerNamePP/BusinessNameLine1Txt\tFirst Bank");
+		JsonNode first = PlayTopic(dir, "investormetatopic", "initTopic", "{}", "{\"_ClientState\":{}}").get("data");
 		DataUtils.setPathValue(first, ReturnData + ".PP1099Div", DataUtils.toJsonNode("[{\"PayerNamePP\":{\"BusinessNameLine1Txt\":\"Acme Brokerage\",\"_update\":[\"BusinessNameLine1Txt\"]}}]"));
 
-		JsonNode overview = PlayTopic(dir, "investormetatopic", "Next", first.toString());
+		JsonNode overview = PlayTopic(dir, "investormetatopic", "Next", "{}", first.toString()).get("data");
 
 		Assert.Equal("Acme Brokerage", DataUtils.getPathValueAsString(overview, "local.investments.0.fiName"));
 		Assert.Equal("PP1099Div", DataUtils.getPathValueAsString(overview, "local.investments.0.taxItems.0.type"));
