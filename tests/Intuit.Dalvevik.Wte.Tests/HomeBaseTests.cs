@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using System.Windows.Input;
 using Intuit.Dalvevik.Map;
@@ -21,7 +20,6 @@ using Intuit.Dalvevik.Wte.UseCase.HomeBase.ViewModel.Personal;
 using Intuit.Dalvevik.Wte.UseCase.TaxReturn.ViewModel;
 using Intuit.Dalvevik.Wte.UseCase.TaxReturn.WPF.Personal;
 using Xunit;
-using ZipFile = Ionic.Zip.ZipFile;
 
 namespace Intuit.Dalvevik.Wte.Tests
 {
@@ -63,35 +61,6 @@ namespace Intuit.Dalvevik.Wte.Tests
         }
 
         /// <summary>
-        /// An individual return as last year's program saved it (its manifest under last year's keys),
-        /// with attachments. The names are those of ProgramHostTests' scan, which lists them alone.
-        /// </summary>
-        private string SaveLastYearsReturn(string name, params string[] attachments)
-        {
-            string path = Path.Combine(myFixture.ReturnFolder, name);
-            var documents = attachments.Select(a => new DocumentContext { EntityId = a, DocumentType = EntityType.Attachment }).ToList();
-            byte[] manifest = new ManifestService { TemplateId = TemplateIdConfig.TemplateId1040 }.PrepareManifest(documents, new List<RelationshipContext>());
-            using (var zip = new ZipFile())
-            {
-                zip.AddEntry(ManifestService.ManifestName, new AESEncryptionProvider(Const("Tax2022ManifestIV"), Const("Tax2022ManifestKey")).Encrypt(manifest));
-                zip.Save(path);
-            }
-            return path;
-        }
-
-        private static byte[] Const(string name)
-        {
-            return Encoding.UTF8.GetBytes((string)typeof(ZipContainer).GetField(name, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null));
-        }
-
-        private static void SetConfig(string name, string key, string value)
-        {
-            var configuration = ConfigManager.GetConfiguration(name);
-            configuration.SetString(key, value);
-            ConfigManager.Instance.StoreConfiguration(name, configuration);
-        }
-
-        /// <summary>
         /// A command of the view model as its view binds it, by name.
         /// </summary>
         private static ICommand Command(object viewModel, string name)
@@ -107,7 +76,7 @@ namespace Intuit.Dalvevik.Wte.Tests
         [Fact]
         public void GroupSelectionShowsAndGoesBackAndABusinessReturnGetsTheW21099Template()
         {
-            SetConfig(ConfigConst.ProductEntitlementAttributes, VariantConst.Edition, VariantConst.EditionNames.Business.ToString());
+            HostFixture.SetConfig(ConfigConst.ProductEntitlementAttributes, VariantConst.Edition, VariantConst.EditionNames.Business.ToString());
             try
             {
                 var homeBase = new HomeBaseHost();
@@ -129,7 +98,7 @@ namespace Intuit.Dalvevik.Wte.Tests
             }
             finally
             {
-                SetConfig(ConfigConst.ProductEntitlementAttributes, VariantConst.Edition, string.Empty);
+                HostFixture.SetConfig(ConfigConst.ProductEntitlementAttributes, VariantConst.Edition, string.Empty);
             }
         }
 
@@ -221,7 +190,7 @@ namespace Intuit.Dalvevik.Wte.Tests
             Assert.Equal(new[] { "US1120S", "Return Accepted" }, new[] { acme.TemplateId, acme.StatusText });
             Assert.Equal(TemplateIdConfig.TemplateIdW21099, returns.Single(r => r.DisplayName == "Payroll").TemplateId);
 
-            SetConfig(ConfigConst.ProductEntitlementAttributes, VariantConst.Edition, VariantConst.EditionNames.Business.ToString());
+            HostFixture.SetConfig(ConfigConst.ProductEntitlementAttributes, VariantConst.Edition, VariantConst.EditionNames.Business.ToString());
             try
             {
                 var files = ((FileListViewModel)new HomeBaseHost().Manager).Files;
@@ -230,15 +199,15 @@ namespace Intuit.Dalvevik.Wte.Tests
             }
             finally
             {
-                SetConfig(ConfigConst.ProductEntitlementAttributes, VariantConst.Edition, string.Empty);
+                HostFixture.SetConfig(ConfigConst.ProductEntitlementAttributes, VariantConst.Edition, string.Empty);
             }
         }
 
         [Fact]
         public void ANewReturnTransfersTheChosenReturnOfLastYearToItsReport()
         {
-            SaveLastYearsReturn("Jones.tax2022");
-            string smith = SaveLastYearsReturn("Smith.tax2022", "receipt.pdf");
+            myFixture.SaveLastYearsReturn("Jones.tax2022");
+            string smith = myFixture.SaveLastYearsReturn("Smith.tax2022", "receipt.pdf");
             var step = new TransferStep(myFixture.Host);
             var progress = new ProgressOverlays();
             var shown = new List<string>();
@@ -269,9 +238,9 @@ namespace Intuit.Dalvevik.Wte.Tests
         [Fact]
         public void LastYearsReturnOpenedMakesANewReturnThatShowsItOnTheYearOverYearScreen()
         {
-            SaveLastYearsReturn("Jones.tax2022");
+            myFixture.SaveLastYearsReturn("Jones.tax2022");
             // As Windows names it: the screen takes the return's name from after the last backslash.
-            string smith = SaveLastYearsReturn("Smith.tax2022", "receipt.pdf").Replace('/', '\\');
+            string smith = myFixture.SaveLastYearsReturn("Smith.tax2022", "receipt.pdf").Replace('/', '\\');
             var step = new TransferStep(myFixture.Host);
 
             Assert.Equal(true, Open(smith, TaxReturnMode.Normal));

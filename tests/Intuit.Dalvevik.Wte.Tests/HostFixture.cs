@@ -1,16 +1,22 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Net.Http;
+using System.Reflection;
 using System.Text;
 using System.Threading.Tasks;
 using Intuit.Dalvevik.Map;
+using Intuit.Dalvevik.Wte.Kernel;
 using Intuit.Dalvevik.Wte.Kernel.Config;
+using Intuit.Dalvevik.Wte.Persistence;
 using Intuit.Dalvevik.Wte.Service.Delivery;
 using Intuit.Dalvevik.Wte.Start;
 using Intuit.Jalrato.Authorization;
 using Xunit;
+using ZipFile = Ionic.Zip.ZipFile;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
@@ -60,6 +66,35 @@ namespace Intuit.Dalvevik.Wte.Tests
         public ReportServer.ReportServer ReportServer { get; } = new ReportServer.ReportServer();
 
         public UpdateServer.UpdateServer UpdateServer { get; } = new UpdateServer.UpdateServer();
+
+        public static void SetConfig(string name, string key, string value)
+        {
+            var configuration = ConfigManager.GetConfiguration(name);
+            configuration.SetString(key, value);
+            ConfigManager.Instance.StoreConfiguration(name, configuration);
+        }
+
+        /// <summary>
+        /// An individual return as last year's program saved it in the return folder (its manifest
+        /// under last year's keys), with attachments.
+        /// </summary>
+        public string SaveLastYearsReturn(string name, params string[] attachments)
+        {
+            string path = Path.Combine(ReturnFolder, name);
+            var documents = attachments.Select(a => new DocumentContext { EntityId = a, DocumentType = EntityType.Attachment }).ToList();
+            byte[] manifest = new ManifestService { TemplateId = TemplateIdConfig.TemplateId1040 }.PrepareManifest(documents, new List<RelationshipContext>());
+            using (var zip = new ZipFile())
+            {
+                zip.AddEntry(ManifestService.ManifestName, new AESEncryptionProvider(Const("Tax2022ManifestIV"), Const("Tax2022ManifestKey")).Encrypt(manifest));
+                zip.Save(path);
+            }
+            return path;
+        }
+
+        private static byte[] Const(string name)
+        {
+            return Encoding.UTF8.GetBytes((string)typeof(ZipContainer).GetField(name, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null));
+        }
 
         /// <summary>
         /// Posts the sign-in page; a refused password leaves the page there, and nobody is signed in.

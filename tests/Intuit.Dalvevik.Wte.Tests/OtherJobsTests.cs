@@ -47,19 +47,12 @@ namespace Intuit.Dalvevik.Wte.Tests
             myFixture = fixture;
             myOnline = new OnlineServer.OnlineServer(fixture.SignInServer.BaseUrl);
             myOnline.Start(new Uri(OnlineUrl).Port);
-            SetConfig(ConfigConst.ProductUrlConfiguration, "Endpoint.GetEntityKey", OnlineUrl + "entities?");
-            SetConfig(ConfigConst.ProductUrlConfiguration, "Endpoint.GetTaxContainerFromTTO", OnlineUrl + "entities/{0}/document");
-            SetConfig(ConfigConst.ProductUrlConfiguration, ProgramHost.RegistrationEndpointKey, OnlineUrl + "registration");
-            SetConfig(ConfigConst.ProductUrlConfiguration, HelpService.HelpUrlKey, "https://help.example.test/{0}/{1}");
+            HostFixture.SetConfig(ConfigConst.ProductUrlConfiguration, "Endpoint.GetEntityKey", OnlineUrl + "entities?");
+            HostFixture.SetConfig(ConfigConst.ProductUrlConfiguration, "Endpoint.GetTaxContainerFromTTO", OnlineUrl + "entities/{0}/document");
+            HostFixture.SetConfig(ConfigConst.ProductUrlConfiguration, ProgramHost.RegistrationEndpointKey, OnlineUrl + "registration");
+            HostFixture.SetConfig(ConfigConst.ProductUrlConfiguration, HelpService.HelpUrlKey, "https://help.example.test/{0}/{1}");
             // As the start does (LifeCycleUseCaseController.PerformStartup).
             Ioc.Register<IWebResponse, WebResponse>();
-        }
-
-        private static void SetConfig(string name, string key, string value)
-        {
-            var configuration = ConfigManager.GetConfiguration(name);
-            configuration.SetString(key, value);
-            ConfigManager.Instance.StoreConfiguration(name, configuration);
         }
 
         /// <summary>
@@ -131,7 +124,7 @@ namespace Intuit.Dalvevik.Wte.Tests
         public async Task ARegistrationIsKeptByItsServiceAndRefusedWhenTheServiceIsDown()
         {
             await SignInAsync();
-            SetConfig(ConfigConst.WntaConfiguration, HomeBaseConst.ShowRegistrationKey, "true");
+            HostFixture.SetConfig(ConfigConst.WntaConfiguration, HomeBaseConst.ShowRegistrationKey, "true");
             try
             {
                 var registration = myFixture.Host.StartRegistration(() => { });
@@ -153,7 +146,7 @@ namespace Intuit.Dalvevik.Wte.Tests
             }
             finally
             {
-                SetConfig(ConfigConst.WntaConfiguration, HomeBaseConst.ShowRegistrationKey, "false");
+                HostFixture.SetConfig(ConfigConst.WntaConfiguration, HomeBaseConst.ShowRegistrationKey, "false");
             }
             Assert.Null(myFixture.Host.StartRegistration(() => { }));
         }
@@ -225,7 +218,7 @@ namespace Intuit.Dalvevik.Wte.Tests
                 // No address configured, then nobody answering at it.
                 foreach (string address in new[] { "", NobodyUrl + "offer" })
                 {
-                    SetConfig(ConfigConst.ProductUrlConfiguration, "Endpoint.AmazonSkuQuickenOffer", address);
+                    HostFixture.SetConfig(ConfigConst.ProductUrlConfiguration, "Endpoint.AmazonSkuQuickenOffer", address);
                     var offer = new AmazonQuickenOfferViewModel("menuItem");
                     // The alert is a WPF window, which does not load where there is no WPF: the command ends there.
                     var alert = Assert.Throws<TypeLoadException>(() => offer.AmazonOfferCommand.Execute("menuItem"));
@@ -250,7 +243,7 @@ namespace Intuit.Dalvevik.Wte.Tests
             }
 
             var alerts = Alerts();
-            SetConfig(ConfigConst.WntaConfiguration, ProgramHost.FeedbackLoopUrlKey, NobodyUrl + "sfloop");
+            HostFixture.SetConfig(ConfigConst.WntaConfiguration, ProgramHost.FeedbackLoopUrlKey, NobodyUrl + "sfloop");
             try
             {
                 Task sending = myFixture.Host.SendFeedbackInBackground(FeedbackStartContext.General, "", "Nobody hears this");
@@ -259,7 +252,7 @@ namespace Intuit.Dalvevik.Wte.Tests
             }
             finally
             {
-                SetConfig(ConfigConst.WntaConfiguration, ProgramHost.FeedbackLoopUrlKey, myFixture.ReportServer.FeedbackLoopUri);
+                HostFixture.SetConfig(ConfigConst.WntaConfiguration, ProgramHost.FeedbackLoopUrlKey, myFixture.ReportServer.FeedbackLoopUri);
             }
             Assert.StartsWith("The report could not be sent.", alerts.Single().Message);
         }

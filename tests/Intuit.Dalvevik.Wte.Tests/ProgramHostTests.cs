@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Xml.Linq;
@@ -20,7 +18,6 @@ using Intuit.Dalvevik.Wte.Service.Reporter;
 using Intuit.Dalvevik.Wte.Start;
 using Intuit.Dalvevik.Wte.UseCase.TaxReturn;
 using Intuit.Jalrato.Map.Features.Reporter;
-using ZipFile = Ionic.Zip.ZipFile;
 using Xunit;
 
 namespace Intuit.Dalvevik.Wte.Tests
@@ -36,26 +33,6 @@ namespace Intuit.Dalvevik.Wte.Tests
         public ProgramHostTests(HostFixture fixture)
         {
             myFixture = fixture;
-        }
-
-        /// <summary>
-        /// A return file as last year's program saved it: its manifest under last year's keys.
-        /// </summary>
-        private string SaveLastYearsReturn(string name)
-        {
-            string path = Path.Combine(myFixture.ReturnFolder, name);
-            byte[] manifest = new ManifestService().PrepareManifest(new List<DocumentContext>(), new List<RelationshipContext>());
-            using (var zip = new ZipFile())
-            {
-                zip.AddEntry(ManifestService.ManifestName, new AESEncryptionProvider(Const("Tax2022ManifestIV"), Const("Tax2022ManifestKey")).Encrypt(manifest));
-                zip.Save(path);
-            }
-            return path;
-        }
-
-        private static byte[] Const(string name)
-        {
-            return Encoding.UTF8.GetBytes((string)typeof(ZipContainer).GetField(name, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null));
         }
 
         [Fact]
@@ -109,14 +86,14 @@ namespace Intuit.Dalvevik.Wte.Tests
         [Fact]
         public void ReturnScanListsLastYearsReturnFilesUntilItEnds()
         {
-            SaveLastYearsReturn("Smith.tax2022");
-            SaveLastYearsReturn("Jones.tax2022");
+            myFixture.SaveLastYearsReturn("Smith.tax2022");
+            myFixture.SaveLastYearsReturn("Jones.tax2022");
             File.WriteAllText(Path.Combine(myFixture.ReturnFolder, "notes.tax2022"), "not a return");
 
             Assert.Equal(new[] { "Jones", "Smith" }, new TaxReturnPresenter().TransferableReturns.Select(r => r.DisplayName));
 
             Ioc.Resolve<Service.TaxDataModel.ITaxReturnService>().EndScanForTransferableReturns();
-            SaveLastYearsReturn("Brown.tax2022");
+            myFixture.SaveLastYearsReturn("Brown.tax2022");
             Assert.Equal(2, new TaxReturnPresenter().TransferableReturns.Count);
         }
 
