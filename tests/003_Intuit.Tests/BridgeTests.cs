@@ -15,21 +15,24 @@ using Xunit;
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
+/// The bridge's log lines, with their level, as the tests read them.
+/// </summary>
+internal class RecordingLogger : IBridgeLogger
+{
+	public readonly List<string> Lines = new List<string>();
+	public void Info(string message) => Lines.Add("INFO " + message);
+	public void Debug(string message) => Lines.Add("DEBUG " + message);
+	public void Error(string message) => Lines.Add("ERROR " + message);
+	public void Warn(string message) => Lines.Add("WARN " + message);
+	public void Fatal(string message) => Lines.Add("FATAL " + message);
+}
+
+/// <summary>
 /// The bridge as its native host runs it (the host stand-in, in a folder of its own), and the
 /// bridge's own checks.
 /// </summary>
 public partial class BridgeTests
 {
-	private class RecordingLogger : IBridgeLogger
-	{
-		public readonly List<string> Lines = new List<string>();
-		public void Info(string message) => Lines.Add("INFO " + message);
-		public void Debug(string message) => Lines.Add("DEBUG " + message);
-		public void Error(string message) => Lines.Add("ERROR " + message);
-		public void Warn(string message) => Lines.Add("WARN " + message);
-		public void Fatal(string message) => Lines.Add("FATAL " + message);
-	}
-
 	private class OtherProperties : InterviewServicePropertiesMono
 	{
 	}

@@ -12,16 +12,6 @@ public class MefParserTests
 {
 	private const string ReturnUuid = "5a6b7c8d-aaaa-bbbb-cccc-000000000002";
 
-	private class RecordingLogger : IBridgeLogger
-	{
-		public readonly List<string> Lines = new List<string>();
-		public void Info(string message) => Lines.Add("INFO " + message);
-		public void Debug(string message) => Lines.Add("DEBUG " + message);
-		public void Error(string message) => Lines.Add("ERROR " + message);
-		public void Warn(string message) => Lines.Add("WARN " + message);
-		public void Fatal(string message) => Lines.Add("FATAL " + message);
-	}
-
 	private static string Request(int sales)
 	{
 		string details = string.Concat(Enumerable.Range(1, sales).Select(i => "<SecurityDetailPP uuid=\"sale-" + i + "\"><DescOfPropertyPP>" + i + "0 sh S" + i + "</DescOfPropertyPP><ProceedsAmtPP>" + i + "00.00</ProceedsAmtPP><DateAcquiredDtPP>2022-01-0" + i + "</DateAcquiredDtPP></SecurityDetailPP>"));
