@@ -46,18 +46,23 @@ public partial class BridgeTests
 	[Fact]
 	public void MortgageCarriedOverEmptyFromLastYearIsTrashedWhenTheShellsAreRemoved()
 	{
-		string dir = FolderWithStore("returns/IRS1040[r1]/Return/ReturnData/HomeMortgageInterestWorksheetPP[s1]/IsYearOverYearTransferredInd\ttrue");
+		string dir = FolderWithStore("returns/IRS1040[r1]/Return/ReturnData/HomeMortgageInterestWorksheetPP[s1]/IsYearOverYearTransferredInd\ttrue",
+			"returns/IRS1040[r1]/Return/ReturnData/HomeMortgageInterestWorksheetPP[m1]/MortgageInterestPaidPP\t5000");
 		JsonNode first = PlayTopic(dir, "mortgageinterest", "initTopic", "{}",
 			"{\"_ClientState\":{},\"returns\":{\"IRS1040\":{\"ueData\":{\"topics\":{\"mortgageinterest\":{\"remove\":{\"yoy\":{\"shells\":true}}}}}}}}").get("data");
+		// A new 1098 beside the two stored ones, tagged whole as a new object is.
 		((com.fasterxml.jackson.databind.node.ArrayNode)DataUtils.getPathValue(first, ReturnData + ".HomeMortgageInterestWorksheetPP"))
-			.add(DataUtils.toJsonNode("{\"UUID\":\"m2\",\"MortgageInterestPaidPP\":\"8000\",\"_update\":[\"MortgageInterestPaidPP\"]}"));
+			.add(DataUtils.toJsonNode("{\"UUID\":\"m2\",\"MortgageInterestPaidPP\":\"8000\",\"_update\":[]}"));
 
 		JsonNode shells = PlayTopic(dir, "mortgageinterest", "Next", "{}", first.toString()).get("data");
 
 		Assert.Equal("s1", DataUtils.getPathValueAsString(first, ReturnData + ".HomeMortgageInterestWorksheetPP.0.UUID"));
-		Assert.Equal(1, DataUtils.getPathValue(shells, ReturnData + ".HomeMortgageInterestWorksheetPP").size());
-		Assert.Equal("8000", DataUtils.getPathValueAsString(shells, ReturnData + ".HomeMortgageInterestWorksheetPP.0.MortgageInterestPaidPP"));
+		Assert.Equal(2, DataUtils.getPathValue(shells, ReturnData + ".HomeMortgageInterestWorksheetPP").size());
+		Assert.Equal("8000", DataUtils.getPathValueAsString(shells, ReturnData + ".HomeMortgageInterestWorksheetPP.1.MortgageInterestPaidPP"));
 		Assert.Equal("returns/IRS1040/r1/Return/ReturnData/HomeMortgageInterestWorksheetPP/s1", DataUtils.getPathValueAsString(shells, "_Trash.0"));
+		string store = File.ReadAllText(Path.Combine(dir, "taxengine.txt"));
+		Assert.Contains("HomeMortgageInterestWorksheetPP[m2]/MortgageInterestPaidPP\t8000", store);
+		Assert.DoesNotContain("\tnull", store);
 		Directory.Delete(dir, true);
 	}
 

@@ -148,7 +148,21 @@ namespace com.intuit.lorlaro.interview.util
 				if (com.intuit.lorlaro.util.DataUtils.existsPath(data.get(), path))
 					com.intuit.lorlaro.util.DataUtils.setPathValue((com.fasterxml.jackson.databind.JsonNode)result, path, com.intuit.lorlaro.util.DataUtils.getPathValue(data.get(), path).deepCopy());
 			}
+			dropUnnamedCopies(result);
 			return new com.intuit.lorlaro.fuego.model.MefData(result);
+		}
+
+		// A path names its copy by index, so setting it fills the copies before it with null; those the paths do not name
+		// are dropped (the data holds no null, which existsPath takes for absent).
+		private static void dropUnnamedCopies(com.fasterxml.jackson.databind.JsonNode node)
+		{
+			for (int i = node.size() - 1; node.isArray() && i >= 0; i--)
+			{
+				if (node.get(i).isNull())
+					((com.fasterxml.jackson.databind.node.ArrayNode)node).remove(i);
+			}
+			for (java.util.Iterator it = node.elements(); it.hasNext();)
+				dropUnnamedCopies((com.fasterxml.jackson.databind.JsonNode)it.next());
 		}
 
 		/// <summary>
