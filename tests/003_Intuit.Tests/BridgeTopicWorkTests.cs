@@ -29,20 +29,26 @@ public partial class BridgeTests
 	{
 		string dir = FolderWithStore("returns/IRS1040[r1]/Return/ReturnData/IRS1040/AdjustedGrossIncomeAmt\t85000",
 			"returns/IRS1040[r1]/Return/ReturnData/IRS1040/TotalItemizedOrStandardDedAmt\t27700",
-			"returns/IRS1040[r1]/Return/ReturnData/IRS1040ScheduleC[c1]/PrincipalBusinessActivityDesc\tConsulting");
+			"returns/IRS1040[r1]/Return/ReturnData/IRS1040ScheduleC[c1]/PrincipalBusinessActivityDesc\tConsulting",
+			"returns/IRS1040[r1]/Return/ReturnData/IRS1040ScheduleC[c2]/PrincipalBusinessActivityDesc\tBakery");
 		string topic = "returns.IRS1040.ueData.topics.qbideduction";
 		JsonNode first = PlayTopic(dir, "qbideduction", "initTopic", "{}", "{\"_ClientState\":{}}");
 
 		JsonNode next = PlayTopic(dir, "qbideduction", "Next", "{}", AnsweredData(first, ReturnData + ".IRS1040ScheduleC.0",
 			"{\"UUID\":\"c1\",\"_update\":[\"UUID\"],\"QualifiedIncomeDeductionSmartWorksheet\":{\"QBISpecifiedBusiness\":\"true\",\"_update\":[\"QBISpecifiedBusiness\"]}}"));
+		// Back past the loop's action leaves the tracker as Next left it.
+		JsonNode back = PlayTopic(dir, "qbideduction", "Back", "{}", next.get("data").toString());
 
 		Assert.Equal("qbi-deduction-q1-sstb-1", first.get("id").asText());
 		Assert.Equal("57300", DataUtils.getPathValueAsString(first.get("data"), topic + ".userIncome"));
 		Assert.Equal("false", DataUtils.getPathValueAsString(first.get("data"), topic + ".QBIAnswerTracker.c1"));
-		Assert.Equal("1", DataUtils.getPathValueAsString(first.get("data"), topic + ".QBIRemainingAnswers"));
+		Assert.Equal("2", DataUtils.getPathValueAsString(first.get("data"), topic + ".QBIRemainingAnswers"));
 		Assert.Equal("qbi-deduction-q1-sstb-2", next.get("id").asText());
 		Assert.Equal("true", DataUtils.getPathValueAsString(next.get("data"), topic + ".QBIAnswerTracker.c1"));
-		Assert.Equal("0", DataUtils.getPathValueAsString(next.get("data"), topic + ".QBIRemainingAnswers"));
+		Assert.Equal("1", DataUtils.getPathValueAsString(next.get("data"), topic + ".QBIRemainingAnswers"));
+		Assert.Equal("qbi-deduction-q1-sstb-1", back.get("id").asText());
+		Assert.Equal("false", DataUtils.getPathValueAsString(back.get("data"), topic + ".QBIAnswerTracker.c2"));
+		Assert.Equal("1", DataUtils.getPathValueAsString(back.get("data"), topic + ".QBIRemainingAnswers"));
 		Assert.Contains("IRS1040ScheduleC[c1]/QualifiedIncomeDeductionSmartWorksheet/QBISpecifiedBusiness\ttrue", File.ReadAllText(Path.Combine(dir, "taxengine.txt")));
 		Directory.Delete(dir, true);
 	}
