@@ -154,6 +154,9 @@ namespace java.lang
 	public interface Comparable
 	{
 		int compareTo(object o);
+
+		/// <summary>IKVM's helper for calls through the ghost interface (a Comparable is a System.IComparable too): Java's natural order.</summary>
+		public static class __Helper { public static int compareTo(object self, object o) => global::java.util.Collections.compareNatural(self, o); }
 	}
 
 	public interface Iterable : global::System.Collections.IEnumerable

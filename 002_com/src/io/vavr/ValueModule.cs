@@ -25,7 +25,7 @@ namespace io.vavr
 			public global::java.util.function.Consumer andThen(global::java.util.function.Consumer after)
 			{
 				// Chaining goes through the Consumer default, so this adder runs before after.
-				return global::java.util.function.Consumer.__Default((global::java.util.function.Consumer)this, after);
+				return global::java.util.function.Consumer.instancehelper_andThen((global::java.util.function.Consumer)this, after);
 			}
 			
 			private readonly global::java.util.Collection collection;

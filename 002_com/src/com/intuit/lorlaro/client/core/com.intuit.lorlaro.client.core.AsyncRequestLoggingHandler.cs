@@ -9,6 +9,17 @@ namespace com.intuit.lorlaro.client.core
     [Signature("Lorg/asynchttpclient/AsyncCompletionHandler<Lorg/asynchttpclient/Response;>;")]
     public partial class AsyncRequestLoggingHandler : org.asynchttpclient.AsyncCompletionHandler
     {
+        [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
+        private static org.slf4j.Logger log;
+
+        private const string NAME = "AsyncRequestLoggingHandler";
+
+        [Modifiers(Modifiers.Private | Modifiers.Final)]
+        private com.intuit.lorlaro.models.ExternalContext externalContext;
+
+        [Modifiers(Modifiers.Private | Modifiers.Final)]
+        private com.intuit.lorlaro.models.interfaces.TransactionContext transactionContext;
+
         /// <summary>
         /// Logs the subtask start while being constructed, not when the request is sent. A null
         /// builder throws with a message, while transactionContext is not checked.

@@ -15,6 +15,15 @@ namespace com.intuit.lorlaro.client.core
     })]
     public partial class RequestLoggingHandler : org.asynchttpclient.AsyncCompletionHandler
     {
+        [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
+        private static org.slf4j.Logger LOGGER;
+
+        [Modifiers(Modifiers.Private | Modifiers.Final)]
+        private long start;
+
+        [Modifiers(Modifiers.Private | Modifiers.Final)]
+        private com.intuit.lorlaro.models.interfaces.TransactionContext transactionContext;
+
         // Logs elapsed time, status, host and path. The query string is not included. The response
         // is returned unchanged so the caller's future still yields it.
         [MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]
