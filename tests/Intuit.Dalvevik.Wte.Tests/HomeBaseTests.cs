@@ -129,6 +129,28 @@ namespace Intuit.Dalvevik.Wte.Tests
         }
 
         [Fact]
+        public void TheBusinessListsAmendAndExtendOpenTheReturnOfTheirRowInTheirMode()
+        {
+            string harbor = SaveReturn("Harbor.tax2023", "US1120S", "Return Accepted");
+            string summit = SaveReturn("Summit.tax2023", "US1065", "Return Accepted");
+            HostFixture.SetConfig(ConfigConst.ProductEntitlementAttributes, VariantConst.Edition, VariantConst.EditionNames.Business.ToString());
+            try
+            {
+                var manager = (FileListViewModel)new HomeBaseHost().Manager;
+                // As the view's rows press them: each hands its own return, with none chosen in the list.
+                manager.SelectedReturn = null;
+                Command(manager, "AmendReturnCommand").Execute(manager.Files.Single(f => f.FileName == "Summit"));
+                Assert.Equal(new object[] { summit, TaxReturnMode.Amend }, new object[] { Engine.ActiveTaxReturnProject.Id, Engine.ReturnMode });
+                Command(manager, "ExtendReturnCommand").Execute(manager.Files.Single(f => f.FileName == "Harbor"));
+                Assert.Equal(new object[] { harbor, TaxReturnMode.Extend }, new object[] { Engine.ActiveTaxReturnProject.Id, Engine.ReturnMode });
+            }
+            finally
+            {
+                HostFixture.SetConfig(ConfigConst.ProductEntitlementAttributes, VariantConst.Edition, string.Empty);
+            }
+        }
+
+        [Fact]
         public void AListedReturnWhoseFileIsGoneIsRefused()
         {
             string path = SaveReturn("Gone.tax2023", TemplateIdConfig.TemplateId1040, null);
