@@ -354,7 +354,7 @@ namespace com.fasterxml.jackson.databind
 			switch (value)
 			{
 				case null: return f.nullNode();
-				case JsonNode n: return n;
+				case JsonNode n: return n.deepCopy();
 				case string s: return f.textNode(s);
 				case bool b: return b ? BooleanNode.TRUE : BooleanNode.FALSE;
 				case global::java.lang.Boolean jb: return jb.booleanValue() ? BooleanNode.TRUE : BooleanNode.FALSE;
