@@ -13,16 +13,22 @@ public partial class BridgeTests
 	[Fact]
 	public void W2FromTheScreenIsStoredWithItsNewYorkCityLocalityInItsOneSpelling()
 	{
-		string dir = NewFolder();
+		string w2 = "returns/IRS1040[r1]/Return/ReturnData/IRSW2[w1]/", local = w2 + "W2LocalTaxGrpPP";
+		string dir = FolderWithStore(w2 + "WagesAmt\t52000", w2 + "EmployersUseGrp[e1]/EmployersUseAmt\t500", w2 + "EmployersUseGrp[e2]/EmployersUseCd\tC",
+			local + "[l1]/StateAbbreviationCd\tNY", local + "[l1]/LocalityNm\tNew York City", local + "[l1]/LocalIncomeTaxAmt\t1200",
+			local + "[l2]/StateAbbreviationCd\tNY", local + "[l2]/LocalityNm\tNew York City", local + "[l2]/LocalIncomeTaxAmt\t1200",
+			local + "[l3]/LocalityNm\tAlbany", local + "[l3]/LocalIncomeTaxAmt\t0");
 		JsonNode screen = PlayTopic(dir, "irsw2", "initTopic", "{}", "{\"_ClientState\":{}}").get("data");
-		DataUtils.setPathValue(screen, ReturnData + ".IRSW2", DataUtils.toJsonNode("[{\"WagesAmt\":\"52000\",\"_update\":[\"WagesAmt\"],"
-			+ "\"W2LocalTaxGrpPP\":[{\"StateAbbreviationCd\":\"NY\",\"LocalityNm\":\"New York City\",\"LocalIncomeTaxAmt\":\"1200\"}]}]"));
+		DataUtils.setPathValue(screen, ReturnData + ".IRSW2.0._update", DataUtils.toJsonNode("[\"WagesAmt\"]"));
 
 		JsonNode gateway = PlayTopic(dir, "irsw2", "Next", "{}", screen.toString()).get("data");
 
 		string store = File.ReadAllText(Path.Combine(dir, "taxengine.txt"));
-		Assert.Contains("W2LocalTaxGrpPP/LocalityNm\tNYC", store);
-		Assert.DoesNotContain("New York City", store);
+		Assert.Matches(@"W2LocalTaxGrpPP\[l[12]\]/LocalityNm\tNYC", store);
+		Assert.NotEqual(store.Contains("[l1]"), store.Contains("[l2]"));
+		Assert.DoesNotMatch(@"\[l3\]|\[e2\]", store);
+		Assert.Contains("EmployersUseGrp[e1]/EmployersUseAmt\t500", store);
+		Assert.DoesNotMatch(@"\[w1\]/\w+Grp(PP)?/", store);
 		Assert.Equal("true", DataUtils.getPathValueAsString(gateway, ReturnData + ".FieldAttributes.IRSW2.HaveAny"));
 		Directory.Delete(dir, true);
 	}
