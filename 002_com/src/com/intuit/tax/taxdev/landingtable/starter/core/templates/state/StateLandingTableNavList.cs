@@ -1,10 +1,12 @@
 using com.intuit.navigator.core;
 using com.intuit.navigator.core.navlist;
+using com.intuit.navigator.core.operation;
 using com.intuit.navigator.dsl;
 using com.intuit.navigator.dsl.entry;
 using com.intuit.navigator.extras.action;
 using com.intuit.navigator.extras.jump;
 using com.intuit.navigator.interview.dsl;
+using com.intuit.lorlaro.interview.model.navigation;
 using com.intuit.lorlaro.interview.topic;
 using com.intuit.tax.taxdev.landingtable.starter.core.action;
 using com.intuit.tax.taxdev.landingtable.starter.core.model;
@@ -51,6 +53,7 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.templates.state
 		public const string LT_TKE_DATA_RESPONSE = "LT_TKE_DATA_RESPONSE";
 		public const string LT_TYPE_CONTEXT_KEY = "state_lt_type";
 		private const string UE_DATA_TOPIC_STATUS_PATH = "topicStatus";
+		private const string REBUILD_LANDING_TABLE = "rebuild-landing-table";
 
 		public override NavList getLtNavList(InterviewNavConfig config)
 		{
@@ -76,6 +79,8 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.templates.state
 			{
 				Intrinsics.checkNotNullParameter(a, "$this$interviewNavList");
 				a.right(RightEntries.INSTANCE);
+				a.left(LeftEntries.INSTANCE);
+				a.globals(new GlobalEntries(owner));
 				ActionKt.move((NavEntriesDSL)a, Companion.Entries.INIT.getId(), new InitMove(owner));
 				CustomNavEntriesKt.syncAction((NavEntriesDSL)a, Companion.Entries.FETCH_TKE_DATA.getId(), HandlerFactory.HandlerActionId.DW_GET_LT_DECISION.getActionId(), FetchTkeDataAction.INSTANCE);
 				if (owner.getLandingTableConfig().getUeDataCallEnabled())
@@ -120,6 +125,193 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.templates.state
 				static RightEntries()
 				{
 					INSTANCE = new RightEntries();
+				}
+			}
+
+			// The left boundary that the interview engine gives the other topics: Back from the first screen leaves the topic.
+			internal sealed class LeftEntries : Lambda, Function1, Function
+			{
+				public static LeftEntries INSTANCE;
+
+				public void invoke(NavEntriesDSL a)
+				{
+					Intrinsics.checkNotNullParameter(a, "$this$left");
+					InterviewNavEntryDSL boundary = new InterviewNavEntryDSL(NavHelper.DEFAULT_LEFT_BOUNDARY.id(), (InterviewNavConfig)a.getConfig());
+					boundary.setType(NavHelper.DEFAULT_LEFT_BOUNDARY.type());
+					a.add(boundary);
+				}
+
+				internal LeftEntries()
+					: base(1)
+				{
+				}
+
+				public object invoke(object a)
+				{
+					invoke((NavEntriesDSL)a);
+					return Unit.INSTANCE;
+				}
+
+				static LeftEntries()
+				{
+					INSTANCE = new LeftEntries();
+				}
+			}
+
+			// Before every step but a restart (which passes them itself), the entries before the views are passed, so that
+			// each screen shows the table built from the tax engine's statuses; the step then goes on among the views.
+			internal sealed partial class GlobalEntries : Lambda, Function1, Function
+			{
+				internal StateLandingTableNavList owner;
+
+				internal GlobalEntries(StateLandingTableNavList owner) : base(1)
+				{
+					this.owner = owner;
+				}
+
+				public void invoke(NavEntriesDSL a)
+				{
+					Intrinsics.checkNotNullParameter(a, "$this$globals");
+					ActionKt.move(a, REBUILD_LANDING_TABLE, new RebuildMove(owner));
+				}
+
+				public object invoke(object a)
+				{
+					invoke((NavEntriesDSL)a);
+					return Unit.INSTANCE;
+				}
+
+				internal sealed partial class RebuildMove : Lambda, Function1, Function
+				{
+					internal StateLandingTableNavList owner;
+
+					internal RebuildMove(StateLandingTableNavList owner) : base(1)
+					{
+						this.owner = owner;
+					}
+
+					public void invoke(ActionDSL a)
+					{
+						Intrinsics.checkNotNullParameter(a, "$this$move");
+						a.conditions(RebuildConditions.INSTANCE);
+						a.run(new RebuildRun(owner, (Continuation)null));
+					}
+
+					public object invoke(object a)
+					{
+						invoke((ActionDSL)a);
+						return Unit.INSTANCE;
+					}
+				}
+
+				internal sealed class RebuildConditions : Lambda, Function1, Function
+				{
+					public static RebuildConditions INSTANCE;
+
+					public void invoke(ConditionsDSL a)
+					{
+						Intrinsics.checkNotNullParameter(a, "$this$conditions");
+						a.always();
+						a.excludeIf(IsRestart.INSTANCE);
+					}
+
+					internal RebuildConditions()
+						: base(1)
+					{
+					}
+
+					public object invoke(object a)
+					{
+						invoke((ConditionsDSL)a);
+						return Unit.INSTANCE;
+					}
+
+					static RebuildConditions()
+					{
+						INSTANCE = new RebuildConditions();
+					}
+				}
+
+				internal sealed class IsRestart : Lambda, Function1, Function
+				{
+					public static IsRestart INSTANCE;
+
+					public java.lang.Boolean invoke(NavData a)
+					{
+						Intrinsics.checkNotNullParameter(a, "it");
+						return java.lang.Boolean.valueOf(a.getOperation() is NavOperationRestart);
+					}
+
+					internal IsRestart()
+						: base(1)
+					{
+					}
+
+					public object invoke(object a)
+					{
+						return invoke((NavData)a);
+					}
+
+					static IsRestart()
+					{
+						INSTANCE = new IsRestart();
+					}
+				}
+
+				internal sealed partial class RebuildRun : SuspendLambda, Function4, Function
+				{
+					internal int label;
+					internal object navigator;
+					internal object navList;
+					internal object navData;
+					internal StateLandingTableNavList owner;
+
+					internal RebuildRun(StateLandingTableNavList owner, Continuation completion) : base(4, completion)
+					{
+						this.owner = owner;
+					}
+
+					// From this entry, which the list does not hold, the search starts at the list's first entry and passes the
+					// entries that build the table; the step then navigates from its cursor among the views (from the onramp on),
+					// where Back from the first screen reaches the left boundary.
+					protected override object invokeSuspend(object result)
+					{
+						object suspended = kotlin.coroutines.intrinsics.IntrinsicsKt__IntrinsicsKt.getCOROUTINE_SUSPENDED();
+						switch (label)
+						{
+							case 0:
+								ResultKt.throwOnFailure(result);
+								label = 1;
+								result = owner.searchForNextFromCurrent((NavMethods)navigator, (NavData)navData, this);
+								if (result == suspended)
+								{
+									return suspended;
+								}
+								break;
+							case 1:
+								ResultKt.throwOnFailure(result);
+								break;
+							default:
+								throw new java.lang.IllegalStateException("call to 'resume' before 'invoke' with coroutine");
+						}
+						java.util.List entries = ((NavList)navList).getEntries();
+						int views = com.intuit.navigator.core.navlist.NavListKt.findIndexInList(entries, Companion.Entries.ONRAMP_LAUNCH_TOPIC_VIEW.getId()).intValue();
+						return ((NavMethods)navigator).updateList(NavList.copyDefault((NavList)navList, entries.subList(views, entries.size()), null, null, null, 14, null));
+					}
+
+					public object invoke(NavMethods navigator, NavList navList, NavData navData, Continuation continuation)
+					{
+						RebuildRun run = new RebuildRun(owner, continuation);
+						run.navigator = navigator;
+						run.navList = navList;
+						run.navData = navData;
+						return run.invokeSuspend(Unit.INSTANCE);
+					}
+
+					public object invoke(object navigator, object navList, object navData, object continuation)
+					{
+						return invoke((NavMethods)navigator, (NavList)navList, (NavData)navData, (Continuation)continuation);
+					}
 				}
 			}
 
