@@ -63,6 +63,9 @@ namespace com.intuit.lorlaro.interview.task.impl
 		/// <summary>The binding that the topic controller gave in place of the field's own.</summary>
 		private static void aezy(com.intuit.lorlaro.interview.model.ContentCriteria contentCriteria, string binding) => contentCriteria.setBinding(binding);
 
+		/// <summary>Whether the entry of this type is a boundary of the nav list, which leaves the topic.</summary>
+		internal static bool leavesTopic(com.intuit.lorlaro.interview.model.PriorityListType type) => type == com.intuit.lorlaro.interview.model.PriorityListType.DONE_WITH_TOPIC || type == com.intuit.lorlaro.interview.model.PriorityListType.BACK_BEFORE_TOPIC;
+
 		private sealed partial class ContentAssetFunction
 		{
 			/// <summary>
@@ -73,7 +76,7 @@ namespace com.intuit.lorlaro.interview.task.impl
 			{
 				com.intuit.lorlaro.interview.model.GetContentModel getContentModel = (com.intuit.lorlaro.interview.model.GetContentModel)model;
 				com.intuit.lorlaro.interview.model.PriorityListType type = getContentModel.getNavigationField().getPriorityListType();
-				if (type == com.intuit.lorlaro.interview.model.PriorityListType.DONE_WITH_TOPIC || type == com.intuit.lorlaro.interview.model.PriorityListType.BACK_BEFORE_TOPIC)
+				if (leavesTopic(type))
 				{
 					com.intuit.lorlaro.interview.util.StaticContentReader.StaticContentAsset page = type == com.intuit.lorlaro.interview.model.PriorityListType.DONE_WITH_TOPIC
 						? com.intuit.lorlaro.interview.util.StaticContentReader.StaticContentAsset.DONE : com.intuit.lorlaro.interview.util.StaticContentReader.StaticContentAsset.BACK;
@@ -106,9 +109,7 @@ namespace com.intuit.lorlaro.interview.task.impl
 		internal virtual com.intuit.lorlaro.interview.model.UeData updateCursor(com.intuit.lorlaro.interview.model.UpdateCursorModel model)
 		{
 			com.intuit.lorlaro.interview.model.UeData ueData = model.getUeData();
-			com.intuit.lorlaro.interview.model.PriorityListType type = model.getNextField().getPriorityListType();
-			bool leaves = type == com.intuit.lorlaro.interview.model.PriorityListType.DONE_WITH_TOPIC || type == com.intuit.lorlaro.interview.model.PriorityListType.BACK_BEFORE_TOPIC;
-			ueData.setCursor(leaves ? new com.intuit.lorlaro.interview.model.NavigationField("") : model.getNextField());
+			ueData.setCursor(GetContentTask.leavesTopic(model.getNextField().getPriorityListType()) ? new com.intuit.lorlaro.interview.model.NavigationField("") : model.getNextField());
 			return ueData;
 		}
 	}
