@@ -133,9 +133,11 @@ public partial class BridgeTests
 		Assert.Equal("landing-table-view", table.get("id").asText());
 		Assert.Equal("recommended", table.at("/data/returns/landingTable/sectionList/0/topicList/0/landingTableStatus/tag").asText());
 		Assert.Equal("landing-table-view", tableAgain.get("id").asText());
+		Assert.Equal("ri_generalinfo", tableAgain.at("/data/returns/landingTable/sectionList/0/topicList/0/topicId").asText());
 		Assert.Equal("offramp-topic-view", offramp.get("id").asText());
 		Assert.Equal("ri_underpay", offramp.at("/data/returns/landingTable/offrampTopicList/0/topicId").asText());
 		Assert.Equal("offramp-topic-view", offrampAgain.get("id").asText());
+		Assert.Equal("ri_underpay", offrampAgain.at("/data/returns/landingTable/offrampTopicList/0/topicId").asText());
 		// Back on the onramp, the first screen, leaves the topic.
 		Assert.Equal("BACK_BEFORE_TOPIC", DataUtils.getPathValueAsString(left.get("data"), "returns.IRS1040.ueData.navigation.viewType.ri_landingtables"));
 		Directory.Delete(dir, true);

@@ -25,6 +25,7 @@ public partial class BridgeTests
 
 		string store = File.ReadAllText(Path.Combine(dir, "taxengine.txt"));
 		Assert.Matches(@"W2LocalTaxGrpPP\[l[12]\]/LocalityNm\tNYC", store);
+		Assert.DoesNotContain("New York City", store);
 		Assert.NotEqual(store.Contains("[l1]"), store.Contains("[l2]"));
 		Assert.DoesNotMatch(@"\[l3\]|\[e2\]", store);
 		Assert.Contains("EmployersUseGrp[e1]/EmployersUseAmt\t500", store);
