@@ -34,6 +34,7 @@ namespace com.intuit.tax.converter.parse
         
 		private static List MULTI_MAPPED_HELPER_LIST;
         
+		[ThreadStatic]
 		private static int lastParsedTotalSecurityDetailSize;
         
 		public static Pair transform(string ralneria, List pathsToTsi, List ignoreElements, List ignoreContainers, string doOrcRequestPath, string formsetId, FormmlBuilder.TsiRequestType requestType, bool isImported, int maxSalesPerPartition)
@@ -94,9 +95,9 @@ namespace com.intuit.tax.converter.parse
 											salesInPartition = 0;
 										}
 										salesInPartition++;
-										// This is a static field shared by every caller and is
-										// reset on each transform call, so reading it is only
-										// meaningful right after a transform on the same thread.
+										// This count is kept per thread and reset on each
+										// transform call, so it is read right after a transform
+										// on the same thread.
 										lastParsedTotalSecurityDetailSize++;
 									}
 									// The subtree is consumed here and its events never reach
@@ -194,6 +195,7 @@ namespace com.intuit.tax.converter.parse
 		/// element's text into a FormML field. The caller's start element is already on the current
 		/// path when this runs.
 		/// </summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		private static void createFormMLAtPath(string path, XMLEventReader xmlEventReader, RalneriaBuilder ralneriaBuilder, FormmlBuilder formMLBuilder, RalneriaToFormml.Pointer pointer, List ignoreElements)
 		{
 			// The multi-mapped helpers are static and shared, so they are emptied before each
