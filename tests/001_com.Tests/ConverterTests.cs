@@ -41,6 +41,15 @@ public class ConverterTests
 	}
 
 	[Fact]
+	public void ContentThatDeclaresItsEncodingKeepsItsText()
+	{
+		string body = Request("PUT", Sale("sale-1", "<DescOfPropertyPP>A</DescOfPropertyPP>"), "<IRS1040ScheduleD><Note>M\u00fcller</Note></IRS1040ScheduleD>")
+			.Replace("<![CDATA[", "<![CDATA[<?xml version=\"1.0\" encoding=\"ISO-8859-1\"?>");
+
+		Assert.Contains("<Note>M\u00fcller</Note>", Pieces(DoOrchestration.createDoOrchestration(body, Ty23, true, true, 0))[0].getRequestBody());
+	}
+
+	[Fact]
 	public void ApplicationSetsTheLogFileAndLevel()
 	{
 		string log = System.IO.Path.GetTempFileName();

@@ -224,6 +224,13 @@ namespace javax.xml.stream
 			catch (XmlException x) { throw new XMLStreamException(x.Message, x); }
 		}
 
+		public XMLEventReader createXMLEventReader(global::java.io.Reader reader)
+		{
+			var settings = new XmlReaderSettings { DtdProcessing = flag(SUPPORT_DTD, true) ? DtdProcessing.Parse : DtdProcessing.Ignore, XmlResolver = null, CloseInput = false };
+			try { return new EventReader(XmlReader.Create(reader.TextReader, settings), flag(REPORT_CDATA, false)); }
+			catch (XmlException x) { throw new XMLStreamException(x.Message, x); }
+		}
+
 		/// <summary>Turns the nodes of an XmlReader into StAX events, one at a time.</summary>
 		private sealed class EventReader : XMLEventReader
 		{

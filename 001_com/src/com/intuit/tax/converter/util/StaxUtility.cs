@@ -8,6 +8,7 @@ using javax.management;
 
 using AttributeNotFoundException = javax.management.AttributeNotFoundException;
 using ByteArrayInputStream = java.io.ByteArrayInputStream;
+using StringReader = java.io.StringReader;
 using Collections = java.util.Collections;
 using QName = javax.xml.@namespace.QName;
 using Arrays = java.util.Arrays;
@@ -263,20 +264,19 @@ namespace com.intuit.tax.converter.util
         }
 
         /// <summary>
-        /// Encodes with the platform default charset. CDATA is reported as its own event type, and
+        /// Reads the string's characters directly. CDATA is reported as its own event type, and
         /// DTDs and external entities are turned off before parsing.
         /// </summary>
         [Throws(new string[] { "javax.xml.stream.XMLStreamException" })]
         [LineNumberTable(new byte[] { 159, 177, 103, 103, 102, 144 })]
         public static XMLEventReader createXMLEventReader(string input)
         {
-            byte[] bytes = String.instancehelper_getBytes(input);
-            ByteArrayInputStream byteArrayInputStream = new ByteArrayInputStream(bytes);
+            StringReader stringReader = new StringReader(input);
             XMLInputFactory newInstance = XMLInputFactory.newInstance();
             newInstance.setProperty("http://java.sun.com/xml/stream/properties/report-cdata-event", Boolean.TRUE);
             newInstance.setProperty(XMLInputFactory.SUPPORT_DTD, Boolean.FALSE);
             newInstance.setProperty(XMLInputFactory.IS_SUPPORTING_EXTERNAL_ENTITIES, Boolean.FALSE);
-            return newInstance.createXMLEventReader(byteArrayInputStream);
+            return newInstance.createXMLEventReader(stringReader);
         }
 
         [Throws(new string[] { "javax.xml.stream.XMLStreamException" })]
