@@ -131,6 +131,7 @@ namespace javax.xml.stream
 	public interface XMLEventWriter
 	{
 		void add(XMLEvent xmlEvent);
+		void flush();
 		void close();
 	}
 
@@ -395,6 +396,7 @@ namespace javax.xml.stream
 				}
 			}
 
+			public void flush() => writer.flush();
 			public void close() { closeStartTag(); writer.flush(); }
 		}
 	}

@@ -80,6 +80,7 @@ namespace com.intuit.tax.converter.util.builder
 		public virtual string build()
 		{
 			this.addMissingXmlElements("");
+			this.xmlWriter.flush();
 			return this.stringWriter.toString();
 		}
 

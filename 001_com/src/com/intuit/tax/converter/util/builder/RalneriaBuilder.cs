@@ -282,6 +282,7 @@ namespace com.intuit.tax.converter.util.builder
 			// complete. The path is then cleared so a second build call does not close them again.
 			this.addMissingXmlElements("");
 			this.currentPath.setLength(0);
+			this.xmlWriter.flush();
 			return this.stringWriter.toString();
 		}
 
