@@ -317,7 +317,7 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void saveOnlyBeforeJumpStep(com.intuit.lorlaro.interview.model.RequestInfo requestInfo, java.util.function.Function interviewTaskChain, com.intuit.lorlaro.interview.model.JobData jobData)
         {
-            maybeDoDataSaveOnlyCallWithNextEntryNull(jobData, requestInfo, interviewTaskChain);
+            maybeDoDataSaveOnlyCallWithNextEntryNull(jobData, requestInfo, interviewTaskChain).block();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -342,7 +342,7 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void saveOnlyBeforeForwardStep(com.intuit.lorlaro.interview.model.RequestInfo requestInfo, java.util.function.Function interviewTaskChain, com.intuit.lorlaro.interview.model.JobData jobData)
         {
-            maybeDoDataSaveOnlyCallWithNextEntryNull(jobData, requestInfo, interviewTaskChain);
+            maybeDoDataSaveOnlyCallWithNextEntryNull(jobData, requestInfo, interviewTaskChain).block();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -518,7 +518,7 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 
 		private void saveOnlyBeforeNextReturn(RequestInfo requestInfo, Function requestTransform, JobData jobData)
 		{
-			maybeDoDataSaveOnlyCallWithNextEntryNull(jobData, requestInfo, requestTransform);
+			maybeDoDataSaveOnlyCallWithNextEntryNull(jobData, requestInfo, requestTransform).block();
 		}
 
 		private static void setNextDirection(JobData jobData)
@@ -587,7 +587,7 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 		private void saveOnlyBeforeCallTopic(RequestInfo requestInfo, Function requestTransform, string callTopicId,
 			JobData jobData)
 		{
-			maybeDoDataSaveOnlyCall(jobData, requestInfo, requestTransform, callTopicId);
+			maybeDoDataSaveOnlyCall(jobData, requestInfo, requestTransform, callTopicId).block();
 		}
 
 		private static void pushCallTopic(string callTopicId, JobData jobData)
