@@ -469,11 +469,14 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 
 		internal virtual Mono maybeSaveUeData(JobData jobData)
 		{
-			// The save happens when this method is called, not when the returned Mono is
-			// subscribed. It also does not check persistUeData, so every call writes the current
-			// UE data.
-			desktopUeDataClient.saveUeData(DataUtils.toString(jobData.getUeData().get()));
-			return Mono.just(jobData);
+			// The save happens when the returned Mono is subscribed, and only for topics whose
+			// controller persists UE data.
+			if (!jobData.getTopicController().persistUeData())
+			{
+				return Mono.just(jobData);
+			}
+
+			return Mono.just(jobData).doOnNext(new SaveUeDataConsumer(this));
 		}
 
 		private static Mono toInterviewResponse(JobData jobData)
@@ -1311,6 +1314,21 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 			public object apply(object jobData)
 			{
 				return job.maybeSaveUeData((JobData) jobData);
+			}
+		}
+
+		private sealed partial class SaveUeDataConsumer : Consumer
+		{
+			private readonly TopicInterviewJobDesktop job;
+
+			internal SaveUeDataConsumer(TopicInterviewJobDesktop job)
+			{
+				this.job = job;
+			}
+
+			public void accept(object jobData)
+			{
+				job.desktopUeDataClient.saveUeData(DataUtils.toString(((JobData) jobData).getUeData().get()));
 			}
 		}
 
