@@ -40,7 +40,7 @@ namespace com.intuit.cg.fuego.service.interview.job.impl.navigation.actionhandle
 	/// <summary>
 	/// Marker handler with no behaviour of its own; it only satisfies the ActionHandler type.
 	/// </summary>
-	public class DesktopActionHandler : java.lang.Object, ActionHandler
+	public partial class DesktopActionHandler : java.lang.Object, ActionHandler
 	{
 		[LineNumberTable(new byte[] { 159, 150, 104 })]
 		[MethodImpl(MethodImplOptions.NoInlining)]
