@@ -2,7 +2,7 @@ using System;
 
 namespace com.intuit.cg.fuego.service.interview.util
 {
-    public class UeDataUtil : Object
+    public partial class UeDataUtil
     {
         private static org.slf4j.Logger log;
 
