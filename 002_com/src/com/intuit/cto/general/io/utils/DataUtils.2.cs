@@ -8,7 +8,7 @@ namespace com.intuit.cto.general.io.utils
     #region DataUtils
 
     [global::IKVM.Attributes.SourceFileAttribute(@"DataUtils.java")]
-    public class DataUtils : global::java.lang.Object
+    public partial class DataUtils : global::java.lang.Object
     {
         public const string UTF_8 = "UTF-8";
         public const string APPLICATION_OCTET_STREAM = "application/octet-stream";
