@@ -37,6 +37,10 @@ public class CharsetUtils : java.lang.Object
 			{
 				logger.warn("{}: (getCharset) an invalidCharacterEncoding={} yielded exClass={} exMessage=\"{}\" exCharsetName={} - will return defaultCharset={}", new object[] { method, characterEncoding, java.lang.Object.instancehelper_getClass(ex).getName(), java.lang.Throwable.instancehelper_getMessage(ex), ex.getCharsetName(), Charset.defaultCharset() });
 			}
+			catch (IllegalCharsetNameException ex)
+			{
+				logger.warn("{}: (getCharset) an invalidCharacterEncoding={} yielded exClass={} exMessage=\"{}\" exCharsetName={} - will return defaultCharset={}", new object[] { method, characterEncoding, java.lang.Object.instancehelper_getClass(ex).getName(), java.lang.Throwable.instancehelper_getMessage(ex), ex.getCharsetName(), Charset.defaultCharset() });
+			}
 		}
 		if (charset == null)
 		{
