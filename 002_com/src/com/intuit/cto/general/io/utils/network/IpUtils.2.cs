@@ -173,8 +173,11 @@ namespace com.intuit.cto.general.io.utils.network
 			}
 			try
 			{
-				// getByName also resolves host names, so a name that is not an address literal can
-				// trigger a lookup here.
+				// getByName also resolves host names, so only address literals are passed to it.
+				if (!IpUtils.isAddressLiteral(ipAddr))
+				{
+					return false;
+				}
 				return IpUtils.isPublicNetwork(InetAddress.getByName(ipAddr));
 			}
 			catch (UnknownHostException e)
@@ -186,6 +189,22 @@ namespace com.intuit.cto.general.io.utils.network
 				}
 				return false;
 			}
+		}
+
+		private static bool isAddressLiteral(string ipAddr)
+		{
+			if (ipAddr.IndexOf(':') >= 0)
+			{
+				return true;
+			}
+			foreach (char c in ipAddr)
+			{
+				if ((c < '0' || c > '9') && c != '.')
+				{
+					return false;
+				}
+			}
+			return true;
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
