@@ -333,9 +333,9 @@ namespace com.intuit.cto.general.lang.utils.@string
         // String form of CH_LINE_SEPARATOR, distinct from EOLN, which comes from the runtime.
         public const string STR_LINE_SEPARATOR = "\u2028";
 
-        public const char CH_PARAGRAPH_SEPARATOR = '\u2028';
+        public const char CH_PARAGRAPH_SEPARATOR = '\u2029';
 
-        public const string STR_PARAGRAPH_SEPARATOR = "\u2028";
+        public const string STR_PARAGRAPH_SEPARATOR = "\u2029";
 
         // Each row starts with a tab, then gives the opening glyph, its escaped code point, the
         // closing code point and glyph, a tab, and a description. Every row ends with '\n', the
