@@ -203,9 +203,9 @@ namespace com.intuit.cto.general.lang.utils.@string
 		
 		public const string STR_LINE_SEPARATOR = "\u2028";
 		
-		public const char CH_PARAGRAPH_SEPARATOR = '\u2028';
+		public const char CH_PARAGRAPH_SEPARATOR = '\u2029';
 		
-		public const string STR_PARAGRAPH_SEPARATOR = "\u2028";
+		public const string STR_PARAGRAPH_SEPARATOR = "\u2029";
 		
 		/// <summary>
 		/// Private reference text listing bracket and quote pairs with their escape codes. Only
