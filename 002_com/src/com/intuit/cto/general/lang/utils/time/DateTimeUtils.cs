@@ -118,23 +118,23 @@ namespace com.intuit.cto.general.lang.utils.time
 		{
 			// The hour part uses integer division, so it keeps the sign: a raw offset of -28800000
 			// gives -8. Daylight saving is not included because getRawOffset is used.
-			long num = global::com.intuit.cto.general.lang.utils.time.DateTimeUtils.defaultTimeZone.getRawOffset() / 3600000;
-			var num2 = global::com.intuit.cto.general.lang.utils.time.DateTimeUtils.defaultTimeZone.getRawOffset();
+			long num = tz.getRawOffset() / 3600000;
+			var num2 = tz.getRawOffset();
 			var num3 = 3600000;
 			var num4 = num2 % num3;
 			// The minutes come from the remainder and take abs, so a minus sign appears only on
 			// the hours. A -3:30 zone (-12600000) prints as "-3:30", and +5:30 (19800000) prints
 			// as "5:30".
 			long num5 = global::java.lang.Math.abs(num4 / 60000);
-			// Every value here is read from defaultTimeZone. The last value is the raw offset in
+			// Every value here is read from the passed zone. The last value is the raw offset in
 			// whole seconds.
 			return global::java.lang.String.format("%1$s (%2$s) offset: %3$d:%4$02d ; repeating: defaultTzId=%1$s defaultTzName=\"%2$s\" defaultTzOffsetHHmm=%3$d:%4$02d defaultTzOffsetSecs=%5$d", new object[]
 				{
-					global::com.intuit.cto.general.lang.utils.time.DateTimeUtils.defaultTimeZone.getID(), 
-					global::com.intuit.cto.general.lang.utils.time.DateTimeUtils.defaultTimeZone.getDisplayName(), 
+					tz.getID(), 
+					tz.getDisplayName(), 
 					global::java.lang.Long.valueOf(num), 
 					global::java.lang.Long.valueOf(num5), 
-					global::java.lang.Integer.valueOf(global::com.intuit.cto.general.lang.utils.time.DateTimeUtils.defaultTimeZone.getRawOffset() / 1000)
+					global::java.lang.Integer.valueOf(tz.getRawOffset() / 1000)
 				});
 		}
 		
