@@ -7,7 +7,7 @@ namespace com.intuit.cto.general.lang.utils.time
 	/// Accepts only non-blank string keys. The object overloads cast, so a key of any other type
 	/// throws InvalidCastException.
 	/// </summary>
-	public class StringExpiryRegistry : ExpiryRegistry
+	public partial class StringExpiryRegistry : ExpiryRegistry
 	{
 		public StringExpiryRegistry() : base()
 		{
