@@ -53,7 +53,7 @@ public class EmbeddedJarPathUtils : object
     string[] parts = StringUtils.splitByWholeSeparator(path, BANG_SLASH);
     if (!EmbeddedJarPathUtils.assertionsDisabled && parts.Length < 2)
       throw new AssertionError();
-    string subPath = parts[1];
+    string subPath = parts.Length < 2 ? parts[0] : parts[1];
     string result = EmbeddedJarPathUtils.innermostJarName(subPath);
     if (EmbeddedJarPathUtils.log.isTraceEnabled())
       EmbeddedJarPathUtils.log.trace("innermostJarName: return={} from recursive call with partCount={} subPath={} path={}", new object[4]
