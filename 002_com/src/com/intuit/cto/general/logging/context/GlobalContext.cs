@@ -65,7 +65,15 @@ namespace com.intuit.cto.general.logging.context
 		[IKVM.Attributes.LineNumberTable(59)]
 		virtual public com.intuit.cto.general.logging.slf4j.MdcFrame injectIntoMDC()
 		{
-			return new com.intuit.cto.general.logging.slf4j.MdcFrame().put(contextMap);
+			readLock.@lock();
+			try
+			{
+				return new com.intuit.cto.general.logging.slf4j.MdcFrame().put(contextMap);
+			}
+			finally
+			{
+				readLock.unlock();
+			}
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
