@@ -273,7 +273,7 @@ public class ExceptionCleanser : java.lang.Object {
     public static bool hasSuspiciousExceptionValues(Exception towel) {
         while (towel != null) {
             string message = java.lang.Throwable.instancehelper_getMessage(towel);
-            if (message != null && message.Contains(VALUE_SPACE_APOSTROPHE)) {
+            if (message != null && Array.Exists(SANITIZERS, sd => message.Contains(sd.precedesValue))) {
                 return true;
             }
             towel = java.lang.Throwable.instancehelper_getCause(towel);
@@ -301,9 +301,11 @@ public class ExceptionCleanser : java.lang.Object {
         ArrayList idxs = findQuotedValues(tm, str);
         if (idxs == null || idxs.isEmpty()) return str;
         java.lang.StringBuilder rva = new java.lang.StringBuilder(str);
-        // Ranges are stored in scan order. Reversing them applies each descriptor's ranges from
+        // Ranges are stored in scan order. Sorting them by label position applies all ranges from
         // last to first, so replacing one does not shift the offsets of earlier ones in rva.
-        Collections.reverse(idxs);
+        object[] sortedIdxs = idxs.toArray();
+        Array.Sort(sortedIdxs, (a, b) => ((IndexRange)b).labelix.CompareTo(((IndexRange)a).labelix));
+        idxs = new ArrayList(Arrays.asList(sortedIdxs));
         for (Iterator itr = idxs.iterator(); itr.hasNext();) {
             IndexRange ir = (IndexRange)itr.next();
             string fraguntil = StringUtils.substring(str, ir.startix, ir.endix);
@@ -327,7 +329,7 @@ public class ExceptionCleanser : java.lang.Object {
     /// <returns>desensitized version of the Exception stacktrace, or null
     /// if nothing was sanitized.</returns>
     public static string sanitizeExceptionValues(Exception towel) {
-        // This precheck looks only for the plain label anywhere in the cause chain.
+        // This precheck looks for the plain or an escaped label anywhere in the cause chain.
         if (!hasSuspiciousExceptionValues(towel)) {
             return null;
         }
@@ -372,11 +374,11 @@ public class ExceptionCleanser : java.lang.Object {
                     if (seen.contains(traceElement)) {
                         int remaining = trace.Length - i;
                         if (remaining > 0)
-                            result.append('\t').append("... ").append(remaining).append(" more");
-                    } else {
-                        seen.add(traceElement);
+                            result.append('\t').append("... ").append(remaining).append(" more").append(EOLN);
+                        break;
                     }
                 }
+                seen.addAll(Arrays.asList(trace));
             }
         }
         if (LOG.isDebugEnabled())
