@@ -45,12 +45,13 @@ namespace com.intuit.cto.general.logging.utils
             {
                 // A single element is shown bare, with no class name or count, and is read through
                 // a fresh iterator.
-                return ((java.lang.StringBuilder)(new java.lang.StringBuilder().append("⦑").append(collection.iterator().next().ToString()).append("⦒"))).toString();
+                return ((java.lang.StringBuilder)(new java.lang.StringBuilder().append("⦑").append(collection.iterator().next()).append("⦒"))).toString();
             }
             // Only the first element's class names the whole collection, even if later elements
             // differ.
-            java.lang.Class klass = ikvm.runtime.Util.getClassFromObject(iterator.next());
-            string name = klass.getSimpleName();
+            object first = iterator.next();
+            java.lang.Class klass = first == null ? null : ikvm.runtime.Util.getClassFromObject(first);
+            string name = klass == null ? "null" : klass.getSimpleName();
             java.lang.StringBuilder b = new java.lang.StringBuilder();
             // Example: ["a", "b", "c"] of String gives "⦑String/n=3: a, b, c⦒".
             b.append("⦑").append(name).append("/n=").append(collection.size()).append(": ");
