@@ -63,6 +63,21 @@ public partial class BridgeTests
 	}
 
 	[Fact]
+	public void Form1099KLaunchedFromTheIncomeLandingTableRecordsItsCallerAndForm()
+	{
+		string dir = NewFolder();
+		string context = "{\"topic\":\"incomelandingtable\",\"curuuid\":\"k1\"}";
+		JsonNode first = PlayTopic(dir, "form1099k", "initTopic", context, "{\"_ClientState\":{}}");
+
+		PlayTopic(dir, "form1099k", "Next", context, first.get("data").toString());
+
+		JsonNode topic = SavedUeData(dir).get("topics").get("form1099k");
+		Assert.Equal("incomelandingtable", topic.get("callingTopic").asText());
+		Assert.Equal("k1", topic.get("currentFormId").asText());
+		Directory.Delete(dir, true);
+	}
+
+	[Fact]
 	public void Form1099NecFromTheIncomeLandingTableRecordsOnlyItsCaller()
 	{
 		string dir = NewFolder();

@@ -90,6 +90,7 @@ namespace com.intuit.dalvevik.fuego.topic.form1099k
 				DataUtils.setPathValue(data, "returns.IRS1040.ueData.topics.form1099k.currentFormId", currentUuid);
 				break;
 			case INCOMELANDINGTABLE:
+			case "incomelandingtable":
 				DataUtils.setPathValue(data, "returns.IRS1040.ueData.topics.form1099k.callingTopic", fromTopic);
 				DataUtils.setPathValue(data, "returns.IRS1040.ueData.topics.form1099k.currentFormId", currentUuid);
 				break;
