@@ -57,6 +57,8 @@ namespace reactor.core.publisher
 			var v = mapper.apply(s.value);
 			return v == null ? Signal.failed(new global::java.lang.NullPointerException("The mapper returned a null value.")) : Signal.of(v);
 		});
+		/// <summary>Waits for this Mono to complete, drops its value and goes on with the other; an error stops it.</summary>
+		public Mono then(Mono other) => of(() => { var s = run(); return s.error != null ? s : other.run(); });
 		public Mono flatMap(global::java.util.function.Function transformer) => of(() => { var s = run(); return s.hasValue ? ((Mono)transformer.apply(s.value)).run() : s; });
 		public Mono filter(global::java.util.function.Predicate tester) => of(() => { var s = run(); return s.hasValue && !tester.test(s.value) ? new Signal() : s; });
 		public Mono doOnNext(global::java.util.function.Consumer onNext) => of(() => { var s = run(); if (s.hasValue) onNext.accept(s.value); return s; });

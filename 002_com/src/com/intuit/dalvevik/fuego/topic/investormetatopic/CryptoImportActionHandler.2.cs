@@ -38,9 +38,9 @@ namespace com.intuit.dalvevik.fuego.topic.investormetatopic {
         }
 
         private static reactor.core.publisher.Mono toSuccess(org.springframework.web.reactive.function.client.ClientResponse response) {
-            // The response content is not read. Any response that reaches this mapper counts as
+            // The response content is drained and discarded. Any response that reaches this mapper counts as
             // "Success".
-            return reactor.core.publisher.Mono.just("Success");
+            return response.bodyToMono(ikvm.@internal.ClassLiteral<java.lang.Void>.Value).then(reactor.core.publisher.Mono.just("Success"));
         }
 
         private reactor.core.publisher.Mono onPostError(System.Exception error) {

@@ -16,7 +16,7 @@ namespace com.intuit.dalvevik.fuego.topic.investormetatopic
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Synthetic)]
         private static global::reactor.core.publisher.Mono toSuccessResponse(global::org.springframework.web.reactive.function.client.ClientResponse response)
         {
-            return global::reactor.core.publisher.Mono.just("Success");
+            return response.bodyToMono(global::ikvm.@internal.ClassLiteral<global::java.lang.Void>.Value).then(global::reactor.core.publisher.Mono.just("Success"));
         }
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Synthetic)]
         private global::reactor.core.publisher.Mono handlePostError(global::System.Exception exception)
