@@ -32,7 +32,7 @@ namespace com.intuit.dalvevik.fuego.topic.investormetatopic {
         private com.fasterxml.jackson.databind.node.ObjectNode mapCsmInstanceToUeDataInstance(com.fasterxml.jackson.databind.JsonNode instance) {
             // asBoolean yields false for anything not read as true, e.g.
             // {"instanceId":"a1","reviewed":true} becomes a1 = {"reviewed":true}.
-            return com.intuit.lorlaro.util.DataUtils.newObjectNode().put(FORM_INSTANCE_STATUS_REVIEWED_PATH, instance.@get(FORM_INSTANCE_STATUS_REVIEWED_PATH).asBoolean());
+            return com.intuit.lorlaro.util.DataUtils.newObjectNode().put(FORM_INSTANCE_STATUS_REVIEWED_PATH, instance.path(FORM_INSTANCE_STATUS_REVIEWED_PATH).asBoolean());
         }
 
         public PersistAllFormsInstanceStatusActionHandler(com.intuit.lorlaro.interview.model.navigation.actionhandler.TopicSpecificActionHandlerArgs topicSpecificActionHandlerArgs) {
