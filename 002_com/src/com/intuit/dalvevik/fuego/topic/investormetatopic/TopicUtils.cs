@@ -85,7 +85,7 @@ namespace com.intuit.dalvevik.fuego.topic.investormetatopic
 				// The flag counts as complete when the list is empty or has no entries; a missing
 				// list leaves both indicators untouched.
 				bool flag2 = !DataUtils.isNotEmpty(fuegoData, incompletePath).booleanValue() || DataUtils.getPathValue(fuegoData, incompletePath).size() <= 0;
-				int num = flag2 ? 1 : 0;
+				int num = flag2 ? 0 : 1;
 				// Both indicators get the same string, "true" when nothing is incomplete and
 				// "false" otherwise.
 				DataUtils.setPathValue(fuegoData, indPath, Boolean.toString(num == 0));
@@ -124,7 +124,7 @@ namespace com.intuit.dalvevik.fuego.topic.investormetatopic
 		{
 			// A stock sale is kept only if none of the three incomplete markers is set, and it is
 			// not a crypto import still flagged for review.
-			return !String.instancehelper_equalsIgnoreCase("incomplete", d.path("instanceCompletenessStatus").asText()) && !String.instancehelper_equalsIgnoreCase("true", d.path("Is1099BIncompleteInd").asText()) && !String.instancehelper_equalsIgnoreCase("YES", d.path("NeedsInfoTxt").asText()) && (!DataUtils.isEmpty(d, "CryptoImportNeedsReviewInd").booleanValue() || !DataUtils.isNotEmpty(d, "'IsImportPP'").booleanValue() || !String.instancehelper_equalsIgnoreCase("true", d.path("IsCryptoInd").asText()));
+			return !String.instancehelper_equalsIgnoreCase("incomplete", d.path("instanceCompletenessStatus").asText()) && !String.instancehelper_equalsIgnoreCase("true", d.path("Is1099BIncompleteInd").asText()) && !String.instancehelper_equalsIgnoreCase("YES", d.path("NeedsInfoTxt").asText()) && (DataUtils.isEmpty(d, "CryptoImportNeedsReviewInd").booleanValue() || !DataUtils.isNotEmpty(d, "'IsImportPP'").booleanValue() || !String.instancehelper_equalsIgnoreCase("true", d.path("IsCryptoInd").asText()));
 		}
 
 		/// <summary>
