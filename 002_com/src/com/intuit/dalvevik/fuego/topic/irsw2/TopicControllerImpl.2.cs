@@ -21,7 +21,7 @@ namespace com.intuit.dalvevik.fuego.topic.irsw2
                 global::com.intuit.dalvevik.fuego.topic.irsw2.TwistDataBeforeSendingToApp twistDataBeforeSendingToApp = new global::com.intuit.dalvevik.fuego.topic.irsw2.TwistDataBeforeSendingToApp(this.getLogger(), this.getTransactionContext());
                 twistDataBeforeSendingToApp.twist(responseData, currentField);
             }
-            return global::java.util.Optional.of(responseData);
+            return global::java.util.Optional.ofNullable(responseData);
         }
 
         /// <summary>

@@ -12,7 +12,7 @@ using com.intuit.lorlaro.util;
 public class TopicControllerImpl : ConfigurableTopicController
 {
   /// <summary>
-  /// Null or empty data skips the rework but is still wrapped; Optional.of throws on null.
+  /// Null or empty data skips the rework but is still wrapped; null comes back as an empty Optional.
   /// </summary>
   public override java.util.Optional twistDataBeforeSendingToApp(FuegoData responseData, NavigationField currentField) {
     if (responseData != null && !responseData.isEmpty().booleanValue()) {
@@ -21,7 +21,7 @@ public class TopicControllerImpl : ConfigurableTopicController
         new TwistDataBeforeSendingToApp(getLogger(), getTransactionContext()).twist(responseData, currentField);
     }
       
-    return java.util.Optional.of(responseData);
+    return java.util.Optional.ofNullable(responseData);
   }
 
   /// <summary>

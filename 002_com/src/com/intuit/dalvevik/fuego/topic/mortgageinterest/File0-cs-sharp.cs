@@ -39,9 +39,9 @@ namespace com.intuit.dalvevik.fuego.topic.mortgageinterest
                 dataBeforeSendingToApp.twist(responseData, currentField);
             }
 
-            // Optional.of is always used, so the caller gets a present Optional even when nothing
-            // was changed.
-            return Optional.of((Object) responseData);
+            // Optional.ofNullable is used, so the caller gets a present Optional even when nothing
+            // was changed, and an empty one when the response is null.
+            return Optional.ofNullable((Object) responseData);
         }
     }
 
