@@ -325,10 +325,9 @@ public sealed partial class TwistDataFromTkeProcessor : java.lang.Object
 
         SP_FULL_TIME_SECTION = spFullTime;
         // Sections listed here go through the shared common-pattern update, in this order.
-        // TP_RESIDENT_STATE_SECTION and SP_RESIDENT_STATE_SECTION are built above but are not in
-        // this list, and the entry point never passes them anywhere else, so no flags are written
-        // for them.
-        COMMON_PATTERN_SECTIONS = java.util.Arrays.asList(new SectionRelevancyModel[]{  TP_OTHER_SECTION,  SP_OTHER_SECTION,  TP_PREVIOUS_STATE_SECTION,  SP_PREVIOUS_STATE_SECTION,  OTHER_STATE_INCOME_SECTION,  TP_INCARCERATED_SECTION,  SP_INCARCERATED_SECTION,  TP_MILITARY_SECTION,  SP_MILITARY_SECTION,  TP_FULL_TIME_SECTION,  SP_FULL_TIME_SECTION,  TP_LEP_SECTION,  SP_LEP_SECTION,  TP_SUPPORT_SECTION });
+        // TP_RESIDENT_STATE_SECTION and SP_RESIDENT_STATE_SECTION are included in this list, so
+        // their flags are written with the other sections.
+        COMMON_PATTERN_SECTIONS = java.util.Arrays.asList(new SectionRelevancyModel[]{  TP_OTHER_SECTION,  SP_OTHER_SECTION,  TP_RESIDENT_STATE_SECTION,  SP_RESIDENT_STATE_SECTION,  TP_PREVIOUS_STATE_SECTION,  SP_PREVIOUS_STATE_SECTION,  OTHER_STATE_INCOME_SECTION,  TP_INCARCERATED_SECTION,  SP_INCARCERATED_SECTION,  TP_MILITARY_SECTION,  SP_MILITARY_SECTION,  TP_FULL_TIME_SECTION,  SP_FULL_TIME_SECTION,  TP_LEP_SECTION,  SP_LEP_SECTION,  TP_SUPPORT_SECTION });
         // The dependent sections set only a relevant path, as
         // calculatedUEData.personalinfo.showDependentPaidMoreThanHalf. With no incomplete path,
         // they drive which questions are shown, not completeness.
