@@ -24,7 +24,7 @@ namespace com.intuit.dalvevik.fuego.topic.stocksales
         private bool isAlreadyApplied(JsonNode agentData)
         {
             JsonNode pathValue = DataUtils.getPathValue(agentData, "isApplied");
-            return pathValue != null && java.lang.String.instancehelper_equals(java.lang.String.instancehelper_toLowerCase(pathValue.toString()), "true");
+            return pathValue != null && java.lang.String.instancehelper_equals(java.lang.String.instancehelper_toLowerCase(pathValue.asText()), "true");
         }
         
         [LineNumberTable(new byte[] { 52, 109, 107, 115, 161, 108, 107, 115, 161, 123, 115, 105, 130, 98 })]
