@@ -124,7 +124,7 @@ namespace com.intuit.dalvevik.fuego.topic.svirecommendation.actionhandlers
           // row appears only when it is a loss, so the two cases never show together.
           Collection incomeSectionItems = Arrays.asList(new TbmRowItem[] {
             TbmRowItem.builder().name("capitalLoss").label("TBMIncomeCapitalLossLabel").value(Math.Abs(capitalGainLoss)).isShown(capitalGainLoss < 0).build(),
-            TbmRowItem.builder().name("capitalLossCarryover").label("TBMIncomeCapitalLossCarryoverLabel").value(capitalLossCarryover).isShown(capitalGainLoss > 0 && capitalLossCarryover < 0).build(),
+            TbmRowItem.builder().name("capitalLossCarryover").label("TBMIncomeCapitalLossCarryoverLabel").value(Math.Abs(capitalLossCarryover)).isShown(capitalGainLoss > 0 && capitalLossCarryover < 0).build(),
             TbmRowItem.builder().name("realEstateLoss").label("TBMIncomeRealEstateLossLabel").value(Math.Abs(realEstateLoss)).isShown(realEstateLoss < 0).build(),
             TbmRowItem.builder().name("nonBusinessBadDebt").label("TBMIncomeNonBusinessBadDebtLabel").value(Math.Abs(nonBusinessBadDebt)).isShown(capitalGainLoss > 0 && nonBusinessBadDebt < 0).build(),
             TbmRowItem.builder().name("retrContributions").label("TBMIncomeRetirementContributionsLabel").value(retirementContributions).isShown(retirementContributions > 0).build(),
