@@ -27,7 +27,7 @@ namespace com.intuit.lorlaro.client.baseke.model
         /// </summary>
         [LineNumberTable(new byte[] { 159, 159, 114 })]
         public BaseKeExplanationResponse()
-            : this((JsonNode) JsonNodeFactory.cfqh.objectNode())
+            : this((JsonNode) JsonNodeFactory.instance.objectNode())
         {
         }
 
