@@ -328,7 +328,7 @@ namespace com.intuit.lorlaro.client.common.interfaces
             private long initBits = 0xfL;
             private long optBits;
 
-            internal Option proxy_optional;
+            internal Option proxy_optional = Option.none();
             internal string _url;
             internal java.lang.Integer _timeout;
             internal string _appSecret;
