@@ -204,11 +204,11 @@ namespace com.intuit.lorlaro.client.core
 
         internal static global::java.util.Map toHeaderMap(global::io.netty.handler.codec.http.HttpHeaders headers)
         {
-            // No merge operator is passed here, so every header name must be distinct. A repeated
-            // name makes toMap throw IllegalStateException. Each value is still wrapped in a
+            // A merge operator joins the values of a repeated name into one list in stream
+            // order. Each value is still wrapped in a
             // one-element list, so the result has the same shape as the maps from requestHeaders
             // and responseHeaders.
-            return (global::java.util.Map)(object)((global::java.util.Collection)headers.entries()).stream().collect(global::java.util.stream.Collectors.toMap((global::java.util.function.Function)new global::com.intuit.lorlaro.client.core.AsyncHttpException.HeaderName(), (global::java.util.function.Function)new global::com.intuit.lorlaro.client.core.AsyncHttpException.HeaderMapValues()));
+            return (global::java.util.Map)(object)((global::java.util.Collection)headers.entries()).stream().collect(global::java.util.stream.Collectors.toMap((global::java.util.function.Function)new global::com.intuit.lorlaro.client.core.AsyncHttpException.HeaderName(), (global::java.util.function.Function)new global::com.intuit.lorlaro.client.core.AsyncHttpException.HeaderMapValues(), (global::java.util.function.BinaryOperator)new global::com.intuit.lorlaro.client.core.AsyncHttpException.ResponseHeaderMerge()));
         }
 
         private sealed class StatusCodeOf : global::java.util.function.Function
