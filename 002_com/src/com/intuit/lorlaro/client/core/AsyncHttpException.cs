@@ -141,9 +141,9 @@ namespace com.intuit.lorlaro.client.core
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static Map toHeaderMap(io.netty.handler.codec.http.HttpHeaders headers)
 		{
-			// Unlike the request and response helpers, no merge function is passed, so a header
-			// name appearing twice makes toMap throw IllegalStateException.
-			object value = ((Collection)headers.entries()).stream().collect(Collectors.toMap((Function)(object)new ksk(), (Function)(object)new HeaderMapValuesType()));
+			// Like the request and response helpers, a header name appearing twice has its
+			// values merged into one list.
+			object value = ((Collection)headers.entries()).stream().collect(Collectors.toMap((Function)(object)new ksk(), (Function)(object)new HeaderMapValuesType(), (BinaryOperator)(object)new ResponseHeaderMergeType()));
 			return (Map)value;
 		}
 
