@@ -16,7 +16,7 @@ namespace com.intuit.lorlaro.client.core
     /// Builds authentication header values from a fixed app id and secret, and adds routing headers
     /// to outgoing requests.
     /// </summary>
-    public class Header : java.lang.Object
+    public partial class Header : java.lang.Object
     {
         [field: Modifiers(Modifiers.Private | Modifiers.Final)]
         private string appID;
