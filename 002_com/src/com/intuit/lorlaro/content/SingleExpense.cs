@@ -66,9 +66,8 @@ namespace com.intuit.lorlaro.content
             string str = "logging content";
             com.intuit.lorlaro.models.interfaces.LogNameValuePair[] array;
             array = new com.intuit.lorlaro.models.interfaces.LogNameValuePair[1];
-            // Logs the whole root document, not just the value written, so the debug output grows
-            // with the return.
-            array[0] = com.intuit.lorlaro.models.LogNameValuePair.of("fuegoData", rootNode);
+            // Logs only the value written, not the whole root document.
+            array[0] = com.intuit.lorlaro.models.LogNameValuePair.of("screenValue", screenValue);
             com.intuit.lorlaro.logging.EventLogger.debug(logger, transactionContext, str, array);
         }
 
