@@ -46,7 +46,7 @@ namespace com.intuit.lorlaro.data {
 
     /// <summary>
     /// These private fields have the same names as the base fields and hide them. Its constructor
-    /// sets only these fields, not the ones declared in ChildTkeData.
+    /// sets these fields and passes the same values to the ChildTkeData constructor.
     /// </summary>
     public class NestedChildData : ChildTkeData {
         [Signature("Ljava/util/Map<Ljava/lang/String;Ljava/lang/Object;>;")]
@@ -59,7 +59,8 @@ namespace com.intuit.lorlaro.data {
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Signature("(Ljava/util/Map<Ljava/lang/String;Ljava/lang/Object;>;Ljava/lang/String;Ljava/lang/String;)V")]
         [LineNumberTable(6)]
-        public NestedChildData(Map metaData, string copyId, string formName) {
+        public NestedChildData(Map metaData, string copyId, string formName)
+            : base(metaData, copyId, formName, null) {
             this.metaData = metaData;
             this.copyId = copyId;
             this.formName = formName;
