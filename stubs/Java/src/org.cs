@@ -25,6 +25,7 @@ namespace org.apache.commons.lang3
 		}
 		public static bool contains(global::java.lang.CharSequence seq, global::java.lang.CharSequence search) => !seq.IsNull && !search.IsNull && seq.ToString().IndexOf(search.ToString(), System.StringComparison.Ordinal) >= 0;
 		public static bool endsWith(global::java.lang.CharSequence str, global::java.lang.CharSequence suffix) => str.IsNull || suffix.IsNull ? str.IsNull && suffix.IsNull : str.ToString().EndsWith(suffix.ToString(), System.StringComparison.Ordinal);
+		public static string defaultString(string str) => str ?? "";
 		public static global::java.lang.CharSequence defaultIfEmpty(global::java.lang.CharSequence str, global::java.lang.CharSequence defaultStr) => isEmpty(str) ? defaultStr : str;
 		public static global::java.lang.CharSequence firstNonBlank(params global::java.lang.CharSequence[] values)
 		{

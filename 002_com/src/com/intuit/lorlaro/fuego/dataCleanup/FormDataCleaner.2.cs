@@ -576,7 +576,7 @@ namespace com.intuit.lorlaro.fuego.dataCleanup
 				put((object)"node", (object)this.node);
 				// Fields of the cleaner are added too, so blank ones are caught at call time.
 				put((object)"mainFormUUIDPath", (object)this.cleaner.mainFormUUIDPath);
-				put((object)"formPathForTrash", (object)this.cleaner.formPathForTrash);
+				put((object)"formPathForTrash", (object)global::org.apache.commons.lang3.StringUtils.defaultString(this.cleaner.formPathForTrash));
 				put((object)"multiCopyInstancePath", (object)this.multiCopyInstancePath);
 			}
 		}
