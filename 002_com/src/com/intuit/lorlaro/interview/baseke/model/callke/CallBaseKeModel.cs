@@ -87,6 +87,10 @@ namespace com.intuit.lorlaro.interview.baseke.model.callke
 		{
 			public object apply(object mefData) => CallBaseKeModel.Lambdas.noRequiredFields((com.intuit.lorlaro.fuego.model.MefData)mefData);
 
+			public java.util.function.Function compose(java.util.function.Function before) => java.util.function.Function.__DefaultMethods.compose(this, before);
+
+			public java.util.function.Function andThen(java.util.function.Function after) => java.util.function.Function.__DefaultMethods.andThen(this, after);
+
 		}
 
 		private static partial class RequiredFieldsLambdaSite
