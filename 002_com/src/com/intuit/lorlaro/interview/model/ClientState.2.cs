@@ -8,7 +8,7 @@ using java.util.function;
 
 namespace com.intuit.lorlaro.interview.model
 {
-	public class ClientState : AbstractJsonData
+	public partial class ClientState : AbstractJsonData
 	{
 		public const string CURRENT_COPY_IDS = "currentCopyIDs";
 		public const string SUBTOPIC_STACK = "subTopicStack";
