@@ -261,7 +261,7 @@ namespace com.intuit.lorlaro.interview.model
 		[LineNumberTable(new byte[] { 51, 107, 120, 104, 185, 120, 104, 153, 98, 138, 184 })]
 		private void updateErrorCheckModeUEData()
 		{
-			if (isErrorCheckMode())
+			if (isErrorCheckMode() && ueData != null)
 			{
 				// In error-check mode, the multicopy instance UUID and path are copied from the
 				// navigation node onto the topic node. An empty value is skipped, so a value
