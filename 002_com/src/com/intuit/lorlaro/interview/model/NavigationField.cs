@@ -160,6 +160,11 @@ namespace com.intuit.lorlaro.interview.model
 			{
 				NavigationField.addBindingText(bindings, (JsonNode)node);
 			}
+
+			public Consumer andThen(Consumer after)
+			{
+				return Consumer.__DefaultMethods.andThen(this, after);
+			}
 		}
 	}
 }
