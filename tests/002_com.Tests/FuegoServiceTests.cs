@@ -214,4 +214,16 @@ public class InterviewTopicRequestTests
 		Assert.Contains("First Bank", tke.Values);
 		Assert.Contains("irs1099int_payer", ueData.Saved);
 	}
+
+	// The data names the session's effective topic as nested objects, the form addEffectiveTopicId
+	// writes; the request then plays that topic, not the one it is addressed to.
+	[Fact]
+	public void RequestPlaysTheEffectiveTopicThatItsDataNames()
+	{
+		string body = "{\"context\":{},\"data\":{\"returns\":{\"application\":{\"currentSession\":{\"effectiveTopic\":\"form1099misc\"}}}}}";
+		DesktopRequestModel model = ImmutableDesktopRequestModel.builder().requestBody(body).topicId("irs1099int").outcome("Next").build();
+		var tx = com.intuit.lorlaro.models.TransactionContext.builder().test(false).securityScan(false).build();
+
+		Assert.Equal("form1099misc", DesktopInterviewTopicRequest.create(model, tx).requestInfo().getTopicId().toString());
+	}
 }

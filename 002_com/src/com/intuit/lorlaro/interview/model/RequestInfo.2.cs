@@ -297,8 +297,8 @@ namespace com.intuit.lorlaro.interview.model
         internal const string INTUIT_TID = "intuit_tid";
         
         /// <summary>
-        /// This is used both as a path for setPathValue and as a single field name for
-        /// JsonNode.path.
+        /// This is used both as a path for setPathValue and, turned into a JSON pointer, for
+        /// JsonNode.at.
         /// </summary>
         internal const string EFFECTIVE_TOPIC = "returns.application.currentSession.effectiveTopic";
         
@@ -590,10 +590,10 @@ namespace com.intuit.lorlaro.interview.model
             this.setStartOfSession(global::java.lang.Boolean.valueOf(com.intuit.lorlaro.util.DataUtils.notExistsPath((com.intuit.lorlaro.fuego.model.JsonData)this.data, com.intuit.lorlaro.interview.model.RequestInfo.CURRENT_SESSION)));
             this.setClientState(new com.intuit.lorlaro.interview.model.ClientState(this.getData().get().path("_ClientState")));
             this.setSubTopicId(new TopicId(this.getContext().get().path(com.intuit.lorlaro.interview.model.RequestInfo.SUBTOPIC).asText()));
-            // path here looks up one field named by the whole dotted string, not a nested path.
+            // The dotted path is turned into a JSON pointer so the nested objects are followed.
             // When it is absent, asText gives "" and the TopicId is built from "".
             // getEffectiveTopicId then reports that as empty.
-            this.setEffectiveTopicId(new TopicId(this.data.get().path(com.intuit.lorlaro.interview.model.RequestInfo.EFFECTIVE_TOPIC).asText()));
+            this.setEffectiveTopicId(new TopicId(this.data.get().at("/" + global::java.lang.String.instancehelper_replace(com.intuit.lorlaro.interview.model.RequestInfo.EFFECTIVE_TOPIC, '.', '/')).asText()));
             this.setTopicIdList(this.requestBodyNode.path(com.intuit.lorlaro.interview.model.RequestInfo.TOPIC_LIST));
             this.setIntuitOfferingId(this.requestBodyNode.path(com.intuit.lorlaro.interview.model.RequestInfo.INTUIT_OFFERING_ID).asText());
             this.setIntuitTransactionId(this.requestBodyNode.path(com.intuit.lorlaro.interview.model.RequestInfo.INTUIT_TID).asText());

@@ -184,7 +184,7 @@ namespace com.intuit.lorlaro.interview.model
 			// A missing subtopic or effective topic produces a TopicId holding the empty text from
 			// asText(), not a null id.
 			setSubTopicId(new TopicId(getContext().get().path("subtopic").asText()));
-			setEffectiveTopicId(new TopicId(data.get().path("returns.application.currentSession.effectiveTopic").asText()));
+			setEffectiveTopicId(new TopicId(data.get().at("/returns/application/currentSession/effectiveTopic").asText()));
 			setTopicIdList(requestBodyNode.path("topicList"));
 			// Missing tracking ids become empty strings, not null.
 			setIntuitOfferingId(requestBodyNode.path("intuit_offeringid").asText());
