@@ -80,9 +80,9 @@ namespace com.intuit.lorlaro.interview.model
 		private static string removePrefix(string substring, string path)
 		{
 			// Cuts from the first place the substring occurs, not only when it is at the very
-			// start. Suppose the substring is not found. Then indexOf gives -1, and the cut starts
-			// at length - 1.
-			return String.instancehelper_substring(path, String.instancehelper_indexOf(path, substring) + String.instancehelper_length(substring));
+			// start. A path that does not hold the substring is kept whole.
+			int num = String.instancehelper_indexOf(path, substring);
+			return (num < 0) ? path : String.instancehelper_substring(path, num + String.instancehelper_length(substring));
 		}
 
 		private static bool equalsIgnoringAttributes(string substring2, string path)
