@@ -39,6 +39,16 @@ namespace com.intuit.lorlaro.interview.task.impl{
 			{
 				return ((JsonNode) param0).asText();
 			}
+			
+			public java.util.function.Function compose(java.util.function.Function before)
+			{
+				return java.util.function.Function.__DefaultMethods.compose(this, before);
+			}
+			
+			public java.util.function.Function andThen(java.util.function.Function after)
+			{
+				return java.util.function.Function.__DefaultMethods.andThen(this, after);
+			}
 		}
 	}
 }
