@@ -5,7 +5,7 @@ namespace com.intuit.lorlaro.interview.task.impl
 	/// it, and the result is wrapped in a JSend envelope.
 	/// </summary>
 	[global::IKVM.Attributes.Signature("Ljava/lang/Object;Lcom/intuit/lorlaro/interview/task/Task<Lcom/intuit/lorlaro/interview/model/FuegoResponseFormatModel;Lcom/fasterxml/jackson/databind/JsonNode;>;")]
-	public class BuildInterviewResponseTask : global::java.lang.Object, global::com.intuit.lorlaro.interview.task.Task
+	public partial class BuildInterviewResponseTask : global::java.lang.Object, global::com.intuit.lorlaro.interview.task.Task
 	{
 		/// <summary>
 		/// Set once at construction and passed to every constructPlayerResponse call made by this
