@@ -7,7 +7,7 @@ namespace com.intuit.lorlaro.interview.task.impl
     /// KE counterpart of the TKE task. Its Mono emits one Tuple2 of the orchestration and an
     /// Optional holding the model's XML request.
     /// </summary>
-    public class CreateKeOrchestrationTask : global::java.lang.Object, Task
+    public partial class CreateKeOrchestrationTask : global::java.lang.Object, Task
     {
         /// <summary>
         /// Gives Mono.defer the model wrapped in Mono.just, so nothing is built until subscription.
