@@ -81,7 +81,7 @@ namespace com.intuit.lorlaro.interview.task.impl
         private ListMultimap buildErrAndWarningsFromContentBinding(Set remainingFields, Set completeFields, Map violationContext, MefReturnType primaryReturnType, JobData.ErrorModeType errorMode, string locale, Set incompleteFieldsWithoutAttributes)
         {
             // Complete fields are turned into strings so that takeOrNot can do plain set lookups.
-            Set completeFieldsWithoutAttributes = (Set)completeFields.stream().map(new LambdaFunction(path => ((MefPath)path).ToString())).collect(Collectors.toSet());
+            Set completeFieldsWithoutAttributes = (Set)completeFields.stream().map(new LambdaFunction(path => TkeUtils.removeXmlAttributes(((MefPath)path).ToString()))).collect(Collectors.toSet());
 
             ListMultimap incompleteMissingBindings = (ListMultimap)remainingFields.stream()
                 .filter(new LambdaPredicate(path => takeOrNot(primaryReturnType, completeFieldsWithoutAttributes, incompleteFieldsWithoutAttributes, (MefPath)path)))
