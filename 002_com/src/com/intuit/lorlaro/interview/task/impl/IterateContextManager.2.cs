@@ -118,10 +118,10 @@ namespace com.intuit.lorlaro.interview.task.impl
             }
             if (currentCopyIds != null && currentCopyIds.isNotEmpty().booleanValue())
             {
-                // Optional.get throws NoSuchElementException when the multi-copy lookup finds
-                // nothing, so a missing node fails here instead of returning null.
+                // When the multi-copy lookup finds nothing, null is returned so the caller can
+                // turn repeating off.
                 return (global::com.fasterxml.jackson.databind.JsonNode)Optional.ofNullable(CurrentCopyIdUtils.getNodeInMultiCopyInstance(fuegoRoot, path, currentCopyIds))
-                    .get();
+                    .orElse(null);
             }
             return global::com.intuit.lorlaro.util.DataUtils.getPathValue(fuegoRoot, path);
         }
