@@ -5,7 +5,7 @@ namespace com.intuit.lorlaro.interview.task.impl
 	/// data. The work runs lazily on the aebc scheduler.
 	/// </summary>
 	[global::IKVM.Attributes.Signature("Ljava/lang/Object;Lcom/intuit/lorlaro/interview/task/Task<Lcom/intuit/lorlaro/interview/model/ProcessDataModel;Lcom/intuit/lorlaro/fuego/model/FuegoData;>;")]
-	public class ProcessDataTask : global::java.lang.Object, global::com.intuit.lorlaro.interview.task.Task
+	public partial class ProcessDataTask : global::java.lang.Object, global::com.intuit.lorlaro.interview.task.Task
 	{
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private static global::org.slf4j.Logger log;
