@@ -83,7 +83,7 @@ namespace com.intuit.lorlaro.interview.task.impl
 
 		private static void handleUeDataLoadFailure(global::System.Exception ex)
 		{
-			new global::com.intuit.lorlaro.interview.task.util.exception.UeDataLoadException("Unable to load ueData from UE Data Service", ex);
+			UeDataLoadTask.log.error("Unable to load ueData from UE Data Service", new global::com.intuit.lorlaro.interview.task.util.exception.UeDataLoadException("Unable to load ueData from UE Data Service", ex));
 		}
 
 		private global::com.fasterxml.jackson.databind.JsonNode toUeDataNode(global::javaslang.Tuple2 entityKeyToUeDataTuple)
