@@ -7,7 +7,7 @@ using java.util.stream;
 
 namespace com.intuit.lorlaro.interview.tke
 {
-    public class TkeViolationResponseParser
+    public partial class TkeViolationResponseParser
     {
         /// <summary>
         /// Counts only the messages under Violation.Messages.Message whose agency is in agencies
