@@ -154,6 +154,10 @@ namespace com.intuit.lorlaro.interview.util
 			// static_data.json branch below never runs.
 			if (!topicController.enableStaticDataOverride().isEmpty())
 			{
+				if (result == null)
+				{
+					return result;
+				}
 				// Sizes are character counts of the serialized JSON and are used only for the log
 				// line. For example, 1200 before and 1500 after logs "increased by: 300 to 1500".
 				int num = String.instancehelper_length(DataUtils.toString(result.@get()));
