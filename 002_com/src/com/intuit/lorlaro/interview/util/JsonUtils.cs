@@ -106,7 +106,7 @@ private static void convertToInt(Tuple3 match)
 {
     // The matched tuple holds the root node, the path, and the node found there, in that order.
     double num = ((JsonNode)match._3).asDouble();
-    if (num == 0.0)
+    if (num % 1.0 == 0.0)
     {
         // The value is written back at the same path as a boxed Integer.
         DataUtils.setPathValue((JsonNode)match._1, (string)match._2, Integer.valueOf((int)num));
