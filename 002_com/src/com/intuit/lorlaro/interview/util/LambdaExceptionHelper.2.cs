@@ -22,6 +22,18 @@ namespace com.intuit.lorlaro.interview.util
 		{
 			public object apply(object input) => LambdaExceptionHelper.aecf(this.function, input);
 
+			[HideFromJava]
+			public Function compose(Function P_0)
+			{
+				return Function.__DefaultMethods.compose(this, P_0);
+			}
+
+			[HideFromJava]
+			public Function andThen(Function P_0)
+			{
+				return Function.__DefaultMethods.andThen(this, P_0);
+			}
+
 			internal WrappedFunction(com.intuit.lorlaro.interview.util.LambdaExceptionHelper.FunctionWithException function)
 			{
 				this.function = function;
