@@ -13,7 +13,7 @@ namespace com.intuit.lorlaro.interview.util
     /// Adapts functions that throw checked exceptions for use where a java.util.function.Function
     /// is required.
     /// </summary>
-    public class LambdaExceptionHelper : Object
+    public partial class LambdaExceptionHelper : Object
     {
         [LineNumberTable((ushort) 27)]
         [Throws(new string[] {"java.lang.Exception"})]
