@@ -105,10 +105,10 @@ namespace com.intuit.lorlaro.logging
                     */
                     ObjectNode ttoRoutingInfo = (ObjectNode)jsonPayload.get(TTO_ROUTING_INFO_NODE);
                     // This removes the ticket from the caller's jsonPayload tree itself, because
-                    // ttoRoutingInfo is a child node of it. With both flags false, the ticket
+                    // ttoRoutingInfo is a child node of it. With both flags true, the ticket
                     // stays in the appended node. The cast fails if ttoRoutingInfo is not a JSON
                     // object.
-                    if (includeRequestInfo || isPlaintextOkay)
+                    if (!includeRequestInfo || !isPlaintextOkay)
                     {
                         ttoRoutingInfo.remove(TTO_TICKET_NODE);
                     }
