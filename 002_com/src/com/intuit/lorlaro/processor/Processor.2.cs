@@ -294,6 +294,8 @@ namespace com.intuit.lorlaro.processor
 
 				public object apply(object a, object b)
 				{
+					if (b == null)
+						return (JsonNode) a;
 					return ((ContentProvider) b).apply(transactionContext, (JsonNode) a);
 				}
 

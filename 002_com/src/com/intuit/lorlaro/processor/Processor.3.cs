@@ -362,6 +362,10 @@ namespace com.intuit.lorlaro.processor
 
             private static JsonNode applyContentProvider(TransactionContext transactionContext, JsonNode data, ContentProvider provider)
             {
+                if (provider == null)
+                {
+                    return data;
+                }
                 return provider.apply(transactionContext, data);
             }
 
@@ -419,6 +423,10 @@ namespace com.intuit.lorlaro.processor
 
             private static JsonNode applyCachedContentProvider(TransactionContext transactionContext, JsonNode data, ContentProvider provider)
             {
+                if (provider == null)
+                {
+                    return data;
+                }
                 return provider.apply(transactionContext, data);
             }
 
