@@ -762,7 +762,7 @@ namespace com.intuit.lorlaro.processor
 				ContentProvider instance = null;
 				try
 				{
-					Class providerClass = Class.forName(clazz.getCanonicalName());
+					Class providerClass = Class.forName(clazz.getName());
 					instance = (ContentProvider) providerClass.getDeclaredConstructor(new Class[0])
 						.newInstance(new object[0]);
 				}

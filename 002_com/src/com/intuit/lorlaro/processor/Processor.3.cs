@@ -163,10 +163,9 @@ namespace com.intuit.lorlaro.processor
                 ContentProvider contentProvider = null;
                 try
                 {
-                    // Reloads the class by its canonical name rather than using clazz directly. A
-                    // nested class has a canonical name with dots, which forName cannot resolve,
-                    // so it lands in the catch below.
-                    java.lang.Class providerClass = java.lang.Class.forName(clazz.getCanonicalName(), getCallerID());
+                    // Reloads the class by its binary name rather than using clazz directly. A
+                    // nested class has a binary name with $, which forName can resolve.
+                    java.lang.Class providerClass = java.lang.Class.forName(clazz.getName(), getCallerID());
                     // Requires a no-argument constructor that can be invoked. Otherwise the
                     // failure is logged and null is returned.
                     contentProvider = (ContentProvider)providerClass.getDeclaredConstructor(new java.lang.Class[0], getCallerID()).newInstance(new object[0], getCallerID());
