@@ -66,7 +66,7 @@ namespace com.intuit.lorlaro.processor{
         [LineNumberTable(new byte[] { 159, 183, 106, 170, 213, 213, 213, 213, 213, 213, 213, 213,
             213, 213, 213, 213, 213, 213, 213, 213, 213, 213, 213, 213,
             213, 213, 213, 213 })]
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining | System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         internal static global::java.util.Map getCachedContentProviderClasses() {
             // The map is only created while the field is null, so the entries are put once.
             // Callers share and can change the returned map.
@@ -112,7 +112,7 @@ namespace com.intuit.lorlaro.processor{
             69, byte.MaxValue, 11, 71, byte.MaxValue, 11, 71, 250, 69, byte.MaxValue,
             3, 70, 250, 69, byte.MaxValue, 3, 69 })]
         [global::java.lang.DeprecatedAttribute(new object[] {(byte)64, "Ljava/lang/Deprecated;"})]
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining | System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         [System.Obsolete]
         internal static global::java.util.Map getCachedStaticSchemas(global::com.intuit.lorlaro.models.interfaces.TransactionContext transactionContext, global::com.intuit.lorlaro.content.ContentProvider contentProvider) {
             // The null checks run before the cache check, so even calls served from the cache
