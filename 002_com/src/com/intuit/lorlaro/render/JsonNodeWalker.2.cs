@@ -6,7 +6,7 @@ using java.util;
 
 namespace com.intuit.lorlaro.render
 {
-	public class JsonNodeWalker : java.lang.Object
+	public partial class JsonNodeWalker : java.lang.Object
 	{
 		
 		/// <summary>
