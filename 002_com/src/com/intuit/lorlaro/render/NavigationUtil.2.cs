@@ -83,9 +83,9 @@ namespace com.intuit.lorlaro.render
 			if (stateNode.isPresent())
 			{
 				// Adding the state before following its transitions lets hasState stop repeated
-				// visits, so cyclic transitions end; this relies on the destination already having
-				// a begin node, since addStateNode adds nothing otherwise.
-				addStateNode(destinationNode, transitionValue, (JsonNode) stateNode.get());
+				// visits, so cyclic transitions end; transitions are followed only when the state
+				// was added, since addStateNode adds nothing without a begin node.
+				bool stateAdded = addStateNode(destinationNode, transitionValue, (JsonNode) stateNode.get());
 				string pathValueAsString = DataUtils.getPathValueAsString((JsonNode) stateNode.get(), "state_type");
 				// Only VIEW states pull in a view and follow their transitions; other state types
 				// are copied on their own.
@@ -103,7 +103,7 @@ namespace com.intuit.lorlaro.render
 						}
 					}
 					Iterator transitionValues = getTransitionValues((JsonNode) stateNode.get()).iterator();
-					while (transitionValues.hasNext())
+					while (stateAdded && transitionValues.hasNext())
 					{
 						addStateIfMissing(destinationNode, sourceNode, (string) transitionValues.next());
 					}
