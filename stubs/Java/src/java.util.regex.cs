@@ -70,6 +70,8 @@ namespace java.util.regex
 			var g = current.Groups[group];
 			return g.Success ? g.Value : null;
 		}
+		/// <summary>The text as a replacement that stands for itself: backslashes and dollar signs escaped.</summary>
+		public static string quoteReplacement(string s) => s.Replace("\\", "\\\\").Replace("$", "\\$");
 		public string replaceAll(string replacement) => regex.Replace(input, dotNet(replacement));
 		public string replaceFirst(string replacement) => regex.Replace(input, dotNet(replacement), 1);
 

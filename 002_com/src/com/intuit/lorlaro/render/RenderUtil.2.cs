@@ -5,6 +5,7 @@ using com.intuit.lorlaro.render.model;
 using com.intuit.lorlaro.util;
 using java.lang;
 using java.util;
+using java.util.regex;
 using org.apache.commons.lang3;
 
 
@@ -193,8 +194,8 @@ namespace com.intuit.lorlaro.render
 			{
 				var pathValue5 = DataUtils.getPathValue(node, "navigation");
 				// The navigation branch reads navigation.<NAVIGATION>.<TRANSITION>.
-				var jsonNode = pathValue5.@get((string)(object)map.@get((object)"NAVIGATION"));
-				var jsonNode2 = jsonNode.@get((string)(object)map.@get((object)"TRANSITION"));
+				var jsonNode = pathValue5.path((string)(object)map.@get((object)"NAVIGATION"));
+				var jsonNode2 = jsonNode.path((string)(object)map.@get((object)"TRANSITION"));
 				return jsonNode2;
 			}
 
@@ -341,7 +342,7 @@ namespace com.intuit.lorlaro.render
 					text2 = (string)getValueFn.getValue(array[0], array[1]);
 				string value2;
 				if (text2 != null)
-					value2 = String.instancehelper_replaceAll(text, RENDER_REPLACE_REFERENCE_REGEX, text2);
+					value2 = String.instancehelper_replaceAll(text, RENDER_REPLACE_REFERENCE_REGEX, Matcher.quoteReplacement(text2));
 				else value2 = "";
 				nodeToUpdate.put(fieldName, value2);
 			}
@@ -362,7 +363,7 @@ namespace com.intuit.lorlaro.render
 					text2 = (string)getValueFn.getValue(array[0], array[1]);
 				string value2;
 				if (text2 != null)
-					value2 = String.instancehelper_replaceAll(text, RENDER_REPLACE_REFERENCE_REGEX, text2);
+					value2 = String.instancehelper_replaceAll(text, RENDER_REPLACE_REFERENCE_REGEX, Matcher.quoteReplacement(text2));
 				else value2 = "";
 				nodeToUpdate.set(idx, (JsonNode)(object)JsonNodeFactory.instance.textNode(value2));
 			}
