@@ -95,13 +95,13 @@ namespace com.intuit.lorlaro.render
 		/// Matches one %%...%% reference made of letters, digits, '_', '.', '/', '[' and ']'.
 		/// replaceAll swaps every such reference in a string for the same value.
 		/// </summary>
-		private const string RENDER_REPLACE_REFERENCE_REGEX = "%%([A-Z_.a-z/[/]0-9])*%%";
+		private const string RENDER_REPLACE_REFERENCE_REGEX = "%%([A-Z_.a-z/\\[\\]0-9])*%%";
 
 		/// <summary>
 		/// The leading and trailing .* let String.matches, which must match the whole string, find
 		/// a reference anywhere in the text.
 		/// </summary>
-		private const string RENDER_MATCH_REFERENCE_REGEX = ".*%%([A-Z_.a-z/[/]0-9])*%%.*";
+		private const string RENDER_MATCH_REFERENCE_REGEX = ".*%%([A-Z_.a-z/\\[\\]0-9])*%%.*";
 
 		/// <summary>
 		/// Collects the id of every view that holds at least one deck asset. Empty when views is

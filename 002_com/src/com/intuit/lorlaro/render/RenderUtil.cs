@@ -18,13 +18,13 @@ namespace com.intuit.lorlaro.render {
         /// The class allows letters, digits, '_', '.', '/', '[' and ']'. Because the group may
         /// repeat zero times, "%%%%" also matches.
         /// </summary>
-        private const string RENDER_REPLACE_REFERENCE_REGEX = "%%([A-Z_.a-z/[/]0-9])*%%";
+        private const string RENDER_REPLACE_REFERENCE_REGEX = "%%([A-Z_.a-z/\\[\\]0-9])*%%";
         /// <summary>
         /// Java's String.matches must match the whole string, hence the leading and trailing ".*",
         /// so a reference anywhere in the text counts. '.' does not cross line breaks, so text with
         /// a newline before or after the reference does not match.
         /// </summary>
-        private const string RENDER_MATCH_REFERENCE_REGEX = ".*%%([A-Z_.a-z/[/]0-9])*%%.*";
+        private const string RENDER_MATCH_REFERENCE_REGEX = ".*%%([A-Z_.a-z/\\[\\]0-9])*%%.*";
 
         [LineNumberTable(new byte[]
         {
