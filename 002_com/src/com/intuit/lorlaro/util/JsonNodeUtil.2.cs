@@ -154,9 +154,10 @@ namespace com.intuit.lorlaro.util
 			HashSet result = new HashSet();
 			if (null != nodes)
 			{
+				HashSet collectedClones = new HashSet();
 				CloneLookup cloneLookup = new CloneLookup(nodes);
 				omitFieldByFieldName((Collection)cloneLookup.clones.values(), fieldsToOmit);
-				cloneLookup.clones.values().stream().filter((Predicate)new NotNullClone()).filter((Predicate)new NotYetCollected(result)).forEach((Consumer)new AddOriginal(cloneLookup, result));
+				cloneLookup.clones.values().stream().filter((Predicate)new NotNullClone()).filter((Predicate)new NotYetCollected(collectedClones)).peek((Consumer)new AddNode(collectedClones)).forEach((Consumer)new AddOriginal(cloneLookup, result));
 			}
 			return result;
 		}
