@@ -19,7 +19,8 @@ namespace com.intuit.schemas.cg.services.calc
 		// Required, and always written before errors, as propOrder requires.
 		[XmlElement(name = "FormML", required = true)]
 		protected internal FormMlType formML;
-		// The element name comes from the field, "errors".
+		// The element name is "Errors", as the schema defines it.
+		[XmlElement(name = "Errors")]
 		protected internal ProcessingErrorListType errors;
 		[LineNumberTable(42)]
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -16,6 +16,7 @@ namespace com.intuit.schemas.cg.services.calc
 		// reject a missing one unless validation is on, so it can still be null.
 		[XmlElement(name = "FormML", required = true)]
 		protected internal global::com.intuit.schemas.cg.services.calc.FormMlType formML;
+		[XmlElement(name = "Errors")]
 		protected internal global::com.intuit.schemas.cg.services.calc.ProcessingErrorListType errors;
 
 		[LineNumberTable(42)]

@@ -20,7 +20,8 @@ namespace com.intuit.schemas.cg.services.calc
 		// required.
 		[XmlElement(name = "FormML")]
 		protected internal FormMlType formML;
-		// The element name comes from the field name, "errors", and the element follows FormML.
+		// The element name is "Errors", as the schema defines it, and the element follows FormML.
+		[XmlElement(name = "Errors")]
 		protected internal ProcessingErrorListType errors;
 		[LineNumberTable(42)]
 		[MethodImpl(MethodImplOptions.NoInlining)]

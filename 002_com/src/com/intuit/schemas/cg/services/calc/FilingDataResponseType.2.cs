@@ -19,7 +19,8 @@ namespace com.intuit.schemas.cg.services.calc
 		// JAXB maps base64Binary to byte[], encoding it on marshal and decoding it on unmarshal.
 		// The getter returns the stored array itself, not a copy.
 		protected internal byte[] payload;
-		// The element name comes from the field, "errors".
+		// The element name is "Errors", as the schema defines it.
+		[XmlElement(name = "Errors")]
 		protected internal ProcessingErrorListType errors;
 		[LineNumberTable(41)]
 		[MethodImpl(MethodImplOptions.NoInlining)]

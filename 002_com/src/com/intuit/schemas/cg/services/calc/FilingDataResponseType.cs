@@ -15,6 +15,7 @@ namespace com.intuit.schemas.cg.services.calc
 	{
 		// getPayload returns this array itself, so changing that array changes the response.
 		protected internal byte[] payload;
+		[XmlElement(name = "Errors")]
 		protected internal global::com.intuit.schemas.cg.services.calc.ProcessingErrorListType errors;
 
 		[LineNumberTable(41)]

@@ -12,8 +12,8 @@ namespace com.intuit.schemas.cg.services.calc
 	[XmlType(name = "SetTaxmlDataResponseType", propOrder = new string[] { "errors" })]
 	public class SetTaxmlDataResponseType : object
 	{
-		// With no XmlElement attribute, JAXB takes the element name from the field, "errors".
-		// Renaming the field changes the XML and breaks propOrder.
+		// The element name is "Errors", as the schema defines it.
+		[XmlElement(name = "Errors")]
 		protected internal ProcessingErrorListType errors;
 		[LineNumberTable(39)]
 		[MethodImpl(MethodImplOptions.NoInlining)]

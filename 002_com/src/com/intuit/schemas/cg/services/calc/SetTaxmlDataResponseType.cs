@@ -12,8 +12,8 @@ namespace com.intuit.schemas.cg.services.calc
 	[XmlType(name = "SetTaxmlDataResponseType", propOrder = new string[] { "errors" })]
 	public class SetTaxmlDataResponseType : global::java.lang.Object
 	{
-		// Unannotated, so JAXB maps it as an element named after the field, errors. It is null
-		// when that element is absent.
+		// It is null when the Errors element is absent.
+		[XmlElement(name = "Errors")]
 		protected internal global::com.intuit.schemas.cg.services.calc.ProcessingErrorListType errors;
 
 		[LineNumberTable(39)]
