@@ -20,7 +20,8 @@ namespace com.intuit.schemas.cg.services.calc
 		[XmlElement(name = "FormML")]
 		protected internal FormMlType formML;
 
-		// The element name comes from the field, "errors", and the element follows FormML.
+		// The element name is "Errors", as the schema defines it, and the element follows FormML.
+		[XmlElement(name = "Errors")]
 		protected internal ProcessingErrorListType errors;
 
 		// This is an XML attribute, not an element, so it is left out of propOrder. The field is

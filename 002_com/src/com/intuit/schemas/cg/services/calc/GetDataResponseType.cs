@@ -14,7 +14,7 @@ namespace com.intuit.schemas.cg.services.calc
 	{
 		[XmlElement(name = "FormML")]
 		protected internal global::com.intuit.schemas.cg.services.calc.FormMlType formML;
-		// Unannotated, so it maps to an element named errors after the field.
+		[XmlElement(name = "Errors")]
 		protected internal global::com.intuit.schemas.cg.services.calc.ProcessingErrorListType errors;
 		// An attribute, not an element, so it is absent from propOrder, which orders elements
 		// only.
