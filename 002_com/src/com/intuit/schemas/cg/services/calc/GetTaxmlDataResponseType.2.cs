@@ -21,7 +21,8 @@ namespace com.intuit.schemas.cg.services.calc
 		[XmlElement(name = "TaxML")]
 		protected internal string taxML;
 
-		// The element name comes from the field, "errors".
+		// The element name is given explicitly, "Errors", to match the schema.
+		[XmlElement(name = "Errors")]
 		protected internal ProcessingErrorListType errors;
 
 		// This is an attribute, so it sits outside propOrder. The field is null when absent.

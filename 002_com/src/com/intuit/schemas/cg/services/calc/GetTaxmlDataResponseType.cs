@@ -16,7 +16,7 @@ namespace com.intuit.schemas.cg.services.calc
 		// Held as a string, so the caller parses it; nested markup is not bound to objects.
 		[XmlElement(name = "TaxML")]
 		protected internal string taxML;
-		// Unannotated, so it maps to an element named errors.
+		[XmlElement(name = "Errors")]
 		protected internal global::com.intuit.schemas.cg.services.calc.ProcessingErrorListType errors;
 		[XmlAttribute(name = "callerId")]
 		protected internal string callerId;
