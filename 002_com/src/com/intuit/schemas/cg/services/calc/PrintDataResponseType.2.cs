@@ -16,9 +16,11 @@ namespace com.intuit.schemas.cg.services.calc
 	})]
 	public class PrintDataResponseType : object
 	{
-		// Element names come from the field names, "payload" and then "errors". The errors element
+		// Element names are set on the fields, "Payload" and then "Errors". The errors element
 		// is optional, so that field can be null.
+		[XmlElement(name = "Payload")]
 		protected internal string payload;
+		[XmlElement(name = "Errors")]
 		protected internal ProcessingErrorListType errors;
 		// Payload is written first, then errors, following propOrder.
 		[LineNumberTable(41)]
