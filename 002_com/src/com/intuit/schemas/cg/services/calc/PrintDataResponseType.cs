@@ -12,9 +12,10 @@ namespace com.intuit.schemas.cg.services.calc
 	[XmlType(name = "PrintDataResponseType", propOrder = new string[] { "payload", "errors" })]
 	public class PrintDataResponseType : global::java.lang.Object
 	{
-		// Both fields are unannotated and map to elements named payload and errors, after the
-		// field names.
+		// Both fields are annotated and map to the schema's elements named Payload and Errors.
+		[XmlElement(name = "Payload")]
 		protected internal string payload;
+		[XmlElement(name = "Errors")]
 		protected internal global::com.intuit.schemas.cg.services.calc.ProcessingErrorListType errors;
 
 		[LineNumberTable(41)]
