@@ -19,13 +19,12 @@ namespace com.intuit.schemas.cg.services.calc
 	public class ProcessingErrorType : object
 	{
 		// BigInteger matches the unbounded xs:integer, so codes of any size survive without
-		// overflow. Without a name, the element is written as "code".
-		[XmlElement(required = true)]
+		// overflow. The element is named "Code", as in the schema.
+		[XmlElement(name = "Code", required = true)]
 		protected internal BigInteger code;
 
-		// Without a name, the element is written as "message", in lower case, unlike the Message
-		// element elsewhere.
-		[XmlElement(required = true)]
+		// The element is named "Message", as in the schema.
+		[XmlElement(name = "Message", required = true)]
 		protected internal string message;
 		[LineNumberTable(43)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
