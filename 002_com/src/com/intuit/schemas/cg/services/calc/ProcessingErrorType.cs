@@ -15,9 +15,9 @@ namespace com.intuit.schemas.cg.services.calc
 	{
 		// BigInteger matches xs:integer, which has no size limit, so codes beyond the range of
 		// long are still read.
-		[XmlElement(required = true)]
+		[XmlElement(name = "Code", required = true)]
 		protected internal global::java.math.BigInteger code;
-		[XmlElement(required = true)]
+		[XmlElement(name = "Message", required = true)]
 		protected internal string message;
 
 		[LineNumberTable(43)]
