@@ -20,8 +20,9 @@ namespace com.intuit.schemas.cg.services.calc
 		// FormML is returned.
 		[XmlElement(name = "FormML")]
 		protected internal FormMlType formML;
-		// The element name comes from the field, "errors". Renaming the field would change the
-		// wire format.
+		// The element name is set by the annotation, "Errors", as the schema declares it.
+		// Changing that name would change the wire format.
+		[XmlElement(name = "Errors")]
 		protected internal ProcessingErrorListType errors;
 		[LineNumberTable(42)]
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -14,8 +14,7 @@ namespace com.intuit.schemas.cg.services.calc
 	{
 		[XmlElement(name = "FormML")]
 		protected internal global::com.intuit.schemas.cg.services.calc.FormMlType formML;
-		// Unannotated, so the element name comes from the field name; renaming the field changes
-		// the XML name.
+		[XmlElement(name = "Errors")]
 		protected internal global::com.intuit.schemas.cg.services.calc.ProcessingErrorListType errors;
 
 		[LineNumberTable(42)]
