@@ -426,11 +426,11 @@ namespace io.vavr.collection
         [global::IKVM.Attributes.HideFromJava(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         public global::java.util.stream.IntStream chars()
         {
-            // Calls through the CharSequence view rather than through a member of this class. The
+            // Calls through a CharBuffer view of this sequence rather than through a member of this class. The
             // member is hidden from Java reflection, stack walks and stack traces. Under the
             // CharSequence contract each UTF-16 unit becomes one int. For example, "a" followed by
             // one character stored as a surrogate pair yields 3 values.
-            global::java.lang.CharSequence sequence = this;
+            global::java.lang.CharSequence sequence = global::java.nio.CharBuffer.wrap(this);
             return sequence.chars();
         }
 
@@ -439,7 +439,7 @@ namespace io.vavr.collection
         {
             // Unlike chars(), a valid surrogate pair is merged into one code point, so the same
             // three units yield 2 values. An unpaired surrogate comes out as a value of its own.
-            global::java.lang.CharSequence sequence = this;
+            global::java.lang.CharSequence sequence = global::java.nio.CharBuffer.wrap(this);
             return sequence.codePoints();
         }
 
