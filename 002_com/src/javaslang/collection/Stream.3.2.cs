@@ -54,10 +54,8 @@ namespace javaslang.collection
 			}
 
 			/// <summary>
-			/// Reads only current and never moves on to a later sequence, because that happens only
-			/// in hasNext. Callers must therefore call hasNext first. Otherwise an empty or used-up
-			/// current is asked for an element, and that iterator's own end-of-data behaviour
-			/// applies.
+			/// Runs hasNext first, which moves on to a later sequence when current is empty or used
+			/// up. When nothing remains, current's own end-of-data behaviour applies.
 			/// </summary>
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[Signature("()TU;")]
@@ -65,6 +63,7 @@ namespace javaslang.collection
 			public object next()
 			{
 				// The element comes straight from the inner iterator, with no copy or conversion.
+				this.hasNext();
 				return this.current.next();
 			}
 

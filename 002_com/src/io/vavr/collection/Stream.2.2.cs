@@ -63,10 +63,9 @@ namespace io.vavr.collection
 			[global::IKVM.Attributes.LineNumberTableAttribute(1023)]
 			public virtual object next()
 			{
-				// This does not advance to the next group by itself. It relies on hasNext having
-				// been called first to move past empty groups. Without that call, it asks the
-				// current group directly, and an exhausted group decides what happens, even if
-				// later inputs still have values.
+				// hasNext runs first to move past empty groups, so a value of a later input is
+				// found even without a preceding hasNext call.
+				hasNext();
 				return current.next();
 			}
 

@@ -7,8 +7,8 @@ namespace io.vavr.collection
             /// <summary>
             /// Iterator behind a lazy flat-map. Each item taken from inputs goes through dtwj, and
             /// the result is walked as an Iterable. The field current holds the sub-iterator being
-            /// drained. hasNext is the only member that moves on to the next input, so every other
-            /// member depends on it having run first.
+            /// drained. hasNext is the only member that moves on to the next input; next runs it
+            /// first.
             /// </summary>
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [IKVM.Attributes.LineNumberTableAttribute(new byte[] { 163, 133, 124, 159, 9 })]
@@ -46,9 +46,8 @@ namespace io.vavr.collection
             }
 
             /// <summary>
-            /// Precondition: hasNext must have returned true just before this call. next never
-            /// advances past a drained sub-iterator on its own. Without the preceding hasNext, the
-            /// call goes to the drained current even when later inputs still hold items.
+            /// next runs hasNext first, so a drained sub-iterator is passed over when later inputs
+            /// still hold items. When nothing remains, the drained current throws.
             /// </summary>
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [IKVM.Attributes.SignatureAttribute("()TU;")]
@@ -57,6 +56,7 @@ namespace io.vavr.collection
             {
                 // Items come out in input order, and within one input in the order its
                 // sub-sequence yields them.
+                hasNext();
                 return current.next();
             }
             /// <summary>
