@@ -87,7 +87,7 @@ namespace org.immutables.value.@internal.ag.encode
         
         public static string mirrorQualifiedName()
         {
-            return QUALIFIED_NAME;
+            return MIRROR_QUALIFIED_NAME;
         }
         
         public static string qualifiedName()
