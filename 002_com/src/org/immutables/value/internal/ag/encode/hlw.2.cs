@@ -439,7 +439,7 @@ namespace org.immutables.value.@internal.ag.encode
 		/// </summary>
 		public static string mirrorQualifiedName()
 		{
-			return QUALIFIED_NAME;
+			return MIRROR_QUALIFIED_NAME;
 		}
 
 		/// <summary>
