@@ -352,7 +352,7 @@ namespace org.immutables.value.@internal.ag.encode
 
 		public static string mirrorQualifiedName()
 		{
-			return "org.immutables.encode.EncodingMetadata";
+			return MIRROR_QUALIFIED_NAME;
 		}
 
 		public static string qualifiedName()
