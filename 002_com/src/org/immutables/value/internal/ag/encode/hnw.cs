@@ -200,7 +200,7 @@ private NamingMirror(javax.lang.model.element.TypeElement element) {
 }
 
 public static string mirrorQualifiedName() {
-    return QUALIFIED_NAME;
+    return MIRROR_QUALIFIED_NAME;
 }
 
 public static string qualifiedName() {
