@@ -54,7 +54,7 @@ public class IgnoreMirror : Object, GsonMirrors.Ignore, java.lang.annotation.Ann
 
     public static string mirrorQualifiedName()
     {
-        return QUALIFIED_NAME;
+        return MIRROR_QUALIFIED_NAME;
     }
 
     public static string qualifiedName()
