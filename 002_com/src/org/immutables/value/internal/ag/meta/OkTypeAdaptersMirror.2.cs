@@ -104,7 +104,7 @@ namespace org.immutables.value.@internal.ag.meta
 
         public static string mirrorQualifiedName()
         {
-            return QUALIFIED_NAME;
+            return MIRROR_QUALIFIED_NAME;
         }
 
         public static string qualifiedName()
