@@ -576,9 +576,10 @@ namespace Intuit.Dalvevik.Wte.Persistence
             Log("FileIO.ZipContainer.EncryptFiles.Start");
             AESEncryptionProvider aesEncryptionDocObj = new AESEncryptionProvider(this.aesEncryption_IV_Document, this.aesEncryption_Key_Document);
 
+            bool isTax2022 = Path.GetExtension(this.containerPath) == Tax2022Extension;
             AESEncryptionProvider aesEncryptionManifestObj = new AESEncryptionProvider(
-                              Encoding.UTF8.GetBytes(ManifestIV),
-                              Encoding.UTF8.GetBytes(CryptoConfiguration.Manifest_Key));
+                              Encoding.UTF8.GetBytes(isTax2022 ? Tax2022ManifestIV : ManifestIV),
+                              Encoding.UTF8.GetBytes(isTax2022 ? Tax2022ManifestKey : CryptoConfiguration.Manifest_Key));
 
             try
             {

@@ -73,6 +73,13 @@ public class ZipContainerTests : IDisposable
         {
             Assert.Equal(TaxmlContent, container.GetDocument(EntityType.TAXML).DocumentContent);
         }
+
+        // Saved again under its .tax2022 name, it opens as before.
+        this.Save("Smith.tax2022", c => { });
+        using (ZipContainer container = Open(path))
+        {
+            Assert.Equal(TaxmlContent, container.GetDocument(EntityType.TAXML).DocumentContent);
+        }
     }
 
     [Fact]
