@@ -81,9 +81,9 @@ using System.Xml.Serialization;
         private bool CompareMembers(EZStepBookmarkElement right) {
             bool back = true;
 
-            if (!this.EntryPointMapId.Equals(right.EntryPointMapId)) { return false; }
-            if (!this.EntryPointId.Equals(right.EntryPointId)) { return false; }
-            if (!this.FormSetId.Equals(right.FormSetId)) { return false; }
+            if (!String.Equals(this.EntryPointMapId, right.EntryPointMapId)) { return false; }
+            if (!String.Equals(this.EntryPointId, right.EntryPointId)) { return false; }
+            if (!String.Equals(this.FormSetId, right.FormSetId)) { return false; }
 
             return back;
         }
