@@ -109,7 +109,7 @@ using System.Xml.Serialization;
         private bool CompareMembers(FormFieldElement right) {
             bool back = true;
 
-            if (!this.Identifier.Equals(right.Identifier)) { return false; }
+            if (!String.Equals(this.Identifier, right.Identifier)) { return false; }
             if (this.IsMultiCopy != right.IsMultiCopy) { return false; }
 
             if (this.IsMultiCopy) {
