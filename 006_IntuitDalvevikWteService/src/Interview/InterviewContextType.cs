@@ -84,7 +84,7 @@ using System.Xml.Serialization;
             bool back = true;
 
             if (this.FileCopySpecified == right.FileCopySpecified) {
-                if (this.FileCopySpecified && (this.FileCopy == right.FileCopy)) { return true; }
+                if (this.FileCopySpecified && (this.FileCopy == right.FileCopy) && object.Equals(this.Form, right.Form)) { return true; }
             }
 
             if (this.Form != null) {
