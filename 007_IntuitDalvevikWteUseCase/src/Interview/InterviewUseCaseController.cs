@@ -98,7 +98,7 @@ namespace Intuit.Dalvevik.Wte.UseCase.Interview {
             UseCaseMeditor.EventMediator.Subscribe(UseCaseEvents.LiveCommunityStateChanged, myLiveCommunity_StateChanged);
             UseCaseMeditor.CommandMediator.Subscribe(Commands.ToggleInterviewDisplayInfo, ToggleInterviewDisplayInfo);
             UseCaseMeditor.CommandMediator.Subscribe(Commands.SetInterviewToolTipInfo, SetInterviewToolTipInfo);
-            ServiceMediator.EventMediator.Subscribe(Commands.SwitchToInterview, SwitchToInterview);
+            ServiceMediator.EventMediator.Subscribe(Commands.SwitchToInterview, RaiseSwitchToInterview);
 
             UseCaseMeditor.EventMediator.Subscribe(UseCaseEvents.UpgradeScreenStatusChangedEvent, UpgradeScreenStatusChangedHandler);
 
@@ -182,6 +182,10 @@ namespace Intuit.Dalvevik.Wte.UseCase.Interview {
             SwitchToInterview(this, EventArgs.Empty);
         }
 
+        private void RaiseSwitchToInterview(object sender, EventArgs e) {
+            SwitchToInterview(sender, e);
+        }
+
         void myInterviewPresenter_ShowMoreInfoHelp(object sender, EventArgs e) {
             ShowMoreInfoHelp(this, EventArgs.Empty);
         }
@@ -224,8 +228,8 @@ namespace Intuit.Dalvevik.Wte.UseCase.Interview {
                 myDialogWorkspace = null;
             }
 
-            // Cleanup runs in order: side bar, presenter event unhooks, bindings, then DataContext
-            // and content. Bindings are cleared before DataContext is nulled.
+            // Cleanup runs in order: side bar, bindings, then DataContext and content. Bindings are
+            // cleared before DataContext is nulled.
             if (myInterviewUC != null) {
                 //SideBarUC
                 SideBarUC sideBarUC = myInterviewUC.FindName("sideBar") as SideBarUC;
@@ -233,11 +237,6 @@ namespace Intuit.Dalvevik.Wte.UseCase.Interview {
                     UseCaseControllerUtility.CleanUpSideBarUserControl(sideBarUC);
                 }
 
-                myInterviewPresenter.SendKeywordSearchFeedback -= myInterviewPresenter_SendKeywordSearchFeedback;
-                myInterviewPresenter.ShowMoreInfoHelp          -= myInterviewPresenter_ShowMoreInfoHelp;
-                myInterviewPresenter.SwitchToInterview         -= myInterviewPresenter_SwitchToInterview;
-                myInterviewPresenter.GoToFormsMode             -= myInterviewPresenter_GoToFormsMode;                                                                
-                
                 BindingOperations.ClearAllBindings(myInterviewUC);
                 myInterviewUC.DataContext = null;
                 myInterviewUC.Content = null;
@@ -249,9 +248,13 @@ namespace Intuit.Dalvevik.Wte.UseCase.Interview {
             // than creating a new one.
             if(myInterviewPresenter != null)
             {
+                myInterviewPresenter.SendKeywordSearchFeedback -= myInterviewPresenter_SendKeywordSearchFeedback;
+                myInterviewPresenter.ShowMoreInfoHelp          -= myInterviewPresenter_ShowMoreInfoHelp;
+                myInterviewPresenter.SwitchToInterview         -= myInterviewPresenter_SwitchToInterview;
+                myInterviewPresenter.GoToFormsMode             -= myInterviewPresenter_GoToFormsMode;
                 myInterviewPresenter.ClearEasyStepInterface();
             }
-            ServiceMediator.EventMediator.Unsubscribe(Commands.SwitchToInterview, SwitchToInterview);
+            ServiceMediator.EventMediator.Unsubscribe(Commands.SwitchToInterview, RaiseSwitchToInterview);
             // The view model is released before the reference is dropped; a null view model is
             // skipped.
             myInterviewUC = null;
