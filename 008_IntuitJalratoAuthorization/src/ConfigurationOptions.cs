@@ -73,7 +73,14 @@ namespace Intuit.Jalrato.Authorization
         private static void AppConfigChanged(object sender, FileSystemEventArgs e)
         {
             ConfigurationManager.RefreshSection("appSettings");
-            LoadConfiguration();
+            try
+            {
+                LoadConfiguration();
+            }
+            catch (ArgumentException)
+            {
+                // Keep the current values when a setting holds a name the enum does not define.
+            }
         }
 
         /// <summary>
