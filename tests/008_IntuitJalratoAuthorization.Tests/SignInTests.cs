@@ -245,6 +245,19 @@ namespace Intuit.Jalrato.Authorization.Tests
         }
 
         [Fact]
+        public async Task SlotChangedBeforeAnyDataIsSavedHoldsTheNextSignIn()
+        {
+            var appToken = "app-" + Guid.NewGuid().ToString("N");
+            var client = SignInFixture.NewClient(appToken);
+            await client.UpdateAuthorizedIdentitySlotAsync("slot-2");
+            await SignInFixture.SignInAsync(client);
+
+            var sameSlot = new AuthorizationClient(DataStorageScope.User, IdentityEnvironment.Production, appToken, "asset-alias", IntuitAppGroups.TurboTaxDesktop, "slot-2");
+            Assert.Equal(AuthorizationState.SignedIn, await sameSlot.GetAuthorizationStateAsync());
+            await sameSlot.DeleteAllDataAsync();
+        }
+
+        [Fact]
         public async Task HydrationUrlAndCookiesOpenAWebSession()
         {
             var client = SignInFixture.NewClient();

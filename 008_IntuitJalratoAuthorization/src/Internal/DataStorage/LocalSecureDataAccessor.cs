@@ -86,7 +86,8 @@ namespace Intuit.Jalrato.Authorization.Internal.DataStorage
                     var oldFilename = CreateSecureDataFilePath();
                     if (!File.Exists(oldFilename))
                     {
-                        // This action doesn't make sense unless data has been saved.
+                        // Moving the data doesn't make sense unless data has been saved.
+                        AuthorizedIdentitySlot = newValue;
                         return;
                     }
 
