@@ -63,6 +63,11 @@ namespace Intuit.Jalrato.Authorization.Internal.DataStorage
                     return InternalAuthorizationState.RefreshAccessTokenRequired;
                 }
 
+                if (secureDataElement.SignedInOffline)
+                {
+                    return InternalAuthorizationState.SignedInOffline;
+                }
+
                 return InternalAuthorizationState.SignedOut;
             }
             catch (Exception ex)
