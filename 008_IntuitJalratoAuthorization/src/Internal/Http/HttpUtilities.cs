@@ -70,12 +70,11 @@ namespace Intuit.Jalrato.Authorization.Internal.Http
                 return;
             }
 
-            // The proxy credentials are also set as the handler credentials. PreAuthenticate makes
-            // the handler send them without waiting for a challenge.
+            // The proxy credentials stay on the proxy only and are not set as the handler credentials.
+            // PreAuthenticate applies only to any server credentials the handler already has.
             httpClientHandler.Proxy = HttpUtilities.WebProxy;
             httpClientHandler.UseDefaultCredentials = false;
             httpClientHandler.PreAuthenticate = true;
-            httpClientHandler.Credentials = HttpUtilities.WebProxy.Credentials;
         }
     }
 }
