@@ -65,7 +65,7 @@ namespace Intuit.Jalrato.Authorization.Internal.Http
                 string requestContent = "";
                 if (httpRequestMessage.Content != null)
                 {
-                    // The body is read before sending so its text can be logged.
+                    // The body is read before sending so whether it holds text can be logged.
                     requestContent = await httpRequestMessage.Content.ReadAsStringAsync();
                 }
 
@@ -73,7 +73,7 @@ namespace Intuit.Jalrato.Authorization.Internal.Http
                     $"URL: '{httpRequestMessage.RequestUri}'{Environment.NewLine}" +
                     $"Method: {httpRequestMessage.Method}{Environment.NewLine}" +
                     $"Headers: '{FormatHeadersForLog(httpRequestMessage.Headers)}'{Environment.NewLine}" +
-                    $"Content: '{requestContent}'";
+                    $"Content: '{FormatContentForLog(requestContent)}'";
 
                 CustomTraceSource.Instance.Info(sendingMessage);
 
@@ -135,7 +135,7 @@ namespace Intuit.Jalrato.Authorization.Internal.Http
                     $"Method: {responseMessage.RequestMessage.Method}{Environment.NewLine}" +
                     $"Status: '{(int)responseMessage.StatusCode}' Reason: '{responseMessage.ReasonPhrase}'{Environment.NewLine}" +
                     $"Headers: '{FormatHeadersForLog(responseMessage.Headers)}'{Environment.NewLine}" +
-                    $"Content: '{responseContent}'";
+                    $"Content: '{FormatContentForLog(responseContent)}'";
 
                 CustomTraceSource.Instance.Info(receivedMessage);
 
@@ -162,6 +162,16 @@ namespace Intuit.Jalrato.Authorization.Internal.Http
                 CustomTraceSource.Instance.Error(e);
                 throw;
             }
+        }
+
+        /// <summary>
+        /// Format an HTTP body for tracing with its value hidden
+        /// </summary>
+        /// <param name="content">The body text</param>
+        /// <returns>An empty string for an empty body, otherwise a placeholder</returns>
+        private static string FormatContentForLog(string content)
+        {
+            return string.IsNullOrEmpty(content) ? "" : "<redacted>";
         }
 
         /// <summary>
