@@ -136,6 +136,7 @@ namespace Intuit.Jalrato.Authorization.Internal
                 {
                     if (offlineSignInDuration >= this.mOfflineMaxTimeUntilAutomaticSignOut)
                     {
+                        this.Stop();
                         Internal.Tracing.CustomTraceSource.Instance.Info("Automatically signed out due to explicit session policy for offline sign-in max time.");
                         await mAuthorizationClient.SignOutInternalAsync(true, false);
                         this.mAutomaticSignOutCallback(this, AutomaticSignOutReason.SessionLimitReached);
@@ -146,6 +147,7 @@ namespace Intuit.Jalrato.Authorization.Internal
                 {
                     if (offlineSignInDuration >= info.SecureDataElement.LastRefreshTokenDuration)
                     {
+                        this.Stop();
                         Internal.Tracing.CustomTraceSource.Instance.Info("Automatically signed out due to session policy for offline sign-in max time.");
                         await mAuthorizationClient.SignOutInternalAsync(true, false);
                         this.mAutomaticSignOutCallback(this, AutomaticSignOutReason.SessionLimitReached);
