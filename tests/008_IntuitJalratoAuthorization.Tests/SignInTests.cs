@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -255,6 +256,25 @@ namespace Intuit.Jalrato.Authorization.Tests
             var sameSlot = new AuthorizationClient(DataStorageScope.User, IdentityEnvironment.Production, appToken, "asset-alias", IntuitAppGroups.TurboTaxDesktop, "slot-2");
             Assert.Equal(AuthorizationState.SignedIn, await sameSlot.GetAuthorizationStateAsync());
             await sameSlot.DeleteAllDataAsync();
+        }
+
+        [Fact]
+        public async Task WebSignInWorksUnderTheInvariantCulture()
+        {
+            var culture = CultureInfo.CurrentCulture;
+            var defaultCulture = CultureInfo.DefaultThreadCurrentCulture;
+            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+            try
+            {
+                var client = SignInFixture.NewClient();
+                await SignInFixture.SignInAsync(client);
+                Assert.Equal(AuthorizationState.SignedIn, await client.GetAuthorizationStateAsync());
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+                CultureInfo.DefaultThreadCurrentCulture = defaultCulture;
+            }
         }
 
         [Fact]

@@ -94,8 +94,11 @@ namespace Intuit.Jalrato.Authorization.Internal.Transactions
 			httpRequestMessage.Headers.Add("intuit_tid", Guid.NewGuid().ToString());
 			httpRequestMessage.Headers.Add("intuit_locale", LocaleUtilities.IntuitStandardLocaleIdentifier());
 			// RegionInfo needs a specific culture name; under a neutral or invariant current
-			// culture this constructor throws instead of adding the header.
-			httpRequestMessage.Headers.Add("intuit_country", new RegionInfo(CultureInfo.CurrentCulture.Name).TwoLetterISORegionName);
+			// culture the header is left out.
+			if (!CultureInfo.CurrentCulture.IsNeutralCulture && !string.IsNullOrEmpty(CultureInfo.CurrentCulture.Name))
+			{
+				httpRequestMessage.Headers.Add("intuit_country", new RegionInfo(CultureInfo.CurrentCulture.Name).TwoLetterISORegionName);
+			}
 			// only send DeviceInfo to oauth server to prevent extra DeviceInfo generation each time 
 			if (httpRequestMessage.RequestUri.Host.ToLower().Contains("oauth"))
 			{
