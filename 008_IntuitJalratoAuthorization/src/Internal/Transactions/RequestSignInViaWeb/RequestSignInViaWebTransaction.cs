@@ -20,7 +20,7 @@ namespace Intuit.Jalrato.Authorization.Internal.Transactions.RequestSignInViaWeb
         /// Static so a reply can be matched against a state created by any instance. Entries not
         /// matched by a reply stay for the life of the process.
         /// </summary>
-        private static readonly ConcurrentBag<string> sPreviouslyGeneratedStates = new ConcurrentBag<string>();
+        private static readonly ConcurrentDictionary<string, bool> sPreviouslyGeneratedStates = new ConcurrentDictionary<string, bool>(StringComparer.OrdinalIgnoreCase);
 
 
         public RequestSignInViaWebTransaction(SecureDataAccessor secureDataAccessor)
@@ -104,7 +104,7 @@ namespace Intuit.Jalrato.Authorization.Internal.Transactions.RequestSignInViaWeb
             // A random state of 32 hex characters per request lets the reply be tied to a request
             // this process issued.
             string state = Guid.NewGuid().ToString("N");
-            sPreviouslyGeneratedStates.Add(state);
+            sPreviouslyGeneratedStates.TryAdd(state, true);
             queryString += "&state=" + state;
 
             if (!AllowSignUp)
@@ -174,19 +174,9 @@ namespace Intuit.Jalrato.Authorization.Internal.Transactions.RequestSignInViaWeb
                 throw AuthorizationException.CreateMissingResponseValueException("state");
             }
             
-            bool stateMatches = false;
-            foreach (string previousState in sPreviouslyGeneratedStates)
-            {
-                // ConcurrentBag.TryTake removes an arbitrary item, not necessarily the matched
-                // state, and it overwrites state.
-                if (String.Compare(state, previousState, StringComparison.OrdinalIgnoreCase) == 0)
-                {
-                    stateMatches = true;
-                    // remove the state now that we've matched it against a response
-                    sPreviouslyGeneratedStates.TryTake(out state);
-                    break;
-                }
-            }
+            // remove the matched state now that we've matched it against a response; the other
+            // pending states are kept
+            bool stateMatches = sPreviouslyGeneratedStates.TryRemove(state, out _);
 
             if (!stateMatches)
             {
