@@ -55,7 +55,15 @@ namespace Intuit.Jalrato.Authorization
         private static void AppConfigChanged(object sender, FileSystemEventArgs e)
         {
             ConfigurationManager.RefreshSection("appSettings");
-            LoadConfiguration();
+            try
+            {
+                LoadConfiguration();
+            }
+            catch (ArgumentException)
+            {
+                // Keep the current level when the configured name is not recognised.
+                return;
+            }
             CustomTraceSource.Reset();
         }
 
