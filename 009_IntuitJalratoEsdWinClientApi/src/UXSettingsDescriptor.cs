@@ -1419,15 +1419,18 @@ namespace Intuit.Jalrato.Esd.WinClient.Api
                 }
             }
             // This runs after the loop, so root-level options override the per-locale ones
-            // whatever their order in the XML. It runs even when the root value is null, so a root
-            // without these elements clears any per-locale values.
+            // whatever their order in the XML. A root value that is null leaves the per-locale
+            // value as it is.
             settingsCollection.ForEach(data =>
                 {
-                    data.MaxDaysBetweenServerChecks = settingsParentNode.MaxDaysBetweenServerChecks;
+                    if (settingsParentNode.MaxDaysBetweenServerChecks.HasValue)
+                        data.MaxDaysBetweenServerChecks = settingsParentNode.MaxDaysBetweenServerChecks;
                     // Every descriptor gets the same array instance. The setter stores the
                     // reference, so a change to one element is seen by all of them.
-                    data.SupportedAutomaticUpdateSettings = settingsParentNode.SupportedAutomaticUpdateSettings;
-                    data.RecommendedAutomaticUpdateSetting = settingsParentNode.RecommendedAutomaticUpdateSetting;
+                    if (settingsParentNode.SupportedAutomaticUpdateSettings != null)
+                        data.SupportedAutomaticUpdateSettings = settingsParentNode.SupportedAutomaticUpdateSettings;
+                    if (settingsParentNode.RecommendedAutomaticUpdateSetting.HasValue)
+                        data.RecommendedAutomaticUpdateSetting = settingsParentNode.RecommendedAutomaticUpdateSetting;
                 });
             return settingsCollection;
         }

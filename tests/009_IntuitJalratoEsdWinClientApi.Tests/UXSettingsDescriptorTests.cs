@@ -30,7 +30,7 @@ namespace Esd.Tests
 			Assert.Equal(2, settings.Count);
 			Assert.Equal("Tax", settings[0].DisplayName);
 			Assert.Equal(UXSettingsDescriptor.UXTheme.Minimal, settings[0].Theme);
-			Assert.Null(settings[0].MaxDaysBetweenServerChecks);
+			Assert.Equal(3, settings[0].MaxDaysBetweenServerChecks);
 			Assert.StartsWith("http://127.0.0.1/updates?x=1&esdversion=", settings[0].UpdateWebsiteUri.ToString());
 			Assert.Equal(10.5f, settings[0].BaseFontSizeInPoints);
 			Assert.Equal("#102030", settings[1].BackgroundColor);
