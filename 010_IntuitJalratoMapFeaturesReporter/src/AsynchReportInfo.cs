@@ -189,6 +189,11 @@ namespace Intuit.Jalrato.Map.Features.Reporter
                 /* collect the data about the process */
                 base.Initialize(taskInfo.InitializationArgs);
             }
+            catch (Exception exception)
+            {
+                /* collection stopped early; readers see whatever was gathered so far */
+                ReporterTraceSource.Instance.Error(exception);
+            }
             finally
             {
                 /* try to set the event for anyone waiting on it */
