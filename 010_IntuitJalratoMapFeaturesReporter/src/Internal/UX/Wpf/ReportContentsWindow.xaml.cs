@@ -278,9 +278,8 @@ namespace Intuit.Jalrato.Map.Features.Reporter.Internal.UX.Wpf
                 catch (Exception exception)
                 {
                     ReporterTraceSource.Instance.Error(exception);
-                    // Unlike the other handlers, this one logs the exception and then rethrows it
-                    // to the caller.
-                    throw;
+                    // The exception is logged and the navigation is treated as handled.
+                    e.Handled = true;
                 }
             }
         }
