@@ -53,6 +53,9 @@ namespace Intuit.Jalrato.Map.Features.Reporter.Internal.UX.Wpf
             this.ProblemReportController.AsyncReportAppender.AppendToReportCompleted -= this.AppendToReportCompleted;
             if (e.Error != null)
             {
+                this.ProblemReportSender.SendReportProgressChanged += this.ProblemReportSender_SendReportProgressChanged;
+                this.ProblemReportSender.SendReportCompleted += this.ProblemReportSender_SendReportCompleted;
+                mLastResult = new SendReportCompletedEventArgs(e.Error, false, null, null);
                 this.SwitchToFailedState();
             }
             else if (e.Cancelled)
