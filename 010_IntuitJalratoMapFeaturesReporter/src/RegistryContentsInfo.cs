@@ -147,7 +147,18 @@ namespace Intuit.Jalrato.Map.Features.Reporter
             {
                 // Each subkey handle is closed as soon as its snapshot is taken, because the
                 // nested info has already copied the data.
-                using (RegistryKey subKey = key.OpenSubKey(subKeyName, false))
+                RegistryKey subKey;
+                try
+                {
+                    subKey = key.OpenSubKey(subKeyName, false);
+                }
+                catch (System.Security.SecurityException)
+                {
+                    // A subkey the current user may not read is left out of the snapshot.
+                    ReporterTraceSource.Instance.Info("Subkey not readable: " + subKeyName);
+                    continue;
+                }
+                using (subKey)
                 {
                     RegistryContentsInfo rci = new RegistryContentsInfo(subKey);
                     subKeysInfo.AddInfo(rci);
