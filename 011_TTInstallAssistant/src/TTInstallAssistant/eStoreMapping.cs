@@ -29,9 +29,10 @@ namespace TTInstallAssistant
         {
             get
             {
-                // This table is filled only by BuildDeliveryMap, and this getter does not call it.
-                // One of the lookup methods that builds it must have run first. Only 2023 ids are
+                // This table is filled only by BuildDeliveryMap, and this getter calls it first.
+                // No lookup method needs to have run before. Only 2023 ids are
                 // listed.
+                BuildDeliveryMap();
                 return eDeliveryMap.Keys;
             }
         }
