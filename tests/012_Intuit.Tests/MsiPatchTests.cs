@@ -18,6 +18,13 @@ public class MsiPatchTests
     }
 
     [Fact]
+    public void PatchXmlAfterADeclarationAndACommentGivesThePatchCode()
+    {
+        var info = new MsiPatchMetaInfo("<?xml version=\"1.0\" encoding=\"utf-8\"?><!-- patch -->" + PatchXml, "patch.msp");
+        Assert.Equal("{11111111-2222-3333-4444-555555555555}", info.PatchCode);
+    }
+
+    [Fact]
     public void PatchFileIsReadThroughWindowsInstaller()
     {
         string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".msp");

@@ -49,7 +49,7 @@ namespace Intuit.Dalvevik.Esd.Core.Specific.Installation
 
         /// <summary>
         /// Requires a TargetProductCode element anywhere in the document and a PatchGUID attribute
-        /// on the first node; either one missing throws MsiPatchXmlInvalidException, and XML that
+        /// on the root element; either one missing throws MsiPatchXmlInvalidException, and XML that
         /// fails to load throws from LoadXml instead.
         /// </summary>
         private void Initialize()
@@ -64,9 +64,9 @@ namespace Intuit.Dalvevik.Esd.Core.Specific.Installation
             // When several TargetProductCode elements exist, only the first in document order is
             // used.
             mProductCode = tagList[0].InnerText;
-            // The attribute is read from the first child node, so an XML declaration or comment
-            // ahead of the root element makes this lookup miss.
-            var attrPatchCode = doc.FirstChild.Attributes["PatchGUID"];
+            // The attribute is read from the root element, so an XML declaration or comment
+            // ahead of it does not affect this lookup.
+            var attrPatchCode = doc.DocumentElement.Attributes["PatchGUID"];
             if (attrPatchCode == null)
             {
                 throw new MsiPatchXmlInvalidException(mXml);
