@@ -22,7 +22,7 @@ namespace Intuit.Dalvevik.Esd.Core.Specific.Installation
 
         /// <summary>
         /// Same parsing rules as MsiPatchMetaInfo: the first TargetProductCode element gives the
-        /// product code, and PatchGUID on the first child node gives the patch code; missing either
+        /// product code, and PatchGUID on the root element gives the patch code; missing either
         /// throws.
         /// </summary>
         private void Initialize()
@@ -35,9 +35,9 @@ namespace Intuit.Dalvevik.Esd.Core.Specific.Installation
                 throw new MsiPatchXmlInvalidException(mXml);
             }
             mProductCode = tagList[0].InnerText;
-            // If the first node is a declaration or comment rather than the root element, the
-            // attribute is not found here.
-            var attrPatchCode = doc.FirstChild.Attributes["PatchGUID"];
+            // The attribute is read from the root element, so a leading declaration or comment
+            // is skipped.
+            var attrPatchCode = doc.DocumentElement.Attributes["PatchGUID"];
             if (attrPatchCode == null)
             {
                 throw new MsiPatchXmlInvalidException(mXml);
