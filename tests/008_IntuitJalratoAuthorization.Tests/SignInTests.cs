@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -242,6 +243,38 @@ namespace Intuit.Jalrato.Authorization.Tests
             await sameSlot.DeleteAllDataAsync();
             Assert.Equal(AuthorizationState.SignedOut, await sameSlot.GetAuthorizationStateAsync());
             Assert.Equal(TimeSpan.Zero, await sameSlot.GetTimeUntilAutomaticSignOutAsync());
+        }
+
+        [Fact]
+        public async Task SlotChangedBeforeAnyDataIsSavedHoldsTheNextSignIn()
+        {
+            var appToken = "app-" + Guid.NewGuid().ToString("N");
+            var client = SignInFixture.NewClient(appToken);
+            await client.UpdateAuthorizedIdentitySlotAsync("slot-2");
+            await SignInFixture.SignInAsync(client);
+
+            var sameSlot = new AuthorizationClient(DataStorageScope.User, IdentityEnvironment.Production, appToken, "asset-alias", IntuitAppGroups.TurboTaxDesktop, "slot-2");
+            Assert.Equal(AuthorizationState.SignedIn, await sameSlot.GetAuthorizationStateAsync());
+            await sameSlot.DeleteAllDataAsync();
+        }
+
+        [Fact]
+        public async Task WebSignInWorksUnderTheInvariantCulture()
+        {
+            var culture = CultureInfo.CurrentCulture;
+            var defaultCulture = CultureInfo.DefaultThreadCurrentCulture;
+            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+            try
+            {
+                var client = SignInFixture.NewClient();
+                await SignInFixture.SignInAsync(client);
+                Assert.Equal(AuthorizationState.SignedIn, await client.GetAuthorizationStateAsync());
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+                CultureInfo.DefaultThreadCurrentCulture = defaultCulture;
+            }
         }
 
         [Fact]

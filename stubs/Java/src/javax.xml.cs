@@ -131,6 +131,7 @@ namespace javax.xml.stream
 	public interface XMLEventWriter
 	{
 		void add(XMLEvent xmlEvent);
+		void flush();
 		void close();
 	}
 
@@ -221,6 +222,13 @@ namespace javax.xml.stream
 		{
 			var settings = new XmlReaderSettings { DtdProcessing = flag(SUPPORT_DTD, true) ? DtdProcessing.Parse : DtdProcessing.Ignore, XmlResolver = null, CloseInput = false };
 			try { return new EventReader(XmlReader.Create(stream.Stream, settings), flag(REPORT_CDATA, false)); }
+			catch (XmlException x) { throw new XMLStreamException(x.Message, x); }
+		}
+
+		public XMLEventReader createXMLEventReader(global::java.io.Reader reader)
+		{
+			var settings = new XmlReaderSettings { DtdProcessing = flag(SUPPORT_DTD, true) ? DtdProcessing.Parse : DtdProcessing.Ignore, XmlResolver = null, CloseInput = false };
+			try { return new EventReader(XmlReader.Create(reader.TextReader, settings), flag(REPORT_CDATA, false)); }
 			catch (XmlException x) { throw new XMLStreamException(x.Message, x); }
 		}
 
@@ -388,6 +396,7 @@ namespace javax.xml.stream
 				}
 			}
 
+			public void flush() => writer.flush();
 			public void close() { closeStartTag(); writer.flush(); }
 		}
 	}

@@ -294,6 +294,8 @@ namespace com.intuit.lorlaro.processor
 
 				public object apply(object a, object b)
 				{
+					if (b == null)
+						return (JsonNode) a;
 					return ((ContentProvider) b).apply(transactionContext, (JsonNode) a);
 				}
 
@@ -760,7 +762,7 @@ namespace com.intuit.lorlaro.processor
 				ContentProvider instance = null;
 				try
 				{
-					Class providerClass = Class.forName(clazz.getCanonicalName());
+					Class providerClass = Class.forName(clazz.getName());
 					instance = (ContentProvider) providerClass.getDeclaredConstructor(new Class[0])
 						.newInstance(new object[0]);
 				}
