@@ -158,7 +158,7 @@ public class ConverterTests
 		Assert.Contains("<field id=\"TDESC\"><value>A</value></field>", formml);
 		Assert.Contains("<field id=\"TDSOLD\"><value>20230301</value></field>", formml);
 
-		string mef = FormmlToRalneria.parseForPP1099B(formml.Replace("<formset id=\"" + formset + "\"", "<formset id=\"" + formset + "\" uuid=\"" + ReturnUuid + "\""));
+		string mef = FormmlToMef.parseForPP1099B(formml.Replace("<formset id=\"" + formset + "\"", "<formset id=\"" + formset + "\" uuid=\"" + ReturnUuid + "\""));
 		Assert.Contains("<SecurityDetailPP uuid=\"sale-1\"><DescOfPropertyPP>A</DescOfPropertyPP>", mef);
 		Assert.Contains("<DateSoldOrDisposedDtPP>2023-03-01</DateSoldOrDisposedDtPP>", mef);
 	}
@@ -166,8 +166,8 @@ public class ConverterTests
 	[Fact]
 	public void UnknownFormsetHasNoMappings()
 	{
-		Assert.Null(Mappings.getFormmlMappingFromRalneriaPath(Constants.PATH_PP1099B_SECURITYDETAILPP + ".DescOfPropertyPP", "S2020US1040PER"));
-		Assert.Null(Mappings.getRalneriaMappingFromFormmlPath("FormML.S2020US1040PER.D1099BWK.D99OFLOW.TQUICK.row.TDESC", "S2020US1040PER"));
+		Assert.Null(Mappings.getFormmlMappingFromMefPath(Constants.PATH_PP1099B_SECURITYDETAILPP + ".DescOfPropertyPP", "S2020US1040PER"));
+		Assert.Null(Mappings.getMefMappingFromFormmlPath("FormML.S2020US1040PER.D1099BWK.D99OFLOW.TQUICK.row.TDESC", "S2020US1040PER"));
 	}
 
 	private const string FormmlReply = "<FormML><formset id=\"S2023US1040PER\" uuid=\"" + ReturnUuid + "\"><form id=\"D1099BWK\" uuid=\"pp-1\"><form id=\"D99OFLOW\" uuid=\"part-1\"><table id=\"TQUICK\">" +
@@ -177,7 +177,7 @@ public class ConverterTests
 	[Fact]
 	public void ParsesFormmlReplyToMef()
 	{
-		string mef = FormmlToRalneria.parseForPP1099B(FormmlReply);
+		string mef = FormmlToMef.parseForPP1099B(FormmlReply);
 
 		Assert.Equal("<returns><IRS1040 uuid=\"" + ReturnUuid + "\"><Return><ReturnData><PP1099B uuid=\"pp-1\"><Partitions><Partition uuid=\"part-1\"><SecurityDetailsPP>" +
 			"<SecurityDetailPP uuid=\"sale-1\"><DescOfPropertyPP>100 sh XYZ</DescOfPropertyPP><DateAcquiredDtPP>2022-01-05</DateAcquiredDtPP><CostBasisAmtPP></CostBasisAmtPP></SecurityDetailPP>" +
@@ -188,6 +188,6 @@ public class ConverterTests
 	[Fact]
 	public void ParsingBadFormmlThrows()
 	{
-		Assert.ThrowsAny<javax.xml.stream.XMLStreamException>(() => FormmlToRalneria.parseForPP1099B("<FormML><formset id=\"S2023US1040PER\">"));
+		Assert.ThrowsAny<javax.xml.stream.XMLStreamException>(() => FormmlToMef.parseForPP1099B("<FormML><formset id=\"S2023US1040PER\">"));
 	}
 }

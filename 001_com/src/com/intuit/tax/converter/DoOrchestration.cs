@@ -296,7 +296,7 @@ namespace com.intuit.tax.converter {
 				if (global::java.lang.String.instancehelper_equalsIgnoreCase("POST", method)) {
 					if (global::org.apache.commons.lang3.StringUtils.isNotEmpty(tsi)) {
 						if (global::org.apache.commons.lang3.StringUtils.isNotEmpty(tke)) {
-							global::System.String right = global::com.intuit.tax.converter.parse.FormmlToRalneria.parseForPP1099B(tsi);
+							global::System.String right = global::com.intuit.tax.converter.parse.FormmlToMef.parseForPP1099B(tsi);
 							return global::com.intuit.tax.converter.util.XmlMergerUtility.mergeMefResponses(tke, right);
 						}
 					}

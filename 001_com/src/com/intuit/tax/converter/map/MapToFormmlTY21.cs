@@ -14,8 +14,8 @@ namespace com.intuit.tax.converter.map {
         /// prefix. A path with no entry makes HashMap.get return null, and the cast passes null
         /// through, so callers must handle null for unmapped items.
         /// </summary>
-        public static MapField getFormmlMapField(string ralneriaPath) {
-            return (MapField)fieldsMefToFormml.get(ralneriaPath);
+        public static MapField getFormmlMapField(string mefPath) {
+            return (MapField)fieldsMefToFormml.get(mefPath);
         }
 
         /// <summary>

@@ -692,8 +692,8 @@ namespace com.intuit.tax.converter.map
         /// ArgumentNullException on a null key. Keys use the default ordinal comparer, so a path
         /// that differs only in letter case finds nothing.
         /// </summary>
-        public static com.intuit.tax.converter.map.fieldtype.MapField getFormmlMapField(string ralneriaPath) {
-            return ralneriaPath != null && FieldsMefToFormml.TryGetValue(ralneriaPath, out var mapField) ? mapField : null;
+        public static com.intuit.tax.converter.map.fieldtype.MapField getFormmlMapField(string mefPath) {
+            return mefPath != null && FieldsMefToFormml.TryGetValue(mefPath, out var mapField) ? mapField : null;
         }
     }
 }

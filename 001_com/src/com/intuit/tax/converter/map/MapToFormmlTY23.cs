@@ -20,7 +20,7 @@ namespace com.intuit.tax.converter.map
         /// one without the leading "returns.IRS1040" segment, finds nothing. The cast throws only
         /// if a stored value is not a MapField.
         /// </summary>
-        public static MapField getFormmlMapField(string ralneriaPath) => (MapField) fieldsMefToFormml.get(ralneriaPath);
+        public static MapField getFormmlMapField(string mefPath) => (MapField) fieldsMefToFormml.get(mefPath);
 
         /// <summary>
         /// Runs before the first access to the class, so the map is fully filled before

@@ -34,7 +34,7 @@ public class MapToFormmlTY24 : Object
     /// table, not a copy.
     /// </summary>
     [LineNumberTable(311)]
-    public static MapField getFormmlMapField(String ralneriaPath) => (MapField) fieldsMefToFormml.get(ralneriaPath);
+    public static MapField getFormmlMapField(String mefPath) => (MapField) fieldsMefToFormml.get(mefPath);
     
     [LineNumberTable(new byte[] {159, 157, 106, 186, 186, 186, 186, 186, 186, 186, 
         186, 186, 186, 186, 186, 186, 186, 186, 186, 186, 186, 

@@ -7,13 +7,13 @@ namespace com.intuit.tax.converter.map
 {
 	/// <summary>
 	/// Static lookup from FormML field paths to prior-year e-file paths for broker-sale rows,
-	/// filled once when the class is first touched and read through getRalneriaMapField.
+	/// filled once when the class is first touched and read through getMefMapField.
 	/// </summary>
-	public class MapToRalneriaTY22 : java.lang.Object
+	public class MapToMefTY22 : java.lang.Object
 	{
 		/// <summary>
 		/// The raw Map holds String keys and MapField values; every put in the static constructor
-		/// follows that pairing, so the cast in getRalneriaMapField holds as long as new entries do
+		/// follows that pairing, so the cast in getMefMapField holds as long as new entries do
 		/// too.
 		/// </summary>
 		[SignatureAttribute("Ljava/util/Map<Ljava/lang/String;Lcom/intuit/tax/converter/map/fieldtype/MapField;>;")]
@@ -52,7 +52,7 @@ namespace com.intuit.tax.converter.map
 		/// </summary>
 		[LineNumberTable(479)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static MapField getRalneriaMapField(string formmlPath)
+		public static MapField getMefMapField(string formmlPath)
 		{
 			return (MapField)fieldsMap.get(formmlPath);
 		}
@@ -80,7 +80,7 @@ namespace com.intuit.tax.converter.map
 			186, 250, 70, 218, 218, 218, 223, 0, 218, 218,
 			byte.MaxValue, 0, 69, 186
 		})]
-		static MapToRalneriaTY22()
+		static MapToMefTY22()
 		{
 			// The map has to exist before the first put below, so this assignment stays first.
 			// Keys are unique: a repeated put with the same key replaces the earlier entry without

@@ -16,7 +16,7 @@ namespace com.intuit.tax.converter.map
     /// This is a fixed table from FormML worksheet paths to MeF PP1099B paths, with the field type
     /// that formats each value. It covers only the D1099BWK overflow rows.
     /// </summary>
-    public class MapToRalneriaTY23 : java.lang.Object
+    public class MapToMefTY23 : java.lang.Object
     {
         [Signature("Ljava/util/Map<Ljava/lang/String;Lcom/intuit/tax/converter/map/fieldtype/MapField;>;")]
         internal static java.util.Map fieldMap;
@@ -38,11 +38,11 @@ namespace com.intuit.tax.converter.map
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(467)]
-        public static MapField getRalneriaMapField(string formmlPath) { return (MapField)fieldMap.get((object)formmlPath); }
+        public static MapField getMefMapField(string formmlPath) { return (MapField)fieldMap.get((object)formmlPath); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(18)]
-        public MapToRalneriaTY23()
+        public MapToMefTY23()
         {
         }
 
@@ -54,7 +54,7 @@ namespace com.intuit.tax.converter.map
         255, 0, 69, 186, 218, 250, 70, 255, 0, 69, 218, 255, 0, 69, 218, 255, 0, 69, 255, 0, 69, 186, 186,
         186, 218, 223, 0, 250, 70, 218, 186, 186, 250, 70, 186, 186, 250, 70, 218, 218, 218, 223, 0, 218,
         218, 255, 0, 69, 186 })]
-        static MapToRalneriaTY23()
+        static MapToMefTY23()
         {
             // The table is filled once, when the class is first used. Keys must be unique: a
             // second put with the same path silently replaces the earlier entry.

@@ -8,7 +8,7 @@ namespace com.intuit.tax.converter.map
 	/// Lookup table from worksheet field paths to electronic-filing targets. All state is static:
 	/// the map is filled once by the static constructor, and instances hold nothing.
 	/// </summary>
-	public class MapToRalneriaTY24 : java.lang.Object
+	public class MapToMefTY24 : java.lang.Object
 	{
 		/// <summary>
 		/// The Java-side type is Map&lt;String, MapField&gt;. The .NET field is raw, so every value
@@ -41,7 +41,7 @@ namespace com.intuit.tax.converter.map
 		/// </summary>
 		[LineNumberTable(462)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static MapField getRalneriaMapField(string formmlPath)
+		public static MapField getMefMapField(string formmlPath)
 		{
 			// HashMap.get returns null for a path with no entry, and casting null succeeds.
 			// Callers therefore get null, not an exception, for unmapped fields and must check for
@@ -54,7 +54,7 @@ namespace com.intuit.tax.converter.map
 		/// </summary>
 		[LineNumberTable(13)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public MapToRalneriaTY24()
+		public MapToMefTY24()
 		{
 		}
 
@@ -63,7 +63,7 @@ namespace com.intuit.tax.converter.map
 		/// before the first lookup. Every key below is distinct. A repeated key passed to put would
 		/// silently replace the earlier entry, so check for duplicates when adding rows.
 		/// </summary>
-		static MapToRalneriaTY24()
+		static MapToMefTY24()
 		{
 			fieldMap = new java.util.HashMap();
 			// The acquired date feeds two targets, a date field and a literal-code field, through
@@ -194,7 +194,7 @@ namespace com.intuit.tax.converter.map
 
 		/// <summary>
 		/// Returns the same map instance that lookups use, not a copy. Anything a caller puts or
-		/// removes here changes later getRalneriaMapField results for every caller.
+		/// removes here changes later getMefMapField results for every caller.
 		/// </summary>
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final)]
 		public static java.util.Map fieldsFormmlToMef

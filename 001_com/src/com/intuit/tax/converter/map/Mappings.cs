@@ -18,46 +18,46 @@ namespace com.intuit.tax.converter.map
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static MapField getFormmlMappingFromRalneriaPath(string ralneriaPath, string formsetId)
+		public static MapField getFormmlMappingFromMefPath(string mefPath, string formsetId)
 		{
 			if (java.lang.String.instancehelper_equals("S2021US1040PER", formsetId))
 			{
-				return MapToFormmlTY21.getFormmlMapField(ralneriaPath);
+				return MapToFormmlTY21.getFormmlMapField(mefPath);
 			}
 			if (java.lang.String.instancehelper_equals("S2022US1040PER", formsetId))
 			{
-				return MapToFormmlTY22.getFormmlMapField(ralneriaPath);
+				return MapToFormmlTY22.getFormmlMapField(mefPath);
 			}
 			if (java.lang.String.instancehelper_equals("S2023US1040PER", formsetId))
 			{
-				return MapToFormmlTY23.getFormmlMapField(ralneriaPath);
+				return MapToFormmlTY23.getFormmlMapField(mefPath);
 			}
 			if (java.lang.String.instancehelper_equals("S2024US1040PER", formsetId))
 			{
-				return MapToFormmlTY24.getFormmlMapField(ralneriaPath);
+				return MapToFormmlTY24.getFormmlMapField(mefPath);
 			}
 			LOGGER.error("message=\"{}\"", new StringBuilder().append("Unable to map Mef++. Invalid formsetId: ").append(formsetId).ToString());
 			return null;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static MapField getRalneriaMappingFromFormmlPath(string formmlPath, string formsetId)
+		public static MapField getMefMappingFromFormmlPath(string formmlPath, string formsetId)
 		{
 			if (java.lang.String.instancehelper_equals("S2021US1040PER", formsetId))
 			{
-				return MapToRalneriaTY21.getRalneriaMapField(formmlPath);
+				return MapToMefTY21.getMefMapField(formmlPath);
 			}
 			if (java.lang.String.instancehelper_equals("S2022US1040PER", formsetId))
 			{
-				return MapToRalneriaTY22.getRalneriaMapField(formmlPath);
+				return MapToMefTY22.getMefMapField(formmlPath);
 			}
 			if (java.lang.String.instancehelper_equals("S2023US1040PER", formsetId))
 			{
-				return MapToRalneriaTY23.getRalneriaMapField(formmlPath);
+				return MapToMefTY23.getMefMapField(formmlPath);
 			}
 			if (java.lang.String.instancehelper_equals("S2024US1040PER", formsetId))
 			{
-				return MapToRalneriaTY24.getRalneriaMapField(formmlPath);
+				return MapToMefTY24.getMefMapField(formmlPath);
 			}
 			LOGGER.error("message=\"{}\"", new StringBuilder().append("Unable to map FormML. Invalid formsetId: ").append(formsetId).ToString());
 			return null;

@@ -100,8 +100,8 @@ namespace com.intuit.tax.converter.parse
 		{
 			// The import flag is kept as 0 or 1 and passed on as a bool to both the transform and
 			// the result.
-			int num = (RalneriaToFormml.isImported(characters.getData()) ? 1 : 0);
-			Pair pair = RalneriaToFormml.transformSecDetailsAndTransResults(characters.getData(), Pointer.getRequestPath(pointer), Pointer.getFormsetId(pointer), requestType, num != 0, Pointer.getMaxSalesPerPartition(pointer));
+			int num = (MefToFormml.isImported(characters.getData()) ? 1 : 0);
+			Pair pair = MefToFormml.transformSecDetailsAndTransResults(characters.getData(), Pointer.getRequestPath(pointer), Pointer.getFormsetId(pointer), requestType, num != 0, Pointer.getMaxSalesPerPartition(pointer));
 			// An empty filtered remainder means nothing of the original request is left to send,
 			// so its doOrchestration entry is dropped.
 			Pointer.setAddDoOrcRequest(pointer, StringUtils.isNotEmpty(global::java.lang.CharSequence.Cast(pair.getRight())));
@@ -110,7 +110,7 @@ namespace com.intuit.tax.converter.parse
 			// copy may still be kept.
 			if (pair.getLeft() != null)
 			{
-				Pointer.setTsiRequestResponse(pointer, new DoOrchestrationRequestResponse(type, Pointer.getCurrentRequestUUID(pointer), (string)pair.getLeft(), Pointer.getRequestMethod(pointer), Pointer.getRequestPath(pointer), RalneriaToFormml.getLastParsedTotalSecurityDetailSize(), num != 0));
+				Pointer.setTsiRequestResponse(pointer, new DoOrchestrationRequestResponse(type, Pointer.getCurrentRequestUUID(pointer), (string)pair.getLeft(), Pointer.getRequestMethod(pointer), Pointer.getRequestPath(pointer), MefToFormml.getLastParsedTotalSecurityDetailSize(), num != 0));
 			}
 			if (Pointer.isAddDoOrcRequest(pointer))
 			{

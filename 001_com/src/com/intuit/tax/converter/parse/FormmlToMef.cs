@@ -14,9 +14,9 @@ namespace com.intuit.tax.converter.parse
 	using Logger = org.slf4j.Logger;
 	using LoggerFactory = org.slf4j.LoggerFactory;
 
-	public class FormmlToRalneria : Object
+	public class FormmlToMef : Object
 	{
-		private static readonly Logger LOGGER = LoggerFactory.getLogger(typeof(FormmlToRalneria).FullName);
+		private static readonly Logger LOGGER = LoggerFactory.getLogger(typeof(FormmlToMef).FullName);
 
 		private const string CLOSING_BRACKET = "]";
 		private const string PATH_FORMSET = "US1040PER";
@@ -26,7 +26,7 @@ namespace com.intuit.tax.converter.parse
 		private const string PATH_RQUICK = ".RQUICK";
 		private const string VALUE_ELEMENT_NAME = "value";
 
-		public FormmlToRalneria()
+		public FormmlToMef()
 		{
 		}
 
@@ -39,7 +39,7 @@ namespace com.intuit.tax.converter.parse
 			Pointer pointer = new Pointer();
 			try
 			{
-				RalneriaBuilder ralneriaBuilder = RalneriaBuilder.create();
+				MefBuilder mefBuilder = MefBuilder.create();
 				Exception primaryException = null;
 				try
 				{
@@ -65,7 +65,7 @@ namespace com.intuit.tax.converter.parse
 							{
 								StaxUtility.addToPathWithAttribute(pointer.currentPath, xMLEvent.asStartElement(), attributeByName.getName().getLocalPart());
 							}
-							FormmlToRalneria.updateUuids(pointer, xMLEvent.asStartElement());
+							FormmlToMef.updateUuids(pointer, xMLEvent.asStartElement());
 						}
 						else if (xMLEvent.isCharacters() && !xMLEvent.asCharacters().isWhiteSpace())
 						{
@@ -81,32 +81,32 @@ namespace com.intuit.tax.converter.parse
 							string s = pointer.currentPath.toString();
 							if (xMLEventElementName.Equals(VALUE_ELEMENT_NAME))
 							{
-								if (FormmlToRalneria.isTquickOrRquickField(s))
+								if (FormmlToMef.isTquickOrRquickField(s))
 								{
 									// The uuids are read now, at the value's end tag, so they
 									// reflect the innermost records opened before this field.
-									object[] uuidToSetData = FormmlToRalneria.getUuidToSetData(pointer);
+									object[] uuidToSetData = FormmlToMef.getUuidToSetData(pointer);
 									// The mapping is looked up on the path with record uuids
 									// stripped, so every repeated record shares one mapping. The
 									// formset id taken from the same path picks the table.
-									MapField ralneriaMappingFromFormmlPath = Mappings.getRalneriaMappingFromFormmlPath(StaxUtility.stripUuidFromPath(s), StaxUtility.getFormsetIdFromPath(s));
-									if ((object)ralneriaMappingFromFormmlPath != null)
+									MapField mefMappingFromFormmlPath = Mappings.getMefMappingFromFormmlPath(StaxUtility.stripUuidFromPath(s), StaxUtility.getFormsetIdFromPath(s));
+									if ((object)mefMappingFromFormmlPath != null)
 									{
-										ralneriaMappingFromFormmlPath.addMefSetData(text, ralneriaBuilder, uuidToSetData);
+										mefMappingFromFormmlPath.addMefSetData(text, mefBuilder, uuidToSetData);
 									}
 									else
 									{
-										FormmlToRalneria.LOGGER.warn("message=\"{}\" path=\"{}\"", (object)"Cannot find FormML to MeF++ mapping", (object)s);
+										FormmlToMef.LOGGER.warn("message=\"{}\" path=\"{}\"", (object)"Cannot find FormML to MeF++ mapping", (object)s);
 									}
 								}
 								else if (!xMLEvent.isCharacters() || !xMLEvent.asCharacters().isWhiteSpace())
 								{
-									FormmlToRalneria.LOGGER.warn("message=\"{}\" path=\"{}\"", (object)"Non-TQUICK or RQUICK Field in FormML", (object)s);
+									FormmlToMef.LOGGER.warn("message=\"{}\" path=\"{}\"", (object)"Non-TQUICK or RQUICK Field in FormML", (object)s);
 								}
 							}
 						}
 					}
-					return ralneriaBuilder.build();
+					return mefBuilder.build();
 				}
 				catch (Exception ex)
 				{
@@ -118,13 +118,13 @@ namespace com.intuit.tax.converter.parse
 					// Closes the builder as try-with-resources would. If the body already threw, a
 					// close failure is attached as suppressed so it cannot hide the first
 					// exception.
-					if (ralneriaBuilder != null)
+					if (mefBuilder != null)
 					{
 						if (primaryException != null)
 						{
 							try
 							{
-								ralneriaBuilder.close();
+								mefBuilder.close();
 							}
 							catch (Exception closeException)
 							{
@@ -133,19 +133,19 @@ namespace com.intuit.tax.converter.parse
 						}
 						else
 						{
-							ralneriaBuilder.close();
+							mefBuilder.close();
 						}
 					}
 				}
 			}
 			catch (XMLStreamException ex)
 			{
-				FormmlToRalneria.LOGGER.error("message=\"{}\"", (object)"Failed to parse FormML", (object)ex);
+				FormmlToMef.LOGGER.error("message=\"{}\"", (object)"Failed to parse FormML", (object)ex);
 				throw;
 			}
 			catch (AttributeNotFoundException ex)
 			{
-				FormmlToRalneria.LOGGER.error("message=\"{}\"", (object)"Failed to parse FormML", (object)ex);
+				FormmlToMef.LOGGER.error("message=\"{}\"", (object)"Failed to parse FormML", (object)ex);
 				throw;
 			}
 		}

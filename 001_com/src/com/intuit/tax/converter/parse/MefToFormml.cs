@@ -5,7 +5,7 @@ namespace com.intuit.tax.converter.parse
 	using Mappings = com.intuit.tax.converter.map.Mappings;
 	using MapField = com.intuit.tax.converter.map.fieldtype.MapField;
 	using FormmlBuilder = com.intuit.tax.converter.util.builder.FormmlBuilder;
-	using RalneriaBuilder = com.intuit.tax.converter.util.builder.RalneriaBuilder;
+	using MefBuilder = com.intuit.tax.converter.util.builder.MefBuilder;
 	using StaxUtility = com.intuit.tax.converter.util.StaxUtility;
 	using Pair = org.apache.commons.lang3.tuple.Pair;
 	using org.apache.commons.lang3;
@@ -17,7 +17,7 @@ namespace com.intuit.tax.converter.parse
 	using java.util;
 	using java.util.function;
 
-	public class RalneriaToFormml : java.lang.Object
+	public class MefToFormml : java.lang.Object
 	{
         
 		private static Logger LOGGER;
@@ -37,40 +37,40 @@ namespace com.intuit.tax.converter.parse
 		[ThreadStatic]
 		private static int lastParsedTotalSecurityDetailSize;
         
-		public static Pair transform(string ralneria, List pathsToTsi, List ignoreElements, List ignoreContainers, string doOrcRequestPath, string formsetId, FormmlBuilder.TsiRequestType requestType, bool isImported, int maxSalesPerPartition)
+		public static Pair transform(string mef, List pathsToTsi, List ignoreElements, List ignoreContainers, string doOrcRequestPath, string formsetId, FormmlBuilder.TsiRequestType requestType, bool isImported, int maxSalesPerPartition)
 		{
-			RalneriaToFormml.Pointer pointer = new RalneriaToFormml.Pointer(doOrcRequestPath, isImported, requestType, ignoreContainers, formsetId);
+			MefToFormml.Pointer pointer = new MefToFormml.Pointer(doOrcRequestPath, isImported, requestType, ignoreContainers, formsetId);
 			int salesInPartition = 0;
 			int partitionCount = 0;
 			lastParsedTotalSecurityDetailSize = 0;
-			string ralneriaPathTotalSecurityDetailSize = RalneriaToFormml.Pointer.getDoOrcRequestPath(pointer).getShortPath("returns.IRS1040.Return.ReturnData.PP1099B.Partitions.Partition");
-			string ralneriaPathSecurityDetail = RalneriaToFormml.Pointer.getDoOrcRequestPath(pointer).getShortPath("returns.IRS1040.Return.ReturnData.PP1099B.Partitions.Partition.SecurityDetailsPP.SecurityDetailPP");
-			pathsToTsi = RalneriaToFormml.Pointer.getDoOrcRequestPath(pointer).getShortPathList(pathsToTsi);
-			string returnDataPath = RalneriaToFormml.Pointer.getDoOrcRequestPath(pointer).getShortPath("returns.IRS1040.Return.ReturnData");
+			string mefPathTotalSecurityDetailSize = MefToFormml.Pointer.getDoOrcRequestPath(pointer).getShortPath("returns.IRS1040.Return.ReturnData.PP1099B.Partitions.Partition");
+			string mefPathSecurityDetail = MefToFormml.Pointer.getDoOrcRequestPath(pointer).getShortPath("returns.IRS1040.Return.ReturnData.PP1099B.Partitions.Partition.SecurityDetailsPP.SecurityDetailPP");
+			pathsToTsi = MefToFormml.Pointer.getDoOrcRequestPath(pointer).getShortPathList(pathsToTsi);
+			string returnDataPath = MefToFormml.Pointer.getDoOrcRequestPath(pointer).getShortPath("returns.IRS1040.Return.ReturnData");
 			Pair result;
 			try
 			{
-				RalneriaBuilder ralneriaBuilder = RalneriaBuilder.create();
-				Exception ralneriaBuilderException = null;
+				MefBuilder mefBuilder = MefBuilder.create();
+				Exception mefBuilderException = null;
 				try
 				{
 					FormmlBuilder formMLBuilder = FormmlBuilder.create(formsetId);
 					Exception formMLBuilderException = null;
 					try
 					{
-						XMLEventReader xmlEventReader = StaxUtility.createXMLEventReader(ralneria.Trim());
+						XMLEventReader xmlEventReader = StaxUtility.createXMLEventReader(mef.Trim());
 						while (xmlEventReader.hasNext())
 						{
 							XMLEvent xmlEvent = (XMLEvent)xmlEventReader.next();
-							// The path is captured before updatePath so writeRalneria can place the
+							// The path is captured before updatePath so writeMef can place the
 							// event relative to its parent, including end events after the element
 							// is popped.
-							string previousPath = RalneriaToFormml.Pointer.getCurrentPath(pointer).ToString();
-							StaxUtility.updatePath(RalneriaToFormml.Pointer.getCurrentPath(pointer), xmlEvent);
+							string previousPath = MefToFormml.Pointer.getCurrentPath(pointer).ToString();
+							StaxUtility.updatePath(MefToFormml.Pointer.getCurrentPath(pointer), xmlEvent);
 							if (xmlEvent.isStartElement())
 							{
-								string currentPath = StaxUtility.stripUuidFromPath(RalneriaToFormml.Pointer.getCurrentPath(pointer).ToString());
-								if (currentPath.Equals(ralneriaPathTotalSecurityDetailSize))
+								string currentPath = StaxUtility.stripUuidFromPath(MefToFormml.Pointer.getCurrentPath(pointer).ToString());
+								if (currentPath.Equals(mefPathTotalSecurityDetailSize))
 								{
 									// Each Partition start element resets the per-partition sale
 									// count, so splitting is measured per source partition, not
@@ -79,19 +79,19 @@ namespace com.intuit.tax.converter.parse
 								}
 								if (pathsToTsi.contains((object)currentPath))
 								{
-									if (currentPath.Equals(ralneriaPathSecurityDetail))
+									if (currentPath.Equals(mefPathSecurityDetail))
 									{
 										// A max of zero turns splitting off. GET requests are
 										// never split, so the counter keeps growing but never
 										// triggers a rewrite.
-										if (maxSalesPerPartition != 0 && RalneriaToFormml.Pointer.getRequestType(pointer) != FormmlBuilder.TsiRequestType.GET && salesInPartition == maxSalesPerPartition)
+										if (maxSalesPerPartition != 0 && MefToFormml.Pointer.getRequestType(pointer) != FormmlBuilder.TsiRequestType.GET && salesInPartition == maxSalesPerPartition)
 										{
 											// Every maxSalesPerPartition-th sale on a request that sets data
 											// rewrites the enclosing Partition segment of the path
 											// with a running count instead of its uuid, so 250
 											// sales at 100 per partition yield the original
 											// partition plus partitions 1 and 2.
-											StaxUtility.replaceUuidWithCount(ralneriaPathTotalSecurityDetailSize, RalneriaToFormml.Pointer.getCurrentPath(pointer), ++partitionCount);
+											StaxUtility.replaceUuidWithCount(mefPathTotalSecurityDetailSize, MefToFormml.Pointer.getCurrentPath(pointer), ++partitionCount);
 											salesInPartition = 0;
 										}
 										salesInPartition++;
@@ -101,10 +101,10 @@ namespace com.intuit.tax.converter.parse
 										lastParsedTotalSecurityDetailSize++;
 									}
 									// The subtree is consumed here and its events never reach
-									// writeRalneria, so mapped sections are left out of the leftover
+									// writeMef, so mapped sections are left out of the leftover
 									// document.
-									RalneriaToFormml.createFormMLAtPath(RalneriaToFormml.Pointer.getCurrentPath(pointer).ToString(), xmlEventReader, ralneriaBuilder, formMLBuilder, pointer, ignoreElements);
-									// Skipping writeRalneria is required: the reader has already
+									MefToFormml.createFormMLAtPath(MefToFormml.Pointer.getCurrentPath(pointer).ToString(), xmlEventReader, mefBuilder, formMLBuilder, pointer, ignoreElements);
+									// Skipping writeMef is required: the reader has already
 									// moved past this element's end tag.
 									continue;
 								}
@@ -113,16 +113,16 @@ namespace com.intuit.tax.converter.parse
 								// of mapped paths, such as Partition, must not count as leftover
 								// content. The check uses a regex built from returnDataPath
 								// without escaping, so its dots match any character.
-								if (!RalneriaToFormml.Pointer.hasRalneriaFields(pointer) && ((Collection)pathsToTsi).stream().noneMatch(new RalneriaToFormml.PathContainedPredicate(currentPath)) && Regex.IsMatch(currentPath, "\\A(?:" + returnDataPath + "..*)\\z"))
+								if (!MefToFormml.Pointer.hasMefFields(pointer) && ((Collection)pathsToTsi).stream().noneMatch(new MefToFormml.PathContainedPredicate(currentPath)) && Regex.IsMatch(currentPath, "\\A(?:" + returnDataPath + "..*)\\z"))
 								{
-									RalneriaToFormml.Pointer.setContainsRalneriaFields(pointer, true);
+									MefToFormml.Pointer.setContainsMefFields(pointer, true);
 								}
 							}
-							RalneriaToFormml.writeRalneria(ralneriaBuilder, previousPath, xmlEvent, ignoreContainers);
+							MefToFormml.writeMef(mefBuilder, previousPath, xmlEvent, ignoreContainers);
 						}
 						// A side is returned as null when nothing was added to it, so callers must
 						// handle either element of the pair being null.
-						result = Pair.of(RalneriaToFormml.Pointer.hasFormMLFields(pointer) ? formMLBuilder.build() : null, RalneriaToFormml.Pointer.hasRalneriaFields(pointer) ? ralneriaBuilder.build() : null);
+						result = Pair.of(MefToFormml.Pointer.hasFormMLFields(pointer) ? formMLBuilder.build() : null, MefToFormml.Pointer.hasMefFields(pointer) ? mefBuilder.build() : null);
 					}
 					catch (Exception exception)
 					{
@@ -156,27 +156,27 @@ namespace com.intuit.tax.converter.parse
 				}
 				catch (Exception exception)
 				{
-					ralneriaBuilderException = exception;
+					mefBuilderException = exception;
 					throw;
 				}
 				finally
 				{
-					if (ralneriaBuilder != null)
+					if (mefBuilder != null)
 					{
-						if (ralneriaBuilderException != null)
+						if (mefBuilderException != null)
 						{
 							try
 							{
-								ralneriaBuilder.close();
+								mefBuilder.close();
 							}
 							catch (Exception closeException)
 							{
-								java.lang.Throwable.instancehelper_addSuppressed(ralneriaBuilderException, closeException);
+								java.lang.Throwable.instancehelper_addSuppressed(mefBuilderException, closeException);
 							}
 						}
 						else
 						{
-							ralneriaBuilder.close();
+							mefBuilder.close();
 						}
 					}
 				}
@@ -184,7 +184,7 @@ namespace com.intuit.tax.converter.parse
 			catch (XMLStreamException exception)
 			{
 				// Only stream errors are logged here. Other exceptions pass through unlogged.
-				RalneriaToFormml.LOGGER.error("message=\"{}\"", "Unable create TSI request", exception);
+				MefToFormml.LOGGER.error("message=\"{}\"", "Unable create TSI request", exception);
 				throw;
 			}
 			return result;
@@ -196,11 +196,11 @@ namespace com.intuit.tax.converter.parse
 		/// path when this runs.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-		private static void createFormMLAtPath(string path, XMLEventReader xmlEventReader, RalneriaBuilder ralneriaBuilder, FormmlBuilder formMLBuilder, RalneriaToFormml.Pointer pointer, List ignoreElements)
+		private static void createFormMLAtPath(string path, XMLEventReader xmlEventReader, MefBuilder mefBuilder, FormmlBuilder formMLBuilder, MefToFormml.Pointer pointer, List ignoreElements)
 		{
 			// The multi-mapped helpers are static and shared, so they are emptied before each
 			// section to stop values from an earlier section leaking in.
-			RalneriaToFormml.clearMultiMappedHelperList();
+			MefToFormml.clearMultiMappedHelperList();
 			string text = "";
 			while (xmlEventReader.hasNext())
 			{
@@ -212,21 +212,21 @@ namespace com.intuit.tax.converter.parse
 					// that child's text, since no reset happens on end tags.
 					text = "";
 					string xmlEventElementName = StaxUtility.getXMLEventElementName(xmlEvent);
-					if (RalneriaToFormml.Pointer.getIsImport(pointer) && RalneriaToFormml.ELEMENT_NAME_TKE_METADATA.Equals(xmlEventElementName))
+					if (MefToFormml.Pointer.getIsImport(pointer) && MefToFormml.ELEMENT_NAME_TKE_METADATA.Equals(xmlEventElementName))
 					{
 						// On imports, TKEMetaData is skipped without being written to the leftover
 						// document. Other ignored elements are copied there and mark the leftover
 						// as non-empty.
-						RalneriaToFormml.traverseNode(xmlEventReader, ralneriaBuilder, xmlEvent, pointer, false);
+						MefToFormml.traverseNode(xmlEventReader, mefBuilder, xmlEvent, pointer, false);
 					}
 					else if (ignoreElements.contains((object)xmlEventElementName))
 					{
-						RalneriaToFormml.traverseNode(xmlEventReader, ralneriaBuilder, xmlEvent, pointer, true);
-						RalneriaToFormml.Pointer.setContainsRalneriaFields(pointer, true);
+						MefToFormml.traverseNode(xmlEventReader, mefBuilder, xmlEvent, pointer, true);
+						MefToFormml.Pointer.setContainsMefFields(pointer, true);
 					}
 					else
 					{
-						StaxUtility.addToPath(RalneriaToFormml.Pointer.getCurrentPath(pointer), xmlEvent.asStartElement());
+						StaxUtility.addToPath(MefToFormml.Pointer.getCurrentPath(pointer), xmlEvent.asStartElement());
 					}
 				}
 				else if (xmlEvent.isCharacters())
@@ -237,45 +237,45 @@ namespace com.intuit.tax.converter.parse
 				}
 				else if (xmlEvent.isEndElement())
 				{
-					string currentPath = RalneriaToFormml.Pointer.getDoOrcRequestPath(pointer).getFullPath(RalneriaToFormml.Pointer.getCurrentPath(pointer).ToString());
+					string currentPath = MefToFormml.Pointer.getDoOrcRequestPath(pointer).getFullPath(MefToFormml.Pointer.getCurrentPath(pointer).ToString());
 					string mappingPath = StaxUtility.stripUuidFromPath(currentPath);
 					// Mapping is also tried on container end tags, except for those in the ignored
 					// list. A container with no mapping only produces a warning.
-					if (RalneriaToFormml.Pointer.getIgnoreContainers(pointer) == null || !RalneriaToFormml.Pointer.getIgnoreContainers(pointer).contains((object)StaxUtility.getCurrentElement(currentPath)))
+					if (MefToFormml.Pointer.getIgnoreContainers(pointer) == null || !MefToFormml.Pointer.getIgnoreContainers(pointer).contains((object)StaxUtility.getCurrentElement(currentPath)))
 					{
-						MapField formmlMappingFromRalneriaPath = Mappings.getFormmlMappingFromRalneriaPath(mappingPath, RalneriaToFormml.Pointer.getFormsetId(pointer));
-						if (formmlMappingFromRalneriaPath != null)
+						MapField formmlMappingFromMefPath = Mappings.getFormmlMappingFromMefPath(mappingPath, MefToFormml.Pointer.getFormsetId(pointer));
+						if (formmlMappingFromMefPath != null)
 						{
 							// Fields that belong to a multi-mapped group, such as the two
 							// DateAcquired forms, are held back and emitted together when the
 							// section closes, instead of one at a time.
-							MultiMappedFieldHelper multiMappedHelper = RalneriaToFormml.getMultiMappedField(mappingPath);
+							MultiMappedFieldHelper multiMappedHelper = MefToFormml.getMultiMappedField(mappingPath);
 							if (multiMappedHelper != null)
 							{
-								multiMappedHelper.addMapping(formmlMappingFromRalneriaPath, RalneriaToFormml.Pointer.getCurrentPath(pointer).ToString(), text);
+								multiMappedHelper.addMapping(formmlMappingFromMefPath, MefToFormml.Pointer.getCurrentPath(pointer).ToString(), text);
 							}
 							else
 							{
-								bool containsFormMLFields = RalneriaToFormml.addMapFieldDataToFormMlBuilder(formmlMappingFromRalneriaPath, RalneriaToFormml.Pointer.getRequestType(pointer), text, RalneriaToFormml.Pointer.getIsImport(pointer), RalneriaToFormml.Pointer.getCurrentPath(pointer).ToString(), formMLBuilder);
-								RalneriaToFormml.Pointer.setContainsFormMLFields(pointer, RalneriaToFormml.Pointer.hasFormMLFields(pointer) || containsFormMLFields);
+								bool containsFormMLFields = MefToFormml.addMapFieldDataToFormMlBuilder(formmlMappingFromMefPath, MefToFormml.Pointer.getRequestType(pointer), text, MefToFormml.Pointer.getIsImport(pointer), MefToFormml.Pointer.getCurrentPath(pointer).ToString(), formMLBuilder);
+								MefToFormml.Pointer.setContainsFormMLFields(pointer, MefToFormml.Pointer.hasFormMLFields(pointer) || containsFormMLFields);
 							}
 						}
 						else
 						{
-							RalneriaToFormml.LOGGER.warn("message=\"{}\" path=\"{}\"", "Cannot find MeF++ to FormML mapping", mappingPath);
+							MefToFormml.LOGGER.warn("message=\"{}\" path=\"{}\"", "Cannot find MeF++ to FormML mapping", mappingPath);
 						}
 					}
 					// The comparison uses the full current path, uuids included, so it stops at
 					// the matching end of this exact element and not at a sibling with the same
 					// name.
-					if (RalneriaToFormml.Pointer.getCurrentPath(pointer).ToString().Equals(path))
+					if (MefToFormml.Pointer.getCurrentPath(pointer).ToString().Equals(path))
 					{
-						StaxUtility.removeFromPath(RalneriaToFormml.Pointer.getCurrentPath(pointer), xmlEvent.asEndElement());
-						bool containsMultiMappedFormMLFields = RalneriaToFormml.addMultiMappedItemsToFormMl(RalneriaToFormml.Pointer.getRequestType(pointer), RalneriaToFormml.Pointer.getIsImport(pointer), formMLBuilder);
-						RalneriaToFormml.Pointer.setContainsFormMLFields(pointer, RalneriaToFormml.Pointer.hasFormMLFields(pointer) || containsMultiMappedFormMLFields);
+						StaxUtility.removeFromPath(MefToFormml.Pointer.getCurrentPath(pointer), xmlEvent.asEndElement());
+						bool containsMultiMappedFormMLFields = MefToFormml.addMultiMappedItemsToFormMl(MefToFormml.Pointer.getRequestType(pointer), MefToFormml.Pointer.getIsImport(pointer), formMLBuilder);
+						MefToFormml.Pointer.setContainsFormMLFields(pointer, MefToFormml.Pointer.hasFormMLFields(pointer) || containsMultiMappedFormMLFields);
 						break;
 					}
-					StaxUtility.removeFromPath(RalneriaToFormml.Pointer.getCurrentPath(pointer), xmlEvent.asEndElement());
+					StaxUtility.removeFromPath(MefToFormml.Pointer.getCurrentPath(pointer), xmlEvent.asEndElement());
 				}
 			}
 		}
@@ -285,7 +285,7 @@ namespace com.intuit.tax.converter.parse
 		/// container. For example, children of Partition are dropped while the rest of ReturnData
 		/// is kept.
 		/// </summary>
-		private static void writeRalneria(RalneriaBuilder builder, string previousPath, XMLEvent xmlEvent, List ignoredContainers)
+		private static void writeMef(MefBuilder builder, string previousPath, XMLEvent xmlEvent, List ignoredContainers)
 		{
 			string xmlEventElementName = StaxUtility.getXMLEventElementName(xmlEvent);
 			string currentElement = StaxUtility.getCurrentElement(previousPath);
@@ -297,7 +297,7 @@ namespace com.intuit.tax.converter.parse
         
 		private static void clearMultiMappedHelperList()
 		{
-			Iterator iterator = RalneriaToFormml.MULTI_MAPPED_HELPER_LIST.iterator();
+			Iterator iterator = MefToFormml.MULTI_MAPPED_HELPER_LIST.iterator();
 			while (iterator.hasNext())
 			{
 				MultiMappedFieldHelper multiMappedFieldHelper = (MultiMappedFieldHelper)iterator.next();
@@ -309,16 +309,16 @@ namespace com.intuit.tax.converter.parse
 		/// Copies or skips one whole element. The end is found by name alone, so a nested element
 		/// with the same name would end the traversal early.
 		/// </summary>
-		private static void traverseNode(XMLEventReader xmlEventReader, RalneriaBuilder ralneriaBuilder, XMLEvent startElement, RalneriaToFormml.Pointer pointer, bool writeEvents)
+		private static void traverseNode(XMLEventReader xmlEventReader, MefBuilder mefBuilder, XMLEvent startElement, MefToFormml.Pointer pointer, bool writeEvents)
 		{
 			string xmlEventElementName = StaxUtility.getXMLEventElementName(startElement);
 			if (writeEvents)
 			{
-				ralneriaBuilder.writeXmlEvent(RalneriaToFormml.Pointer.getCurrentPath(pointer).ToString(), startElement);
+				mefBuilder.writeXmlEvent(MefToFormml.Pointer.getCurrentPath(pointer).ToString(), startElement);
 			}
 			// updatePath is called on the start and the end, so the current path is back to its
 			// prior value once this returns.
-			StaxUtility.updatePath(RalneriaToFormml.Pointer.getCurrentPath(pointer), startElement);
+			StaxUtility.updatePath(MefToFormml.Pointer.getCurrentPath(pointer), startElement);
 			while (xmlEventReader.hasNext())
 			{
 				XMLEvent xmlEvent = (XMLEvent)xmlEventReader.next();
@@ -326,22 +326,22 @@ namespace com.intuit.tax.converter.parse
 				{
 					if (writeEvents)
 					{
-						ralneriaBuilder.writeXmlEvent(RalneriaToFormml.Pointer.getCurrentPath(pointer).ToString(), xmlEvent);
+						mefBuilder.writeXmlEvent(MefToFormml.Pointer.getCurrentPath(pointer).ToString(), xmlEvent);
 					}
-					StaxUtility.updatePath(RalneriaToFormml.Pointer.getCurrentPath(pointer), xmlEvent);
+					StaxUtility.updatePath(MefToFormml.Pointer.getCurrentPath(pointer), xmlEvent);
 					break;
 				}
 				if (writeEvents)
 				{
 					// Inner events are written without a path.
-					ralneriaBuilder.writeXmlEvent(xmlEvent);
+					mefBuilder.writeXmlEvent(xmlEvent);
 				}
 			}
 		}
         
 		private static MultiMappedFieldHelper getMultiMappedField(string path)
 		{
-			Iterator iterator = RalneriaToFormml.MULTI_MAPPED_HELPER_LIST.iterator();
+			Iterator iterator = MefToFormml.MULTI_MAPPED_HELPER_LIST.iterator();
 			while (iterator.hasNext())
 			{
 				MultiMappedFieldHelper multiMappedFieldHelper = (MultiMappedFieldHelper)iterator.next();
@@ -358,15 +358,15 @@ namespace com.intuit.tax.converter.parse
 			bool added = false;
 			if (requestType != FormmlBuilder.TsiRequestType.GET)
 			{
-				added = mapField.addFormmlSetData(value, formMLBuilder, isImported, RalneriaToFormml.getUuids(path));
+				added = mapField.addFormmlSetData(value, formMLBuilder, isImported, MefToFormml.getUuids(path));
 			}
 			else if (requestType == FormmlBuilder.TsiRequestType.GET)
 			{
-				added = mapField.addFormmlGetData(formMLBuilder, RalneriaToFormml.getUuids(path));
+				added = mapField.addFormmlGetData(formMLBuilder, MefToFormml.getUuids(path));
 			}
 			if (!added)
 			{
-				RalneriaToFormml.LOGGER.warn("message=\"{}\" path=\"{}\" isImported={}", new object[]
+				MefToFormml.LOGGER.warn("message=\"{}\" path=\"{}\" isImported={}", new object[]
 				{
 					"Unable to add field at path",
 					path,
@@ -379,7 +379,7 @@ namespace com.intuit.tax.converter.parse
 		private static bool addMultiMappedItemsToFormMl(FormmlBuilder.TsiRequestType requestType, bool isImported, FormmlBuilder formMLBuilder)
 		{
 			bool containsAnyFormMLFields = false;
-			Iterator helperIterator = RalneriaToFormml.MULTI_MAPPED_HELPER_LIST.iterator();
+			Iterator helperIterator = MefToFormml.MULTI_MAPPED_HELPER_LIST.iterator();
 			while (helperIterator.hasNext())
 			{
 				MultiMappedFieldHelper multiMappedFieldHelper = (MultiMappedFieldHelper)helperIterator.next();
@@ -388,7 +388,7 @@ namespace com.intuit.tax.converter.parse
 				while (fieldIterator.hasNext())
 				{
 					MultiMappedField multiMappedField = (MultiMappedField)fieldIterator.next();
-					bool containsFormMLFields = RalneriaToFormml.addMapFieldDataToFormMlBuilder(multiMappedField.getMapper(), requestType, multiMappedField.getElementValue(), isImported, multiMappedField.getPath(), formMLBuilder);
+					bool containsFormMLFields = MefToFormml.addMapFieldDataToFormMlBuilder(multiMappedField.getMapper(), requestType, multiMappedField.getElementValue(), isImported, multiMappedField.getPath(), formMLBuilder);
 					containsAnyFormMLFields = containsAnyFormMLFields || containsFormMLFields;
 				}
 			}
@@ -411,7 +411,7 @@ namespace com.intuit.tax.converter.parse
 			return StringUtils.substringsBetween(path, "[", "]");
 		}
         
-		public RalneriaToFormml()
+		public MefToFormml()
 		{
 		}
         
@@ -425,39 +425,39 @@ namespace com.intuit.tax.converter.parse
 
 		public static int getLastParsedTotalSecurityDetailSize()
 		{
-			return RalneriaToFormml.lastParsedTotalSecurityDetailSize;
+			return MefToFormml.lastParsedTotalSecurityDetailSize;
 		}
         
 		/// <summary>
 		/// This is an exact text match, so whitespace or a different attribute layout inside the
 		/// tag gives false.
 		/// </summary>
-		public static bool isImported(string ralneria)
+		public static bool isImported(string mef)
 		{
-			return ralneria.Contains("<Imported>true</Imported>");
+			return mef.Contains("<Imported>true</Imported>");
 		}
         
-		public static Pair transformSecDetailsAndTransResults(string ralneria, string doOrcRequestPath, string formsetId, FormmlBuilder.TsiRequestType requestType, bool isImported, int maxSalesPerPartition)
+		public static Pair transformSecDetailsAndTransResults(string mef, string doOrcRequestPath, string formsetId, FormmlBuilder.TsiRequestType requestType, bool isImported, int maxSalesPerPartition)
 		{
-			return RalneriaToFormml.transform(ralneria, RalneriaToFormml.MEF_PATHS_SEC_DETAIL_TRANS_RESULTS, RalneriaToFormml.MEF_ELEMENTS_METADATA_AND_FIELD_ATTR, RalneriaToFormml.CONTAINERS_TO_IGNORE, doOrcRequestPath, formsetId, requestType, isImported, maxSalesPerPartition);
+			return MefToFormml.transform(mef, MefToFormml.MEF_PATHS_SEC_DETAIL_TRANS_RESULTS, MefToFormml.MEF_ELEMENTS_METADATA_AND_FIELD_ATTR, MefToFormml.CONTAINERS_TO_IGNORE, doOrcRequestPath, formsetId, requestType, isImported, maxSalesPerPartition);
 		}
         
-		static RalneriaToFormml()
+		static MefToFormml()
 		{
-			LOGGER = LoggerFactory.getLogger(typeof(RalneriaToFormml));
-			RalneriaToFormml.MEF_ELEMENTS_METADATA_AND_FIELD_ATTR = new RalneriaToFormml.MetadataAndFieldAttributeElements();
-			RalneriaToFormml.MEF_PATHS_SEC_DETAIL_TRANS_RESULTS = new RalneriaToFormml.SecDetailAndTransResultsPaths();
-			RalneriaToFormml.CONTAINERS_TO_IGNORE = new RalneriaToFormml.IgnoredContainers();
-			RalneriaToFormml.MULTI_MAPPED_HELPER_LIST = new RalneriaToFormml.MultiMappedHelpers();
-			RalneriaToFormml.lastParsedTotalSecurityDetailSize = 0;
+			LOGGER = LoggerFactory.getLogger(typeof(MefToFormml));
+			MefToFormml.MEF_ELEMENTS_METADATA_AND_FIELD_ATTR = new MefToFormml.MetadataAndFieldAttributeElements();
+			MefToFormml.MEF_PATHS_SEC_DETAIL_TRANS_RESULTS = new MefToFormml.SecDetailAndTransResultsPaths();
+			MefToFormml.CONTAINERS_TO_IGNORE = new MefToFormml.IgnoredContainers();
+			MefToFormml.MULTI_MAPPED_HELPER_LIST = new MefToFormml.MultiMappedHelpers();
+			MefToFormml.lastParsedTotalSecurityDetailSize = 0;
 		}
 		
 		internal sealed class MetadataAndFieldAttributeElements : ArrayList
 		{
 			internal MetadataAndFieldAttributeElements()
 			{
-				add((object)RalneriaToFormml.ELEMENT_NAME_TKE_METADATA);
-				add((object)RalneriaToFormml.ELEMENT_NAME_FIELD_ATTRIBUTES);
+				add((object)MefToFormml.ELEMENT_NAME_TKE_METADATA);
+				add((object)MefToFormml.ELEMENT_NAME_FIELD_ATTRIBUTES);
 			}
 		}
         
@@ -488,14 +488,14 @@ namespace com.intuit.tax.converter.parse
 			{
 				// The two DateAcquired paths form one group so that a sale's date and literal code
 				// are mapped together.
-				add((object)new MultiMappedFieldHelper(new RalneriaToFormml.MultiMappedHelpers.DateAcquiredPaths(this)));
+				add((object)new MultiMappedFieldHelper(new MefToFormml.MultiMappedHelpers.DateAcquiredPaths(this)));
 			}
 
 			internal class DateAcquiredPaths : ArrayList
 			{
-				internal RalneriaToFormml.MultiMappedHelpers outer;
+				internal MefToFormml.MultiMappedHelpers outer;
                 
-				internal DateAcquiredPaths(RalneriaToFormml.MultiMappedHelpers outer)
+				internal DateAcquiredPaths(MefToFormml.MultiMappedHelpers outer)
 				{
 					this.outer = outer;
 					add((object)"returns.IRS1040.Return.ReturnData.PP1099B.Partitions.Partition.SecurityDetailsPP.SecurityDetailPP.DateAcquiredDtPP");
@@ -518,7 +518,7 @@ namespace com.intuit.tax.converter.parse
             
 			private bool containsFormMLFields;
             
-			private bool containsRalneriaFields;
+			private bool containsMefFields;
             
 			private string formsetId;
             
@@ -526,7 +526,7 @@ namespace com.intuit.tax.converter.parse
 			{
 				currentPath = new java.lang.StringBuilder();
 				containsFormMLFields = false;
-				containsRalneriaFields = false;
+				containsMefFields = false;
 				this.doOrcRequestPath = new DoOrcRequestPath(doOrcRequestPath);
 				this.isImport = isImport;
 				this.requestType = requestType;
@@ -534,53 +534,53 @@ namespace com.intuit.tax.converter.parse
 				this.formsetId = formsetId;
 			}
             
-			internal static DoOrcRequestPath getDoOrcRequestPath(RalneriaToFormml.Pointer pointer)
+			internal static DoOrcRequestPath getDoOrcRequestPath(MefToFormml.Pointer pointer)
 			{
 				return pointer.doOrcRequestPath;
 			}
             
-			internal static java.lang.StringBuilder getCurrentPath(RalneriaToFormml.Pointer pointer)
+			internal static java.lang.StringBuilder getCurrentPath(MefToFormml.Pointer pointer)
 			{
 				return pointer.currentPath;
 			}
             
-			internal static FormmlBuilder.TsiRequestType getRequestType(RalneriaToFormml.Pointer pointer)
+			internal static FormmlBuilder.TsiRequestType getRequestType(MefToFormml.Pointer pointer)
 			{
 				return pointer.requestType;
 			}
             
-			internal static bool hasRalneriaFields(RalneriaToFormml.Pointer pointer)
+			internal static bool hasMefFields(MefToFormml.Pointer pointer)
 			{
-				return pointer.containsRalneriaFields;
+				return pointer.containsMefFields;
 			}
             
-			internal static bool setContainsRalneriaFields(RalneriaToFormml.Pointer pointer, bool value)
+			internal static bool setContainsMefFields(MefToFormml.Pointer pointer, bool value)
 			{
-				pointer.containsRalneriaFields = value;
+				pointer.containsMefFields = value;
 				return value;
 			}
             
-			internal static bool hasFormMLFields(RalneriaToFormml.Pointer pointer)
+			internal static bool hasFormMLFields(MefToFormml.Pointer pointer)
 			{
 				return pointer.containsFormMLFields;
 			}
             
-			internal static bool getIsImport(RalneriaToFormml.Pointer pointer)
+			internal static bool getIsImport(MefToFormml.Pointer pointer)
 			{
 				return pointer.isImport;
 			}
             
-			internal static List getIgnoreContainers(RalneriaToFormml.Pointer pointer)
+			internal static List getIgnoreContainers(MefToFormml.Pointer pointer)
 			{
 				return pointer.ignoreContainers;
 			}
             
-			internal static string getFormsetId(RalneriaToFormml.Pointer pointer)
+			internal static string getFormsetId(MefToFormml.Pointer pointer)
 			{
 				return pointer.formsetId;
 			}
             
-			internal static bool setContainsFormMLFields(RalneriaToFormml.Pointer pointer, bool value)
+			internal static bool setContainsFormMLFields(MefToFormml.Pointer pointer, bool value)
 			{
 				pointer.containsFormMLFields = value;
 				return value;
@@ -598,7 +598,7 @@ namespace com.intuit.tax.converter.parse
 
 			public bool test(object obj)
 			{
-				return RalneriaToFormml.isPathContainedIn(this.path, (string)obj);
+				return MefToFormml.isPathContainedIn(this.path, (string)obj);
 			}
 
 			public Predicate and(Predicate other)

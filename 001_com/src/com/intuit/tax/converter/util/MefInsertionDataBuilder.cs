@@ -6,7 +6,7 @@ namespace com.intuit.tax.converter.util
 	/// <summary>
 	/// Fields left unset build as 0 or null; in this file, nothing calls the uuid setter.
 	/// </summary>
-	public class RalneriaInsertionDataBuilder : Object
+	public class MefInsertionDataBuilder : Object
 	{
 		private int targetStartIndexValue;
 
@@ -16,31 +16,31 @@ namespace com.intuit.tax.converter.util
 
 		private string uuidValue;
 
-		public virtual RalneriaInsertionDataBuilder targetStartIndex(int targetStartIndex)
+		public virtual MefInsertionDataBuilder targetStartIndex(int targetStartIndex)
 		{
 			targetStartIndexValue = targetStartIndex;
 			return this;
 		}
 
-		public virtual RalneriaInsertionDataBuilder sourceStartIndex(int sourceStartIndex)
+		public virtual MefInsertionDataBuilder sourceStartIndex(int sourceStartIndex)
 		{
 			sourceStartIndexValue = sourceStartIndex;
 			return this;
 		}
 
-		public virtual RalneriaInsertionDataBuilder sourceEndIndex(int sourceEndIndex)
+		public virtual MefInsertionDataBuilder sourceEndIndex(int sourceEndIndex)
 		{
 			sourceEndIndexValue = sourceEndIndex;
 			return this;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual XmlMergerUtility.RalneriaInsertionData build()
+		public virtual XmlMergerUtility.MefInsertionData build()
 		{
-			return new XmlMergerUtility.RalneriaInsertionData(targetStartIndexValue, sourceStartIndexValue, sourceEndIndexValue, uuidValue);
+			return new XmlMergerUtility.MefInsertionData(targetStartIndexValue, sourceStartIndexValue, sourceEndIndexValue, uuidValue);
 		}
 
-		public virtual RalneriaInsertionDataBuilder uuid(string uuid)
+		public virtual MefInsertionDataBuilder uuid(string uuid)
 		{
 			uuidValue = uuid;
 			return this;
@@ -49,7 +49,7 @@ namespace com.intuit.tax.converter.util
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override string ToString()
 		{
-			return new StringBuilder().append("XmlMergerUtility.RalneriaInsertionData.RalneriaInsertionDataBuilder(targetStartIndex=").append(targetStartIndexValue).append(", sourceStartIndex=").append(sourceStartIndexValue)
+			return new StringBuilder().append("XmlMergerUtility.MefInsertionData.MefInsertionDataBuilder(targetStartIndex=").append(targetStartIndexValue).append(", sourceStartIndex=").append(sourceStartIndexValue)
 				.append(", sourceEndIndex=")
 				.append(sourceEndIndexValue)
 				.append(", uuid=")
@@ -59,7 +59,7 @@ namespace com.intuit.tax.converter.util
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal RalneriaInsertionDataBuilder()
+		internal MefInsertionDataBuilder()
 		{
 		}
 	}

@@ -95,7 +95,7 @@ namespace com.intuit.tax.converter.util
 		/// One pending insertion: the slice [sourceStartIndex, sourceEndIndex) of the transformed
 		/// response goes in at targetStartIndex of the original.
 		/// </summary>
-		public class RalneriaInsertionData : Object
+		public class MefInsertionData : Object
 		{
 			public int targetStartIndex;
 
@@ -106,16 +106,16 @@ namespace com.intuit.tax.converter.util
 			public string uuid;
 
 			/// <summary>An earlier insertion at the same target offset; its text goes before this one's.</summary>
-			public RalneriaInsertionData previous;
+			public MefInsertionData previous;
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public static RalneriaInsertionDataBuilder builder()
+			public static MefInsertionDataBuilder builder()
 			{
-				return new RalneriaInsertionDataBuilder();
+				return new MefInsertionDataBuilder();
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal RalneriaInsertionData(int targetStartIndex, int sourceStartIndex, int sourceEndIndex, string uuid)
+			internal MefInsertionData(int targetStartIndex, int sourceStartIndex, int sourceEndIndex, string uuid)
 			{
 				this.targetStartIndex = targetStartIndex;
 				this.sourceStartIndex = sourceStartIndex;
@@ -289,9 +289,9 @@ namespace com.intuit.tax.converter.util
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private static NavigableMap buildMapOfRalneriaInsertionData(string tsiTransformedResponse, Map pp1099bMefDataMap)
+		private static NavigableMap buildMapOfMefInsertionData(string tsiTransformedResponse, Map pp1099bMefDataMap)
 		{
-			TreeMap ralneriaInsertionDataMap = new TreeMap();
+			TreeMap mefInsertionDataMap = new TreeMap();
 			int searchIndex = 0;
 			while (true)
 			{
@@ -316,10 +316,10 @@ namespace com.intuit.tax.converter.util
 				{
 					int partitionsStartIndex = java.lang.String.instancehelper_indexOf(tsiTransformedResponse, "<Partitions>", searchIndex);
 					int partitionsEndIndex = java.lang.String.instancehelper_indexOf(tsiTransformedResponse, "</Partitions>", partitionsStartIndex) + "</Partitions>".Length;
-					RalneriaInsertionData build = RalneriaInsertionData.builder().targetStartIndex(pp1099bMefData.getPp1099bEndOpenTagIndex()).sourceStartIndex(partitionsStartIndex)
+					MefInsertionData build = MefInsertionData.builder().targetStartIndex(pp1099bMefData.getPp1099bEndOpenTagIndex()).sourceStartIndex(partitionsStartIndex)
 						.sourceEndIndex(partitionsEndIndex)
 						.build();
-					ralneriaInsertionDataMap.put(Integer.valueOf(build.targetStartIndex), build);
+					mefInsertionDataMap.put(Integer.valueOf(build.targetStartIndex), build);
 				}
 				else
 				{
@@ -341,10 +341,10 @@ namespace com.intuit.tax.converter.util
 						{
 							int contentStartIndex = java.lang.String.instancehelper_indexOf(tsiTransformedResponse, ">", partitionSearchIndex) + ">".Length;
 							int contentEndIndex = java.lang.String.instancehelper_indexOf(tsiTransformedResponse, "</Partition>", contentStartIndex);
-							RalneriaInsertionData build2 = RalneriaInsertionData.builder().targetStartIndex(targetStartIndex.intValue()).sourceStartIndex(contentStartIndex)
+							MefInsertionData build2 = MefInsertionData.builder().targetStartIndex(targetStartIndex.intValue()).sourceStartIndex(contentStartIndex)
 								.sourceEndIndex(contentEndIndex)
 								.build();
-							ralneriaInsertionDataMap.put(Integer.valueOf(build2.targetStartIndex), build2);
+							mefInsertionDataMap.put(Integer.valueOf(build2.targetStartIndex), build2);
 							partitionSearchIndex = contentEndIndex;
 						}
 						else
@@ -352,32 +352,32 @@ namespace com.intuit.tax.converter.util
 							// An unknown partition is copied whole, tags included, just after the
 							// original's Partitions open tag.
 							int partitionEndIndex = java.lang.String.instancehelper_indexOf(tsiTransformedResponse, "</Partition>", partitionSearchIndex) + "</Partition>".Length;
-							RalneriaInsertionData build3 = RalneriaInsertionData.builder().targetStartIndex(pp1099bMefData.getPartitionsEndOfOpenTagIndex()).sourceStartIndex(partitionSearchIndex)
+							MefInsertionData build3 = MefInsertionData.builder().targetStartIndex(pp1099bMefData.getPartitionsEndOfOpenTagIndex()).sourceStartIndex(partitionSearchIndex)
 								.sourceEndIndex(partitionEndIndex)
 								.build();
-							build3.previous = (RalneriaInsertionData)ralneriaInsertionDataMap.put(Integer.valueOf(build3.targetStartIndex), build3);
+							build3.previous = (MefInsertionData)mefInsertionDataMap.put(Integer.valueOf(build3.targetStartIndex), build3);
 							partitionSearchIndex = partitionEndIndex;
 						}
 					}
 				}
 				searchIndex = pp1099bEndIndex;
 			}
-			return ralneriaInsertionDataMap;
+			return mefInsertionDataMap;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private static string mergeWithGetResponse(string tsiTransformedResponse, string tkeResponse, NavigableMap ralneriaInsertionDataMap)
+		private static string mergeWithGetResponse(string tsiTransformedResponse, string tkeResponse, NavigableMap mefInsertionDataMap)
 		{
 			StringBuilder stringBuilder = new StringBuilder(tkeResponse);
 			// Inserts from the highest offset down, so each insertion leaves the lower offsets
 			// still unshifted. With inserts at 10 and 50, doing 50 first keeps 10 correct.
-			Iterator it = ralneriaInsertionDataMap.descendingKeySet().iterator();
+			Iterator it = mefInsertionDataMap.descendingKeySet().iterator();
 			while (it.hasNext())
 			{
 				Integer targetIndex = (Integer)it.next();
-				for (RalneriaInsertionData ralneriaInsertionData = (RalneriaInsertionData)ralneriaInsertionDataMap.get(targetIndex); ralneriaInsertionData != null; ralneriaInsertionData = ralneriaInsertionData.previous)
+				for (MefInsertionData mefInsertionData = (MefInsertionData)mefInsertionDataMap.get(targetIndex); mefInsertionData != null; mefInsertionData = mefInsertionData.previous)
 				{
-					string text = java.lang.String.instancehelper_substring(tsiTransformedResponse, ralneriaInsertionData.sourceStartIndex, ralneriaInsertionData.sourceEndIndex);
+					string text = java.lang.String.instancehelper_substring(tsiTransformedResponse, mefInsertionData.sourceStartIndex, mefInsertionData.sourceEndIndex);
 					stringBuilder.insert(targetIndex.intValue(), text);
 				}
 			}
@@ -393,8 +393,8 @@ namespace com.intuit.tax.converter.util
 		public static string mergeMefResponses(string tkeResponse, string tsiTransformedResponse)
 		{
 			Map pp1099bMefDataMap = buildMapOfPp1099BAndPartitionInstances(tkeResponse);
-			NavigableMap ralneriaInsertionDataMap = buildMapOfRalneriaInsertionData(tsiTransformedResponse, pp1099bMefDataMap);
-			return mergeWithGetResponse(tsiTransformedResponse, tkeResponse, ralneriaInsertionDataMap);
+			NavigableMap mefInsertionDataMap = buildMapOfMefInsertionData(tsiTransformedResponse, pp1099bMefDataMap);
+			return mergeWithGetResponse(tsiTransformedResponse, tkeResponse, mefInsertionDataMap);
 		}
 	}
 }

@@ -34,7 +34,7 @@ namespace com.intuit.tax.converter.map.fieldtype
 		/// Empty or null becomes an empty string, and a value failing the pattern is logged and
 		/// yields null.
 		/// </summary>
-		private global::java.util.Set getDataPairs(string mefXPathField, string value, bool isRalneRiaToFormML)
+		private global::java.util.Set getDataPairs(string mefXPathField, string value, bool isMeFToFormML)
 		{
 			if (global::org.apache.commons.lang3.StringUtils.isEmpty((global::java.lang.CharSequence) value))
 			{
@@ -46,7 +46,7 @@ namespace com.intuit.tax.converter.map.fieldtype
 				return global::java.util.Collections.singleton((object) global::org.apache.commons.lang3.tuple.Pair.of((object) mefXPathField, (object) value));
 			}
 			
-			logInvalidFormat(Decimal.LOGGER, isRalneRiaToFormML?"RalneRia-To-FormML":"FormML-To-RalneRia", "Expecting number format", this.fieldPath);
+			logInvalidFormat(Decimal.LOGGER, isMeFToFormML?"RalneRia-To-FormML":"FormML-To-RalneRia", "Expecting number format", this.fieldPath);
 			
 			return null;
 		}

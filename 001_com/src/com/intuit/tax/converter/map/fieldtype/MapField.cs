@@ -106,7 +106,7 @@ public abstract class MapField
 	}
 
 	/// <exception cref="XMLStreamException"></exception>
-	public virtual bool addMefSetData(string mefValue, RalneriaBuilder mefBuilder, params object[] copyNumber)
+	public virtual bool addMefSetData(string mefValue, MefBuilder mefBuilder, params object[] copyNumber)
 	{
 		if (mefValue == null)
 		{

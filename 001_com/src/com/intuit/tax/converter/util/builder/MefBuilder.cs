@@ -9,7 +9,7 @@ namespace com.intuit.tax.converter.util.builder
 	{
 		"java.io.Closeable"
 	})]
-	public class RalneriaBuilder : java.lang.Object, java.io.Closeable, java.lang.AutoCloseable
+	public class MefBuilder : java.lang.Object, java.io.Closeable, java.lang.AutoCloseable
 	{
 		[LineNumberTable(new byte[]
 		{
@@ -20,7 +20,7 @@ namespace com.intuit.tax.converter.util.builder
 			"javax.xml.stream.XMLStreamException"
 		})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public RalneriaBuilder()
+		public MefBuilder()
 		{
 			// All output is buffered in memory; build returns everything written to this writer so
 			// far.
@@ -63,7 +63,7 @@ namespace com.intuit.tax.converter.util.builder
 			}
 			catch (javax.xml.stream.XMLStreamException ex)
 			{
-				RalneriaBuilder.LOGGER.error("message=\"{}\" currentPath={} nextCurrentPath={}", new object[]
+				MefBuilder.LOGGER.error("message=\"{}\" currentPath={} nextCurrentPath={}", new object[]
 				{
 					"Unable to add missing xml elements",
 					this.currentPath,
@@ -85,7 +85,7 @@ namespace com.intuit.tax.converter.util.builder
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void addValue(string @value)
 		{
-			this.xmlWriter.add(RalneriaBuilder.eventFactory.createCharacters(@value));
+			this.xmlWriter.add(MefBuilder.eventFactory.createCharacters(@value));
 		}
 
 		[LineNumberTable(new byte[]
@@ -103,7 +103,7 @@ namespace com.intuit.tax.converter.util.builder
 			// standalone, whatever the source declared.
 			if (xmlEvent.isStartDocument())
 			{
-				this.xmlWriter.add(RalneriaBuilder.eventFactory.createStartDocument("UTF-8", "1.0", true));
+				this.xmlWriter.add(MefBuilder.eventFactory.createStartDocument("UTF-8", "1.0", true));
 				return;
 			}
 			this.xmlWriter.add(xmlEvent);
@@ -123,11 +123,11 @@ namespace com.intuit.tax.converter.util.builder
 		{
 			try
 			{
-				this.xmlWriter.add(RalneriaBuilder.eventFactory.createEndElement("", "", elementName));
+				this.xmlWriter.add(MefBuilder.eventFactory.createEndElement("", "", elementName));
 			}
 			catch (javax.xml.stream.XMLStreamException ex)
 			{
-				RalneriaBuilder.LOGGER.error("message=\"{}\" elementName=\"{}\"", new object[]
+				MefBuilder.LOGGER.error("message=\"{}\" elementName=\"{}\"", new object[]
 				{
 					"Error adding end element",
 					elementName,
@@ -167,19 +167,19 @@ namespace com.intuit.tax.converter.util.builder
 			}
 			try
 			{
-				this.xmlWriter.add(RalneriaBuilder.eventFactory.createStartElement("", "", elementName));
+				this.xmlWriter.add(MefBuilder.eventFactory.createStartElement("", "", elementName));
 				// An empty bracket pair, e.g. "Item[]", yields the bare name with no uuid
 				// attribute.
 				if (!string.IsNullOrEmpty(value))
 				{
 					// The attribute must be added right after its start element and before any
 					// other event, or the StAX writer cannot attach it to that element.
-					this.xmlWriter.add(RalneriaBuilder.eventFactory.createAttribute("uuid", value));
+					this.xmlWriter.add(MefBuilder.eventFactory.createAttribute("uuid", value));
 				}
 			}
 			catch (javax.xml.stream.XMLStreamException ex)
 			{
-				RalneriaBuilder.LOGGER.error("message=\"{}\" elementName=\"{}\"", new object[]
+				MefBuilder.LOGGER.error("message=\"{}\" elementName=\"{}\"", new object[]
 				{
 					"Error adding start element",
 					elementName,
@@ -195,9 +195,9 @@ namespace com.intuit.tax.converter.util.builder
 			"javax.xml.stream.XMLStreamException"
 		})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static RalneriaBuilder create()
+		public static MefBuilder create()
 		{
-			return new RalneriaBuilder();
+			return new MefBuilder();
 		}
 
 		[LineNumberTable(new byte[]
@@ -222,7 +222,7 @@ namespace com.intuit.tax.converter.util.builder
 			}
 			catch (javax.xml.stream.XMLStreamException ex)
 			{
-				RalneriaBuilder.LOGGER.error("message=\"{}\" path=\"{}\"", new object[]
+				MefBuilder.LOGGER.error("message=\"{}\" path=\"{}\"", new object[]
 				{
 					"Unable to write to path",
 					path,
@@ -257,7 +257,7 @@ namespace com.intuit.tax.converter.util.builder
 			}
 			catch (javax.xml.stream.XMLStreamException ex)
 			{
-				RalneriaBuilder.LOGGER.error("message=\"{}\" path=\"{}\"", new object[]
+				MefBuilder.LOGGER.error("message=\"{}\" path=\"{}\"", new object[]
 				{
 					"Unable to write to path",
 					path,
@@ -303,11 +303,11 @@ namespace com.intuit.tax.converter.util.builder
 			}
 			catch (javax.xml.stream.XMLStreamException ex)
 			{
-				RalneriaBuilder.LOGGER.error("message=\"{}\"", "Unable to close xml writer", ex);
+				MefBuilder.LOGGER.error("message=\"{}\"", "Unable to close xml writer", ex);
 			}
 			catch (java.io.IOException ex)
 			{
-				RalneriaBuilder.LOGGER.error("message=\"{}\"", "Unable to close xml writer", ex);
+				MefBuilder.LOGGER.error("message=\"{}\"", "Unable to close xml writer", ex);
 			}
 		}
 
@@ -315,12 +315,12 @@ namespace com.intuit.tax.converter.util.builder
 		{
 			159, 171, 111
 		})]
-		static RalneriaBuilder()
+		static MefBuilder()
 		{
 			// The factory is shared by every instance and only creates events, so one per class is
 			// enough.
-			RalneriaBuilder.LOGGER = org.slf4j.LoggerFactory.getLogger(ClassLiteral<RalneriaBuilder>.Value);
-			RalneriaBuilder.eventFactory = javax.xml.stream.XMLEventFactory.newInstance();
+			MefBuilder.LOGGER = org.slf4j.LoggerFactory.getLogger(ClassLiteral<MefBuilder>.Value);
+			MefBuilder.eventFactory = javax.xml.stream.XMLEventFactory.newInstance();
 		}
 
 		// Lets the builder be used in a C# using block; disposing is the same as calling close.
