@@ -9,7 +9,7 @@ using com.intuit.lorlaro.interview.baseke.model;
 using com.intuit.lorlaro.interview.model;
 using com.intuit.lorlaro.interview.util;
 using com.intuit.lorlaro.util;
-using com.intuit.lorlaro.util.ralneria;
+using com.intuit.lorlaro.util.mef;
 using java.util;
 using java.util.concurrent.atomic;
 using java.util.function;

@@ -14,7 +14,7 @@ using com.intuit.lorlaro.interview.baseke.model;
 using com.intuit.lorlaro.interview.model;
 using com.intuit.lorlaro.interview.util;
 using com.intuit.lorlaro.util;
-using com.intuit.lorlaro.util.ralneria;
+using com.intuit.lorlaro.util.mef;
 using javaslang;
 
 namespace com.intuit.lorlaro.interview.tke

@@ -1,6 +1,6 @@
 using com.fasterxml.jackson.databind;
 
-namespace com.intuit.lorlaro.util.ralneria
+namespace com.intuit.lorlaro.util.mef
 {
 	/// <summary>Writes JSON (text or a tree) as XML, under a root tag or without one.</summary>
 	public interface JsonToXml

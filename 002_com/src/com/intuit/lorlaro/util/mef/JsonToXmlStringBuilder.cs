@@ -10,7 +10,7 @@ using List = javaslang.collection.List;
 #pragma warning disable CS1718
 #pragma warning disable CS1720
 
-namespace com.intuit.lorlaro.util.ralneria
+namespace com.intuit.lorlaro.util.mef
 {
 	public class JsonToXmlStringBuilder : Object, JsonToXml
 	{

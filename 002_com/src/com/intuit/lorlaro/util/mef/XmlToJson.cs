@@ -1,4 +1,4 @@
-namespace com.intuit.lorlaro.util.ralneria
+namespace com.intuit.lorlaro.util.mef
 {
 	/// <summary>Reads an XML element (as text) into a JSON tree.</summary>
 	public interface XmlToJson

@@ -4,7 +4,7 @@ using javaslang;
 using System;
 using System.Runtime.CompilerServices;
 using Object = System.Object;
-namespace com.intuit.lorlaro.util.ralneria
+namespace com.intuit.lorlaro.util.mef
 {
 	public partial class XmlToJsonXimpleware : java.lang.Object, XmlToJson
 	{
@@ -38,7 +38,7 @@ namespace com.intuit.lorlaro.util.ralneria
 
 		
 		[LineNumberTable(245)]
-		[Signature("(Ljava/util/Optional<Lcom/intuit/lorlaro/util/ralneria/XmlToJsonXimpleware$MulticopyHandling;>;Lcom/ximpleware/VTDNav;Ljava/lang/String;)Z")]
+		[Signature("(Ljava/util/Optional<Lcom/intuit/lorlaro/util/mef/XmlToJsonXimpleware$MulticopyHandling;>;Lcom/ximpleware/VTDNav;Ljava/lang/String;)Z")]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[]
 		{
@@ -67,7 +67,7 @@ namespace com.intuit.lorlaro.util.ralneria
 		}
 
 		
-		[Signature("(Ljava/util/Optional<Lcom/intuit/lorlaro/util/ralneria/XmlToJsonXimpleware$MulticopyHandling;>;Ljava/lang/String;)Z")]
+		[Signature("(Ljava/util/Optional<Lcom/intuit/lorlaro/util/mef/XmlToJsonXimpleware$MulticopyHandling;>;Ljava/lang/String;)Z")]
 		[LineNumberTable(new byte[]
 		{
 			160, 187, 137
@@ -80,7 +80,7 @@ namespace com.intuit.lorlaro.util.ralneria
 		}
 
 		
-		[Signature("(Ljava/util/Optional<Lcom/intuit/lorlaro/util/ralneria/XmlToJsonXimpleware$MulticopyHandling;>;Lcom/ximpleware/VTDNav;Ljava/lang/String;)Z")]
+		[Signature("(Ljava/util/Optional<Lcom/intuit/lorlaro/util/mef/XmlToJsonXimpleware$MulticopyHandling;>;Lcom/ximpleware/VTDNav;Ljava/lang/String;)Z")]
 		[LineNumberTable(259)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[]
@@ -95,7 +95,7 @@ namespace com.intuit.lorlaro.util.ralneria
 		}
 
 		
-		[Signature("(Ljava/util/Optional<Lcom/intuit/lorlaro/util/ralneria/XmlToJsonXimpleware$MulticopyHandling;>;Ljava/lang/String;)Z")]
+		[Signature("(Ljava/util/Optional<Lcom/intuit/lorlaro/util/mef/XmlToJsonXimpleware$MulticopyHandling;>;Ljava/lang/String;)Z")]
 		[LineNumberTable(new byte[]
 		{
 			160, 173, 137
@@ -108,7 +108,7 @@ namespace com.intuit.lorlaro.util.ralneria
 		}
 
 		
-		[Signature("(Ljava/util/Optional<Lcom/intuit/lorlaro/util/ralneria/XmlToJsonXimpleware$MulticopyHandling;>;Ljava/lang/String;)Lcom/intuit/lorlaro/fuego/schema/FuegoDataType;")]
+		[Signature("(Ljava/util/Optional<Lcom/intuit/lorlaro/util/mef/XmlToJsonXimpleware$MulticopyHandling;>;Ljava/lang/String;)Lcom/intuit/lorlaro/fuego/schema/FuegoDataType;")]
 		[LineNumberTable(new byte[]
 		{
 			160, 211, 135, 123,

@@ -72,7 +72,7 @@ namespace com.intuit.lorlaro.interview.task.util
 
 		private static string buildXmlStringFromData(com.fasterxml.jackson.databind.JsonNode data)
 		{
-			var jsonToXmlStringBuilder = new com.intuit.lorlaro.util.ralneria.JsonToXmlStringBuilder();
+			var jsonToXmlStringBuilder = new com.intuit.lorlaro.util.mef.JsonToXmlStringBuilder();
 			// Output is always wrapped in a KE element, so data whose string form is empty gives
 			// "<KE></KE>".
 			var text = "<KE>";
