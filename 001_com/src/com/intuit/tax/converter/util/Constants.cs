@@ -49,8 +49,8 @@ namespace com.intuit.tax.converter.util
         /// <summary>
         /// Values for the transformationType field, naming the direction of conversion.
         /// </summary>
-        public const string LOG_VALUE_RALNERIA_TO_FORMML = "RalneRia-To-FormML";
-        public const string LOG_VALUE_FORMML_TO_RALNERIA = "FormML-To-RalneRia";
+        public const string LOG_VALUE_MEF_TO_FORMML = "MeF-To-FormML";
+        public const string LOG_VALUE_FORMML_TO_MEF = "FormML-To-MeF";
 
         public const string TRUE = "true";
         public const string FALSE = "false";

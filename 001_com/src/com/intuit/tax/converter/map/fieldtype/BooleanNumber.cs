@@ -36,7 +36,7 @@ namespace com.intuit.tax.converter.map.fieldtype
 				return global::java.util.Collections.singleton((object) global::org.apache.commons.lang3.tuple.Pair.of((object) mefXPathField, (object) "0"));
 			}
 			
-			logInvalidFormat(BooleanNumber.LOGGER, "RalneRia-To-FormML", "Expecting 'true' or 'false'", mefXPathField);
+			logInvalidFormat(BooleanNumber.LOGGER, "MeF-To-FormML", "Expecting 'true' or 'false'", mefXPathField);
 			
 			return null;
 		}
@@ -56,7 +56,7 @@ namespace com.intuit.tax.converter.map.fieldtype
 				return global::java.util.Collections.singleton((object) global::org.apache.commons.lang3.tuple.Pair.of((object) this.fieldPath, (object) "false"));
 			}
 			
-			logInvalidFormat(BooleanNumber.LOGGER, "FormML-To-RalneRia", "Expecting '1' or '0'", this.fieldPath);
+			logInvalidFormat(BooleanNumber.LOGGER, "FormML-To-MeF", "Expecting '1' or '0'", this.fieldPath);
 			
 			return null;
 		}

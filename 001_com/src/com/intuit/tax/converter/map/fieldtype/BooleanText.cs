@@ -38,7 +38,7 @@ public class BooleanText : MapField
 		}
 		// isFormml only picks the direction name for the log; the logged path is fieldPath without
 		// ".value".
-		logInvalidFormat(LOGGER, isFormml ? "RalneRia-To-FormML" : "FormML-To-RalneRia", "Expecting 'true' or 'false'", fieldPath);
+		logInvalidFormat(LOGGER, isFormml ? "MeF-To-FormML" : "FormML-To-MeF", "Expecting 'true' or 'false'", fieldPath);
 		return null;
 	}
 

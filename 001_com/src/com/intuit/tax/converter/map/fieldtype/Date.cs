@@ -81,7 +81,7 @@ namespace com.intuit.tax.converter.map.fieldtype
 				}
 			}
 			
-			logInvalidFormat(Date.LOGGER, "RalneRia-To-FormML", "Expecting format 'YYYY-MM-DD'", mefXPathField);
+			logInvalidFormat(Date.LOGGER, "MeF-To-FormML", "Expecting format 'YYYY-MM-DD'", mefXPathField);
 			
 			return null;
 		}
@@ -104,7 +104,7 @@ namespace com.intuit.tax.converter.map.fieldtype
 				}
 			}
 			
-			logInvalidFormat(Date.LOGGER, "FormML-To-RalneRia", "Expecting format 'YYYYMMDD'", this.fieldPath);
+			logInvalidFormat(Date.LOGGER, "FormML-To-MeF", "Expecting format 'YYYYMMDD'", this.fieldPath);
 			
 			return null;
 		}

@@ -46,7 +46,7 @@ namespace com.intuit.tax.converter.map.fieldtype
 				return global::java.util.Collections.singleton((object) global::org.apache.commons.lang3.tuple.Pair.of((object) mefXPathField, (object) value));
 			}
 			
-			logInvalidFormat(Decimal.LOGGER, isMeFToFormML?"RalneRia-To-FormML":"FormML-To-RalneRia", "Expecting number format", this.fieldPath);
+			logInvalidFormat(Decimal.LOGGER, isMeFToFormML?"MeF-To-FormML":"FormML-To-MeF", "Expecting number format", this.fieldPath);
 			
 			return null;
 		}

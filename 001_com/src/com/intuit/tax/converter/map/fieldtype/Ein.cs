@@ -45,7 +45,7 @@ public class Ein : MapField
 				return Collections.singleton(Pair.of((object)text, (object)text2));
 			}
 		}
-		logInvalidFormat(LOGGER, "RalneRia-To-FormML", "Expecting format ##-#######", text);
+		logInvalidFormat(LOGGER, "MeF-To-FormML", "Expecting format ##-#######", text);
 		return null;
 	}
 
@@ -65,7 +65,7 @@ public class Ein : MapField
 				return Collections.singleton(Pair.of((object)fieldPath, (object)text));
 			}
 		}
-		logInvalidFormat(LOGGER, "FormML-To-RalneRia", "Expecting format #########", fieldPath);
+		logInvalidFormat(LOGGER, "FormML-To-MeF", "Expecting format #########", fieldPath);
 		return null;
 	}
 

@@ -91,7 +91,7 @@ public class EnumToMany : MapField
 		}
 		// The logged path uses the first option's field, or just the base path when there are no
 		// options.
-		logInvalidFormat(LOGGER, "RalneRia-To-FormML", "No matching enum. Showing first enum path.", new StringBuilder().append(basePath).append((enums.Length <= 0) ? "" : ("." + enums[0].getToFieldName())).toString(), mefValue);
+		logInvalidFormat(LOGGER, "MeF-To-FormML", "No matching enum. Showing first enum path.", new StringBuilder().append(basePath).append((enums.Length <= 0) ? "" : ("." + enums[0].getToFieldName())).toString(), mefValue);
 		return null;
 	}
 
@@ -120,7 +120,7 @@ public class EnumToMany : MapField
 					.toString(), (object)enumMap2.getToValue()));
 			}
 		}
-		logInvalidFormat(LOGGER, "FormML-To-RalneRia", "No matching enum. Showing first enum path.", new StringBuilder().append(basePath).append((enums.Length <= 0) ? "" : ("." + enums[0].getToFieldName())).toString(), formmlValue);
+		logInvalidFormat(LOGGER, "FormML-To-MeF", "No matching enum. Showing first enum path.", new StringBuilder().append(basePath).append((enums.Length <= 0) ? "" : ("." + enums[0].getToFieldName())).toString(), formmlValue);
 		return null;
 	}
 

@@ -26,7 +26,7 @@ namespace com.intuit.tax.converter.map.fieldtype
 			global::java.util.Set result = new global::java.util.HashSet();
 			if (this.allFields.isEmpty())
 			{
-				logInvalidFormat(LOGGER, "RalneRia-To-FormML", "List of mappings is empty. Nothing to map.");
+				logInvalidFormat(LOGGER, "MeF-To-FormML", "List of mappings is empty. Nothing to map.");
 				// An empty mapping list yields null rather than an empty set, unlike the loop
 				// below, which can return an empty set when every sub-field fails.
 				return null;
@@ -55,7 +55,7 @@ namespace com.intuit.tax.converter.map.fieldtype
 			global::java.util.Set result = new global::java.util.HashSet();
 			if (this.allFields.isEmpty())
 			{
-				logInvalidFormat(LOGGER, "FormML-To-RalneRia", "List of mappings is empty. Nothing to map.");
+				logInvalidFormat(LOGGER, "FormML-To-MeF", "List of mappings is empty. Nothing to map.");
 				return null;
 			}
 			for (global::java.util.Iterator iterator = this.allFields.iterator(); iterator.hasNext(); )

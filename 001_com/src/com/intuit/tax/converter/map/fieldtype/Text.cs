@@ -65,7 +65,7 @@ namespace com.intuit.tax.converter.map.fieldtype
 			// value, not a substring.
 			if (this.validationRegex != null && global::org.apache.commons.lang3.StringUtils.isNotEmpty((global::java.lang.CharSequence) this.validationRegex) && !global::java.util.regex.Pattern.matches(this.validationRegex, value))
 			{
-				logInvalidFormat(Text.LOGGER, isMeFToFormML?"RalneRia-To-FormML":"FormML-To-RalneRia", "Doesn't match regex: '" + this.validationRegex + "'", mefXPathField);
+				logInvalidFormat(Text.LOGGER, isMeFToFormML?"MeF-To-FormML":"FormML-To-MeF", "Doesn't match regex: '" + this.validationRegex + "'", mefXPathField);
 				
 				return null;
 			}
