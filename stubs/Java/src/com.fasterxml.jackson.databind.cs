@@ -656,8 +656,6 @@ namespace com.fasterxml.jackson.databind.node
 	public class JsonNodeFactory : global::java.lang.Object
 	{
 		public static readonly JsonNodeFactory instance = new JsonNodeFactory();
-		/// <summary>The same factory under the name that some compiled classes use for it.</summary>
-		public static readonly JsonNodeFactory cfqh = instance;
 		public ObjectNode objectNode() => new ObjectNode(this);
 		public ArrayNode arrayNode() => new ArrayNode(this);
 		public TextNode textNode(string text) => text == null ? null : new TextNode(text);

@@ -81,10 +81,10 @@ namespace com.intuit.lorlaro.content
 			// A missing states file becomes an empty array, so the list can then hold only the
 			// federal entry. If the file's root is not a JSON array, the ArrayNode cast below
 			// fails.
-			JsonNode jsonNode = (JsonNode)(object)getResourceAsJsonNode(transactionContext, "com/intuit/lorlaro/content/usstates_choices.json").orElse((object)JsonNodeFactory.cfqh.arrayNode());
+			JsonNode jsonNode = (JsonNode)(object)getResourceAsJsonNode(transactionContext, "com/intuit/lorlaro/content/usstates_choices.json").orElse((object)JsonNodeFactory.instance.arrayNode());
 			// The federal file gets the same fallback; if it is missing, the list is the states
 			// alone.
-			JsonNode jsonNode2 = (JsonNode)(object)getResourceAsJsonNode(transactionContext, "com/intuit/lorlaro/content/fd_choice.json").orElse((object)JsonNodeFactory.cfqh.arrayNode());
+			JsonNode jsonNode2 = (JsonNode)(object)getResourceAsJsonNode(transactionContext, "com/intuit/lorlaro/content/fd_choice.json").orElse((object)JsonNodeFactory.instance.arrayNode());
 			// Jackson addAll appends into the states array node itself and returns that same node,
 			// so federal entries always come last. Example: 3 state entries plus 1 federal entry
 			// give 4 entries, with the federal one at index 3.

@@ -87,7 +87,7 @@ namespace com.intuit.lorlaro.content
 			}
 			// A missing states file gives an empty array, and the loop below then does nothing.
 			// The file's root must be a JSON array, or the cast fails.
-			ArrayNode arrayNode = (ArrayNode)(object)getResourceAsJsonNode(transactionContext, "com/intuit/lorlaro/content/usstates_choices.json").orElse((object)JsonNodeFactory.cfqh.arrayNode());
+			ArrayNode arrayNode = (ArrayNode)(object)getResourceAsJsonNode(transactionContext, "com/intuit/lorlaro/content/usstates_choices.json").orElse((object)JsonNodeFactory.instance.arrayNode());
 			// Scans from the last entry backwards and removes only the first match it meets. With
 			// duplicate TN entries, only the last one goes. Example: AL, TN, TX at indexes 0 to 2;
 			// i = 2 is TX, then i = 1 is TN and is removed, leaving AL, TX.
@@ -106,7 +106,7 @@ namespace com.intuit.lorlaro.content
 			}
 			// Possessions are appended after filtering, so an entry with abbr TN in this file is
 			// kept. If this file is missing, the result is just the filtered states.
-			JsonNode jsonNode = (JsonNode)(object)getResourceAsJsonNode(transactionContext, "com/intuit/lorlaro/content/uspossession_choices.json").orElse((object)JsonNodeFactory.cfqh.arrayNode());
+			JsonNode jsonNode = (JsonNode)(object)getResourceAsJsonNode(transactionContext, "com/intuit/lorlaro/content/uspossession_choices.json").orElse((object)JsonNodeFactory.instance.arrayNode());
 			// addAll appends into the filtered states node and returns it. States stay first and
 			// possessions come last.
 			ArrayNode arrayNode2 = ((ArrayNode)(object)arrayNode).addAll((ArrayNode)(object)jsonNode);

@@ -64,7 +64,7 @@ namespace com.intuit.lorlaro.interview.model
 		{
 			// Walks the deque head first, so the top stays at index 0 and a read-write round trip
 			// keeps the order.
-			ArrayNode arrayNode = com.fasterxml.jackson.databind.node.JsonNodeFactory.cfqh.arrayNode();
+			ArrayNode arrayNode = com.fasterxml.jackson.databind.node.JsonNodeFactory.instance.arrayNode();
 			((Collection)stack).stream().forEachOrdered(
 				(Consumer)(object)new AddTextNodeConsumer(arrayNode));
 			com.intuit.lorlaro.util.DataUtils.setPathValue(this, SUBTOPIC_STACK, arrayNode);
@@ -72,7 +72,7 @@ namespace com.intuit.lorlaro.interview.model
 
 		private static void addTextNode(ArrayNode arrayNode, string text)
 		{
-			arrayNode.add(com.fasterxml.jackson.databind.node.JsonNodeFactory.cfqh.textNode(
+			arrayNode.add(com.fasterxml.jackson.databind.node.JsonNodeFactory.instance.textNode(
 				text));
 		}
 
@@ -84,7 +84,7 @@ namespace com.intuit.lorlaro.interview.model
 		/// <summary>
 		/// Starts from an empty object node, so both keys read as missing.
 		/// </summary>
-		public ClientState() : this(com.fasterxml.jackson.databind.node.JsonNodeFactory.cfqh
+		public ClientState() : this(com.fasterxml.jackson.databind.node.JsonNodeFactory.instance
 			.objectNode())
 		{
 		}

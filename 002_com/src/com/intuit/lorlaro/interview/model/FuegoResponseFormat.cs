@@ -126,7 +126,7 @@ namespace com.intuit.lorlaro.interview.model
 			// from it separately.
 			var map = sortFrfErrorsAsMap(errorsAndWarnings);
 			var messagesFromErrorsAndWarnings = getMessagesFromErrorsAndWarnings(errorsAndWarnings);
-			ObjectNode node = com.fasterxml.jackson.databind.node.JsonNodeFactory.cfqh.objectNode();
+			ObjectNode node = com.fasterxml.jackson.databind.node.JsonNodeFactory.instance.objectNode();
 			node.put("id", getId());
 			node.put("topic", topic);
 			getSubtopic().ifPresent(new FuegoResponseFormat.SubtopicWriter(node));
@@ -151,7 +151,7 @@ namespace com.intuit.lorlaro.interview.model
 				// completeness is written both at the top level and inside debug, with the same
 				// value.
 				node.put("completeness", tkResponse);
-				object2 = com.fasterxml.jackson.databind.node.JsonNodeFactory.cfqh.objectNode();
+				object2 = com.fasterxml.jackson.databind.node.JsonNodeFactory.instance.objectNode();
 				object2.put("completeness", tkResponse);
 				
 				if (getNavDebugOutput().isPresent())

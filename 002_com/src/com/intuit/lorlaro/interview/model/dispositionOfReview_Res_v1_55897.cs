@@ -26,7 +26,7 @@ namespace com.intuit.lorlaro.interview.model
 		/// Defaults to an empty object, so the reply shows {} instead of null.
 		/// </summary>
 		public ContentNavigation()
-			: this(JsonNodeFactory.cfqh.objectNode())
+			: this(JsonNodeFactory.instance.objectNode())
 		{
 		}
 
@@ -51,7 +51,7 @@ namespace com.intuit.lorlaro.interview.model
 		/// Defaults to an empty object, so the reply shows {} instead of null.
 		/// </summary>
 		public ContentViews()
-			: this(JsonNodeFactory.cfqh.objectNode())
+			: this(JsonNodeFactory.instance.objectNode())
 		{
 		}
 
@@ -179,7 +179,7 @@ namespace com.intuit.lorlaro.interview.model
 		/// </summary>
 		public static JsonNode toJsend(JSendType jSendType, JsonNode json, string message, string code)
 		{
-			var node = JsonNodeFactory.cfqh.objectNode();
+			var node = JsonNodeFactory.instance.objectNode();
 			node.put("status", jSendType.getType());
 			if (json != null)
 			{

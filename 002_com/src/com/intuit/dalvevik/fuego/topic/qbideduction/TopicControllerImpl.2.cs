@@ -43,7 +43,7 @@ namespace com.intuit.dalvevik.fuego.topic.qbideduction
             MefData mefData = MefData.valueOf(data);
             UeData ueData = UeData.getFromFuegoData(data, new TopicId("qbideduction"), new MefReturnType("IRS1040"));
             JsonNode pathValue = DataUtils.getPathValue(mefData, "returns.IRS1040.Return.ReturnData.IRS1040ScheduleC");
-            ObjectNode objectNode = JsonNodeFactory.cfqh.objectNode();
+            ObjectNode objectNode = JsonNodeFactory.instance.objectNode();
             java.lang.Integer num = java.lang.Integer.valueOf(0);
             JsonNode pathValue2 = DataUtils.getPathValue(ueData.getTopicNode(), "QBIAnswerTracker");
             string pathValueAsString = DataUtils.getPathValueAsString(ueData.getTopicNode(), "resetLoop");
@@ -120,7 +120,7 @@ namespace com.intuit.dalvevik.fuego.topic.qbideduction
             MefData mefData = MefData.valueOf(data);
             var pathValue = DataUtils.getPathValue(mefData, "returns.IRS1040.Return.ReturnData.IRS1040ScheduleC");
             var pathValue2 = DataUtils.getPathValue(mefData, "returns.IRS1040.Return.ReturnData.QBIBusinessIncomeComponent");
-            JsonNode jsonNode = JsonNodeFactory.cfqh.objectNode();
+            JsonNode jsonNode = JsonNodeFactory.instance.objectNode();
             JsonNode pathValue3 = DataUtils.getPathValue(ueData.getTopicNode(), "businessNames");
             // The stored names are reused so names from earlier passes are preserved.
             if (DataUtils.isNotEmpty(pathValue3).booleanValue())
@@ -165,7 +165,7 @@ namespace com.intuit.dalvevik.fuego.topic.qbideduction
         /// </summary>
         private ArrayNode createListOfMatchableSSTBComponentWorksheets(JsonNode listOfComponents, UeData ueData)
         {
-            ArrayNode arrayNode = JsonNodeFactory.cfqh.arrayNode();
+            ArrayNode arrayNode = JsonNodeFactory.instance.arrayNode();
             var enumerator = listOfComponents.iterator();
             JsonNode jsonNode;
             java.lang.Boolean isSstb;
@@ -179,7 +179,7 @@ namespace com.intuit.dalvevik.fuego.topic.qbideduction
                 }
             }
 
-            ObjectNode objectNode = JsonNodeFactory.cfqh.objectNode();
+            ObjectNode objectNode = JsonNodeFactory.instance.objectNode();
             DataUtils.setPathValue(objectNode, "UUID", "false");
             DataUtils.setPathValue(objectNode, "BusinessName", "No");
             // A "No" option with UUID "false" is always appended last, so an empty list still
@@ -191,7 +191,7 @@ namespace com.intuit.dalvevik.fuego.topic.qbideduction
 
         private ArrayNode createListOfMatchableNonSSTBComponentWorksheets(JsonNode listOfComponents, UeData ueData, JsonNode scheduleCs)
         {
-            ArrayNode arrayNode = JsonNodeFactory.cfqh.arrayNode();
+            ArrayNode arrayNode = JsonNodeFactory.instance.arrayNode();
             // The current Schedule C's link, which is its initial link when set, is compared with
             // component UUIDs. This keeps the business being answered out of its own match list.
             string text = findCurrentCMatchedQBIComponentWorksheetUUID(ueData, scheduleCs);
@@ -224,7 +224,7 @@ namespace com.intuit.dalvevik.fuego.topic.qbideduction
             // The count is taken before the "No" option is appended, so it covers only real
             // components.
             java.lang.Integer num = java.lang.Integer.valueOf(arrayNode.size());
-            ObjectNode objectNode = JsonNodeFactory.cfqh.objectNode();
+            ObjectNode objectNode = JsonNodeFactory.instance.objectNode();
             DataUtils.setPathValue(objectNode, "UUID", "false");
             DataUtils.setPathValue(objectNode, "BusinessName", "No");
             arrayNode.@add(objectNode);

@@ -142,7 +142,7 @@ namespace com.intuit.lorlaro.client.baseke.model
         {
             // Builds a new object node on every call. The error map is not written, so output read
             // back through the constructor carries none of the errors seen here.
-            ObjectNode node = JsonNodeFactory.cfqh.objectNode();
+            ObjectNode node = JsonNodeFactory.instance.objectNode();
             DataUtils.setPathValue((JsonNode) node, "rulesSection", getRulesSection());
             DataUtils.setPathValue((JsonNode) node, "completenessInterviewResponse", completenessInterviewResponse);
             DataUtils.setPathValue((JsonNode) node, "mefData", (JsonData) getMefData());

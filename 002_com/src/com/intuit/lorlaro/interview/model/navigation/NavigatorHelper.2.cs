@@ -47,7 +47,7 @@ namespace com.intuit.lorlaro.interview.model.navigation
                 field.setPathValue("type", intvEntry.getType());
                 // A fresh args object is filled and then set under "args", replacing any "args"
                 // the field node already had.
-                com.fasterxml.jackson.databind.node.ObjectNode objectNode = com.fasterxml.jackson.databind.node.JsonNodeFactory.cfqh.objectNode();
+                com.fasterxml.jackson.databind.node.ObjectNode objectNode = com.fasterxml.jackson.databind.node.JsonNodeFactory.instance.objectNode();
 
                 intvEntry.getArgs().forEach((java.util.function.BiConsumer)new NavigatorHelper.ArgsCopier(objectNode));
                 ((com.fasterxml.jackson.databind.node.ObjectNode)field.get()).set("args", objectNode);

@@ -29,7 +29,7 @@ namespace com.intuit.dalvevik.fuego.topic.personalinfo.dependents
         [IKVM.Attributes.LineNumberTable(18)]
         static DependentWorksheet()
         {
-            jsonFactory = com.fasterxml.jackson.databind.node.JsonNodeFactory.cfqh;
+            jsonFactory = com.fasterxml.jackson.databind.node.JsonNodeFactory.instance;
         }
     }
 }
