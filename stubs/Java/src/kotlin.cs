@@ -12,8 +12,6 @@ namespace kotlin
 	public sealed class Unit : global::java.lang.Object
 	{
 		public static readonly Unit INSTANCE = new Unit();
-		/// <summary>INSTANCE under the name that some compiled classes use for it.</summary>
-		public static readonly Unit dbrn = INSTANCE;
 		private Unit() { }
 		public override string toString() => "kotlin.Unit";
 	}

@@ -109,7 +109,7 @@ namespace com.intuit.navigator.core.plugins {
             [MethodImpl(MethodImplOptions.NoInlining)]
             public object invoke(object navList, object data) {
                 this.invoke(((NavList)(navList)), ((NavData)(data)));
-                return Unit.dbrn;
+                return Unit.INSTANCE;
             }
             
             [Serializable()]
@@ -156,7 +156,7 @@ namespace com.intuit.navigator.core.plugins {
             [MethodImpl(MethodImplOptions.NoInlining)]
             public object invoke(object navList, object navData) {
                 this.invoke(((NavList)(navList)), ((NavData)(navData)));
-                return Unit.dbrn;
+                return Unit.INSTANCE;
             }
             
             [Serializable()]
@@ -205,7 +205,7 @@ namespace com.intuit.navigator.core.plugins {
             [MethodImpl(MethodImplOptions.NoInlining)]
             public object invoke(object navList, object data) {
                 this.invoke(((NavList)(navList)), ((NavData)(data)));
-                return Unit.dbrn;
+                return Unit.INSTANCE;
             }
             
             [Serializable()]
@@ -257,7 +257,7 @@ namespace com.intuit.navigator.core.plugins {
             [MethodImpl(MethodImplOptions.NoInlining)]
             public object invoke(object result) {
                 this.invoke(((RelevantResult)(result)));
-                return Unit.dbrn;
+                return Unit.INSTANCE;
             }
             
             [Serializable()]

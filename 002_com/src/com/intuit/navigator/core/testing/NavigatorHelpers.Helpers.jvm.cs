@@ -71,7 +71,7 @@ namespace com.intuit.navigator.core.testing {
       [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       [global::IKVM.Attributes.Signature(@"(Lkotlinx/coroutines/CoroutineScope;Lkotlin/coroutines/Continuation<-Lcom/intuit/navigator/core/navlist/NavResult<TTData;>;>;)Ljava/lang/Object;")]
       public object invoke(global::kotlinx.coroutines.CoroutineScope scope, global::kotlin.coroutines.Continuation continuation) {
-        return ((global::com.intuit.navigator.core.testing.NavigatorHelpers.NavigateSyncLambda)(object)create((object)scope, continuation)).invokeSuspend((object)global::kotlin.Unit.dbrn);
+        return ((global::com.intuit.navigator.core.testing.NavigatorHelpers.NavigateSyncLambda)(object)create((object)scope, continuation)).invokeSuspend((object)global::kotlin.Unit.INSTANCE);
       }
 
       [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -103,7 +103,7 @@ namespace com.intuit.navigator.extras.jump
 			public object invoke(object obj)
 			{
 				this.invoke((global::com.intuit.navigator.dsl.NavEntryDSL)obj);
-				return global::kotlin.Unit.dbrn;
+				return global::kotlin.Unit.INSTANCE;
 			}
 			[global::IKVM.Attributes.Modifiers(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Final | IKVM.Attributes.Modifiers.Static)]
 			public static global::com.intuit.navigator.extras.jump.JumpKt.JumpDefaultInit INSTANCE = new global::com.intuit.navigator.extras.jump.JumpKt.JumpDefaultInit();
@@ -137,7 +137,7 @@ namespace com.intuit.navigator.extras.jump
 			public object invoke(object obj)
 			{
 				this.invoke((global::com.intuit.navigator.dsl.NavEntryDSL)obj);
-				return global::kotlin.Unit.dbrn;
+				return global::kotlin.Unit.INSTANCE;
 			}
 			[global::IKVM.Attributes.Modifiers(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Final | IKVM.Attributes.Modifiers.Static)]
 			public static global::com.intuit.navigator.extras.jump.JumpKt.PairJumpDefaultInit INSTANCE = new global::com.intuit.navigator.extras.jump.JumpKt.PairJumpDefaultInit();
@@ -207,7 +207,7 @@ namespace com.intuit.navigator.extras.jump
 			public object invoke(object obj)
 			{
 				this.invoke((global::com.intuit.navigator.dsl.NavEntryDSL)obj);
-				return global::kotlin.Unit.dbrn;
+				return global::kotlin.Unit.INSTANCE;
 			}
 			[global::IKVM.Attributes.Modifiers(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Final | IKVM.Attributes.Modifiers.Static)]
 			public static global::com.intuit.navigator.extras.jump.JumpKt.JumpToDefaultInit INSTANCE = new global::com.intuit.navigator.extras.jump.JumpKt.JumpToDefaultInit();

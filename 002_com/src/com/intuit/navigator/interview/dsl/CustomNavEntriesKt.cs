@@ -96,7 +96,7 @@ namespace com.intuit.navigator.interview.dsl
             public object invoke(object a)
             {
                 invoke((InterviewNavEntryDSL)a);
-                return kotlin.Unit.dbrn;
+                return kotlin.Unit.INSTANCE;
             }
 
             private TopicControllerActionInit(global::System.Runtime.Serialization.SerializationInfo a, global::System.Runtime.Serialization.StreamingContext b) : base(a, b)

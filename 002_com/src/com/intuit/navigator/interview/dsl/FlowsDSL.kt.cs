@@ -178,7 +178,7 @@ public sealed class FlowsDSL : global::java.lang.Object {
         [IKVM.Attributes.LineNumberTableAttribute((ushort)18)]
         public object invoke(object p1) {
             this.invoke((com.intuit.navigator.interview.dsl.FlowDSL)p1);
-            return (object)kotlin.Unit.dbrn;
+            return (object)kotlin.Unit.INSTANCE;
         }
 
         static AllLambda() {
@@ -252,7 +252,7 @@ public sealed class FlowsDSL : global::java.lang.Object {
         [IKVM.Attributes.LineNumberTableAttribute((ushort)20)]
         public object invoke(object p1) {
             this.invoke((com.intuit.navigator.interview.dsl.FlowDSL)p1);
-            return (object)kotlin.Unit.dbrn;
+            return (object)kotlin.Unit.INSTANCE;
         }
 
         static UnaryPlusLambda() {

@@ -490,7 +490,7 @@ namespace com.intuit.navigator.interview.json
             [global::IKVM.Attributes.LineNumberTableAttribute((ushort)48)]
             public object invoke(object entry) {
                 invoke((global::java.util.Map.Entry)entry);
-                return global::kotlin.Unit.dbrn;
+                return global::kotlin.Unit.INSTANCE;
             }
             
             [global::IKVM.Attributes.HideFromJavaAttribute]

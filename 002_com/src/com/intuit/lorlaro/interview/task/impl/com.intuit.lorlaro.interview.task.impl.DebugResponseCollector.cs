@@ -33,7 +33,7 @@ namespace com.intuit.lorlaro.interview.task.impl
 			{
 				current.excluded().add(a);
 			}
-			return global::kotlin.Unit.dbrn;
+			return global::kotlin.Unit.INSTANCE;
 		}
 
 		[LineNumberTable(new byte[] { 24, 127, 17, 114 })]
@@ -47,7 +47,7 @@ namespace com.intuit.lorlaro.interview.task.impl
 			// A step is appended only on landing; one started by a before-hook that never lands is
 			// replaced by the next before-hook and not recorded.
 			results.add(current);
-			return global::kotlin.Unit.dbrn;
+			return global::kotlin.Unit.INSTANCE;
 		}
 
 		[LineNumberTable(new byte[] { 34, 177, 149, 239, 60, 234, 69 })]
@@ -58,7 +58,7 @@ namespace com.intuit.lorlaro.interview.task.impl
 			// Starts a fresh step for each navigation, dropping the entries gathered for the
 			// previous one.
 			current = global::com.intuit.lorlaro.interview.task.impl.ImmutableNavStep.of("Searching for next from " + b.getCursor() + " with operation " + b.getOperation());
-			return global::kotlin.Unit.dbrn;
+			return global::kotlin.Unit.INSTANCE;
 		}
 
 		[LineNumberTable(new byte[] { 48, 112 })]
@@ -69,7 +69,7 @@ namespace com.intuit.lorlaro.interview.task.impl
 			// Global entries get their own step, so their evaluations are not mixed into a
 			// navigation step.
 			current = global::com.intuit.lorlaro.interview.task.impl.ImmutableNavStep.of("Processing global entries");
-			return global::kotlin.Unit.dbrn;
+			return global::kotlin.Unit.INSTANCE;
 		}
 
 		private readonly global::com.fasterxml.jackson.databind.ObjectMapper mapper;
