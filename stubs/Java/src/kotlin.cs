@@ -162,8 +162,6 @@ namespace kotlin.jvm.@internal
 		private readonly int arity, flags;
 		/// <summary>The object whose function this references (null when none is bound).</summary>
 		protected readonly object receiver;
-		/// <summary>receiver under the name that some compiled classes use for it.</summary>
-		protected object dbas => receiver;
 		private readonly global::java.lang.Class owner;
 		private readonly string name, signature;
 		public FunctionReferenceImpl(int arity, global::java.lang.Class owner, string name, string signature, int flags) : this(arity, null, owner, name, signature, flags) { }

@@ -304,7 +304,7 @@ namespace com.intuit.navigator.interview.json
                 public InterviewNavEntry invoke(JsonNode p0)
                 {
                     Intrinsics.checkNotNullParameter(p0, "p0");
-                    return ((NavListParser)dbas).createNavEntry(p0);
+                    return ((NavListParser)receiver).createNavEntry(p0);
                 }
 
                 public object invoke(object p0)
@@ -323,7 +323,7 @@ namespace com.intuit.navigator.interview.json
                 public InterviewNavEntry invoke(JsonNode p0)
                 {
                     Intrinsics.checkNotNullParameter(p0, "p0");
-                    return ((NavListParser)dbas).createNavEntry(p0);
+                    return ((NavListParser)receiver).createNavEntry(p0);
                 }
 
                 public object invoke(object p0)
