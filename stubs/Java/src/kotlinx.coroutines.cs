@@ -52,9 +52,6 @@ namespace kotlinx.coroutines
 
 		/// <summary>runBlocking with its context left at the default when bit 1 of mask is set.</summary>
 		public static object runBlocking(kotlin.coroutines.CoroutineContext context, kotlin.jvm.functions.Function2 block, int mask, object unused) => runBlocking((mask & 1) != 0 ? null : context, block);
-
-		/// <summary>runBlocking$default under the name that some compiled classes use for it.</summary>
-		public static object ahrt(kotlin.coroutines.CoroutineContext context, kotlin.jvm.functions.Function2 block, int mask, object unused) => runBlocking(context, block, mask, unused);
 	}
 }
 

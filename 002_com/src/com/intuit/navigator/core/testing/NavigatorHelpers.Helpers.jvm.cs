@@ -12,7 +12,7 @@ namespace com.intuit.navigator.core.testing {
       global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(navigator, "<this>");
       global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(navList, "navList");
       global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(navData, "navData");
-      return (global::com.intuit.navigator.core.navlist.NavResult)global::kotlinx.coroutines.BuildersKt.ahrt(null, (global::kotlin.jvm.functions.Function2)((object)new global::com.intuit.navigator.core.testing.NavigatorHelpers.NavigateSyncLambda(navigator, navList, navData, (global::kotlin.coroutines.Continuation)null)), 1, null);
+      return (global::com.intuit.navigator.core.navlist.NavResult)global::kotlinx.coroutines.BuildersKt.runBlocking(null, (global::kotlin.jvm.functions.Function2)((object)new global::com.intuit.navigator.core.testing.NavigatorHelpers.NavigateSyncLambda(navigator, navList, navData, (global::kotlin.coroutines.Continuation)null)), 1, null);
     }
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
