@@ -263,7 +263,7 @@ namespace kotlin.collections
 		public static global::java.util.Set intersect(Iterable iterable, Iterable other) { var set = toSet(iterable); set.retainAll(new global::java.util.ArrayList(Items.of(other))); return set; }
 
 		/// <summary>joinToString with its default arguments (the bits of mask say which were left out).</summary>
-		public static string dbwy(Iterable iterable, global::java.lang.CharSequence separator, global::java.lang.CharSequence prefix, global::java.lang.CharSequence postfix, int limit, global::java.lang.CharSequence truncated, kotlin.jvm.functions.Function1 transform, int mask, object unused)
+		public static string joinToString(Iterable iterable, global::java.lang.CharSequence separator, global::java.lang.CharSequence prefix, global::java.lang.CharSequence postfix, int limit, global::java.lang.CharSequence truncated, kotlin.jvm.functions.Function1 transform, int mask, object unused)
 		{
 			string sep = (mask & 1) != 0 ? ", " : separator.ToString(), pre = (mask & 2) != 0 ? "" : prefix.ToString(), post = (mask & 4) != 0 ? "" : postfix.ToString();
 			if ((mask & 8) != 0) limit = -1;

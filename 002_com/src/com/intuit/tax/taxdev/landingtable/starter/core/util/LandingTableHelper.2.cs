@@ -309,7 +309,7 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.util
                 logger = global::org.slf4j.LoggerFactory.getLogger(global::ikvm.@internal.ClassLiteral<LandingTableHelper>.Value);
                 global::kotlin.jvm.@internal.Intrinsics.checkNotNullExpressionValue(logger, "getLogger(T::class.java)");
             }
-            logger.info(global::kotlin.jvm.@internal.Intrinsics.stringPlus("On Ramp topics: ", global::kotlin.collections.CollectionsKt___CollectionsKt.dbwy(
+            logger.info(global::kotlin.jvm.@internal.Intrinsics.stringPlus("On Ramp topics: ", global::kotlin.collections.CollectionsKt___CollectionsKt.joinToString(
                 (global::java.lang.Iterable) (object) container.getOnrampTopicList(),
                 global::java.lang.CharSequence.Cast((object) " "),
                 default(global::java.lang.CharSequence),
@@ -357,7 +357,7 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.util
                 logger1 = global::org.slf4j.LoggerFactory.getLogger(global::ikvm.@internal.ClassLiteral<LandingTableHelper>.Value);
                 global::kotlin.jvm.@internal.Intrinsics.checkNotNullExpressionValue(logger1, "getLogger(T::class.java)");
             }
-            logger1.info(global::kotlin.jvm.@internal.Intrinsics.stringPlus("Off Ramp topics: ", global::kotlin.collections.CollectionsKt___CollectionsKt.dbwy(
+            logger1.info(global::kotlin.jvm.@internal.Intrinsics.stringPlus("Off Ramp topics: ", global::kotlin.collections.CollectionsKt___CollectionsKt.joinToString(
                 (global::java.lang.Iterable) (object) container.getOfframpTopicList(),
                 global::java.lang.CharSequence.Cast((object) " "),
                 default(global::java.lang.CharSequence),
