@@ -401,7 +401,7 @@ namespace kotlin.text
 			return System.Text.RegularExpressions.Regex.Replace(s, System.Text.RegularExpressions.Regex.Escape(oldValue), newValue.Replace("$", "$$"), ignoreCase ? System.Text.RegularExpressions.RegexOptions.IgnoreCase : System.Text.RegularExpressions.RegexOptions.None);
 		}
 		/// <summary>replace with ignoreCase left at its default (false) when bit 4 of mask is set.</summary>
-		public static string denu(string s, string oldValue, string newValue, bool ignoreCase, int mask, object unused) => replace(s, oldValue, newValue, (mask & 4) == 0 && ignoreCase);
+		public static string replace(string s, string oldValue, string newValue, bool ignoreCase, int mask, object unused) => replace(s, oldValue, newValue, (mask & 4) == 0 && ignoreCase);
 		public static bool startsWith(string s, string prefix, bool ignoreCase) => s.StartsWith(prefix, ignoreCase ? System.StringComparison.OrdinalIgnoreCase : System.StringComparison.Ordinal);
 		public static bool isBlank(global::java.lang.CharSequence cs) { foreach (char c in cs.ToString()) if (!char.IsWhiteSpace(c)) return false; return true; }
 	}

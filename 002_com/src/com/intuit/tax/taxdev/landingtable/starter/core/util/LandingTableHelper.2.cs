@@ -183,7 +183,7 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.util
             global::java.lang.Class topicControllerClass = global::java.lang.Object.instancehelper_getClass((object) topicContext.getTopicController());
             string packageName = topicControllerClass.getPackage().getName();
             global::kotlin.jvm.@internal.Intrinsics.checkNotNullExpressionValue(packageName, "topicControllerClass.`package`.name");
-            string packagePath = global::kotlin.text.StringsKt__StringsJVMKt.denu(packageName, ".", "/", false, 4, (object) null);
+            string packagePath = global::kotlin.text.StringsKt__StringsJVMKt.replace(packageName, ".", "/", false, 4, (object) null);
             global::java.lang.ClassLoader classLoader = topicControllerClass.getClassLoader(GetCallerId());
             try
             {
