@@ -393,8 +393,6 @@ namespace kotlin.text
 	public class StringsKt__StringsJVMKt : StringsKt__StringNumberConversionsKt
 	{
 		public static bool equals(string a, string b, bool ignoreCase) => a == null ? b == null : ignoreCase ? string.Equals(a, b, System.StringComparison.OrdinalIgnoreCase) : a == b;
-		/// <summary>equals with ignoreCase left at its default (false) when bit 2 of mask is set.</summary>
-		public static bool dens(string a, string b, bool ignoreCase, int mask, object unused) => equals(a, b, (mask & 2) == 0 && ignoreCase);
 		public static string replace(string s, string oldValue, string newValue, bool ignoreCase)
 		{
 			if (oldValue.Length == 0) return s.Length == 0 ? newValue : newValue + string.Join(newValue, s.ToCharArray()) + newValue;
