@@ -26,7 +26,6 @@ namespace io.vavr
 		}
 		public static bool __Dispatch_Static_isMemoized(Lambda self) => __DefaultMethods.isMemoized(self);
 		public static bool __disMemoized(Lambda self) => __DefaultMethods.isMemoized(self);
-		public static bool dtlc(Lambda self) => __DefaultMethods.isMemoized(self);
 		public static bool bqzc(Lambda self) => __DefaultMethods.isMemoized(self);
 	}
 

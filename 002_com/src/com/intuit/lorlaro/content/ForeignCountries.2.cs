@@ -107,7 +107,7 @@ namespace com.intuit.lorlaro.content
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual bool isMemoized()
 		{
-			return io.vavr.Lambda.dtlc(this);
+			return io.vavr.Lambda.__DefaultMethods.isMemoized(this);
 		}
 
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]

@@ -122,7 +122,7 @@ namespace com.intuit.lorlaro.content
 		[global::IKVM.Attributes.HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual bool isMemoized()
 		{
-			return global::io.vavr.Lambda.dtlc(this);
+			return global::io.vavr.Lambda.__DefaultMethods.isMemoized(this);
 		}
 
 

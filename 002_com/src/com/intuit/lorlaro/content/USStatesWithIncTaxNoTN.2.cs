@@ -174,7 +174,7 @@ namespace com.intuit.lorlaro.content
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual bool isMemoized()
 		{
-			return Lambda.dtlc(this);
+			return Lambda.__DefaultMethods.isMemoized(this);
 		}
 		
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]

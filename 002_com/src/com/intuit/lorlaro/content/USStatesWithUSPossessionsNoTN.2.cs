@@ -164,7 +164,7 @@ namespace com.intuit.lorlaro.content
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual bool isMemoized()
 		{
-			return Lambda.dtlc((Lambda)(object)this);
+			return Lambda.__DefaultMethods.isMemoized((Lambda)(object)this);
 		}
 
 
