@@ -84,17 +84,6 @@ namespace io.vavr
 		public static Lambda __dmemoizedAsLambda(Function2 self) => __DefaultMethods.memoized(self);
 		public static Function2 __candThen(Function2 self, Function after) => __DefaultMethods.andThen(self, after);
 		// The same helpers under the names of an obfuscated build.
-		public static int dura(Function2 self) => 2;
-		public static Lambda dure(Function2 self) => __DefaultMethods.curried(self);
-		public static Lambda durd(Function2 self) => __DefaultMethods.tupled(self);
-		public static Lambda durc(Function2 self) => __DefaultMethods.reversed(self);
-		public static Lambda durb(Function2 self) => __DefaultMethods.memoized(self);
-		public static Function1 duqz(Function2 self, object t1) => __DefaultMethods.apply(self, t1);
-		public static Function1 duqx(Function2 self) => __DefaultMethods.curried(self);
-		public static Function1 duqw(Function2 self) => __DefaultMethods.tupled(self);
-		public static Function2 duqv(Function2 self) => __DefaultMethods.reversed(self);
-		public static Function2 duqu(Function2 self) => __DefaultMethods.memoized(self);
-		public static Function2 duqy(Function2 self, Function after) => __DefaultMethods.andThen(self, after);
 		public static int bsex(Function2 self) => 2;
 		public static Lambda bsfb(Function2 self) => __DefaultMethods.curried(self);
 		public static Lambda bsfa(Function2 self) => __DefaultMethods.tupled(self);

@@ -77,31 +77,31 @@ namespace com.intuit.lorlaro.content
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual int arity()
 		{
-			return io.vavr.Function2.dura(this);
+			return io.vavr.Function2.__DefaultMethods.arity(this);
 		}
 
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		io.vavr.Lambda io.vavr.Lambda.curried()
 		{
-			return io.vavr.Function2.dure(this);
+			return io.vavr.Function2.__DefaultMethods.curried(this);
 		}
 
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		io.vavr.Lambda io.vavr.Lambda.tupled()
 		{
-			return io.vavr.Function2.durd(this);
+			return io.vavr.Function2.__DefaultMethods.tupled(this);
 		}
 
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		io.vavr.Lambda io.vavr.Lambda.reversed()
 		{
-			return io.vavr.Function2.durc(this);
+			return io.vavr.Function2.__DefaultMethods.reversed(this);
 		}
 
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		io.vavr.Lambda io.vavr.Lambda.memoized()
 		{
-			return io.vavr.Function2.durb(this);
+			return io.vavr.Function2.__DefaultMethods.memoized(this);
 		}
 
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
@@ -119,31 +119,31 @@ namespace com.intuit.lorlaro.content
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual io.vavr.Function1 apply(object a)
 		{
-			return io.vavr.Function2.duqz(this, a);
+			return io.vavr.Function2.__DefaultMethods.apply(this, a);
 		}
 
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual io.vavr.Function1 curried()
 		{
-			return io.vavr.Function2.duqx(this);
+			return io.vavr.Function2.__DefaultMethods.curried(this);
 		}
 
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual io.vavr.Function1 tupled()
 		{
-			return io.vavr.Function2.duqw(this);
+			return io.vavr.Function2.__DefaultMethods.tupled(this);
 		}
 
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual io.vavr.Function2 reversed()
 		{
-			return io.vavr.Function2.duqv(this);
+			return io.vavr.Function2.__DefaultMethods.reversed(this);
 		}
 
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual io.vavr.Function2 memoized()
 		{
-			return io.vavr.Function2.duqu(this);
+			return io.vavr.Function2.__DefaultMethods.memoized(this);
 		}
 
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]

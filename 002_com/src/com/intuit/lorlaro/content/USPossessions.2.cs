@@ -92,31 +92,31 @@ namespace com.intuit.lorlaro.content
 		[global::IKVM.Attributes.HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual int arity()
 		{
-			return global::io.vavr.Function2.dura(this);
+			return global::io.vavr.Function2.__DefaultMethods.arity(this);
 		}
 
 		[global::IKVM.Attributes.HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		global::io.vavr.Lambda global::io.vavr.Lambda.curried()
 		{
-			return global::io.vavr.Function2.dure(this);
+			return global::io.vavr.Function2.__DefaultMethods.curried(this);
 		}
 
 		[global::IKVM.Attributes.HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		global::io.vavr.Lambda global::io.vavr.Lambda.tupled()
 		{
-			return global::io.vavr.Function2.durd(this);
+			return global::io.vavr.Function2.__DefaultMethods.tupled(this);
 		}
 
 		[global::IKVM.Attributes.HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		global::io.vavr.Lambda global::io.vavr.Lambda.reversed()
 		{
-			return global::io.vavr.Function2.durc(this);
+			return global::io.vavr.Function2.__DefaultMethods.reversed(this);
 		}
 
 		[global::IKVM.Attributes.HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		global::io.vavr.Lambda global::io.vavr.Lambda.memoized()
 		{
-			return global::io.vavr.Function2.durb(this);
+			return global::io.vavr.Function2.__DefaultMethods.memoized(this);
 		}
 
 		[global::IKVM.Attributes.HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
@@ -129,37 +129,37 @@ namespace com.intuit.lorlaro.content
 		[global::IKVM.Attributes.HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual global::io.vavr.Function1 apply(object argument)
 		{
-			return global::io.vavr.Function2.duqz(this, argument);
+			return global::io.vavr.Function2.__DefaultMethods.apply(this, argument);
 		}
 
 		[global::IKVM.Attributes.HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual global::io.vavr.Function1 curried()
 		{
-			return global::io.vavr.Function2.duqx(this);
+			return global::io.vavr.Function2.__DefaultMethods.curried(this);
 		}
 
 		[global::IKVM.Attributes.HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual global::io.vavr.Function1 tupled()
 		{
-			return global::io.vavr.Function2.duqw(this);
+			return global::io.vavr.Function2.__DefaultMethods.tupled(this);
 		}
 
 		[global::IKVM.Attributes.HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual global::io.vavr.Function2 reversed()
 		{
-			return global::io.vavr.Function2.duqv(this);
+			return global::io.vavr.Function2.__DefaultMethods.reversed(this);
 		}
 
 		[global::IKVM.Attributes.HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual global::io.vavr.Function2 memoized()
 		{
-			return global::io.vavr.Function2.duqu(this);
+			return global::io.vavr.Function2.__DefaultMethods.memoized(this);
 		}
 
 		[global::IKVM.Attributes.HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual global::io.vavr.Function2 andThen(global::java.util.function.Function after)
 		{
-			return global::io.vavr.Function2.duqy(this, after);
+			return global::io.vavr.Function2.__DefaultMethods.andThen(this, after);
 		}
 
 		[global::IKVM.Attributes.HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]

@@ -144,31 +144,31 @@ namespace com.intuit.lorlaro.content
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual int arity()
 		{
-			return Function2.dura(this);
+			return Function2.__DefaultMethods.arity(this);
 		}
 		
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		Lambda Lambda.curried()
 		{
-			return Function2.dure(this);
+			return Function2.__DefaultMethods.curried(this);
 		}
 		
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		Lambda Lambda.tupled()
 		{
-			return Function2.durd(this);
+			return Function2.__DefaultMethods.tupled(this);
 		}
 		
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		Lambda Lambda.reversed()
 		{
-			return Function2.durc(this);
+			return Function2.__DefaultMethods.reversed(this);
 		}
 		
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		Lambda Lambda.memoized()
 		{
-			return Function2.durb(this);
+			return Function2.__DefaultMethods.memoized(this);
 		}
 		
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
@@ -186,31 +186,31 @@ namespace com.intuit.lorlaro.content
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual Function1 apply(object value)
 		{
-			return Function2.duqz(this, value);
+			return Function2.__DefaultMethods.apply(this, value);
 		}
 		
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual Function1 curried()
 		{
-			return Function2.duqx(this);
+			return Function2.__DefaultMethods.curried(this);
 		}
 		
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual Function1 tupled()
 		{
-			return Function2.duqw(this);
+			return Function2.__DefaultMethods.tupled(this);
 		}
 		
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual Function2 reversed()
 		{
-			return Function2.duqv(this);
+			return Function2.__DefaultMethods.reversed(this);
 		}
 		
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual Function2 memoized()
 		{
-			return Function2.duqu(this);
+			return Function2.__DefaultMethods.memoized(this);
 		}
 		
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]

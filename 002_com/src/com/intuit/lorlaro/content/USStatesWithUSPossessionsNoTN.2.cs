@@ -134,31 +134,31 @@ namespace com.intuit.lorlaro.content
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual int arity()
 		{
-			return Function2.dura(this);
+			return Function2.__DefaultMethods.arity(this);
 		}
 
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		Lambda Lambda.curried()
 		{
-			return Function2.dure(this);
+			return Function2.__DefaultMethods.curried(this);
 		}
 
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		Lambda Lambda.tupled()
 		{
-			return Function2.durd(this);
+			return Function2.__DefaultMethods.tupled(this);
 		}
 
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		Lambda Lambda.reversed()
 		{
-			return Function2.durc(this);
+			return Function2.__DefaultMethods.reversed(this);
 		}
 
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		Lambda Lambda.memoized()
 		{
-			return Function2.durb(this);
+			return Function2.__DefaultMethods.memoized(this);
 		}
 
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
@@ -171,37 +171,37 @@ namespace com.intuit.lorlaro.content
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual Function1 apply(object first)
 		{
-			return Function2.duqz(this, first);
+			return Function2.__DefaultMethods.apply(this, first);
 		}
 
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual Function1 curried()
 		{
-			return Function2.duqx((Function2)(object)this);
+			return Function2.__DefaultMethods.curried((Function2)(object)this);
 		}
 
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual Function1 tupled()
 		{
-			return Function2.duqw((Function2)(object)this);
+			return Function2.__DefaultMethods.tupled((Function2)(object)this);
 		}
 
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual Function2 reversed()
 		{
-			return Function2.duqv((Function2)(object)this);
+			return Function2.__DefaultMethods.reversed((Function2)(object)this);
 		}
 
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual Function2 memoized()
 		{
-			return Function2.duqu((Function2)(object)this);
+			return Function2.__DefaultMethods.memoized((Function2)(object)this);
 		}
 
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual Function2 andThen(Function function)
 		{
-			return Function2.duqy(this, function);
+			return Function2.__DefaultMethods.andThen(this, function);
 		}
 
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
