@@ -1,6 +1,6 @@
 // Stand-in for vavr (io.vavr) as compiled Java calls it: the function interfaces (Lambda, Function0..3, CheckedFunction0/1,
 // CheckedRunnable) with IKVM's default-method helpers under every name the compiled classes use (__DefaultMethods,
-// __Dispatch_Static_*, __d*/__c*, and the short names of an obfuscated build), tuples, Value, control.Option and Try,
+// __Dispatch_Static_*, __d*/__c*), tuples, Value, control.Option and Try,
 // collection.HashMap and HashSet, and the Jackson module.
 using System;
 using System.Collections.Generic;
@@ -26,7 +26,6 @@ namespace io.vavr
 		}
 		public static bool __Dispatch_Static_isMemoized(Lambda self) => __DefaultMethods.isMemoized(self);
 		public static bool __disMemoized(Lambda self) => __DefaultMethods.isMemoized(self);
-		public static bool bqzc(Lambda self) => __DefaultMethods.isMemoized(self);
 	}
 
 	public interface Function0 : Lambda
@@ -83,18 +82,6 @@ namespace io.vavr
 		public static Lambda __dreversedAsLambda(Function2 self) => __DefaultMethods.reversed(self);
 		public static Lambda __dmemoizedAsLambda(Function2 self) => __DefaultMethods.memoized(self);
 		public static Function2 __candThen(Function2 self, Function after) => __DefaultMethods.andThen(self, after);
-		// The same helpers under the names of an obfuscated build.
-		public static int bsex(Function2 self) => 2;
-		public static Lambda bsfb(Function2 self) => __DefaultMethods.curried(self);
-		public static Lambda bsfa(Function2 self) => __DefaultMethods.tupled(self);
-		public static Lambda bsez(Function2 self) => __DefaultMethods.reversed(self);
-		public static Lambda bsey(Function2 self) => __DefaultMethods.memoized(self);
-		public static Function1 bsew(Function2 self, object t1) => __DefaultMethods.apply(self, t1);
-		public static Function1 bseu(Function2 self) => __DefaultMethods.curried(self);
-		public static Function1 bset(Function2 self) => __DefaultMethods.tupled(self);
-		public static Function2 bses(Function2 self) => __DefaultMethods.reversed(self);
-		public static Function2 bser(Function2 self) => __DefaultMethods.memoized(self);
-		public static Function2 bsev(Function2 self, Function after) => __DefaultMethods.andThen(self, after);
 	}
 
 	public interface Function3 : Lambda
@@ -128,20 +115,6 @@ namespace io.vavr
 			}
 			public static Function3 andThen(Function3 self, Function after) => new F3((t1, t2, t3) => after.apply(self.apply(t1, t2, t3)));
 		}
-
-		// The helpers under the names of an obfuscated build.
-		public static int btoz(Function3 self) => 3;
-		public static Lambda btpe(Function3 self) => __DefaultMethods.curried(self);
-		public static Lambda btpd(Function3 self) => __DefaultMethods.tupled(self);
-		public static Lambda btpc(Function3 self) => __DefaultMethods.reversed(self);
-		public static Lambda btpb(Function3 self) => __DefaultMethods.memoized(self);
-		public static Function2 btoy(Function3 self, object t1) => __DefaultMethods.apply(self, t1);
-		public static Function1 btoy(Function3 self, object t1, object t2) => __DefaultMethods.apply(self, t1, t2);
-		public static Function1 btox(Function3 self) => __DefaultMethods.curried(self);
-		public static Function1 btow(Function3 self) => __DefaultMethods.tupled(self);
-		public static Function3 btov(Function3 self) => __DefaultMethods.reversed(self);
-		public static Function3 btou(Function3 self) => __DefaultMethods.memoized(self);
-		public static Function3 btpa(Function3 self, Function after) => __DefaultMethods.andThen(self, after);
 	}
 
 	public interface CheckedFunction1 : Lambda
