@@ -193,9 +193,6 @@ namespace javaslang
 	{
 		public readonly object _1, _2;
 		public Tuple2(object t1, object t2) { this._1 = t1; this._2 = t2; }
-		/// <summary>_1 and _2 under the names of an obfuscated build.</summary>
-		public object droh => _1;
-		public object droj => _2;
 		/// <summary>Both elements through the mapper, which gives the new Tuple2.</summary>
 		public Tuple2 map(BiFunction mapper) => (Tuple2)mapper.apply(_1, _2);
 		/// <summary>The second element through the mapper.</summary>
@@ -209,10 +206,6 @@ namespace javaslang
 	{
 		public readonly object _1, _2, _3;
 		public Tuple3(object t1, object t2, object t3) { this._1 = t1; this._2 = t2; this._3 = t3; }
-		/// <summary>_1, _2 and _3 under the names of an obfuscated build.</summary>
-		public object drom => _1;
-		public object dron => _2;
-		public object droo => _3;
 		public override bool equals(object o) => o is Tuple3 t && eq(_1, t._1) && eq(_2, t._2) && eq(_3, t._3);
 		public override int hashCode() => (31 * hash(_1) + hash(_2)) * 31 + hash(_3);
 		public override string toString() => "(" + str(_1) + ", " + str(_2) + ", " + str(_3) + ")";

@@ -121,7 +121,7 @@ public class CallTopicStatusTkeTask
 		foreach (object __dummyForeachVar0 in topicStatusRequestList)
 		{
 			global::javaslang.Tuple2 idWithTopicController = ((global::javaslang.Tuple2) __dummyForeachVar0);
-			global::com.intuit.lorlaro.interview.model.TopicId topicId = ((global::com.intuit.lorlaro.interview.model.TopicId) idWithTopicController.droh);
+			global::com.intuit.lorlaro.interview.model.TopicId topicId = ((global::com.intuit.lorlaro.interview.model.TopicId) idWithTopicController._1);
 			// The extracted map is keyed by the TopicId's string form, hence ToString() here.
 			// Changing TopicId.ToString would make every lookup miss. A duplicate TopicId in the
 			// list just writes the same entry again. Each missing topic gets its own default

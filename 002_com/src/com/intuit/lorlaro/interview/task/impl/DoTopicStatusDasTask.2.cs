@@ -50,7 +50,7 @@ public class DoTopicStatusDasTask
 	}
 
 	/// <summary>
-	/// The droj element of each request tuple is used as the TopicController, and droh as the
+	/// The _2 element of each request tuple is used as the TopicController, and _1 as the
 	/// TopicId. An empty request list gives an empty map.
 	/// </summary>
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -63,8 +63,8 @@ public class DoTopicStatusDasTask
 		foreach (object __dummyForeachVar0 in topicStatusRequestList)
 		{
 			global::javaslang.Tuple2 topicControllerWithId = ((global::javaslang.Tuple2) __dummyForeachVar0);
-			global::com.intuit.lorlaro.interview.topic.TopicController topicController = ((global::com.intuit.lorlaro.interview.topic.TopicController) topicControllerWithId.droj);
-			global::com.intuit.lorlaro.interview.model.TopicId topicId = ((global::com.intuit.lorlaro.interview.model.TopicId) topicControllerWithId.droh);
+			global::com.intuit.lorlaro.interview.topic.TopicController topicController = ((global::com.intuit.lorlaro.interview.topic.TopicController) topicControllerWithId._2);
+			global::com.intuit.lorlaro.interview.model.TopicId topicId = ((global::com.intuit.lorlaro.interview.model.TopicId) topicControllerWithId._1);
 			// Fuego data is the first source for the topic.
 			global::com.intuit.lorlaro.interview.model.UeData ueDataFromTopic = global::com.intuit.lorlaro.interview.model.UeData.getFromFuegoData(topicStatusModel.getFuegoData(), topicId, topicController.getPrimaryReturnTypeForUeData());
 			// Falls back to the UeData subtree only when the Fuego result reports empty. Non-empty
@@ -80,7 +80,7 @@ public class DoTopicStatusDasTask
 			global::com.intuit.lorlaro.interview.model.UeData defaultedTopicUeData = global::com.intuit.lorlaro.interview.model.UeData.getAndDefaultTopicProperties(ueDataFromTopic, topicId, topicController.getPrimaryReturnType());
 			// A TopicId listed twice keeps only the entry from its last occurrence. The HashMap
 			// keeps no request order.
-			defaultedUeData.put((object) ((global::com.intuit.lorlaro.interview.model.TopicId) topicControllerWithId.droh), (object) defaultedTopicUeData);
+			defaultedUeData.put((object) ((global::com.intuit.lorlaro.interview.model.TopicId) topicControllerWithId._1), (object) defaultedTopicUeData);
 		}
 		return defaultedUeData;
 	}

@@ -100,7 +100,7 @@ public partial class ControlLogicDataStore : java.lang.Object, com.intuit.lorlar
 			javaslang.Tuple2 pair = (javaslang.Tuple2)value;
 			// Only the second element of the pair is forwarded and it must be session data, or the
 			// cast throws.
-			UeData pairUeData = (UeData)pair.droj;
+			UeData pairUeData = (UeData)pair._2;
 			com.intuit.lorlaro.interview.util.MethodHelper.callMethod(key, topicController, new object[]{dataStoreProvider, pairUeData});
 			break;
 		}
@@ -114,9 +114,9 @@ public partial class ControlLogicDataStore : java.lang.Object, com.intuit.lorlar
 				break;
 			}
 			javaslang.Tuple3 triple = (javaslang.Tuple3)value;
-			com.intuit.lorlaro.fuego.model.FuegoData fuegoData = (com.intuit.lorlaro.fuego.model.FuegoData)triple.drom;
-			UeData tripleUeData = (UeData)triple.dron;
-			com.fasterxml.jackson.databind.JsonNode responseNode = (com.fasterxml.jackson.databind.JsonNode)triple.droo;
+			com.intuit.lorlaro.fuego.model.FuegoData fuegoData = (com.intuit.lorlaro.fuego.model.FuegoData)triple._1;
+			UeData tripleUeData = (UeData)triple._2;
+			com.fasterxml.jackson.databind.JsonNode responseNode = (com.fasterxml.jackson.databind.JsonNode)triple._3;
 			// Forwards the provider followed by the triple's elements in order: model data,
 			// session data, then the response node.
 			com.intuit.lorlaro.interview.util.MethodHelper.callMethod(key, topicController, new object[]{dataStoreProvider, fuegoData, tripleUeData, responseNode});
