@@ -1,7 +1,7 @@
 // Stand-in for Kotlin's standard library as compiled Kotlin code calls it: kotlin (Unit, Pair, Result), kotlin.jvm.internal
 // (Intrinsics, Lambda, function references, Reflection), kotlin.jvm.functions, the annotation interfaces whose attribute
 // classes 002's copies hold, kotlin.reflect.KClass, kotlin.collections, kotlin.text and kotlin.comparisons (the facade
-// classes and their parts, with the "$default" helpers under the names the compiled classes use), on the java.util stand-in.
+// classes and their parts, each "$default" helper an overload of its function with the mask), on the java.util stand-in.
 using System.Collections.Generic;
 using System.Globalization;
 
