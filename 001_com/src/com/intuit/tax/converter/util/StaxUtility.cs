@@ -7,7 +7,6 @@ using ikvm.@internal;
 using javax.management;
 
 using AttributeNotFoundException = javax.management.AttributeNotFoundException;
-using ByteArrayInputStream = java.io.ByteArrayInputStream;
 using StringReader = java.io.StringReader;
 using Collections = java.util.Collections;
 using QName = javax.xml.@namespace.QName;

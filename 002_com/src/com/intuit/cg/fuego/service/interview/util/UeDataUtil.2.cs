@@ -1,5 +1,3 @@
-using System;
-
 namespace com.intuit.cg.fuego.service.interview.util
 {
     public partial class UeDataUtil
