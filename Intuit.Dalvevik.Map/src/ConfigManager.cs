@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Xml;
-using System.Xml.XPath;
 using Intuit.Dalvevik.Map.Base.Config;
 using Intuit.Dalvevik.Map.Config;
 

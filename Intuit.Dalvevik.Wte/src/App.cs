@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using System.Windows;
 using Intuit.Dalvevik.Map;
 using Intuit.Dalvevik.Map.UI;
-using Intuit.Dalvevik.Wte.Kernel;
 using Intuit.Dalvevik.Wte.Service.Authentication.Authentication.WPF;
 using Intuit.Dalvevik.Wte.Service.Reporter.Reporter.WPF;
 using Intuit.Dalvevik.Wte.Start;

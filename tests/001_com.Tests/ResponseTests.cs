@@ -1,4 +1,3 @@
-using System.Linq;
 using com.intuit.tax.converter;
 using com.intuit.tax.converter.util;
 using Xunit;

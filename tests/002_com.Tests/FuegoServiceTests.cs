@@ -1,6 +1,5 @@
 using com.intuit.cg.fuego.service.conductor.impl;
 using com.intuit.cg.fuego.service.interview.config;
-using com.intuit.cg.fuego.service.interview.model;
 using com.intuit.cg.fuego.service.interview.request;
 using com.intuit.cg.fuego.service.interview.util;
 using com.intuit.lorlaro.client.tke;

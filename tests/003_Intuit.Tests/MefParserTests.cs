@@ -1,10 +1,8 @@
-using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using Intuit.Dalvevik.Wte.Bridge;
 using Intuit.Dalvevik.Wte.Bridge.ClientMono;
-using Intuit.Dalvevik.Wte.Bridge.Interface;
 using Intuit.Dalvevik.Wte.Bridge.Parser;
 using Xunit;
 

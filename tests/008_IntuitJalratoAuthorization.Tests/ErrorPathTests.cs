@@ -1,8 +1,6 @@
-using System;
 using System.Net;
 using System.Net.Http;
 using System.Threading.Tasks;
-using Intuit.Jalrato.Authorization;
 using Xunit;
 
 namespace Intuit.Jalrato.Authorization.Tests

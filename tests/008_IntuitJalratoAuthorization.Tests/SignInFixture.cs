@@ -4,7 +4,6 @@ using System.Globalization;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Threading.Tasks;
-using Intuit.Jalrato.Authorization;
 using Xunit;
 
 namespace Intuit.Jalrato.Authorization.Tests

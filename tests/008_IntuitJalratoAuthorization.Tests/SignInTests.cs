@@ -7,7 +7,6 @@ using System.Net;
 using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
-using Intuit.Jalrato.Authorization;
 using Xunit;
 
 namespace Intuit.Jalrato.Authorization.Tests

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Input;
 using Intuit.Dalvevik.Map;
-using Intuit.Dalvevik.Map.Factory;
 using Intuit.Dalvevik.Wte.Kernel;
 using Intuit.Dalvevik.Wte.Kernel.Config;
 using Intuit.Dalvevik.Wte.Persistence;

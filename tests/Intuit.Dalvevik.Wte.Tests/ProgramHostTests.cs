@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -8,16 +7,13 @@ using System.Xml.Linq;
 using Intuit.Dalvevik.Map;
 using Intuit.Dalvevik.Map.Factory;
 using Intuit.Dalvevik.Wte.Kernel;
-using Intuit.Dalvevik.Wte.Persistence;
 using Intuit.Dalvevik.Wte.Service.Authentication;
 using Intuit.Dalvevik.Wte.Service.Delivery;
 using Intuit.Dalvevik.Wte.Service.EasyStep;
 using Intuit.Dalvevik.Wte.Service.OII;
 using Intuit.Dalvevik.Wte.Service.Overlay;
-using Intuit.Dalvevik.Wte.Service.Reporter;
 using Intuit.Dalvevik.Wte.Start;
 using Intuit.Dalvevik.Wte.UseCase.TaxReturn;
-using Intuit.Jalrato.Map.Features.Reporter;
 using Xunit;
 
 namespace Intuit.Dalvevik.Wte.Tests

@@ -1,4 +1,3 @@
-using Intuit.Dalvevik.Wte.Service.TaxDataModel;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Linq;
 using Intuit.Dalvevik.Map.Factory;
 using Intuit.Dalvevik.Wte.Service.TaxDataModel;
 

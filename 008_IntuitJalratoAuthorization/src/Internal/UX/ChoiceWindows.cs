@@ -1,6 +1,5 @@
 namespace Intuit.Jalrato.Authorization.Internal.UX
 {
-    using System;
     using System.Windows;
     using System.Windows.Controls;
 

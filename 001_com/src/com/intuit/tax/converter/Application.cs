@@ -1,4 +1,3 @@
-using System;
 using org.apache.commons.lang3;
 
 namespace com.intuit.tax.converter

@@ -1,4 +1,3 @@
-using System;
 using System.Runtime.CompilerServices;
 using java.lang;
 using java.util;

@@ -1,4 +1,3 @@
-using com.intuit.lorlaro.models.interfaces;
 using java.util;
 
 namespace com.intuit.lorlaro.models {

@@ -17,7 +17,6 @@ using kotlin.jvm.@internal;
 
 namespace com.intuit.navigator.interview
 {
-    using java = global::java;
 	[SourceFile("AddConditionsEntry.kt")]
 	[Signature("<T:Ljava/lang/Object;>Lcom/intuit/navigator/interview/InterviewNavEntry<TT;>;")]
 	public sealed partial class AddConditionsEntry : InterviewNavEntry

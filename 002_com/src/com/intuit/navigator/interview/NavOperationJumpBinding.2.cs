@@ -12,7 +12,6 @@ using static com.intuit.navigator.core.condition.ConditionAction;
 
 namespace com.intuit.navigator.interview
 {
-    using java = global::java;
     public sealed class NavOperationJumpBinding : AbstractNavOperation
     {
         private static readonly CompanionObject companion;

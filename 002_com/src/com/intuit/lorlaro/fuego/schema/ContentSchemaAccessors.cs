@@ -1,6 +1,4 @@
-using com.fasterxml.jackson.databind;
 using com.intuit.lorlaro.fuego.model;
-using com.intuit.lorlaro.util;
 
 namespace com.intuit.lorlaro.fuego.schema
 {

@@ -1,7 +1,6 @@
 using com.fasterxml.jackson.databind;
 using com.fasterxml.jackson.databind.node;
 using com.intuit.lorlaro.fuego.model;
-using com.intuit.lorlaro.util;
 
 namespace com.intuit.lorlaro.fuego.schema
 {

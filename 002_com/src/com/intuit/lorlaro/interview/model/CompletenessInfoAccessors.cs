@@ -1,6 +1,4 @@
-using java.lang;
 using java.util;
-using java.util.stream;
 
 namespace com.intuit.lorlaro.interview.model
 {

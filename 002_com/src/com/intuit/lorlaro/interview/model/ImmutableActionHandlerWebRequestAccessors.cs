@@ -1,10 +1,8 @@
 using com.intuit.lorlaro.client.common.interfaces;
 using com.intuit.lorlaro.models.interfaces;
-using IKVM.Attributes;
 using java.util;
 using javax.annotation;
 using org.springframework.http;
-using org.springframework.util;
 using org.springframework.web.reactive.function.client;
 
 namespace com.intuit.lorlaro.interview.model

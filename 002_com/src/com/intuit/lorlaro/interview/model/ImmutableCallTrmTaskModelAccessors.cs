@@ -1,8 +1,6 @@
-using System.Runtime.CompilerServices;
 using com.intuit.lorlaro.fuego.model;
 using com.intuit.lorlaro.interview.topic;
 using com.intuit.lorlaro.models.interfaces;
-using IKVM.Attributes;
 using java.lang;
 using java.util;
 using javax.annotation;

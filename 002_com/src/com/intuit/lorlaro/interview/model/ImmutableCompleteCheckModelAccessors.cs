@@ -1,9 +1,7 @@
-using System.Runtime.CompilerServices;
 using com.intuit.lorlaro.fuego.model;
 using com.intuit.lorlaro.interview.topic;
 using com.intuit.lorlaro.models.interfaces;
 using com.intuit.lorlaro.navalgorithm.prioritylist;
-using IKVM.Attributes;
 using java.lang;
 using java.util;
 using javax.annotation;

@@ -1,4 +1,3 @@
-using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using javax.annotation;
 

@@ -1,4 +1,3 @@
-using global::System;
 using global::System.Linq;
 using global::System.Collections.Generic;
 

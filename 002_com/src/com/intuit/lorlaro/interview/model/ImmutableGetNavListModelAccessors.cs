@@ -1,8 +1,6 @@
-using System.Runtime.CompilerServices;
 using com.intuit.lorlaro.fuego.model;
 using com.intuit.lorlaro.interview.topic;
 using com.intuit.lorlaro.models.interfaces;
-using ikvm.@internal;
 using java.io;
 using java.lang;
 using java.lang.annotation;

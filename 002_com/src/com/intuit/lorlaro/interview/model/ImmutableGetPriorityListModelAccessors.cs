@@ -1,11 +1,9 @@
-using System;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
 using com.intuit.lorlaro.fuego.model;
 using com.intuit.lorlaro.interview.topic;
 using com.intuit.lorlaro.models.interfaces;
-using IKVM.Attributes;
 using javax.annotation;
 
 namespace com.intuit.lorlaro.interview.model

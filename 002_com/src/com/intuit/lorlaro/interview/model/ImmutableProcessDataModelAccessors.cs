@@ -2,7 +2,6 @@ using com.intuit.lorlaro.fuego.model;
 using com.intuit.lorlaro.fuego.schema;
 using com.intuit.lorlaro.interview.topic;
 using com.intuit.lorlaro.models.interfaces;
-using javax.annotation;
 
 namespace com.intuit.lorlaro.interview.model
 {

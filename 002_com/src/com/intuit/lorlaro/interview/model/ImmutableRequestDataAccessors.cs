@@ -1,6 +1,4 @@
-using javax.annotation;
 using com.fasterxml.jackson.databind;
-using java.lang;
 using java.util;
 
 namespace com.intuit.lorlaro.interview.model

@@ -1,4 +1,3 @@
-using System;
 using System.Runtime;
 using System.Collections;
 using System.Runtime.CompilerServices;

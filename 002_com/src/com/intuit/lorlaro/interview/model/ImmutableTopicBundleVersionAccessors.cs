@@ -1,4 +1,3 @@
-using com.fasterxml.jackson.databind;
 using com.fasterxml.jackson.databind.node;
 using javax.annotation;
 

@@ -1,4 +1,3 @@
-using System;
 using ikvm.runtime;
 
 namespace com.intuit.lorlaro.interview.model

@@ -1,4 +1,3 @@
-using javax.annotation;
 using com.fasterxml.jackson.databind;
 using java.lang;
 using java.util;

@@ -1,14 +1,11 @@
-using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using com.fasterxml.jackson.databind;
 using com.google.common.collect;
-using com.intuit.navigator.core.navlist;
 using com.intuit.lorlaro.util;
 using ikvm.@internal;
 using java.lang;
 using java.util;
 using JsonNode = com.fasterxml.jackson.databind.JsonNode;
-using Thread = System.Threading.Thread;
 
 namespace com.intuit.lorlaro.interview.model
 {

@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using java.lang;
@@ -6,7 +5,6 @@ using java.util;
 using com.fasterxml.jackson.databind;
 using com.intuit.lorlaro.fuego.model;
 using com.intuit.lorlaro.util;
-using Strings = com.google.common.@base.Strings;
 
 namespace com.intuit.lorlaro.interview.model
 {

@@ -1,5 +1,4 @@
 using com.intuit.lorlaro.client.tke.model;
-using LineNumberTableAttribute = IKVM.Attributes.LineNumberTableAttribute;
 
 namespace com.intuit.lorlaro.interview.tke
 {

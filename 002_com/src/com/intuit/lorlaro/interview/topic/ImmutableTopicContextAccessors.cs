@@ -1,4 +1,3 @@
-using System;
 using System.Linq;
 using scg = global::System.Collections.Generic;
 using IKVM.Attributes;

@@ -9,7 +9,6 @@ using com.intuit.lorlaro.navalgorithm;
 using com.intuit.lorlaro.util;
 using java.util;
 using ClientContext = com.intuit.lorlaro.interview.model.ClientContext;
-using PriorityList = com.intuit.lorlaro.interview.model.PriorityList;
 using TransactionContext = com.intuit.lorlaro.models.interfaces.TransactionContext;
 
 namespace com.intuit.lorlaro.interview.topic

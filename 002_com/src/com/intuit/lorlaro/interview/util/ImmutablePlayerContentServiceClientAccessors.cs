@@ -1,6 +1,5 @@
 using com.intuit.lorlaro.client.common.interfaces;
 using com.intuit.lorlaro.client.corewebclient.webclient;
-using com.intuit.lorlaro.interview.util;
 using javax.annotation;
 using java.lang;
 using java.util;

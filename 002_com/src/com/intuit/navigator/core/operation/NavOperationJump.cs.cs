@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 namespace com.intuit.navigator.core.operation
 {
-    using java = global::java;
 	[Signature("<TData:Ljava/lang/Object;>Lcom/intuit/navigator/core/operation/AbstractNavOperation<TTData;>;")]
 	[SourceFile("NavOperationJump.kt")]
 	public sealed class NavOperationJump : global::com.intuit.navigator.core.operation.AbstractNavOperation

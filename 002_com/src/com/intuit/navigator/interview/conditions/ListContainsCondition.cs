@@ -1,6 +1,5 @@
 namespace com.intuit.navigator.interview.conditions
 {
-    using java = global::java;
     using com.intuit.navigator.core;
     using com.intuit.navigator.core.condition;
     using com.intuit.navigator.core.navlist;

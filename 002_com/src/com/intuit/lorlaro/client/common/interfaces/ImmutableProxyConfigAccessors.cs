@@ -1,5 +1,3 @@
-using java.util;
-
 namespace com.intuit.lorlaro.client.common.interfaces
 {
 	// The accessors of the immutable value; the values are the fields that its constructor sets.

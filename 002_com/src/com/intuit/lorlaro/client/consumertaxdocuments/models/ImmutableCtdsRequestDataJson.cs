@@ -1,4 +1,3 @@
-using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 
 namespace com.intuit.lorlaro.client.consumertaxdocuments.models

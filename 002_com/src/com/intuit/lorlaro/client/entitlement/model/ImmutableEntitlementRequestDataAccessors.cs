@@ -1,5 +1,3 @@
-using System;
-
 namespace com.intuit.lorlaro.client.entitlement.model
 {
 	public partial class ImmutableEntitlementRequestData

@@ -1,4 +1,3 @@
-using com.fasterxml.jackson.annotation;
 using com.google.common.@base;
 using com.google.common.collect;
 using javax.annotation;

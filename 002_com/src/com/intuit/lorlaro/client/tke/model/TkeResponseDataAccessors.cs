@@ -1,4 +1,3 @@
-using System;
 using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using IKVM.Runtime;
@@ -7,11 +6,9 @@ using ikvm.runtime;
 using java.lang;
 using java.lang.annotation;
 using java.util;
-using java.util.concurrent;
 using java.util.function;
 using java.util.stream;
 using com.fasterxml.jackson.databind;
-using com.intuit.lorlaro.client.baseke.model;
 using com.intuit.lorlaro.fuego.model;
 using com.intuit.lorlaro.util;
 

@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using CheckReturnValueAttribute = javax.annotation.CheckReturnValueAttribute;
@@ -8,10 +7,8 @@ using FuegoData = com.intuit.lorlaro.fuego.model.FuegoData;
 using NavAlgorithmCustomize = com.intuit.lorlaro.interview.model.navigation.NavAlgorithmCustomize;
 using TransactionContext = com.intuit.lorlaro.models.interfaces.TransactionContext;
 using TopicController = com.intuit.lorlaro.interview.topic.TopicController;
-using DataStore = com.intuit.lorlaro.navalgorithm.DataStore;
 using NavConditionProvider = com.intuit.navigator.interview.json.NavConditionProvider;
 using ImmutableMap = com.google.common.collect.ImmutableMap;
-using MoreObjects = com.google.common.@base.MoreObjects;
 using Objects = java.util.Objects;
 
 namespace com.intuit.lorlaro.interview.model.determinenextfield

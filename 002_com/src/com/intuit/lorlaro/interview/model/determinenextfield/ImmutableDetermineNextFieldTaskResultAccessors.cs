@@ -1,10 +1,8 @@
-using System;
 using System.Runtime.CompilerServices;
 using com.intuit.lorlaro.interview.model.determinenextfield;
 using com.fasterxml.jackson.databind;
 using com.intuit.lorlaro.fuego.model;
 using com.intuit.lorlaro.navalgorithm;
-using com.intuit.lorlaro.navalgorithm.prioritylist;
 using javax.annotation;
 
 namespace com.intuit.lorlaro.interview.model.determinenextfield

@@ -1,4 +1,3 @@
-using com.intuit.lorlaro.interview.util;
 using java.util;
 using com.fasterxml.jackson.annotation;
 

@@ -1,5 +1,4 @@
 using com.google.common.collect;
-using java.lang;
 using java.util;
 using javax.annotation;
 

@@ -1,4 +1,3 @@
-using javax.annotation;
 using java.lang;
 using java.util;
 using com.intuit.lorlaro.fuego.model;

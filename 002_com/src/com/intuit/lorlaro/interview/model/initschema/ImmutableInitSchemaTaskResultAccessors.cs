@@ -1,6 +1,5 @@
 using com.intuit.lorlaro.fuego.model;
 using com.intuit.lorlaro.fuego.schema;
-using java.lang;
 using java.util;
 using javax.annotation;
 

@@ -1,7 +1,6 @@
 using com.intuit.lorlaro.fuego.model;
 using com.intuit.lorlaro.models.interfaces;
 using com.intuit.lorlaro.interview.topic;
-using java.lang;
 using java.util;
 using javax.annotation;
 

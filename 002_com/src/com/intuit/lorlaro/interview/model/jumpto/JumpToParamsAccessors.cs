@@ -1,4 +1,3 @@
-using System;
 using System.Runtime.CompilerServices;
 using com.fasterxml.jackson.annotation;
 using IKVM.Attributes;

@@ -1,11 +1,9 @@
-using System;
 using System.Runtime.CompilerServices;
 using com.intuit.lorlaro.client.tke;
 using com.intuit.lorlaro.fuego.model;
 using com.intuit.lorlaro.interview.model;
 using com.intuit.lorlaro.interview.topic;
 using com.intuit.lorlaro.models.interfaces;
-using IKVM.Attributes;
 using IKVM.Runtime;
 using java.util;
 using javax.annotation;

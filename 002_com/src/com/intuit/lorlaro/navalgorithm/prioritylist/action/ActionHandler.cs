@@ -1,5 +1,3 @@
-using com.intuit.lorlaro.navalgorithm.prioritylist;
-
 namespace com.intuit.lorlaro.navalgorithm.prioritylist.action
 {
 	/// <summary>

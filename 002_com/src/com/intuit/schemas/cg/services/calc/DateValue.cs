@@ -1,4 +1,3 @@
-using IKVM.Attributes;
 using javax.xml.bind.annotation;
 using System.Runtime.CompilerServices;
 

@@ -1,12 +1,9 @@
-using com.google.common.collect;
 using com.intuit.lorlaro.client.ke.model;
 using com.intuit.lorlaro.fuego.model;
 using com.intuit.lorlaro.interview.model;
-using IKVM.Attributes;
 using javax.annotation;
 using java.lang;
 using java.util;
-using System.Runtime.CompilerServices;
 
 namespace com.intuit.lorlaro.interview.ke.model.callke
 {

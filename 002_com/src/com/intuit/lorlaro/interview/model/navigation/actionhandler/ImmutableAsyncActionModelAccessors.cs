@@ -1,4 +1,3 @@
-using IKVM.Attributes;
 using IKVM.Runtime;
 using java.lang;
 using java.util;

@@ -1,5 +1,4 @@
 using com.intuit.lorlaro.interview.util;
-using IKVM.Attributes;
 using IKVM.Runtime;
 using java.lang;
 using java.util;

@@ -1,4 +1,3 @@
-using System;
 using System.Runtime.CompilerServices;
 using java.util;
 using javax.annotation;
