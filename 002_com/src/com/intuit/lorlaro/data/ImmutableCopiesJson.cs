@@ -1,14 +1,3 @@
-using System.Runtime.CompilerServices;
-using IKVM.Attributes;
-using IKVM.Runtime;
-using java.lang;
-using java.util;
-using com.intuit.lorlaro.data;
-using javax.annotation;
-using com.fasterxml.jackson.annotation;
-using com.fasterxml.jackson.databind.annotation;
-using com.google.common.collect;
-
 namespace com.intuit.lorlaro.data
 {
 	public partial class ImmutableCopies

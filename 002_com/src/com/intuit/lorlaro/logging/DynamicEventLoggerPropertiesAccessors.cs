@@ -1,6 +1,3 @@
-using java.lang;
-using java.util;
-
 namespace com.intuit.lorlaro.logging
 {
 	// The getters and setters of the values the class keeps in its fields.

@@ -1,9 +1,3 @@
-using System.Runtime.CompilerServices;
-using java.lang;
-using java.util;
-using javax.annotation;
-using com.intuit.lorlaro.models.interfaces;
-
 namespace com.intuit.lorlaro.models
 {
 	// The accessors of the immutable value; the values are the fields that its constructor sets.

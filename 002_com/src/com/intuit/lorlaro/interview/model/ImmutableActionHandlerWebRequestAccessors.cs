@@ -1,7 +1,5 @@
 using com.intuit.lorlaro.client.common.interfaces;
 using com.intuit.lorlaro.models.interfaces;
-using java.util;
-using javax.annotation;
 using org.springframework.http;
 using org.springframework.web.reactive.function.client;
 

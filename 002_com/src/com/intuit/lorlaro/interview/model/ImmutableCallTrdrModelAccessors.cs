@@ -1,7 +1,6 @@
 using com.intuit.lorlaro.fuego.model;
 using com.intuit.lorlaro.interview.topic;
 using com.intuit.lorlaro.models.interfaces;
-using System;
 
 namespace com.intuit.lorlaro.interview.model
 {

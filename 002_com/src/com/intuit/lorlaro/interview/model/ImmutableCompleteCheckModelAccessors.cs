@@ -2,11 +2,6 @@ using com.intuit.lorlaro.fuego.model;
 using com.intuit.lorlaro.interview.topic;
 using com.intuit.lorlaro.models.interfaces;
 using com.intuit.lorlaro.navalgorithm.prioritylist;
-using java.lang;
-using java.util;
-using javax.annotation;
-using javax.annotation.meta;
-using Object = java.lang.Object;
 
 namespace com.intuit.lorlaro.interview.model
 {

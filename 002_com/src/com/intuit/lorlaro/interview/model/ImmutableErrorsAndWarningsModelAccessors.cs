@@ -1,7 +1,3 @@
-using IKVM.Attributes;
-using IKVM.Runtime;
-using javax.annotation;
-
 namespace com.intuit.lorlaro.interview.model
 {
 	// The accessors of the immutable value; the values are the fields that its constructor sets.

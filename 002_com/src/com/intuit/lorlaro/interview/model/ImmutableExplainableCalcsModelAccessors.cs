@@ -1,6 +1,3 @@
-using global::System.Linq;
-using global::System.Collections.Generic;
-
 namespace com.intuit.lorlaro.interview.model
 {
 	// The accessors of the immutable value; the values are the fields that its constructor sets.

@@ -1,10 +1,6 @@
 using com.intuit.lorlaro.fuego.model;
 using com.intuit.lorlaro.interview.topic;
 using com.intuit.lorlaro.models.interfaces;
-using IKVM.Runtime;
-using java.lang;
-using java.util;
-using javax.annotation;
 
 namespace com.intuit.lorlaro.interview.model
 {

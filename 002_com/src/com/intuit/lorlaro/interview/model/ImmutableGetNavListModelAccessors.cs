@@ -1,13 +1,6 @@
 using com.intuit.lorlaro.fuego.model;
 using com.intuit.lorlaro.interview.topic;
 using com.intuit.lorlaro.models.interfaces;
-using java.io;
-using java.lang;
-using java.lang.annotation;
-using java.util;
-using javax.annotation;
-using IKVM.Attributes;
-using IKVM.Runtime;
 
 namespace com.intuit.lorlaro.interview.model
 {

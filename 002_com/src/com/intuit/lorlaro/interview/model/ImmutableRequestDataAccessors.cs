@@ -1,5 +1,4 @@
 using com.fasterxml.jackson.databind;
-using java.util;
 
 namespace com.intuit.lorlaro.interview.model
 {

@@ -1,8 +1,3 @@
-using System.Runtime;
-using System.Collections;
-using System.Runtime.CompilerServices;
-using System.Runtime.Versioning;
-
 namespace com.intuit.lorlaro.interview.model
 {
 	// The accessors of the immutable value; the values are the fields that its constructor sets.

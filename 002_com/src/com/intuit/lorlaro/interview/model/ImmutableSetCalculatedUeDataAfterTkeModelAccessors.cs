@@ -1,10 +1,6 @@
-using System.Linq;
-using System.Linq.Expressions;
-using System.Runtime.CompilerServices;
 using com.intuit.lorlaro.fuego.model;
 using com.intuit.lorlaro.interview.topic;
 using com.intuit.lorlaro.models.interfaces;
-using javax.annotation;
 
 namespace com.intuit.lorlaro.interview.model
 {

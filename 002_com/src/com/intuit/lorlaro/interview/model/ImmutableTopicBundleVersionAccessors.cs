@@ -1,6 +1,3 @@
-using com.fasterxml.jackson.databind.node;
-using javax.annotation;
-
 namespace com.intuit.lorlaro.interview.model
 {
 	public partial class ImmutableTopicBundleVersion

@@ -1,5 +1,3 @@
-using ikvm.runtime;
-
 namespace com.intuit.lorlaro.interview.model
 {
 	// The accessors of the immutable value; the values are the fields that its constructor sets.

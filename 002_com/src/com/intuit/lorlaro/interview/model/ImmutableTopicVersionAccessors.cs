@@ -1,7 +1,3 @@
-using com.fasterxml.jackson.databind;
-using java.lang;
-using java.util;
-
 namespace com.intuit.lorlaro.interview.model
 {
 	// The accessors of the immutable value; the values are the fields that its constructor sets.

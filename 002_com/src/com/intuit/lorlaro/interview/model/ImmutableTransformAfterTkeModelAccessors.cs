@@ -1,10 +1,6 @@
-using IKVM.Attributes;
 using com.intuit.lorlaro.models.interfaces;
 using com.intuit.lorlaro.fuego.model;
 using com.intuit.lorlaro.interview.topic;
-using java.lang;
-using java.util;
-using javax.annotation;
 
 namespace com.intuit.lorlaro.interview.model
 {

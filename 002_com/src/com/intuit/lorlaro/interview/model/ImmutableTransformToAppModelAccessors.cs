@@ -1,7 +1,3 @@
-using System.Runtime.CompilerServices;
-using IKVM.Attributes;
-using java.util;
-using javax.annotation;
 using com.intuit.lorlaro.fuego.model;
 using com.intuit.lorlaro.interview.topic;
 using com.intuit.lorlaro.models.interfaces;

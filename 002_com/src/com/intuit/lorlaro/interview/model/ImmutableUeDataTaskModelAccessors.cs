@@ -1,8 +1,6 @@
 using com.intuit.lorlaro.fuego.model;
 using com.intuit.lorlaro.interview.topic;
 using com.intuit.lorlaro.models.interfaces;
-using javax.annotation;
-using Object = java.lang.Object;
 
 namespace com.intuit.lorlaro.interview.model
 {

@@ -1,14 +1,6 @@
-using System.Collections;
-using System.Runtime.CompilerServices;
 using com.intuit.lorlaro.fuego.model;
 using com.intuit.lorlaro.interview.topic;
 using com.intuit.lorlaro.models.interfaces;
-using IKVM.Runtime;
-using java.lang;
-using java.util;
-using java.util.@concurrent.atomic;
-using java.util.function;
-using javax.annotation;
 
 namespace com.intuit.lorlaro.interview.model
 {

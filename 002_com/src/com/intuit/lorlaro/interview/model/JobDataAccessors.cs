@@ -1,9 +1,4 @@
-using IKVM.Attributes;
-using com.fasterxml.jackson.databind;
 using com.google.common.collect;
-using com.intuit.lorlaro.util;
-using ikvm.@internal;
-using java.lang;
 using java.util;
 using JsonNode = com.fasterxml.jackson.databind.JsonNode;
 

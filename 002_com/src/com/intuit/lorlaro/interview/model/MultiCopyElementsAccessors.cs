@@ -1,8 +1,3 @@
-using System.Runtime.CompilerServices;
-using com.intuit.lorlaro.fuego.model;
-using IKVM.Attributes;
-using IKVM.Runtime;
-
 namespace com.intuit.lorlaro.interview.model
 {
 	// The getters and setters of the values the class keeps in its fields.

@@ -1,6 +1,3 @@
-using System.Collections.Generic;
-using System.Runtime.CompilerServices;
-using java.lang;
 using java.util;
 using com.fasterxml.jackson.databind;
 using com.intuit.lorlaro.fuego.model;

@@ -1,7 +1,3 @@
-using System.Linq;
-using scg = global::System.Collections.Generic;
-using IKVM.Attributes;
-
 namespace com.intuit.lorlaro.interview.topic
 {
 	// The accessors of the immutable value; the values are the fields that its constructor sets.

@@ -1,10 +1,3 @@
-using System.Runtime.CompilerServices;
-using IKVM.Attributes;
-using IKVM.Runtime;
-using com.intuit.lorlaro.interview.util;
-using com.intuit.lorlaro.interview.util;
-using com.intuit.lorlaro.interview.util;
-
 namespace com.intuit.lorlaro.interview.util
 {
 	// The getters and setters of the values the class keeps in its fields.

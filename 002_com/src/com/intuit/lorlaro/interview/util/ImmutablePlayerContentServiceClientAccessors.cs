@@ -1,8 +1,5 @@
 using com.intuit.lorlaro.client.common.interfaces;
 using com.intuit.lorlaro.client.corewebclient.webclient;
-using javax.annotation;
-using java.lang;
-using java.util;
 using org.springframework.web.reactive.function.client;
 
 namespace com.intuit.lorlaro.interview.util

@@ -1,5 +1,3 @@
-using IKVM.Attributes;
-
 namespace com.intuit.lorlaro.client.consumertaxdocuments.models
 {
 	// The accessors of the immutable value; the values are the fields that its constructor sets.

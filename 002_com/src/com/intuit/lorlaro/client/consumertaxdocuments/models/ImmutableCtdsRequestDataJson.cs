@@ -1,5 +1,3 @@
-using IKVM.Attributes;
-
 namespace com.intuit.lorlaro.client.consumertaxdocuments.models
 {
 	public partial class ImmutableCtdsRequestData

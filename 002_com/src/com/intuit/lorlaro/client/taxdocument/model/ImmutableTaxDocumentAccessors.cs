@@ -1,11 +1,3 @@
-using System.Runtime.CompilerServices;
-using IKVM.Attributes;
-using com.fasterxml.jackson.annotation;
-using com.google.common.@base;
-using com.google.common.collect;
-using java.lang;
-using java.util;
-
 namespace com.intuit.lorlaro.client.taxdocument.model
 {
 	// The accessors of the immutable value; the values are the fields that its constructor sets.

@@ -1,7 +1,3 @@
-using com.google.common.@base;
-using com.google.common.collect;
-using javax.annotation;
-
 namespace com.intuit.lorlaro.client.taxdocument.model
 {
 	// The accessors of the immutable value; the values are the fields that its constructor sets.

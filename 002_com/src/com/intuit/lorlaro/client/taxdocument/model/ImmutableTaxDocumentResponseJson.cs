@@ -1,7 +1,3 @@
-using com.google.common.@base;
-using com.google.common.collect;
-using javax.annotation;
-
 namespace com.intuit.lorlaro.client.taxdocument.model
 {
 	public partial class ImmutableTaxDocumentResponse

@@ -1,15 +1,5 @@
-using System.Runtime.CompilerServices;
-using IKVM.Attributes;
-using IKVM.Runtime;
-using ikvm.@internal;
-using ikvm.runtime;
-using java.lang;
-using java.lang.annotation;
 using java.util;
-using java.util.function;
-using java.util.stream;
 using com.fasterxml.jackson.databind;
-using com.intuit.lorlaro.fuego.model;
 using com.intuit.lorlaro.util;
 
 namespace com.intuit.lorlaro.client.tke.model

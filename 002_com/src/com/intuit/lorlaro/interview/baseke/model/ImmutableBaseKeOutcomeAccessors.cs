@@ -1,11 +1,3 @@
-using com.intuit.lorlaro.fuego.model;
-using IKVM.Attributes;
-using IKVM.Runtime;
-using java.lang;
-using java.util;
-using java.util.function;
-using javax.annotation;
-
 namespace com.intuit.lorlaro.interview.baseke.model
 {
 	// The accessors of the immutable value; the values are the fields that its constructor sets.

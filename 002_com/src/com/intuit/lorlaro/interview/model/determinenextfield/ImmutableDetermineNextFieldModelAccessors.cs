@@ -1,15 +1,8 @@
-using System.Collections.Generic;
-using System.Linq;
-using CheckReturnValueAttribute = javax.annotation.CheckReturnValueAttribute;
-using ParametersAreNonnullByDefaultAttribute = javax.annotation.ParametersAreNonnullByDefaultAttribute;
-using NullableAttribute = javax.annotation.NullableAttribute;
 using FuegoData = com.intuit.lorlaro.fuego.model.FuegoData;
 using NavAlgorithmCustomize = com.intuit.lorlaro.interview.model.navigation.NavAlgorithmCustomize;
 using TransactionContext = com.intuit.lorlaro.models.interfaces.TransactionContext;
 using TopicController = com.intuit.lorlaro.interview.topic.TopicController;
-using NavConditionProvider = com.intuit.navigator.interview.json.NavConditionProvider;
 using ImmutableMap = com.google.common.collect.ImmutableMap;
-using Objects = java.util.Objects;
 
 namespace com.intuit.lorlaro.interview.model.determinenextfield
 {

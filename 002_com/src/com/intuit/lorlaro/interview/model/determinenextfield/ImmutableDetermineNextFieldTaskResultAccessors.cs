@@ -1,9 +1,5 @@
-using System.Runtime.CompilerServices;
-using com.intuit.lorlaro.interview.model.determinenextfield;
-using com.fasterxml.jackson.databind;
 using com.intuit.lorlaro.fuego.model;
 using com.intuit.lorlaro.navalgorithm;
-using javax.annotation;
 
 namespace com.intuit.lorlaro.interview.model.determinenextfield
 {

@@ -1,6 +1,3 @@
-using java.util;
-using com.fasterxml.jackson.annotation;
-
 namespace com.intuit.lorlaro.interview.model.errorsandwarnings
 {
 	// The getters and setters of the values the class keeps in its fields.

@@ -1,6 +1,4 @@
 using com.google.common.collect;
-using java.util;
-using javax.annotation;
 
 namespace com.intuit.lorlaro.interview.model.initjobdata
 {

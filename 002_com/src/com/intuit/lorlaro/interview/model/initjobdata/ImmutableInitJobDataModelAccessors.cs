@@ -1,5 +1,3 @@
-using java.lang;
-using java.util;
 using com.intuit.lorlaro.fuego.model;
 using com.intuit.lorlaro.models.interfaces;
 using com.intuit.lorlaro.interview.topic;

@@ -1,7 +1,5 @@
 using com.intuit.lorlaro.fuego.model;
 using com.intuit.lorlaro.fuego.schema;
-using java.util;
-using javax.annotation;
 
 namespace com.intuit.lorlaro.interview.model.initschema
 {

@@ -1,8 +1,6 @@
 using com.intuit.lorlaro.fuego.model;
 using com.intuit.lorlaro.models.interfaces;
 using com.intuit.lorlaro.interview.topic;
-using java.util;
-using javax.annotation;
 
 namespace com.intuit.lorlaro.interview.model.initschema
 {

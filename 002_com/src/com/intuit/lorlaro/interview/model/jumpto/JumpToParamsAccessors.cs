@@ -1,8 +1,3 @@
-using System.Runtime.CompilerServices;
-using com.fasterxml.jackson.annotation;
-using IKVM.Attributes;
-using IKVM.Runtime;
-
 namespace com.intuit.lorlaro.interview.model.jumpto
 {
 	// The getters and setters of the values the class keeps in its fields.

@@ -1,9 +1,3 @@
-using System.Runtime.CompilerServices;
-using System.Threading;
-using IKVM.Attributes;
-using com.fasterxml.jackson.annotation;
-using javax.annotation;
-
 namespace com.intuit.lorlaro.interview.task.impl
 {
 	// The accessors of the immutable value; the values are the fields that its constructor sets.

@@ -1,9 +1,3 @@
-using System.Runtime.CompilerServices;
-using System.Threading;
-using IKVM.Attributes;
-using com.fasterxml.jackson.annotation;
-using javax.annotation;
-
 namespace com.intuit.lorlaro.interview.task.impl
 {
 	public partial class ImmutableNavStep

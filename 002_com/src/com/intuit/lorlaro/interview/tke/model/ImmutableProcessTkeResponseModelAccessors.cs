@@ -1,13 +1,8 @@
-using System.Runtime.CompilerServices;
 using com.intuit.lorlaro.client.tke;
 using com.intuit.lorlaro.fuego.model;
 using com.intuit.lorlaro.interview.model;
 using com.intuit.lorlaro.interview.topic;
 using com.intuit.lorlaro.models.interfaces;
-using IKVM.Runtime;
-using java.util;
-using javax.annotation;
-using Object = java.lang.Object;
 
 namespace com.intuit.lorlaro.interview.tke.model
 {

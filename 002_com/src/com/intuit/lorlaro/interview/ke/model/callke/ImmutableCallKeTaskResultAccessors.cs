@@ -1,8 +1,6 @@
 using com.intuit.lorlaro.client.ke.model;
 using com.intuit.lorlaro.fuego.model;
 using com.intuit.lorlaro.interview.model;
-using javax.annotation;
-using java.lang;
 using java.util;
 
 namespace com.intuit.lorlaro.interview.ke.model.callke

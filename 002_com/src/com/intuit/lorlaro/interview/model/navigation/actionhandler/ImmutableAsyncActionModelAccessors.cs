@@ -1,8 +1,3 @@
-using IKVM.Runtime;
-using java.lang;
-using java.util;
-using javax.annotation;
-
 namespace com.intuit.lorlaro.interview.model.navigation.actionhandler
 {
 	// The accessors of the immutable value; the values are the fields that its constructor sets.

@@ -1,8 +1,4 @@
 using com.intuit.lorlaro.interview.util;
-using IKVM.Runtime;
-using java.lang;
-using java.util;
-using javax.annotation;
 
 namespace com.intuit.lorlaro.interview.model.navigation.actionhandler
 {

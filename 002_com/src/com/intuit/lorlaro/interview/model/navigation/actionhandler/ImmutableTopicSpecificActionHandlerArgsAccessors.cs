@@ -1,6 +1,3 @@
-using System.Runtime.CompilerServices;
-using java.util;
-using javax.annotation;
 using com.intuit.lorlaro.fuego.model;
 using com.intuit.lorlaro.interview.mapper;
 using com.intuit.lorlaro.interview.topic;

@@ -1,9 +1,3 @@
-using System.Collections;
-using System.Diagnostics.CodeAnalysis;
-using System.Runtime.CompilerServices;
-using IKVM.Attributes;
-using IKVM.Runtime;
-
 namespace com.intuit.lorlaro.interview.tke.model.calltke
 {
 	// The accessors of the immutable value; the values are the fields that its constructor sets.
