@@ -5,7 +5,7 @@ namespace com.intuit.lorlaro.interview.model
 		// Two values are equal when every attribute is.
 		private bool equalTo(int synthetic, FuegoContentAsset another)
 		{
-			return global::java.util.Objects.equals((object)this.contentAssetNode, (object)another.contentAssetNode) && global::java.util.Objects.equals((object)this.lazyInitBitmap, (object)another.lazyInitBitmap) && global::java.util.Objects.equals((object)this.cachedNormalizedFieldBindings, (object)another.cachedNormalizedFieldBindings) && global::java.util.Objects.equals((object)this.cachedFieldBindingsWithoutIndexKeys, (object)another.cachedFieldBindingsWithoutIndexKeys) && global::java.util.Objects.equals((object)this.cachedFieldBindings, (object)another.cachedFieldBindings);
+			return global::java.util.Objects.equals(this.contentAssetNode, another.contentAssetNode) && global::java.util.Objects.equals(this.lazyInitBitmap, another.lazyInitBitmap) && global::java.util.Objects.equals(this.cachedNormalizedFieldBindings, another.cachedNormalizedFieldBindings) && global::java.util.Objects.equals(this.cachedFieldBindingsWithoutIndexKeys, another.cachedFieldBindingsWithoutIndexKeys) && global::java.util.Objects.equals(this.cachedFieldBindings, another.cachedFieldBindings);
 		}
 	}
 }

@@ -82,7 +82,7 @@ namespace com.intuit.lorlaro.interview.model
 		// Two values are equal when every attribute is.
 		private bool equalTo(int synthetic, ImmutableCallTrdrModel another)
 		{
-			return global::java.util.Objects.equals((object)this.transactionContext, (object)another.transactionContext) && global::java.util.Objects.equals((object)this.topicController, (object)another.topicController) && global::java.util.Objects.equals((object)this.ueData, (object)another.ueData) && global::java.util.Objects.equals((object)this.fuegoData, (object)another.fuegoData) && global::java.util.Objects.equals((object)this.fieldsToSet, (object)another.fieldsToSet) && global::java.util.Objects.equals((object)this.fieldsToDelete, (object)another.fieldsToDelete);
+			return global::java.util.Objects.equals(this.transactionContext, another.transactionContext) && global::java.util.Objects.equals(this.topicController, another.topicController) && global::java.util.Objects.equals(this.ueData, another.ueData) && global::java.util.Objects.equals(this.fuegoData, another.fuegoData) && global::java.util.Objects.equals(this.fieldsToSet, another.fieldsToSet) && global::java.util.Objects.equals(this.fieldsToDelete, another.fieldsToDelete);
 		}
 	}
 }

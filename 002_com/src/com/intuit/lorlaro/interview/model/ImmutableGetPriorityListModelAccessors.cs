@@ -68,7 +68,7 @@ namespace com.intuit.lorlaro.interview.model
 		// Two values are equal when every attribute is.
 		private bool equalTo(int synthetic, ImmutableGetPriorityListModel another)
 		{
-			return global::java.util.Objects.equals((object)this.transactionContext, (object)another.transactionContext) && global::java.util.Objects.equals((object)this.topicController, (object)another.topicController) && global::java.util.Objects.equals((object)this.ueData, (object)another.ueData) && global::java.util.Objects.equals((object)this.fuegoData, (object)another.fuegoData) && global::java.util.Objects.equals((object)this.context, (object)another.context);
+			return global::java.util.Objects.equals(this.transactionContext, another.transactionContext) && global::java.util.Objects.equals(this.topicController, another.topicController) && global::java.util.Objects.equals(this.ueData, another.ueData) && global::java.util.Objects.equals(this.fuegoData, another.fuegoData) && global::java.util.Objects.equals(this.context, another.context);
 		}
 
 		public sealed partial class Builder

@@ -118,7 +118,7 @@ namespace com.intuit.lorlaro.interview.model
 		// Two values are equal when every attribute is.
 		private bool equalTo(int synthetic, ImmutableProcessDataModel another)
 		{
-			return global::java.util.Objects.equals((object)this.transactionContext, (object)another.transactionContext) && global::java.util.Objects.equals((object)this.topicController, (object)another.topicController) && global::java.util.Objects.equals((object)this.ueData, (object)another.ueData) && global::java.util.Objects.equals((object)this.fuegoData, (object)another.fuegoData) && global::java.util.Objects.equals((object)this.contentSchema, (object)another.contentSchema) && global::java.util.Objects.equals((object)this.contentProvidersCacheEnabled, (object)another.contentProvidersCacheEnabled) && global::java.util.Objects.equals((object)this.topicId, (object)another.topicId) && global::java.util.Objects.equals((object)this.topicVersion, (object)another.topicVersion);
+			return global::java.util.Objects.equals(this.transactionContext, another.transactionContext) && global::java.util.Objects.equals(this.topicController, another.topicController) && global::java.util.Objects.equals(this.ueData, another.ueData) && global::java.util.Objects.equals(this.fuegoData, another.fuegoData) && global::java.util.Objects.equals(this.contentSchema, another.contentSchema) && global::java.util.Objects.equals(this.contentProvidersCacheEnabled, another.contentProvidersCacheEnabled) && global::java.util.Objects.equals(this.topicId, another.topicId) && global::java.util.Objects.equals(this.topicVersion, another.topicVersion);
 		}
 	}
 }

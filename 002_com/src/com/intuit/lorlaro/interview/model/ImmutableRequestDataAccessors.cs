@@ -34,7 +34,7 @@ namespace com.intuit.lorlaro.interview.model
 		// Two values are equal when every attribute is.
 		private bool equalTo(int synthetic, ImmutableRequestData another)
 		{
-			return global::java.util.Objects.equals((object)this._topicId, (object)another._topicId) && global::java.util.Objects.equals((object)this._topicVersion, (object)another._topicVersion) && global::java.util.Objects.equals((object)this._outcome, (object)another._outcome) && global::java.util.Objects.equals((object)this._cursor, (object)another._cursor) && global::java.util.Objects.equals((object)this._data, (object)another._data) && global::java.util.Objects.equals((object)this._context, (object)another._context);
+			return global::java.util.Objects.equals(this._topicId, another._topicId) && global::java.util.Objects.equals(this._topicVersion, another._topicVersion) && global::java.util.Objects.equals(this._outcome, another._outcome) && global::java.util.Objects.equals(this._cursor, another._cursor) && global::java.util.Objects.equals(this._data, another._data) && global::java.util.Objects.equals(this._context, another._context);
 		}
 
 		public sealed partial class Builder

@@ -87,7 +87,7 @@ namespace com.intuit.lorlaro.interview.model
 		// Two values are equal when every attribute is.
 		private bool equalTo(int synthetic, ImmutableTransformFromAppModel another)
 		{
-			return global::java.util.Objects.equals((object)this.transactionContext, (object)another.transactionContext) && global::java.util.Objects.equals((object)this.topicController, (object)another.topicController) && global::java.util.Objects.equals((object)this.ueData, (object)another.ueData) && global::java.util.Objects.equals((object)this.fuegoData, (object)another.fuegoData) && global::java.util.Objects.equals((object)this.multiCopyElements, (object)another.multiCopyElements) && global::java.util.Objects.equals((object)this.returnTypeController, (object)another.returnTypeController) && global::java.util.Objects.equals((object)this.context, (object)another.context) && global::java.util.Objects.equals((object)this.dataBeforeTwisting, (object)another.dataBeforeTwisting);
+			return global::java.util.Objects.equals(this.transactionContext, another.transactionContext) && global::java.util.Objects.equals(this.topicController, another.topicController) && global::java.util.Objects.equals(this.ueData, another.ueData) && global::java.util.Objects.equals(this.fuegoData, another.fuegoData) && global::java.util.Objects.equals(this.multiCopyElements, another.multiCopyElements) && global::java.util.Objects.equals(this.returnTypeController, another.returnTypeController) && global::java.util.Objects.equals(this.context, another.context) && global::java.util.Objects.equals(this.dataBeforeTwisting, another.dataBeforeTwisting);
 		}
 	}
 }

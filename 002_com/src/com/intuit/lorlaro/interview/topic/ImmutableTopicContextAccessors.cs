@@ -103,7 +103,7 @@ namespace com.intuit.lorlaro.interview.topic
 		// Two values are equal when every attribute is.
 		private bool equalTo(int synthetic, ImmutableTopicContext another)
 		{
-			return global::java.util.Objects.equals((object)this.fuegoData, (object)another.fuegoData) && global::java.util.Objects.equals((object)this.ueData, (object)another.ueData) && global::java.util.Objects.equals((object)this.requestInfo, (object)another.requestInfo) && global::java.util.Objects.equals((object)this.topicController, (object)another.topicController) && global::java.util.Objects.equals((object)this.transactionContext, (object)another.transactionContext) && global::java.util.Objects.equals((object)this.dataStoreProvider, (object)another.dataStoreProvider) && global::java.util.Objects.equals((object)this.relevantFields, (object)another.relevantFields) && global::java.util.Objects.equals((object)this.incompleteFields, (object)another.incompleteFields);
+			return global::java.util.Objects.equals(this.fuegoData, another.fuegoData) && global::java.util.Objects.equals(this.ueData, another.ueData) && global::java.util.Objects.equals(this.requestInfo, another.requestInfo) && global::java.util.Objects.equals(this.topicController, another.topicController) && global::java.util.Objects.equals(this.transactionContext, another.transactionContext) && global::java.util.Objects.equals(this.dataStoreProvider, another.dataStoreProvider) && global::java.util.Objects.equals(this.relevantFields, another.relevantFields) && global::java.util.Objects.equals(this.incompleteFields, another.incompleteFields);
 		}
 	}
 }

@@ -14,7 +14,7 @@ namespace com.intuit.navigator.interview.datastore
 
         public ConstantReference(string value)
         {
-            Intrinsics.checkNotNullParameter((object)value, "value");
+            Intrinsics.checkNotNullParameter(value, "value");
             this.value = value;
         }
 

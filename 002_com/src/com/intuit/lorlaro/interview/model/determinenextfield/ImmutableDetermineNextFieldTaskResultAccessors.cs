@@ -40,7 +40,7 @@ namespace com.intuit.lorlaro.interview.model.determinenextfield
 		// Two values are equal when every attribute is.
 		private bool equalTo(int synthetic, ImmutableDetermineNextFieldTaskResult another)
 		{
-			return global::java.util.Objects.equals((object)this.nextNavigationFieldValue, (object)another.nextNavigationFieldValue) && global::java.util.Objects.equals((object)this.ueDataValue, (object)another.ueDataValue) && global::java.util.Objects.equals((object)this.copyIdsValue, (object)another.copyIdsValue) && global::java.util.Objects.equals((object)this.navAlgorithmValue, (object)another.navAlgorithmValue) && global::java.util.Objects.equals((object)this.dataValue, (object)another.dataValue);
+			return global::java.util.Objects.equals(this.nextNavigationFieldValue, another.nextNavigationFieldValue) && global::java.util.Objects.equals(this.ueDataValue, another.ueDataValue) && global::java.util.Objects.equals(this.copyIdsValue, another.copyIdsValue) && global::java.util.Objects.equals(this.navAlgorithmValue, another.navAlgorithmValue) && global::java.util.Objects.equals(this.dataValue, another.dataValue);
 		}
 
 		public sealed partial class Builder

@@ -51,7 +51,7 @@ namespace com.intuit.lorlaro.interview.model.initjobdata
 		// Two values are equal when every attribute is.
 		private bool equalTo(int synthetic, ImmutableInitInterviewJobDataTaskResult another)
 		{
-			return global::java.util.Objects.equals((object)this.viewCacheValue, (object)another.viewCacheValue) && global::java.util.Objects.equals((object)this.ueDataValue, (object)another.ueDataValue);
+			return global::java.util.Objects.equals(this.viewCacheValue, another.viewCacheValue) && global::java.util.Objects.equals(this.ueDataValue, another.ueDataValue);
 		}
 	}
 }

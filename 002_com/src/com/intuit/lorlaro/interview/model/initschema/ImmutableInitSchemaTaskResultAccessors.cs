@@ -42,7 +42,7 @@ namespace com.intuit.lorlaro.interview.model.initschema
 		// Two values are equal when every attribute is.
 		private bool equalTo(int synthetic, ImmutableInitSchemaTaskResult another)
 		{
-			return global::java.util.Objects.equals((object)this.multiCopyElementsValue, (object)another.multiCopyElementsValue) && global::java.util.Objects.equals((object)this.contentSchemaValue, (object)another.contentSchemaValue) && global::java.util.Objects.equals((object)this.mefDataStructureValue, (object)another.mefDataStructureValue);
+			return global::java.util.Objects.equals(this.multiCopyElementsValue, another.multiCopyElementsValue) && global::java.util.Objects.equals(this.contentSchemaValue, another.contentSchemaValue) && global::java.util.Objects.equals(this.mefDataStructureValue, another.mefDataStructureValue);
 		}
 	}
 }

@@ -58,7 +58,7 @@ namespace com.intuit.lorlaro.interview.tke.model
 		// Two values are equal when every attribute is.
 		private bool equalTo(int synthetic, ImmutableProcessTkeResponseModel another)
 		{
-			return global::java.util.Objects.equals((object)this.transactionContext, (object)another.transactionContext) && global::java.util.Objects.equals((object)this.tkeOrchestration, (object)another.tkeOrchestration) && global::java.util.Objects.equals((object)this.currentCopyIDs, (object)another.currentCopyIDs) && global::java.util.Objects.equals((object)this.topicId, (object)another.topicId) && global::java.util.Objects.equals((object)this.ueData, (object)another.ueData) && global::java.util.Objects.equals((object)this.topicController, (object)another.topicController) && global::java.util.Objects.equals((object)this.errorCheckMode, (object)another.errorCheckMode) && global::java.util.Objects.equals((object)this.fuegoData, (object)another.fuegoData);
+			return global::java.util.Objects.equals(this.transactionContext, another.transactionContext) && global::java.util.Objects.equals(this.tkeOrchestration, another.tkeOrchestration) && global::java.util.Objects.equals(this.currentCopyIDs, another.currentCopyIDs) && global::java.util.Objects.equals(this.topicId, another.topicId) && global::java.util.Objects.equals(this.ueData, another.ueData) && global::java.util.Objects.equals(this.topicController, another.topicController) && global::java.util.Objects.equals(this.errorCheckMode, another.errorCheckMode) && global::java.util.Objects.equals(this.fuegoData, another.fuegoData);
 		}
 
 		// Takes every attribute as it is; the with* copies and the builder make their values first.

@@ -42,7 +42,7 @@ namespace com.intuit.lorlaro.interview.ke.model.callke
 		// Two values are equal when every attribute is.
 		private bool equalTo(int synthetic, ImmutableCallKeTaskResult another)
 		{
-			return global::java.util.Objects.equals((object)this.completenessInfoValue, (object)another.completenessInfoValue) && global::java.util.Objects.equals((object)this.topicCompletenessInfoValue, (object)another.topicCompletenessInfoValue) && global::java.util.Objects.equals((object)this.mefDataValue, (object)another.mefDataValue) && global::java.util.Objects.equals((object)this.keResponseValue, (object)another.keResponseValue) && global::java.util.Objects.equals((object)this.rawKeResponseDataValue, (object)another.rawKeResponseDataValue) && global::java.util.Objects.equals((object)this.keCompletenessGraphInfoResponseValue, (object)another.keCompletenessGraphInfoResponseValue);
+			return global::java.util.Objects.equals(this.completenessInfoValue, another.completenessInfoValue) && global::java.util.Objects.equals(this.topicCompletenessInfoValue, another.topicCompletenessInfoValue) && global::java.util.Objects.equals(this.mefDataValue, another.mefDataValue) && global::java.util.Objects.equals(this.keResponseValue, another.keResponseValue) && global::java.util.Objects.equals(this.rawKeResponseDataValue, another.rawKeResponseDataValue) && global::java.util.Objects.equals(this.keCompletenessGraphInfoResponseValue, another.keCompletenessGraphInfoResponseValue);
 		}
 
 		public sealed partial class Builder

@@ -88,7 +88,7 @@ namespace com.intuit.lorlaro.interview.model.navigation.actionhandler
 		// Two values are equal when every attribute is.
 		private bool equalTo(int synthetic, ImmutableAsyncActionModel another)
 		{
-			return global::java.util.Objects.equals((object)this.transactionContext, (object)another.transactionContext) && global::java.util.Objects.equals((object)this.topicController, (object)another.topicController) && global::java.util.Objects.equals((object)this.ueData, (object)another.ueData) && global::java.util.Objects.equals((object)this.fuegoData, (object)another.fuegoData) && global::java.util.Objects.equals((object)this.direction, (object)another.direction) && global::java.util.Objects.equals((object)this.requestInfo, (object)another.requestInfo) && global::java.util.Objects.equals((object)this.topicId, (object)another.topicId) && global::java.util.Objects.equals((object)this.topicVersionValue, (object)another.topicVersionValue);
+			return global::java.util.Objects.equals(this.transactionContext, another.transactionContext) && global::java.util.Objects.equals(this.topicController, another.topicController) && global::java.util.Objects.equals(this.ueData, another.ueData) && global::java.util.Objects.equals(this.fuegoData, another.fuegoData) && global::java.util.Objects.equals(this.direction, another.direction) && global::java.util.Objects.equals(this.requestInfo, another.requestInfo) && global::java.util.Objects.equals(this.topicId, another.topicId) && global::java.util.Objects.equals(this.topicVersionValue, another.topicVersionValue);
 		}
 	}
 }

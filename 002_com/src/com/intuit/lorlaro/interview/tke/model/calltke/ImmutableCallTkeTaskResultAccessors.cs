@@ -47,7 +47,7 @@ namespace com.intuit.lorlaro.interview.tke.model.calltke
 		// Two values are equal when every attribute is.
 		private bool equalTo(int synthetic, ImmutableCallTkeTaskResult another)
 		{
-			return global::java.util.Objects.equals((object)this._completenessInfo, (object)another._completenessInfo) && global::java.util.Objects.equals((object)this._topicCompletenessInfo, (object)another._topicCompletenessInfo) && global::java.util.Objects.equals((object)this._violationV2Info, (object)another._violationV2Info) && global::java.util.Objects.equals((object)this._ueData, (object)another._ueData) && global::java.util.Objects.equals((object)this._mefData, (object)another._mefData) && global::java.util.Objects.equals((object)this._tkeResponse, (object)another._tkeResponse) && global::java.util.Objects.equals((object)this._rawTkeResponseData, (object)another._rawTkeResponseData) && global::java.util.Objects.equals((object)this._tkeCompletenessGraphInfoResponse, (object)another._tkeCompletenessGraphInfoResponse);
+			return global::java.util.Objects.equals(this._completenessInfo, another._completenessInfo) && global::java.util.Objects.equals(this._topicCompletenessInfo, another._topicCompletenessInfo) && global::java.util.Objects.equals(this._violationV2Info, another._violationV2Info) && global::java.util.Objects.equals(this._ueData, another._ueData) && global::java.util.Objects.equals(this._mefData, another._mefData) && global::java.util.Objects.equals(this._tkeResponse, another._tkeResponse) && global::java.util.Objects.equals(this._rawTkeResponseData, another._rawTkeResponseData) && global::java.util.Objects.equals(this._tkeCompletenessGraphInfoResponse, another._tkeCompletenessGraphInfoResponse);
 		}
 
 		public sealed partial class Builder

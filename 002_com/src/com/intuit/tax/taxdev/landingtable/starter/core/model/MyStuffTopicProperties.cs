@@ -46,7 +46,7 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.model
 
 		public MyStuffTopicProperties(string topicId, string backingTopicId, string postLaunchTopicId, string taxYearValuePath, string priorYearValuePath, bool isMultiCopy)
 		{
-			global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter((object)topicId, "topicId");
+			global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(topicId, "topicId");
 			this.topicId = topicId;
 			this.backingTopicId = backingTopicId;
 			this.postLaunchTopicId = postLaunchTopicId;
