@@ -113,7 +113,7 @@ public partial class BridgeTests
 		var logger = new RecordingLogger();
 		BridgeProperties.SetBridgeLogger(logger);
 
-		Assert.False(new InterviewServiceDesktop((InterviewServiceProperties)null).IsInitialized());
+		Assert.False(new InterviewServiceDesktop(null).IsInitialized());
 		Assert.Equal("ERROR InterviewServiceDesktop-InitApplicationProperties: Exception caught in in initilize application properties", logger.Lines[0]);
 		Assert.StartsWith("ERROR Interview Service Properties are null", logger.Lines[1]);
 	}

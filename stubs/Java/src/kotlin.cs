@@ -544,7 +544,7 @@ namespace kotlin.coroutines.jvm.@internal
 	public abstract class SuspendLambda : ContinuationImpl, kotlin.Function, SuspendFunction
 	{
 		protected SuspendLambda(int arity, Continuation completion) : base(completion) { }
-		protected SuspendLambda() : base((Continuation)null) { }
+		protected SuspendLambda() : base(null) { }
 		protected SuspendLambda(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
 	}
 }

@@ -10,7 +10,7 @@ public sealed class NavigatorNavConditionWrapper : global::java.lang.Object, glo
 
     public NavigatorNavConditionWrapper(com.intuit.lorlaro.navalgorithm.condition.NavCondition condition)
     {
-        kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(condition, (string)"condition");
+        kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(condition, "condition");
         this.condition = condition;
     }
 

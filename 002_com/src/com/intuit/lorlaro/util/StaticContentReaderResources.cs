@@ -81,7 +81,7 @@ namespace com.intuit.lorlaro.util
 
 		public static string getResourceAsString(string packageName, string filename, java.lang.ClassLoader classLoader)
 		{
-			return getResourceAsString((TransactionContext)null, packageName, filename, classLoader);
+			return getResourceAsString(null, packageName, filename, classLoader);
 		}
 
 		public static string getResourceAsString(TransactionContext transactionContext, java.lang.ClassLoader classLoader, string packageName, string filename)
@@ -111,7 +111,7 @@ namespace com.intuit.lorlaro.util
 
 		public static string getResourceFromFileOnDiskAsString(string path)
 		{
-			return getResourceAsString((TransactionContext)null, new java.io.File(path));
+			return getResourceAsString(null, new java.io.File(path));
 		}
 
 		/// <summary>In bonfire mode a topic's files are read from disk below the root path.</summary>

@@ -15,7 +15,7 @@ namespace com.intuit.servicespatterns.sharedcontent
 
 		public static FuegoData getMonthChoices()
 		{
-			return new FuegoData(DataUtils.toJsonNode(StaticContentReader.getResourceAsString((com.intuit.lorlaro.models.interfaces.TransactionContext)null, ikvm.@internal.ClassLiteral<DateUtils>.Value.getClassLoader(), PACKAGE_PATH_SHAREDCONTENT, FILE_MONTH_CHOICES)).get("monthChoices"));
+			return new FuegoData(DataUtils.toJsonNode(StaticContentReader.getResourceAsString(null, ikvm.@internal.ClassLiteral<DateUtils>.Value.getClassLoader(), PACKAGE_PATH_SHAREDCONTENT, FILE_MONTH_CHOICES)).get("monthChoices"));
 		}
 	}
 }

@@ -15,7 +15,7 @@ namespace com.intuit.lorlaro.client.baseke
 		{
 			public static WebClient.RequestHeadersSpec setupRequest(BaseKeOrchestrationClient self, WebClient webClient, string baseUrl, string uriPath, object body, java.lang.Class bodyClass, string[] uriVariables)
 			{
-				return webClient.post().uri(baseUrl + uriPath, (object[])uriVariables).body(reactor.core.publisher.Mono.just(body), bodyClass);
+				return webClient.post().uri(baseUrl + uriPath, uriVariables).body(reactor.core.publisher.Mono.just(body), bodyClass);
 			}
 		}
 	}

@@ -17,7 +17,7 @@ namespace com.intuit.lorlaro.fuego.schema
 		// A path under the TKE meta data is no element of the return.
 		private static bool isIncludedPath(MefPath path)
 		{
-			return !java.util.Arrays.asList((object[])java.lang.String.instancehelper_split(path.getPath(), MEF_NODE_PATH_SPLIT_DELIMITER)).contains(TKE_META_DATA);
+			return !java.util.Arrays.asList(java.lang.String.instancehelper_split(path.getPath(), MEF_NODE_PATH_SPLIT_DELIMITER)).contains(TKE_META_DATA);
 		}
 
 		// The field called name whose path (the names in elements, joined with ".") is path.
@@ -31,7 +31,7 @@ namespace com.intuit.lorlaro.fuego.schema
 			{
 				string field = (string)it.next();
 				elements.add(field);
-				string fieldPath = java.lang.String.join(".", (java.lang.Iterable)elements);
+				string fieldPath = java.lang.String.join(".", elements);
 				if (field == name && fieldPath == path)
 				{
 					return java.util.Optional.of(node.get(field));
@@ -70,7 +70,7 @@ namespace com.intuit.lorlaro.fuego.schema
 			{
 				JsonNode n = node.get(field);
 				elements.add(field);
-				string path = java.lang.String.join(".", (java.lang.Iterable)elements);
+				string path = java.lang.String.join(".", elements);
 				bool matches = multiCopy ? isMultiCopy(n, this.schema, elements, path).booleanValue() : hasUuidType(n, this.schema, elements, path).booleanValue();
 				if (matches && isIncludedPath(new MefPath(path)))
 				{
@@ -88,7 +88,7 @@ namespace com.intuit.lorlaro.fuego.schema
 			{
 				JsonNode n = node.get(field);
 				elements.add(field);
-				MefPath path = new MefPath(java.lang.String.join(".", (java.lang.Iterable)elements));
+				MefPath path = new MefPath(java.lang.String.join(".", elements));
 				JsonNode type = n.get(SCHEMA_TYPE);
 				if (type != null && FuegoDataType.isBuiltInType(type.asText()))
 				{

@@ -16,7 +16,7 @@ namespace com.intuit.lorlaro.interview.model
 			{
 				array.add(java.lang.String.valueOf(it.next()));
 			}
-			DataUtils.setPathValue(this.getTopicNode(), INITIAL_COMPLETECHECK_FIELDS, (JsonNode)array);
+			DataUtils.setPathValue(this.getTopicNode(), INITIAL_COMPLETECHECK_FIELDS, array);
 		}
 
 		// Those fields, or none when the topic has not had its complete check.

@@ -96,7 +96,7 @@ namespace com.intuit.lorlaro.interview.topic
 				{
 					throw new global::java.lang.IllegalStateException(this.formatRequiredAttributesMessage());
 				}
-				return new ImmutableTopicContext(this.fuegoDataValue, this.ueDataValue, this.requestInfoValue, this.topicControllerValue, this.transactionContextValue, this.dataStoreProviderValue, (global::com.google.common.collect.ImmutableSet)this.relevantFieldsBuilder.build(), (global::com.google.common.collect.ImmutableSet)this.incompleteFieldsBuilder.build(), (ConstructorAccess)null);
+				return new ImmutableTopicContext(this.fuegoDataValue, this.ueDataValue, this.requestInfoValue, this.topicControllerValue, this.transactionContextValue, this.dataStoreProviderValue, this.relevantFieldsBuilder.build(), this.incompleteFieldsBuilder.build(), null);
 			}
 		}
 

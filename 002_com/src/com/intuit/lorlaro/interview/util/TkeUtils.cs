@@ -146,7 +146,7 @@ namespace com.intuit.lorlaro.interview.util
 			{
 				string path = it.next().ToString();
 				if (com.intuit.lorlaro.util.DataUtils.existsPath(data.get(), path))
-					com.intuit.lorlaro.util.DataUtils.setPathValue((com.fasterxml.jackson.databind.JsonNode)result, path, com.intuit.lorlaro.util.DataUtils.getPathValue(data.get(), path).deepCopy());
+					com.intuit.lorlaro.util.DataUtils.setPathValue(result, path, com.intuit.lorlaro.util.DataUtils.getPathValue(data.get(), path).deepCopy());
 			}
 			dropUnnamedCopies(result);
 			return new com.intuit.lorlaro.fuego.model.MefData(result);

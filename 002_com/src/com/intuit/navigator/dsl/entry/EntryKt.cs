@@ -125,7 +125,7 @@ namespace com.intuit.navigator.dsl.entry
 		{
 			Intrinsics.checkNotNullParameter(@this, "<this>");
 			Intrinsics.checkNotNullParameter(init, "init");
-			@this.add((EntryBuildFunction)new EntryBuilder(@this, id, init, null));
+			@this.add(new EntryBuilder(@this, id, init, null));
 		}
 
 		// Creates the entry's DSL for the id, applies init to it, builds it and hands the entry to transform (if any).

@@ -25,7 +25,7 @@ namespace com.intuit.navigator.interview.datastore
 
         public int compareTo(ValueReference other)
         {
-            return ValueReference.DefaultImpls.compareTo((ValueReference)this, other);
+            return ValueReference.DefaultImpls.compareTo(this, other);
         }
 
         public int compareTo(object other)

@@ -30,7 +30,7 @@ namespace com.intuit.dalvevik.fuego.topic.irsw2
         public void cleanBoxOther(FuegoData data, JsonNode w2)
         {
             List others = W2Util.getLists(w2, OTHER_DEDUCTIONS_BENEFITS_GRP, W2Constants.EMPLOYERS_USE_FIELDS, new IsTrashFunction());
-            string returnUuid = DataUtils.getPathValueAsString((JsonData)data, "returns.IRS1040.UUID");
+            string returnUuid = DataUtils.getPathValueAsString(data, "returns.IRS1040.UUID");
             string w2Uuid = DataUtils.getPathValueAsString(w2, "UUID");
             W2Util.updateTrash(data, others, returnUuid, w2Uuid, TRASH_PATH_OTHER_DEDUCTIONS_BENEFITS_GRP, OTHER_TABLE_DELETING_ROW, logger, transactionContext);
             W2Util.updateMefData(w2, others, OTHER_DEDUCTIONS_BENEFITS_GRP);

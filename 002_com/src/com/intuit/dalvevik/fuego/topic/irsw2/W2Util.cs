@@ -81,7 +81,7 @@ namespace com.intuit.dalvevik.fuego.topic.irsw2
         {
             ArrayNode rows = DataUtils.newArrayNode();
             rows.addAll((Collection)lists.get(0));
-            DataUtils.setPathValue(w2, path, (JsonNode)rows);
+            DataUtils.setPathValue(w2, path, rows);
         }
 
         /// <summary>
@@ -90,8 +90,8 @@ namespace com.intuit.dalvevik.fuego.topic.irsw2
         public static void updateMefData(FuegoData data, List w2s, string path)
         {
             ArrayNode rows = DataUtils.newArrayNode();
-            rows.addAll((Collection)w2s);
-            DataUtils.setPathValue((JsonData)data, path, (JsonNode)rows);
+            rows.addAll(w2s);
+            DataUtils.setPathValue(data, path, rows);
         }
 
         /// <summary>

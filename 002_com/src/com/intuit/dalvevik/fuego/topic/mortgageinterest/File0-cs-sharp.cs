@@ -130,7 +130,7 @@ namespace com.intuit.dalvevik.fuego.topic.mortgageinterest
         private void removedYoYSells(FuegoData data)
         {
             List f1098s = JsonNodeUtil.asList(data, TwistDataBeforeSendingToApp.RETURNS_IRS_1040_RETURN_RETURN_DATA_F1098);
-            if (f1098s.isEmpty() || !DataUtils.isTrueValue((JsonData) data, TwistDataBeforeSendingToApp.UEDATA_REMOVE_YOY_SHELLS).booleanValue())
+            if (f1098s.isEmpty() || !DataUtils.isTrueValue(data, TwistDataBeforeSendingToApp.UEDATA_REMOVE_YOY_SHELLS).booleanValue())
                 return;
             for (int i = f1098s.size() - 1; i >= 0; --i)
             {
@@ -142,12 +142,12 @@ namespace com.intuit.dalvevik.fuego.topic.mortgageinterest
                 string uuid = DataUtils.getPathValueAsString(f1098, TwistDataBeforeSendingToApp.F1098_UUID);
                 com.intuit.lorlaro.logging.EventLogger.info(this.logger, this.transactionContext, TwistDataBeforeSendingToApp.F1098_UPDATE_TRASH, com.intuit.lorlaro.models.LogNameValuePair.of(TwistDataBeforeSendingToApp.DELETING_YOY_F1098, uuid));
                 ((com.fasterxml.jackson.databind.node.ArrayNode) JsonNodeUtil.getTrash(data).get()).add(java.lang.String.format(TwistDataBeforeSendingToApp.TRASH_PATH_RETURNS_IRS_1040_RETURN_RETURN_DATA_F1098,
-                    DataUtils.getPathValueAsString((JsonData) data, TwistDataBeforeSendingToApp.RETURNS_IRS_1040_UUID), uuid));
+                    DataUtils.getPathValueAsString(data, TwistDataBeforeSendingToApp.RETURNS_IRS_1040_UUID), uuid));
                 f1098s.remove(i);
             }
             com.fasterxml.jackson.databind.node.ArrayNode kept = DataUtils.newArrayNode();
-            kept.addAll((Collection) f1098s);
-            DataUtils.setPathValue((JsonData) data, TwistDataBeforeSendingToApp.RETURNS_IRS_1040_RETURN_RETURN_DATA_F1098, (JsonNode) kept);
+            kept.addAll(f1098s);
+            DataUtils.setPathValue(data, TwistDataBeforeSendingToApp.RETURNS_IRS_1040_RETURN_RETURN_DATA_F1098, kept);
         }
 
         /// <summary>

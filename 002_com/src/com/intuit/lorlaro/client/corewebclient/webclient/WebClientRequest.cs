@@ -23,7 +23,7 @@ namespace com.intuit.lorlaro.client.corewebclient.webclient
 		/// </summary>
 		public virtual reactor.core.publisher.Mono exchange(com.intuit.lorlaro.models.interfaces.TransactionContext tx, org.springframework.web.reactive.function.client.WebClient.RequestHeadersSpec request)
 		{
-			return request.exchange().timeout(java.time.Duration.ofMillis(config.timeoutMs())).retry((long)config.retryAttempts());
+			return request.exchange().timeout(java.time.Duration.ofMillis(config.timeoutMs())).retry(config.retryAttempts());
 		}
 	}
 }

@@ -44,7 +44,7 @@ namespace com.intuit.lorlaro.interview.model.initjobdata
 				{
 					throw new global::java.lang.IllegalStateException(this.formatRequiredAttributesMessage());
 				}
-				return new ImmutableInitInterviewJobDataTaskResult((ImmutableSet)this.viewCacheBuilder.build(), this.ueDataValue);
+				return new ImmutableInitInterviewJobDataTaskResult(this.viewCacheBuilder.build(), this.ueDataValue);
 			}
 		}
 

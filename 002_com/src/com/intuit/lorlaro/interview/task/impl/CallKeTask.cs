@@ -54,7 +54,7 @@ namespace com.intuit.lorlaro.interview.task.impl
 		/// <summary>The current copy's incomplete and complete fields, as the model's hook may modify them.</summary>
 		internal virtual CompletenessInfo getCompletenessInfo(TopicCompletenessInfo topicCompletenessInfo, KeResponseData keResponseData, CallKeModel callKeModel, TransactionContext transactionContext)
 		{
-			CompletenessInfo completenessInfo = new CompletenessInfo((java.util.List)new java.util.ArrayList((java.util.Collection)topicCompletenessInfo.getTransformedCurrentCopyIncompleteFields(callKeModel.isCurrentCopyV2Enabled())), (java.util.List)new java.util.ArrayList((java.util.Collection)topicCompletenessInfo.getTransformedCurrentCopyCompleteFields(callKeModel.isCurrentCopyV2Enabled())));
+			CompletenessInfo completenessInfo = new CompletenessInfo(new java.util.ArrayList(topicCompletenessInfo.getTransformedCurrentCopyIncompleteFields(callKeModel.isCurrentCopyV2Enabled())), new java.util.ArrayList(topicCompletenessInfo.getTransformedCurrentCopyCompleteFields(callKeModel.isCurrentCopyV2Enabled())));
 			java.util.Optional optional = (java.util.Optional)callKeModel.modifyCompletenessInfo().apply(com.intuit.lorlaro.fuego.model.MefData.valueOf(keResponseData.getMefData()), completenessInfo, java.lang.Boolean.valueOf(callKeModel.errorCheckMode()));
 			return (CompletenessInfo)optional.orElse(completenessInfo);
 		}

@@ -49,7 +49,7 @@ namespace com.intuit.cg.fuego.service.interview.util
 		public virtual global::java.util.Optional getHighestTopicVersion(global::com.intuit.cg.fuego.service.interview.model.FormsetVersion formsetVersion)
 		{
 			global::java.util.SortedSet topicVersions = (global::java.util.SortedSet)versions.get(formsetVersion);
-			return topicVersions == null || ((global::java.util.Set)topicVersions).isEmpty() ? global::java.util.Optional.empty() : global::java.util.Optional.of(topicVersions.last());
+			return topicVersions == null || topicVersions.isEmpty() ? global::java.util.Optional.empty() : global::java.util.Optional.of(topicVersions.last());
 		}
 
 		/// <summary>The highest form-set version whose value the predicate accepts.</summary>
@@ -69,7 +69,7 @@ namespace com.intuit.cg.fuego.service.interview.util
 		private global::java.util.Optional highestKey(global::java.util.function.Predicate filter)
 		{
 			object found = null;
-			global::java.util.Iterator keys = ((global::java.util.Map)versions).keySet().iterator();
+			global::java.util.Iterator keys = versions.keySet().iterator();
 			while (keys.hasNext())
 			{
 				object key = keys.next();

@@ -106,7 +106,7 @@ public abstract partial class WashingtonLandingTable : global::java.lang.Enum, g
             global::java.util.ArrayList sectionContainers = new global::java.util.ArrayList();
             foreach (WashingtonSection section in WashingtonSection.values())
                 sectionContainers.add(section.info(topicContext));
-            return new global::com.intuit.tax.taxdev.landingtable.starter.core.model.LandingTableContainer("I", (string)null, sectionContainers, global::kotlin.collections.CollectionsKt.emptyList());
+            return new global::com.intuit.tax.taxdev.landingtable.starter.core.model.LandingTableContainer("I", null, sectionContainers, global::kotlin.collections.CollectionsKt.emptyList());
         }
     }
 }

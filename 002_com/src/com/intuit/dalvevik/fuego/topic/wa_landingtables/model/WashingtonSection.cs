@@ -97,7 +97,7 @@ public abstract partial class WashingtonSection : global::java.lang.Enum, global
             global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(topicContext, "topicContext");
             global::java.util.ArrayList topicContainers = new global::java.util.ArrayList();
             topicContainers.add(WashingtonTopic.WA_WFTC.info(topicContext));
-            return new global::com.intuit.tax.taxdev.landingtable.starter.core.model.SectionContainer("CREDITS_AND_TAXES", (string)null, topicContainers);
+            return new global::com.intuit.tax.taxdev.landingtable.starter.core.model.SectionContainer("CREDITS_AND_TAXES", null, topicContainers);
         }
     }
 }

@@ -200,7 +200,7 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 				return handleCallTopic(jobData, nextEntry, requestInfo, requestTransform);
 			}
 
-			if (((Collection) jobData.getSubTopicStack()).isEmpty())
+			if (jobData.getSubTopicStack().isEmpty())
 			{
 				return Mono.just(jobData);
 			}
@@ -265,7 +265,7 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 
 		private static void setFuegoDataField(JobData jobData, Map.Entry field)
 		{
-			DataUtils.setPathValue((JsonData) jobData.getData(), (string) field.getKey(), (JsonNode) field.getValue());
+			DataUtils.setPathValue(jobData.getData(), (string) field.getKey(), (JsonNode) field.getValue());
 		}
 
 		// Which of adjustForSubTopics' cases a direction takes inside a sub-flow (0: none).
@@ -439,8 +439,8 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
 			public void accept(object nextEntry)
 			{
 				TransactionContext context = jobData.getRequestInfo().getTransactionContext();
-				EventLogger.subtaskStart(log, context, (LoggingContext) subtaskContext, new LogNameValuePair[0]);
-				EventLogger.subtaskEnd(log, context, (LoggingContext) subtaskContext, new LogNameValuePair[0]);
+				EventLogger.subtaskStart(log, context, subtaskContext, new LogNameValuePair[0]);
+				EventLogger.subtaskEnd(log, context, subtaskContext, new LogNameValuePair[0]);
 			}
 		}
 

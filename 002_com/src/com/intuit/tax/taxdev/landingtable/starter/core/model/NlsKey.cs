@@ -110,7 +110,7 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.model {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             // the NLS key that the pattern makes of the given parts (%S writes a part in upper case)
             public string fill(global::com.intuit.tax.taxdev.landingtable.starter.core.model.NlsKey key, string[] parts) {
-                return global::java.lang.String.format(key.format, (object[])parts);
+                return global::java.lang.String.format(key.format, parts);
             }
 
             public Companion(global::kotlin.jvm.@internal.DefaultConstructorMarker marker) : this() {

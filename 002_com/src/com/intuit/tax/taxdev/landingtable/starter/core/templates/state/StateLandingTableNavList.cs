@@ -194,7 +194,7 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.templates.state
 					{
 						Intrinsics.checkNotNullParameter(a, "$this$move");
 						a.conditions(RebuildConditions.INSTANCE);
-						a.run(new RebuildRun(owner, (Continuation)null));
+						a.run(new RebuildRun(owner, null));
 					}
 
 					public object invoke(object a)
