@@ -143,8 +143,7 @@ namespace com.intuit.lorlaro.client.core
 		{
 			// Like the request and response helpers, a header name appearing twice has its
 			// values merged into one list.
-			object value = ((Collection)headers.entries()).stream().collect(Collectors.toMap((Function)(object)new ksk(), (Function)(object)new HeaderMapValuesType(), (BinaryOperator)(object)new ResponseHeaderMergeType()));
-			return (Map)value;
+			return (Map)((Collection)headers.entries()).stream().collect(Collectors.toMap((Function)(object)new ksk(), (Function)(object)new HeaderMapValuesType(), (BinaryOperator)(object)new ResponseHeaderMergeType()));
 		}
 
 		private sealed class StatusCodeType : Function

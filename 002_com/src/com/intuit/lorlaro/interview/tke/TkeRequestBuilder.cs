@@ -156,8 +156,7 @@ namespace com.intuit.lorlaro.interview.tke
 			// returned list is empty.
 			if (pathValue.isArray())
 			{
-				object obj = new TkeRequestBuilder_deprecated.DeleteRequestConsumer(copyIdArg, orchestrationData, uuidProvider, arrayList);
-				pathValue.elements().forEachRemaining((Consumer)obj);
+				pathValue.elements().forEachRemaining(new TkeRequestBuilder_deprecated.DeleteRequestConsumer(copyIdArg, orchestrationData, uuidProvider, arrayList));
 			}
 			return arrayList;
 		}

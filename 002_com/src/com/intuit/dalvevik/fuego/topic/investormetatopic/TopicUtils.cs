@@ -85,11 +85,10 @@ namespace com.intuit.dalvevik.fuego.topic.investormetatopic
 				// The flag counts as complete when the list is empty or has no entries; a missing
 				// list leaves both indicators untouched.
 				bool flag2 = !DataUtils.isNotEmpty(fuegoData, incompletePath).booleanValue() || DataUtils.getPathValue(fuegoData, incompletePath).size() <= 0;
-				int num = flag2 ? 0 : 1;
 				// Both indicators get the same string, "true" when nothing is incomplete and
 				// "false" otherwise.
-				DataUtils.setPathValue(fuegoData, indPath, Boolean.toString(num == 0));
-				DataUtils.setPathValue(fuegoData, statusPath, Boolean.toString(num == 0));
+				DataUtils.setPathValue(fuegoData, indPath, Boolean.toString(flag2));
+				DataUtils.setPathValue(fuegoData, statusPath, Boolean.toString(flag2));
 			}
 		}
 

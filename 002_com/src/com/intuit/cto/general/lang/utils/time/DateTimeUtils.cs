@@ -119,9 +119,7 @@ namespace com.intuit.cto.general.lang.utils.time
 			// The hour part uses integer division, so it keeps the sign: a raw offset of -28800000
 			// gives -8. Daylight saving is not included because getRawOffset is used.
 			long num = tz.getRawOffset() / 3600000;
-			var num2 = tz.getRawOffset();
-			var num3 = 3600000;
-			var num4 = num2 % num3;
+			var num4 = tz.getRawOffset() % 3600000;
 			// The minutes come from the remainder and take abs, so a minus sign appears only on
 			// the hours. A -3:30 zone (-12600000) prints as "-3:30", and +5:30 (19800000) prints
 			// as "5:30".
