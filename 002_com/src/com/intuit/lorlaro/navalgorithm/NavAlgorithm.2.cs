@@ -147,7 +147,7 @@ namespace com.intuit.lorlaro.navalgorithm
         private void createDataStoreMap()
         {
             this.dataStoreProvider = new global::com.intuit.lorlaro.navalgorithm.DataStoreProvider();
-            this.dataStoreProvider.put("DATA_STORE_NAV", new global::com.intuit.lorlaro.navalgorithm.InMemoryDataStore());
+            this.dataStoreProvider.put(DATA_STORE_NAV, new global::com.intuit.lorlaro.navalgorithm.InMemoryDataStore());
         }
 
         [LineNumberTable(new byte[] { 37, 107 })]
@@ -175,7 +175,7 @@ namespace com.intuit.lorlaro.navalgorithm
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual global::com.intuit.lorlaro.navalgorithm.DataStore getNavDataStore()
         {
-            return (global::com.intuit.lorlaro.navalgorithm.DataStore)this.dataStoreProvider.get("DATA_STORE_NAV");
+            return (global::com.intuit.lorlaro.navalgorithm.DataStore)this.dataStoreProvider.get(DATA_STORE_NAV);
         }
 
         [Signature("(Ljava/util/Optional<Ljava/lang/String;>;Lcom/intuit/navigator/core/operation/NavOperation<Ljava/lang/Object;>;)Lcom/intuit/navigator/core/NavData<Ljava/lang/Object;>;")]

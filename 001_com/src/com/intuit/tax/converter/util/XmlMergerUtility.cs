@@ -255,7 +255,7 @@ namespace com.intuit.tax.converter.util
 				searchIndex = pp1099bEndOpenTagIndex;
 				int partitionsStartIndex;
 				// Only a Partitions tag before this element's end tag belongs to it.
-				if ((partitionsStartIndex = java.lang.String.instancehelper_indexOf(text, "<Partitions>", searchIndex)) != -1 && partitionsStartIndex < pp1099bEndIndex)
+				if ((partitionsStartIndex = java.lang.String.instancehelper_indexOf(text, PARTITIONS_START_TAG, searchIndex)) != -1 && partitionsStartIndex < pp1099bEndIndex)
 				{
 					int partitionsEndOfOpenTagIndex = java.lang.String.instancehelper_indexOf(text, ">", partitionsStartIndex) + ">".Length;
 					pp1099bMefDataBuilder.partitionsEndOfOpenTagIndex(partitionsEndOfOpenTagIndex);

@@ -87,7 +87,7 @@ namespace com.intuit.lorlaro.client.ke
             17, 173, 144, 253, 60, 230, 72, 103, 117, 101, 234, 61})]
         private string doOrchestration(KeOrchestration keOrchestration, string moduleId, string version)
         {
-            Object @object = (Object)BaseKeOrchestrationClient.__DefaultMethods.setupRequest(this, this.webClient, this.webClientRequest.getConfig().baseUrl(), "/v1/modules/{moduleId}/versions/{version}/calc-with-completeness", keOrchestration.getRequest().toString(), ClassLiteral<string>.Value, new string[] {
+            Object @object = (Object)BaseKeOrchestrationClient.__DefaultMethods.setupRequest(this, this.webClient, this.webClientRequest.getConfig().baseUrl(), KE_URI_PATH, keOrchestration.getRequest().toString(), ClassLiteral<string>.Value, new string[] {
                 moduleId,
                     version});
             WebClient.RequestHeadersSpec requestHeadersSpec = (WebClient.RequestHeadersSpec)@object;
@@ -112,7 +112,7 @@ namespace com.intuit.lorlaro.client.ke
             }
 
             KeOrchestration keOrchestration = (KeOrchestration)baseKeOrchestration;
-            Object @object = (Object)BaseKeOrchestrationClient.__DefaultMethods.setupRequest(this, this.webClient, this.webClientRequest.getConfig().baseUrl(), "/v1/modules/{moduleId}/versions/{version}/calc-with-completeness", keOrchestration.getRequest().toString(), ClassLiteral<string>.Value, new string[] {
+            Object @object = (Object)BaseKeOrchestrationClient.__DefaultMethods.setupRequest(this, this.webClient, this.webClientRequest.getConfig().baseUrl(), KE_URI_PATH, keOrchestration.getRequest().toString(), ClassLiteral<string>.Value, new string[] {
                 moduleId,
                     version});
             WebClient.RequestHeadersSpec requestHeadersSpec = (WebClient.RequestHeadersSpec)@object;

@@ -372,12 +372,12 @@ namespace com.intuit.lorlaro.interview.model
 		/// <summary>Where the UE data sits in the return data, as the topics read it: returns.&lt;return type&gt;.ueData.</summary>
 		public static string[] getBasePath(MefReturnType primaryReturnType)
 		{
-			return new string[] { "returns", primaryReturnType.toString(), "ueData" };
+			return new string[] { "returns", primaryReturnType.toString(), JSON_ROOT };
 		}
 
 		public virtual void setInFlow(bool inFlow)
 		{
-			DataUtils.setPathValue(this.getTopicNode(), "inFlow", inFlow ? "true" : "false");
+			DataUtils.setPathValue(this.getTopicNode(), IN_FLOW, inFlow ? "true" : "false");
 		}
 
 		public virtual string getQualifiedOrSimpleUeDataTopicPath()

@@ -11,7 +11,7 @@ namespace com.intuit.dalvevik.fuego.topic.returntype_irs1040.util {
         public static global::java.util.ResourceBundle loadNlsBundle(string locale) {
             global::java.util.Locale loc = global::java.util.Locale.forLanguageTag(locale);
             // The bundle is looked up by its resource path beside this code.
-            return global::java.util.ResourceBundle.getBundle("com/intuit/dalvevik/fuego/topic/returntype_irs1040/nls/messages", loc);
+            return global::java.util.ResourceBundle.getBundle(BASE_NAME, loc);
         }
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
