@@ -172,10 +172,9 @@ namespace Intuit.Jalrato.Map.Features.Reporter
         /// <param name="stateinfo"></param>
         private void AsynchInitialize(Object stateInfo)
         {
-            /* always use a finally since this is async and a faulted thread in this
-             * context won't shut anything down including stopping the run of the application
-             * down so if something fails we need to make sure we don't block the mCollectFinished
-             * event and handle it correctly.
+            /* always use a finally since this is async: a failure in the collection is caught
+             * and logged below, and whether it fails or not we need to make sure we don't block
+             * the mCollectFinished event and handle it correctly.
              */
             try
             {

@@ -145,8 +145,6 @@ namespace Intuit.Jalrato.Map.Features.Reporter
             CustomInfo subKeysInfo = new CustomInfo("SubKeys");
             foreach (string subKeyName in key.GetSubKeyNames())
             {
-                // Each subkey handle is closed as soon as its snapshot is taken, because the
-                // nested info has already copied the data.
                 RegistryKey subKey;
                 try
                 {
@@ -158,6 +156,8 @@ namespace Intuit.Jalrato.Map.Features.Reporter
                     ReporterTraceSource.Instance.Info("Subkey not readable: " + subKeyName);
                     continue;
                 }
+                // Each subkey handle is closed as soon as its snapshot is taken, because the
+                // nested info has already copied the data.
                 using (subKey)
                 {
                     RegistryContentsInfo rci = new RegistryContentsInfo(subKey);

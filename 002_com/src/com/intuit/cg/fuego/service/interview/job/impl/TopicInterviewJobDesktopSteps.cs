@@ -15,7 +15,7 @@ using java.util.function;
 using javaslang;
 using reactor.core.publisher;
 
-// The task pipelines of the play-a-topic job that no piece of the first commit holds
+// The task pipelines of the play-a-topic job that no other piece of the class holds
 // (runInitialTasks, the intermediate, save-only and final tasks, the sub-topic check), and the
 // bodies of the step classes in TopicInterviewJobDesktop.cs that lack them. Written from their
 // callers, the step classes in the order they stand, and the tasks they run.
