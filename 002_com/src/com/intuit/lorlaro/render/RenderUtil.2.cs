@@ -336,15 +336,15 @@ namespace com.intuit.lorlaro.render
 			var text = value.asText();
 			if (isValueReference(text))
 			{
-				var array = extractValueFromRenderReference(text);
-				string text2 = null;
-				if (array.Length >= 2)
-					text2 = (string)getValueFn.getValue(array[0], array[1]);
-				string value2;
-				if (text2 != null)
-					value2 = String.instancehelper_replaceAll(text, RENDER_REPLACE_REFERENCE_REGEX, Matcher.quoteReplacement(text2));
-				else value2 = "";
-				nodeToUpdate.put(fieldName, value2);
+				var reference = extractValueFromRenderReference(text);
+				string modelValue = null;
+				if (reference.Length >= 2)
+					modelValue = (string)getValueFn.getValue(reference[0], reference[1]);
+				string newText;
+				if (modelValue != null)
+					newText = String.instancehelper_replaceAll(text, RENDER_REPLACE_REFERENCE_REGEX, Matcher.quoteReplacement(modelValue));
+				else newText = "";
+				nodeToUpdate.put(fieldName, newText);
 			}
 		}
 
@@ -357,15 +357,15 @@ namespace com.intuit.lorlaro.render
 			var text = value.asText();
 			if (isValueReference(text))
 			{
-				var array = extractValueFromRenderReference(text);
-				string text2 = null;
-				if (array.Length >= 2)
-					text2 = (string)getValueFn.getValue(array[0], array[1]);
-				string value2;
-				if (text2 != null)
-					value2 = String.instancehelper_replaceAll(text, RENDER_REPLACE_REFERENCE_REGEX, Matcher.quoteReplacement(text2));
-				else value2 = "";
-				nodeToUpdate.set(idx, (JsonNode)(object)JsonNodeFactory.instance.textNode(value2));
+				var reference = extractValueFromRenderReference(text);
+				string modelValue = null;
+				if (reference.Length >= 2)
+					modelValue = (string)getValueFn.getValue(reference[0], reference[1]);
+				string newText;
+				if (modelValue != null)
+					newText = String.instancehelper_replaceAll(text, RENDER_REPLACE_REFERENCE_REGEX, Matcher.quoteReplacement(modelValue));
+				else newText = "";
+				nodeToUpdate.set(idx, (JsonNode)(object)JsonNodeFactory.instance.textNode(newText));
 			}
 		}
 

@@ -432,8 +432,8 @@ namespace com.intuit.lorlaro.interview.model
 		{
 			// Everything up to and including the first occurrence of prefix is dropped. An empty
 			// prefix matches at index 0 and leaves the path whole.
-			int num = String.instancehelper_indexOf(path, prefix);
-			return (num < 0) ? path : String.instancehelper_substring(path, num + String.instancehelper_length(prefix));
+			int start = String.instancehelper_indexOf(path, prefix);
+			return (start < 0) ? path : String.instancehelper_substring(path, start + String.instancehelper_length(prefix));
 		}
 		[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(350), Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Synthetic)]
 		private static bool containsBaseXpath(string baseXpath, string key)

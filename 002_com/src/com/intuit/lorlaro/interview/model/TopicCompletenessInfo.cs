@@ -81,8 +81,8 @@ namespace com.intuit.lorlaro.interview.model
 		{
 			// Cuts from the first place the substring occurs, not only when it is at the very
 			// start. A path that does not hold the substring is kept whole.
-			int num = String.instancehelper_indexOf(path, substring);
-			return (num < 0) ? path : String.instancehelper_substring(path, num + String.instancehelper_length(substring));
+			int start = String.instancehelper_indexOf(path, substring);
+			return (start < 0) ? path : String.instancehelper_substring(path, start + String.instancehelper_length(substring));
 		}
 
 		private static bool equalsIgnoringAttributes(string substring2, string path)

@@ -84,11 +84,11 @@ namespace com.intuit.dalvevik.fuego.topic.investormetatopic
 			{
 				// The flag counts as complete when the list is empty or has no entries; a missing
 				// list leaves both indicators untouched.
-				bool flag2 = !DataUtils.isNotEmpty(fuegoData, incompletePath).booleanValue() || DataUtils.getPathValue(fuegoData, incompletePath).size() <= 0;
+				bool complete = !DataUtils.isNotEmpty(fuegoData, incompletePath).booleanValue() || DataUtils.getPathValue(fuegoData, incompletePath).size() <= 0;
 				// Both indicators get the same string, "true" when nothing is incomplete and
 				// "false" otherwise.
-				DataUtils.setPathValue(fuegoData, indPath, Boolean.toString(flag2));
-				DataUtils.setPathValue(fuegoData, statusPath, Boolean.toString(flag2));
+				DataUtils.setPathValue(fuegoData, indPath, Boolean.toString(complete));
+				DataUtils.setPathValue(fuegoData, statusPath, Boolean.toString(complete));
 			}
 		}
 

@@ -118,20 +118,20 @@ namespace com.intuit.cto.general.lang.utils.time
 		{
 			// The hour part uses integer division, so it keeps the sign: a raw offset of -28800000
 			// gives -8. Daylight saving is not included because getRawOffset is used.
-			long num = tz.getRawOffset() / HOUR_MS;
-			var num4 = tz.getRawOffset() % HOUR_MS;
+			long hours = tz.getRawOffset() / HOUR_MS;
+			var remainder = tz.getRawOffset() % HOUR_MS;
 			// The minutes come from the remainder and take abs, so a minus sign appears only on
 			// the hours. A -3:30 zone (-12600000) prints as "-3:30", and +5:30 (19800000) prints
 			// as "5:30".
-			long num5 = global::java.lang.Math.abs(num4 / MINUTE_MS);
+			long minutes = global::java.lang.Math.abs(remainder / MINUTE_MS);
 			// Every value here is read from the passed zone. The last value is the raw offset in
 			// whole seconds.
 			return global::java.lang.String.format("%1$s (%2$s) offset: %3$d:%4$02d ; repeating: defaultTzId=%1$s defaultTzName=\"%2$s\" defaultTzOffsetHHmm=%3$d:%4$02d defaultTzOffsetSecs=%5$d", new object[]
 				{
 					tz.getID(), 
 					tz.getDisplayName(), 
-					global::java.lang.Long.valueOf(num), 
-					global::java.lang.Long.valueOf(num5), 
+					global::java.lang.Long.valueOf(hours), 
+					global::java.lang.Long.valueOf(minutes), 
 					global::java.lang.Integer.valueOf(tz.getRawOffset() / SECOND_MS)
 				});
 		}
