@@ -549,22 +549,22 @@ namespace com.intuit.lorlaro.interview.tke
 
 		private static TkeRequestUuid createTkeRequestUuid(
 		  TkeRequestUuid.OrchestrationType orchestrationType,
-		  string topicId,
+		  string id,
 		  MefReturnType returnType,
-		  string uuid,
-		  List topics,
+		  string topic,
+		  List tkeTopics,
 		  UuidProvider uuidProvider)
 		{
-			return new TkeRequestUuid(uuidProvider.get(), orchestrationType, topicId, returnType, uuid, topics);
+			return new TkeRequestUuid(uuidProvider.get(), orchestrationType, id, returnType, topic, tkeTopics);
 		}
 
 		private static TkeRequestUuid createTkeRequestUuid(
 		  TkeRequestUuid.OrchestrationType orchestrationType,
-		  string uuid,
+		  string topicId,
 		  MefReturnType returnType,
 		  UuidProvider uuidProvider)
 		{
-			return TkeRequestBuilder_deprecated.createTkeRequestUuid(orchestrationType, "", returnType, uuid, Collections.emptyList(), uuidProvider);
+			return TkeRequestBuilder_deprecated.createTkeRequestUuid(orchestrationType, "", returnType, topicId, Collections.emptyList(), uuidProvider);
 		}
 
 		private static Function createSingleOrchestratedRequest() => new SingleOrchestratedRequestFunction();

@@ -101,16 +101,14 @@ namespace com.intuit.lorlaro.interview.tke
 			return arrayList;
 		}
 
-		private static TkeRequestUuid createTkeRequestUuid(TkeRequestUuid.OrchestrationType orchestrationType, string topicId, MefReturnType mefReturnType, string xpath, List changeUuidList, UuidProvider uuidProvider)
+		private static TkeRequestUuid createTkeRequestUuid(TkeRequestUuid.OrchestrationType orchestrationType, string id, MefReturnType mefReturnType, string topic, List tkeTopics, UuidProvider uuidProvider)
 		{
-			return new TkeRequestUuid((string)uuidProvider.get(), orchestrationType, topicId, mefReturnType, xpath, changeUuidList);
+			return new TkeRequestUuid((string)uuidProvider.get(), orchestrationType, id, mefReturnType, topic, tkeTopics);
 		}
 
 		private static TkeRequestUuid createTkeRequestUuid(TkeRequestUuid.OrchestrationType orchestrationType, string topicId, MefReturnType mefReturnType, UuidProvider uuidProvider)
 		{
-			// The topicId parameter is passed in the xpath slot and an empty string in the topic
-			// slot, so callers of this overload get a request uuid with no topic and the topic
-			// value as its xpath.
+			// The topic id goes into the request uuid's topic, with an empty id and no TKE topics.
 			return createTkeRequestUuid(orchestrationType, "", mefReturnType, topicId, Collections.emptyList(), uuidProvider);
 		}
 
