@@ -336,8 +336,8 @@ namespace Intuit.Dalvevik.Wte.Persistence
         private DocumentContext DecryptDocumentContent(DocumentContext docContext, bool isManifest)
         {
             AESEncryptionProvider aesEncryptionProviderObj;
-            string aesProvider_Key = string.Empty;
             string aesProvider_IV = string.Empty;
+            string aesProvider_Key = string.Empty;
             try
             {
                 Log("FileIO.ZipContainer.DecryptDocumentContent.Start IsManifest = " + isManifest.ToString());
@@ -345,15 +345,15 @@ namespace Intuit.Dalvevik.Wte.Persistence
                 {
                     if (taxFileExtension == Tax2022Extension)
                     {
-                        aesProvider_Key = Tax2022ManifestIV;
-                        aesProvider_IV = Tax2022ManifestKey;
+                        aesProvider_IV = Tax2022ManifestIV;
+                        aesProvider_Key = Tax2022ManifestKey;
                     }
                     else
                     {
-                        aesProvider_Key = ManifestIV;
-                        aesProvider_IV = CryptoConfiguration.Manifest_Key;
+                        aesProvider_IV = ManifestIV;
+                        aesProvider_Key = CryptoConfiguration.Manifest_Key;
                     }
-                    aesEncryptionProviderObj = new AESEncryptionProvider(Encoding.UTF8.GetBytes(aesProvider_Key), Encoding.UTF8.GetBytes(aesProvider_IV));
+                    aesEncryptionProviderObj = new AESEncryptionProvider(Encoding.UTF8.GetBytes(aesProvider_IV), Encoding.UTF8.GetBytes(aesProvider_Key));
                 }
                 else
                 {
@@ -403,8 +403,8 @@ namespace Intuit.Dalvevik.Wte.Persistence
             AESEncryptionProvider aesEncryptionProviderObj;
             string contigencyIV = string.Empty;
             string contigencyKEY = string.Empty;
-            string aesProvider_Key = string.Empty;
             string aesProvider_IV = string.Empty;
+            string aesProvider_Key = string.Empty;
 
             try
             {
@@ -413,15 +413,15 @@ namespace Intuit.Dalvevik.Wte.Persistence
                 {
                     if (taxFileExtension == Tax2022Extension)
                     {
-                        aesProvider_Key = Tax2022ManifestIV;
-                        aesProvider_IV = Tax2022ManifestKey;
+                        aesProvider_IV = Tax2022ManifestIV;
+                        aesProvider_Key = Tax2022ManifestKey;
                     }
                     else
                     {
-                        aesProvider_Key = ManifestIV;
-                        aesProvider_IV = CryptoConfiguration.Contingnecy_Manifest_Key;
+                        aesProvider_IV = ManifestIV;
+                        aesProvider_Key = CryptoConfiguration.Contingnecy_Manifest_Key;
                     }
-                    aesEncryptionProviderObj = new AESEncryptionProvider(Encoding.UTF8.GetBytes(aesProvider_Key), Encoding.UTF8.GetBytes(aesProvider_IV));
+                    aesEncryptionProviderObj = new AESEncryptionProvider(Encoding.UTF8.GetBytes(aesProvider_IV), Encoding.UTF8.GetBytes(aesProvider_Key));
                 }
                 else
                 {
