@@ -218,13 +218,6 @@ namespace javax.xml.stream
 			}
 		}
 
-		public XMLEventReader createXMLEventReader(global::java.io.InputStream stream)
-		{
-			var settings = new XmlReaderSettings { DtdProcessing = flag(SUPPORT_DTD, true) ? DtdProcessing.Parse : DtdProcessing.Ignore, XmlResolver = null, CloseInput = false };
-			try { return new EventReader(XmlReader.Create(stream.Stream, settings), flag(REPORT_CDATA, false)); }
-			catch (XmlException x) { throw new XMLStreamException(x.Message, x); }
-		}
-
 		public XMLEventReader createXMLEventReader(global::java.io.Reader reader)
 		{
 			var settings = new XmlReaderSettings { DtdProcessing = flag(SUPPORT_DTD, true) ? DtdProcessing.Parse : DtdProcessing.Ignore, XmlResolver = null, CloseInput = false };
