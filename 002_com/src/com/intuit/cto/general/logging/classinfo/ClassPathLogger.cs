@@ -271,45 +271,16 @@ namespace com.intuit.cto.general.logging.classinfo
 			StringBuilder stringBuilder = new StringBuilder(jarPathInfoEx.getJarPath().Length + 100);
 			// String values are escaped so quotes, backslashes and control characters stay valid
 			// JSON.
-			stringBuilder.append("{ \"jar\": \"").append(ClassPathLogger.jsonEscape(jarPathInfoEx.getJarName())).append("\"");
-			stringBuilder.append(", \"baseName\": \"").append(ClassPathLogger.jsonEscape(jarPathInfoEx.getJarBaseName())).append("\"");
-			stringBuilder.append(", \"jarVersion\": \"").append(ClassPathLogger.jsonEscape(jarPathInfoEx.getJarVersion())).append("\"");
+			stringBuilder.append("{ \"jar\": \"").append(com.intuit.cto.general.lang.utils.@string.StringEscape.escapeJson(jarPathInfoEx.getJarName())).append("\"");
+			stringBuilder.append(", \"baseName\": \"").append(com.intuit.cto.general.lang.utils.@string.StringEscape.escapeJson(jarPathInfoEx.getJarBaseName())).append("\"");
+			stringBuilder.append(", \"jarVersion\": \"").append(com.intuit.cto.general.lang.utils.@string.StringEscape.escapeJson(jarPathInfoEx.getJarVersion())).append("\"");
 			stringBuilder.append(", \"modTime\": \"").append(this.modTime(jarPathInfoEx)).append("\"");
 			// The length is written as a bare number, unlike the quoted string fields; File.length
 			// gives 0 for a missing file.
 			stringBuilder.append(", \"length\": ").append(jarPathInfoEx.getPath().toFile().length());
-			stringBuilder.append(", \"jarPath\": \"").append(ClassPathLogger.jsonEscape(jarPathInfoEx.getJarPath())).append("\"");
+			stringBuilder.append(", \"jarPath\": \"").append(com.intuit.cto.general.lang.utils.@string.StringEscape.escapeJson(jarPathInfoEx.getJarPath())).append("\"");
 			stringBuilder.append(" }");
 			return stringBuilder.toString();
-		}
-
-		private static string jsonEscape(string value)
-		{
-			if (value == null)
-			{
-				return null;
-			}
-			System.Text.StringBuilder sb = new System.Text.StringBuilder(value.Length + 16);
-			foreach (char c in value)
-			{
-				if (c == '"')
-				{
-					sb.Append("\\\"");
-				}
-				else if (c == '\\')
-				{
-					sb.Append("\\\\");
-				}
-				else if (c < ' ')
-				{
-					sb.Append("\\u").Append(((int)c).ToString("x4"));
-				}
-				else
-				{
-					sb.Append(c);
-				}
-			}
-			return sb.ToString();
 		}
 
 		[Nonnull]
