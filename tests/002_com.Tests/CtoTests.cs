@@ -1,5 +1,6 @@
 using com.intuit.cto.auth.utils;
 using com.intuit.cto.general.logging.privacy;
+using com.intuit.cto.general.logging.slf4j;
 using Xunit;
 
 // cto's utilities as the engine calls them: lorlaro's EventLogger splits the Authorization header
@@ -59,5 +60,20 @@ public class ObfuscatorTests
 		Assert.Equal("=true", Obfuscator.hideAll("", "true", 60));
 		Assert.Equal("=42", Obfuscator.hideAll("", "42", 60));
 		Assert.DoesNotContain("4242", Obfuscator.hideAll("", "4242", 60));
+	}
+}
+
+public class MdcFrameTests
+{
+	[Fact]
+	public void AddToSlf4jMdcWritesTheLatestValueOfAKeyPutTwice()
+	{
+		MdcFrame frame = new MdcFrame().putRaw("mdcFrameKey", "first").putRaw("mdcFrameKey", "second");
+		org.slf4j.MDC.remove("mdcFrameKey");
+
+		frame.addToSlf4jMDC();
+		Assert.Equal("second", org.slf4j.MDC.get("mdcFrameKey"));
+		frame.close();
+		Assert.Null(org.slf4j.MDC.get("mdcFrameKey"));
 	}
 }

@@ -143,12 +143,7 @@ namespace com.intuit.cto.general.logging.slf4j
 			MDC_put(key, value);
 			// Remove every added key before putting saved values back. Saved keys are also in
 			// added, so the reverse order would wipe the values just restored.
-			if (!added.keySet().contains(key))
-			{
-				// Keeps the first value written for a key; later puts of the same key change the
-				// MDC but not this map.
-				added.put(key, value);
-			}
+			added.put(key, value);
 		}
 
 		private bool isSaved(string key)
