@@ -529,7 +529,7 @@ namespace io.vavr.control
 		}
 		private static class ThrowableToObjectMethodType
 		{
-			internal static readonly global::java.lang.invoke.MethodType value = global::IKVM.Runtime.ByteCodeHelper.LoadMethodType<MH<object, global::System.Exception>>();
+			internal static readonly global::java.lang.invoke.MethodType value = global::IKVM.Runtime.ByteCodeHelper.LoadMethodType<MH<global::System.Exception, object>>();
 		}
 	}
 }
