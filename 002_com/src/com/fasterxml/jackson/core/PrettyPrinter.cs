@@ -26,6 +26,12 @@ namespace com.fasterxml.jackson.core
 
 		public static readonly global::com.fasterxml.jackson.core.io.SerializedString DEFAULT_ROOT_VALUE_SEPARATOR;
 
+		static PrettyPrinter()
+		{
+			DEFAULT_SEPARATORS = global::com.fasterxml.jackson.core.util.Separators.createDefaultInstance();
+			DEFAULT_ROOT_VALUE_SEPARATOR = new global::com.fasterxml.jackson.core.io.SerializedString(" ");
+		}
+
 		[global::IKVM.Attributes.HideFromJava]
 		public static class __Fields
 		{
