@@ -10,6 +10,11 @@ namespace com.intuit.navigator.interview
     {
         internal static global::com.intuit.navigator.interview.Utilities INSTANCE;
 
+        static Utilities()
+        {
+            global::com.intuit.navigator.interview.Utilities.INSTANCE = new global::com.intuit.navigator.interview.Utilities();
+        }
+
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.Signature("<T:Ljava/lang/Object;>(Ljava/util/Optional<TT;>;)TT;")]
         [global::IKVM.Attributes.LineNumberTable(6)]
