@@ -214,6 +214,18 @@ public class InterviewTopicRequestTests
 		Assert.Contains("irs1099int_payer", ueData.Saved);
 	}
 
+	// A topic that has no version is not found (404); no controller is made for it.
+	[Fact]
+	public void RequestForATopicWithNoVersionIsNotFound()
+	{
+		ApplicationInitProperties.getInstance().setLocalTopicPath(ShippedTopics());
+		DesktopRequestModel model = ImmutableDesktopRequestModel.builder().requestBody("{\"context\":{},\"data\":{\"_ClientState\":{}}}").topicId("nosuchtopic").outcome("Next").build();
+		var tx = com.intuit.lorlaro.models.TransactionContext.builder().test(false).securityScan(false).build();
+
+		var e = Assert.Throws<com.intuit.lorlaro.interview.exceptions.TopicNotFoundException>(() => new InterviewTopicRequest().interviewTopicV3(DesktopInterviewTopicRequest.create(model, tx)));
+		Assert.Equal(org.springframework.http.HttpStatus.NOT_FOUND, e.getHttpStatus());
+	}
+
 	// The data names the session's effective topic as nested objects, the form addEffectiveTopicId
 	// writes; the request then plays that topic, not the one it is addressed to.
 	[Fact]

@@ -141,6 +141,12 @@ namespace com.intuit.cg.fuego.service.interview.job.impl
                     }
                 }
             }
+            else
+            {
+                // Without a compatible version no controller is made: this fails with a 404
+                // TopicNotFoundException.
+                topicController = getTopicControllerFromCacheOrCreate(jobData, topicLoadContext, topicVersion);
+            }
             com.intuit.lorlaro.fuego.model.MefReturnType primaryReturnType = topicController.getPrimaryReturnType();
             // The return-type topic id is "returntype_" followed by the primary return type's
             // string form, so a return type printing "X" loads topic "returntype_X".
