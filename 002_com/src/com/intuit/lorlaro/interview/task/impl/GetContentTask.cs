@@ -154,9 +154,8 @@ namespace com.intuit.lorlaro.interview.task.impl
                 // Ordinals follow declaration order and must match the order in allValues.
                 BACK = new StaticContentAsset("BACK", 0, "backBeforeTopicBlankPage.json");
                 DONE = new StaticContentAsset("DONE", 1, "doneWithTopicBlankPage.json");
-                // Unlike the other two entries, this file name has no ".json" extension; anything
-                // that resolves it by name sees it exactly as written.
-                EXPLAIN_WHY_DEFAULT = new StaticContentAsset("EXPLAIN_WHY_DEFAULT", 2, "doneWithTopicBlankPage");
+                // EXPLAIN_WHY_DEFAULT reads the same file as DONE.
+                EXPLAIN_WHY_DEFAULT = new StaticContentAsset("EXPLAIN_WHY_DEFAULT", 2, "doneWithTopicBlankPage.json");
                 allValues = new StaticContentAsset[] { BACK, DONE, EXPLAIN_WHY_DEFAULT };
             }
         }
