@@ -80,6 +80,12 @@ public class TopicControllerLoadingTests
 		Assert.False(TopicVersionManagerV2.getTopicLoader(new TopicId("irs1099int"), "9.9.9").isPresent());
 		Assert.False(TopicVersionManagerV2.getTopicLoader(new TopicId("nosuchtopic"), "1.0.0").isPresent());
 	}
+
+	[Fact]
+	public void W2ControllerHandsNullDataFromTheAppBackEmpty()
+	{
+		Assert.False(new com.intuit.dalvevik.fuego.topic.irsw2.TopicControllerImpl().twistDataFromApp(null, null, null).isPresent());
+	}
 }
 
 [Collection("topic registry")]

@@ -34,7 +34,7 @@ namespace com.intuit.dalvevik.fuego.topic.irsw2
                 global::com.intuit.dalvevik.fuego.topic.irsw2.TwistDataFromApp twistDataFromApp = new global::com.intuit.dalvevik.fuego.topic.irsw2.TwistDataFromApp(this.getLogger(), this.getTransactionContext());
                 twistDataFromApp.twist(data);
             }
-            return global::java.util.Optional.of(data);
+            return global::java.util.Optional.ofNullable(data);
         }
 
         /// <summary>

@@ -31,6 +31,6 @@ public class TopicControllerImpl : ConfigurableTopicController
     if (data != null && !data.isEmpty().booleanValue())
         new TwistDataFromApp(getLogger(), getTransactionContext()).twist(data);
 
-    return java.util.Optional.of(data);
+    return java.util.Optional.ofNullable(data);
   }
 }
