@@ -87,4 +87,18 @@ public class EngineTests
 		Assert.Equal("COOK", DataUtils.getPathValue(result, "returns.ILI.calculatedUEData.ueDataContent.ueDataCounties").get(0).get("value").asText());
 		Assert.True(DataUtils.getPathValue(new com.intuit.lorlaro.processor.Processor.Schema().apply(tx, DataUtils.toJsonNode("{}"), DataUtils.toJsonNode(@"{ ""state"": ""NY"", ""year"": 2020 }")), "returns.ILI").isMissingNode());
 	}
+
+	[Fact]
+	public void StatesWithIncomeTaxLeaveOutTheStatesWithoutIt()
+	{
+		Resource("com/intuit/lorlaro/concern/usstates_with_inc_tax_no_tn_schema.json", @"{ ""stateChoices"": ""withIncomeTaxNoTN"" }");
+		Resource("com/intuit/lorlaro/content/usstates_choices.json", @"[ { ""abbr"": ""AK"" }, { ""abbr"": ""FL"" }, { ""abbr"": ""NY"" }, { ""abbr"": ""TN"" } ]");
+		var tx = com.intuit.lorlaro.models.TransactionContext.builder().test(true).securityScan(false).build();
+
+		JsonNode result = new com.intuit.lorlaro.processor.Processor.Schema().apply(tx, DataUtils.toJsonNode("{}"), DataUtils.toJsonNode(@"{ ""stateChoices"": ""withIncomeTaxNoTN"" }"));
+
+		JsonNode states = DataUtils.getPathValue(result, "returns.IRS1040.calculatedUEData.ueDataContent.ueDataStatesWithIncTaxNoTN");
+		Assert.Equal(1, states.size());
+		Assert.Equal("NY", states.get(0).get("abbr").asText());
+	}
 }

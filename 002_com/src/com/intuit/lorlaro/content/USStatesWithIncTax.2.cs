@@ -25,7 +25,7 @@ namespace com.intuit.lorlaro.content
 		{
 		}
 		
-		// Loads the state choice list and drops six fixed abbreviations. The rest goes, as a node,
+		// Loads the state choice list and drops seven fixed abbreviations. The rest goes, as a node,
 		// to the ContentProvider merge under UEDATA_USSTATES_WITH_INC_TAX_PATH.
 		[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::com.fasterxml.jackson.databind.JsonNode apply(global::com.intuit.lorlaro.models.interfaces.TransactionContext transactionContext, global::com.fasterxml.jackson.databind.JsonNode fuegoData)
@@ -53,9 +53,9 @@ namespace com.intuit.lorlaro.content
 				// when the field is absent, and the asText call on that null throws.
 				string abbr = states.get(i).get("abbr").asText();
 				// String == compares values, and case matters, so "ak" or " AK" stays in the list.
-				// Only these six exact codes are dropped. Any other value, including an unknown
+				// Only these seven exact codes are dropped. Any other value, including an unknown
 				// code, is kept, and every repeat of a listed code is removed.
-				if (abbr == "AK" || abbr == "NV" || abbr == "SD" || abbr == "TX" || abbr == "WA" || abbr == "WY")
+				if (abbr == "AK" || abbr == "FL" || abbr == "NV" || abbr == "SD" || abbr == "TX" || abbr == "WA" || abbr == "WY")
 				{
 					// Removes from the node returned by getResourceAsJsonNode in place rather than
 					// building a new array.

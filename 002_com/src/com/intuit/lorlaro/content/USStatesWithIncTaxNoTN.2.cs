@@ -20,7 +20,7 @@ namespace com.intuit.lorlaro.content
 	
 	/// <summary>
 	/// Content provider that merges the state choice list into the answer data under the node
-	/// ueDataStatesWithIncTaxNoTN, after dropping seven abbreviations. The Specification attribute
+	/// ueDataStatesWithIncTaxNoTN, after dropping eight abbreviations. The Specification attribute
 	/// ties the class to its schema file.
 	/// </summary>
 	[Implements(new string[] { "com.intuit.lorlaro.content.ContentProvider" })]
@@ -130,7 +130,7 @@ namespace com.intuit.lorlaro.content
 				// does not stop after a hit, so every matching entry is removed, duplicates
 				// included. For example, a ten-entry list holding TX and WY comes out with eight
 				// entries.
-				if (arrayNode.get(num).get("abbr").asText().Equals("AK") || arrayNode.get(num).get("abbr").asText().Equals("NV") || arrayNode.get(num).get("abbr").asText().Equals("SD") || arrayNode.get(num).get("abbr").asText().Equals("TN") || arrayNode.get(num).get("abbr").asText().Equals("TX") || arrayNode.get(num).get("abbr").asText().Equals("WA") || arrayNode.get(num).get("abbr").asText().Equals("WY"))
+				if (arrayNode.get(num).get("abbr").asText().Equals("AK") || arrayNode.get(num).get("abbr").asText().Equals("FL") || arrayNode.get(num).get("abbr").asText().Equals("NV") || arrayNode.get(num).get("abbr").asText().Equals("SD") || arrayNode.get(num).get("abbr").asText().Equals("TN") || arrayNode.get(num).get("abbr").asText().Equals("TX") || arrayNode.get(num).get("abbr").asText().Equals("WA") || arrayNode.get(num).get("abbr").asText().Equals("WY"))
 				{
 					arrayNode.remove(num);
 				}

@@ -1,6 +1,6 @@
 namespace com.intuit.lorlaro.content {
     /// <summary>
-    /// Provider for state choices. It loads the states list, drops entries with six fixed
+    /// Provider for state choices. It loads the states list, drops entries with seven fixed
     /// abbreviations, appends the multiple-state choice, and stores the result under
     /// UEDATA_USSTATES_WITH_INC_TAX_MULT_STATE_PATH. It uses ContentProvider's default content
     /// path.
@@ -55,14 +55,14 @@ namespace com.intuit.lorlaro.content {
                 // Exact, case-sensitive match on the abbr text, so "ak" or " AK" stays. An entry
                 // without abbr makes get return null and asText throw NullPointerException.
                 // Repeated codes are all removed, because every index is tested. For example, 50
-                // entries that include all six codes leave 44.
-                if (java.lang.String.instancehelper_equals(arrayNode.@get(i).@get("abbr").asText(), "AK") || java.lang.String.instancehelper_equals(arrayNode.@get(i).@get("abbr").asText(), "NV") || java.lang.String.instancehelper_equals(arrayNode.@get(i).@get("abbr").asText(), "SD") || java.lang.String.instancehelper_equals(arrayNode.@get(i).@get("abbr").asText(), "TX") || java.lang.String.instancehelper_equals(arrayNode.@get(i).@get("abbr").asText(), "WA") || java.lang.String.instancehelper_equals(arrayNode.@get(i).@get("abbr").asText(), "WY")) {
+                // entries that include all seven codes leave 43.
+                if (java.lang.String.instancehelper_equals(arrayNode.@get(i).@get("abbr").asText(), "AK") || java.lang.String.instancehelper_equals(arrayNode.@get(i).@get("abbr").asText(), "FL") || java.lang.String.instancehelper_equals(arrayNode.@get(i).@get("abbr").asText(), "NV") || java.lang.String.instancehelper_equals(arrayNode.@get(i).@get("abbr").asText(), "SD") || java.lang.String.instancehelper_equals(arrayNode.@get(i).@get("abbr").asText(), "TX") || java.lang.String.instancehelper_equals(arrayNode.@get(i).@get("abbr").asText(), "WA") || java.lang.String.instancehelper_equals(arrayNode.@get(i).@get("abbr").asText(), "WY")) {
                     arrayNode.@remove(i);
                 }
             }
             // addAll appends in place and returns arrayNode itself, so combinedChoices is the same
-            // node. Filtered states come first and multiple-state entries last. For example, 44
-            // states plus a one-entry choice file gives 45.
+            // node. Filtered states come first and multiple-state entries last. For example, 43
+            // states plus a one-entry choice file gives 44.
             com.fasterxml.jackson.databind.node.ArrayNode combinedChoices = arrayNode.addAll((com.fasterxml.jackson.databind.node.ArrayNode)getResourceAsJsonNode(transactionContext, MULTIPLE_STATE_PATH).orElse(com.fasterxml.jackson.databind.node.JsonNodeFactory.instance.arrayNode()));
             // combinedChoices is a JsonNode, so this binds to the JsonNode-data overload, not the
             // resource-path one.
