@@ -142,7 +142,7 @@ namespace com
                         // These are two-letter codes of states with no state income tax.
                         // Arrays.asList gives a fixed-size list, so adding to it or removing from
                         // it throws.
-                        STATE_LIST_NO_INCOME_TAX = Arrays.asList("NV", "AK", "WA", "WY", "TX", "SD");
+                        STATE_LIST_NO_INCOME_TAX = Arrays.asList("NV", "AK", "WA", "WY", "TX", "SD", "FL");
                         // The three choice lists are read from bundled resources once, when the
                         // class loads. A missing or malformed file therefore fails class
                         // initialization and not a single call.
