@@ -69,6 +69,15 @@ public class LandingTableTests
 	}
 
 	[Fact]
+	public void ValueWrittenToAStoreNotYetRegisteredIsReadBack()
+	{
+		var provider = new com.intuit.lorlaro.navalgorithm.DataStoreProvider();
+		GlobalExtensions.INSTANCE.writeToDataStore(provider, "DATA_STORE_READ", "LT_TKE_DATA_REQUEST", "wa_wftc");
+		var store = (com.intuit.lorlaro.navalgorithm.DataStore)provider.get("DATA_STORE_READ");
+		Assert.Equal("\"wa_wftc\"", store?.getValue("LT_TKE_DATA_REQUEST"));
+	}
+
+	[Fact]
 	public void TopicsThatTheTaxEngineRulesOutAreLeftOutOfTheSections()
 	{
 		// no tax status (0) and not applicable (-1) hide the topic

@@ -18,6 +18,7 @@ namespace com.intuit.tax.taxdev.landingtable.starter.core.util
             global::com.intuit.lorlaro.navalgorithm.DataStore dataStore =
                 (global::com.intuit.lorlaro.navalgorithm.DataStore)dataStoreProvider.@get(dataStoreKey)
                 ?? (global::com.intuit.lorlaro.navalgorithm.DataStore)new global::com.intuit.lorlaro.navalgorithm.InMemoryDataStore();
+            dataStoreProvider.put(dataStoreKey, dataStore);
             dataStore.setValue(key, CustomObjectMapperKt.getMapper().writeValueAsString(value));
         }
 
