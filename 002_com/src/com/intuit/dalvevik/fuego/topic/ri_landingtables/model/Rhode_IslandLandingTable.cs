@@ -25,7 +25,7 @@ public abstract partial class Rhode_IslandLandingTable : java.lang.Enum, Landing
     private Rhode_IslandLandingTable(string p0, int p1, string type)
         : base(p0, p1)
     {
-        @type = type;
+        this.type = type;
     }
 
     [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final | Modifiers.Synthetic)]
