@@ -62,6 +62,8 @@ public class ResponseTests
 		string two = "<returns><IRS1040 uuid=\"R\"><Return><ReturnData><PP1099B uuid=\"pp-1\"></PP1099B><PP1099B uuid=\"pp-2\"><Partitions></Partitions></PP1099B></ReturnData></Return></IRS1040></returns>";
 		Assert.Equal(two.Replace("<PP1099B uuid=\"pp-1\">", "<PP1099B uuid=\"pp-1\"><Partitions>" + newPartition + "</Partitions>"),
 			XmlMergerUtility.mergeMefResponses(two, Mef("<Partitions>" + newPartition + "</Partitions>")));
+		string secondOnly = two.Replace("<Partitions></Partitions>", "<Partitions>" + newPartition + "</Partitions>");
+		Assert.Equal(secondOnly, XmlMergerUtility.mergeMefResponses(two, secondOnly));
 		Assert.ThrowsAny<java.lang.RuntimeException>(() => XmlMergerUtility.mergeMefResponses(Mef(""), Mef("").Replace("pp-1", "pp-9")));
 		Assert.ThrowsAny<java.lang.RuntimeException>(() => XmlMergerUtility.mergeMefResponses("<TKEMetaData>" + Mef(""), Mef("")));
 	}

@@ -310,16 +310,19 @@ namespace com.intuit.tax.converter.util
 					throw new RuntimeException(message);
 				}
 				int pp1099bEndIndex = java.lang.String.instancehelper_indexOf(tsiTransformedResponse, "</PP1099B>", searchIndex);
-				// The original has no Partitions element, so the whole Partitions block is copied
-				// in right after the PP1099B open tag.
+				// The original has no Partitions element, so the whole Partitions block, when this
+				// element has one before its end tag, is copied in right after the PP1099B open tag.
 				if (pp1099bMefData.getPartitionsEndOfOpenTagIndex() == -1)
 				{
 					int partitionsStartIndex = java.lang.String.instancehelper_indexOf(tsiTransformedResponse, "<Partitions>", searchIndex);
-					int partitionsEndIndex = java.lang.String.instancehelper_indexOf(tsiTransformedResponse, "</Partitions>", partitionsStartIndex) + "</Partitions>".Length;
-					MefInsertionData build = MefInsertionData.builder().targetStartIndex(pp1099bMefData.getPp1099bEndOpenTagIndex()).sourceStartIndex(partitionsStartIndex)
-						.sourceEndIndex(partitionsEndIndex)
-						.build();
-					mefInsertionDataMap.put(Integer.valueOf(build.targetStartIndex), build);
+					if (partitionsStartIndex != -1 && partitionsStartIndex < pp1099bEndIndex)
+					{
+						int partitionsEndIndex = java.lang.String.instancehelper_indexOf(tsiTransformedResponse, "</Partitions>", partitionsStartIndex) + "</Partitions>".Length;
+						MefInsertionData build = MefInsertionData.builder().targetStartIndex(pp1099bMefData.getPp1099bEndOpenTagIndex()).sourceStartIndex(partitionsStartIndex)
+							.sourceEndIndex(partitionsEndIndex)
+							.build();
+						mefInsertionDataMap.put(Integer.valueOf(build.targetStartIndex), build);
+					}
 				}
 				else
 				{
