@@ -183,8 +183,13 @@ public class TTInstallAssistantTests
     public void WrongArgumentsEndWithMinusOne()
     {
         Assert.Equal(255, Run("").code);
+        // The log (in the folder that the installer makes) gets the same lines as the console.
+        string log = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "Intuit", "TurboTax", "MSI", "TY23", "Logs", "TTInstallassitant.log");
+        Directory.CreateDirectory(Path.GetDirectoryName(log));
+        int logged = File.Exists(log) ? File.ReadAllBytes(log).Length : 0;
         var (code, output) = Run("/register onlyone");
         Assert.Equal(255, code);
         Assert.Contains("Incorrct arguments", output);
+        Assert.Equal(output, System.Text.Encoding.UTF8.GetString(File.ReadAllBytes(log).Skip(logged).ToArray()));
     }
 }

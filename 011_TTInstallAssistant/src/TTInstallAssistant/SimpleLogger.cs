@@ -14,10 +14,10 @@ namespace TTInstallAssistant
             try
             {
                 string logmsg = string.Format("[{0}]:  {1}", DateTime.Now.ToString("yyyy-MM-dd  HH:mm:ss.fff", CultureInfo.InvariantCulture), message);
-                // No newline is appended, so calls run together unless the message ends in "\n";
-                // if the folder is missing the write throws and only the console gets the text.
+                // Each message ends its line in the file as on the console; if the folder is
+                // missing the write throws and only the console gets the text.
                 Console.WriteLine($"{logmsg}");
-                File.AppendAllText(TaxYearConst.folderpath + @"\TTInstallassitant.log", $"{logmsg}");
+                File.AppendAllText(TaxYearConst.folderpath + @"\TTInstallassitant.log", $"{logmsg}{Environment.NewLine}");
             }
             catch (Exception exp)
             {
