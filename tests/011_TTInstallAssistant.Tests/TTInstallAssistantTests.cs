@@ -184,8 +184,8 @@ public class TTInstallAssistantTests
     {
         Assert.Equal(255, Run("").code);
         // The log (in the folder that the installer makes) gets the same lines as the console.
-        string log = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "Intuit", "TurboTax", "MSI", "TY23", "Logs", "TTInstallassitant.log");
-        Directory.CreateDirectory(Path.GetDirectoryName(log));
+        string log = TTInstallAssistant.TaxYearConst.folderpath + @"\TTInstallassitant.log";
+        Directory.CreateDirectory(TTInstallAssistant.TaxYearConst.folderpath);
         int logged = File.Exists(log) ? File.ReadAllBytes(log).Length : 0;
         var (code, output) = Run("/register onlyone");
         Assert.Equal(255, code);
