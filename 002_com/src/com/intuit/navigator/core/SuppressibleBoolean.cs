@@ -36,5 +36,7 @@ namespace com.intuit.navigator.core
         return false;
       return true;
     }
+
+    public override int hashCode() => (this.value ? 1 : 0) * 31 + (this.suppressed ? 1 : 0);
   }
 }
