@@ -20,7 +20,7 @@ namespace com.intuit.navigator.interview.json
     {
         internal sealed class StringArrayReader : global::kotlin.jvm.@internal.Lambda, global::kotlin.jvm.functions.Function1, global::kotlin.Function
         {
-            public static readonly global::com.intuit.navigator.interview.json.NavConditionParsers.StringArrayReader INSTANCE;
+            public static readonly global::com.intuit.navigator.interview.json.NavConditionParsers.StringArrayReader INSTANCE = new global::com.intuit.navigator.interview.json.NavConditionParsers.StringArrayReader();
 
             public global::java.util.List invoke(com.fasterxml.jackson.databind.JsonNode node)
             {
