@@ -2343,9 +2343,15 @@ namespace Intuit.Jalrato.Authorization
         /// </summary>
         private async Task<CheckAuthorizationResult> CheckAuthorizationInternalAsync()
         {
+            var semaphoreAcquired = false;
             try
             {
-                await sSemaphore.WaitAsync(TimeSpan.FromMinutes(2));
+                semaphoreAcquired = await sSemaphore.WaitAsync(TimeSpan.FromMinutes(2));
+                if (!semaphoreAcquired)
+                {
+                    throw new InvalidOperationException(
+                        "Operation cannot be completed because another operation is already in progress.");
+                }
 
                 var authorizationInfo = await RetrieveAuthorizationInfoAsync();
 
@@ -2423,9 +2429,12 @@ namespace Intuit.Jalrato.Authorization
             }
             finally
             {
-                // Runs on every path, including the early SignedOut return and rethrown errors.
-                // This keeps the single slot from leaking.
-                sSemaphore.Release();
+                // Runs on every path that took the semaphore, including the early SignedOut return
+                // and rethrown errors. This keeps the single slot from leaking.
+                if (semaphoreAcquired)
+                {
+                    sSemaphore.Release();
+                }
             }
         }
 
@@ -2702,9 +2711,11 @@ namespace Intuit.Jalrato.Authorization
         /// </summary>
         private async Task<IReadOnlyCollection<string>> RefreshAccessTokenInternalAsync(bool acquireSemaphore)
         {
+            var exclusiveAccessObtained = false;
             try
             {
                 await ObtainExclusiveAccessAsync(false, acquireSemaphore);
+                exclusiveAccessObtained = true;
             }
             catch (TimeoutException tex)
             {
@@ -2765,7 +2776,11 @@ namespace Intuit.Jalrato.Authorization
             }
             finally
             {
-                await ReleaseExclusiveAccessAsync(false, acquireSemaphore);
+                // After a write lock timeout the obtain call has already given back what it took.
+                if (exclusiveAccessObtained)
+                {
+                    await ReleaseExclusiveAccessAsync(false, acquireSemaphore);
+                }
             }
         }
 
@@ -3082,11 +3097,15 @@ namespace Intuit.Jalrato.Authorization
 
                 if (acquireSemaphore)
                 {
-                    // The wait is bounded at two minutes. The flag is set only after WaitAsync
-                    // returns, so the catch block releases the semaphore only on paths that went
-                    // through this line.
-                    await sSemaphore.WaitAsync(TimeSpan.FromMinutes(2));
-                    semaphoreAcquired = true;
+                    // The wait is bounded at two minutes. The flag is set only when WaitAsync
+                    // takes the semaphore, so the catch block releases it only when it is held; a
+                    // wait that runs out fails the operation.
+                    semaphoreAcquired = await sSemaphore.WaitAsync(TimeSpan.FromMinutes(2));
+                    if (!semaphoreAcquired)
+                    {
+                        throw new InvalidOperationException(
+                            "Operation cannot be completed because another operation is already in progress.");
+                    }
                 }
 
                 // Write locking applies only to storage that requires it. In-process callers are

@@ -196,6 +196,22 @@ namespace Intuit.Jalrato.Authorization.Tests
             Assert.False(client.IsBusy);
         }
 
+        [Fact]
+        public async Task AnOperationThatWaitsOverTwoMinutesForAnotherFails()
+        {
+            var storage = new GatedStorage();
+            var client = new AuthorizationClient(storage, IdentityEnvironment.Production, "app-" + Guid.NewGuid().ToString("N"), "asset-alias", IntuitAppGroups.TurboTaxDesktop);
+            var automatic = (Task)typeof(AuthorizationClient).GetMethod("SignOutInternalAsync", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(client, new object[] { true, false });
+            var user = client.SignOutAsync();
+
+            var first = await Task.WhenAny(user, Task.Delay(TimeSpan.FromMinutes(2.5)));
+            storage.Gate.Release(2);
+            await automatic;
+
+            Assert.Same(user, first);
+            await Assert.ThrowsAsync<AuthorizationException>(() => user);
+        }
+
         /// <summary>
         /// Empty storage whose write lock is granted once each time the test opens the gate.
         /// </summary>
