@@ -2353,7 +2353,8 @@ namespace Intuit.Jalrato.Authorization
                         "Operation cannot be completed because another operation is already in progress.");
                 }
 
-                var authorizationInfo = await RetrieveAuthorizationInfoAsync();
+                // False because the semaphore above is already held.
+                var authorizationInfo = await RetrieveAuthorizationInfoAsync(false);
 
                 var refreshAccessTokenRequired = false;
 
@@ -2384,7 +2385,7 @@ namespace Intuit.Jalrato.Authorization
                         // When a refresh fails, the state is read again. If the failure left the
                         // user signed out, the result reports SignedOut instead of throwing, so
                         // callers can prompt for sign-in. Any other failure propagates.
-                        authorizationInfo = await this.RetrieveAuthorizationInfoAsync();
+                        authorizationInfo = await this.RetrieveAuthorizationInfoAsync(false);
 
                         if (authorizationInfo.InternalAuthorizationState == InternalAuthorizationState.SignedOut)
                         {
@@ -2399,7 +2400,7 @@ namespace Intuit.Jalrato.Authorization
 
                     // Read again after the refresh so the returned headers carry the new access
                     // token, not the one read before the refresh.
-                    authorizationInfo = await this.RetrieveAuthorizationInfoAsync();
+                    authorizationInfo = await this.RetrieveAuthorizationInfoAsync(false);
 
                     return new CheckAuthorizationResult()
                     {
@@ -2533,9 +2534,10 @@ namespace Intuit.Jalrato.Authorization
 
         /// <summary>
         /// Wraps the storage read to apply the session policy. Only a signed-in state, online or
-        /// offline, can be ended here.
+        /// offline, can be ended here. A caller that already holds the semaphore passes
+        /// acquireSemaphore false, which the sign-out here hands on.
         /// </summary>
-        internal async Task<SecureDataAccessor.AuthorizationInfo> RetrieveAuthorizationInfoAsync()
+        internal async Task<SecureDataAccessor.AuthorizationInfo> RetrieveAuthorizationInfoAsync(bool acquireSemaphore = true)
         {
             var authorizationInfo = await this.mSecureDataAccessor.RetrieveAuthorizationInfoAsync();
 
@@ -2556,7 +2558,7 @@ namespace Intuit.Jalrato.Authorization
             {
                 // Passes markAsBusy false so that this implicit sign-out is not refused while a
                 // user-initiated operation holds the busy flag.
-                await this.SignOutInternalAsync(true, false);
+                await this.SignOutInternalAsync(true, false, acquireSemaphore);
             }
 
             // Read again, because the sign-out above changes what storage returns.
@@ -2577,11 +2579,11 @@ namespace Intuit.Jalrato.Authorization
         /// deleteLocalTokenData false is accepted only while a debugger is attached. Every caller
         /// that can be shown passes true.
         /// </summary>
-        internal async Task SignOutInternalAsync(bool deleteLocalTokenData, bool markAsBusy)
+        internal async Task SignOutInternalAsync(bool deleteLocalTokenData, bool markAsBusy, bool acquireSemaphore = true)
         {
             try
             {
-                await ObtainExclusiveAccessAsync(markAsBusy);
+                await ObtainExclusiveAccessAsync(markAsBusy, acquireSemaphore);
             }
             catch (Exception ex)
             {
@@ -2676,7 +2678,7 @@ namespace Intuit.Jalrato.Authorization
             }
             finally
             {
-                await this.ReleaseExclusiveAccessAsync(markAsBusy);
+                await this.ReleaseExclusiveAccessAsync(markAsBusy, acquireSemaphore);
             }
         }
 

@@ -139,6 +139,25 @@ namespace Intuit.Jalrato.Authorization.Tests
         }
 
         [Fact]
+        public async Task CheckAuthorizationSignsOutAtOnceASignInOfAnEndedRun()
+        {
+            var client = SignInFixture.NewClient(sessionPolicy: new SessionPolicy { SignOutOnApplicationExit = true });
+            await SignInFixture.SignInAsync(client);
+            // The stored sign-in, as a run of the application that has since ended left it.
+            var accessor = typeof(AuthorizationClient).GetField("mSecureDataAccessor", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(client);
+            var load = (Task)accessor.GetType().GetMethod("RetrieveSecureDataElementAsync").Invoke(accessor, null);
+            await load;
+            var element = load.GetType().GetProperty("Result").GetValue(load);
+            element.GetType().GetProperty("SignInProcessContextId").SetValue(element, "1-0");
+            await (Task)accessor.GetType().GetMethod("SaveAsync", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(accessor, new[] { element });
+
+            var check = client.CheckAuthorizationAsync();
+
+            Assert.Same(check, await Task.WhenAny(check, Task.Delay(TimeSpan.FromSeconds(30))));
+            Assert.Equal(AuthorizationState.SignedOut, check.Result.AuthorizationState);
+        }
+
+        [Fact]
         public async Task RealmChangeForcesOneRefresh()
         {
             var client = SignInFixture.NewClient();
@@ -184,7 +203,7 @@ namespace Intuit.Jalrato.Authorization.Tests
             var client = new AuthorizationClient(storage, IdentityEnvironment.Production, "app-" + Guid.NewGuid().ToString("N"), "asset-alias", IntuitAppGroups.TurboTaxDesktop);
             // The session monitor's sign-out, which is not marked busy, holds the client while the
             // user's own sign-out waits for it.
-            var automatic = (Task)typeof(AuthorizationClient).GetMethod("SignOutInternalAsync", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(client, new object[] { true, false });
+            var automatic = (Task)typeof(AuthorizationClient).GetMethod("SignOutInternalAsync", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(client, new object[] { true, false, true });
             var user = client.SignOutAsync();
             storage.Gate.Release();
             await automatic;
@@ -201,7 +220,7 @@ namespace Intuit.Jalrato.Authorization.Tests
         {
             var storage = new GatedStorage();
             var client = new AuthorizationClient(storage, IdentityEnvironment.Production, "app-" + Guid.NewGuid().ToString("N"), "asset-alias", IntuitAppGroups.TurboTaxDesktop);
-            var automatic = (Task)typeof(AuthorizationClient).GetMethod("SignOutInternalAsync", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(client, new object[] { true, false });
+            var automatic = (Task)typeof(AuthorizationClient).GetMethod("SignOutInternalAsync", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(client, new object[] { true, false, true });
             var user = client.SignOutAsync();
 
             var first = await Task.WhenAny(user, Task.Delay(TimeSpan.FromMinutes(2.5)));
