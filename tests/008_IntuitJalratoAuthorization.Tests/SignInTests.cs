@@ -200,11 +200,7 @@ namespace Intuit.Jalrato.Authorization.Tests
         public async Task AnAutomaticSignOutLeavesTheUsersPendingSignOutBusy()
         {
             var storage = new GatedStorage();
-            var client = new AuthorizationClient(storage, IdentityEnvironment.Production, "app-" + Guid.NewGuid().ToString("N"), "asset-alias", IntuitAppGroups.TurboTaxDesktop);
-            // The session monitor's sign-out, which is not marked busy, holds the client while the
-            // user's own sign-out waits for it.
-            var automatic = (Task)typeof(AuthorizationClient).GetMethod("SignOutInternalAsync", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(client, new object[] { true, false, true });
-            var user = client.SignOutAsync();
+            var (client, automatic, user) = StartUsersSignOutBehindAnAutomaticOne(storage);
             storage.Gate.Release();
             await automatic;
             var busyWhileTheUsersSignOutRuns = client.IsBusy;
@@ -219,9 +215,7 @@ namespace Intuit.Jalrato.Authorization.Tests
         public async Task AnOperationThatWaitsOverTwoMinutesForAnotherFails()
         {
             var storage = new GatedStorage();
-            var client = new AuthorizationClient(storage, IdentityEnvironment.Production, "app-" + Guid.NewGuid().ToString("N"), "asset-alias", IntuitAppGroups.TurboTaxDesktop);
-            var automatic = (Task)typeof(AuthorizationClient).GetMethod("SignOutInternalAsync", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(client, new object[] { true, false, true });
-            var user = client.SignOutAsync();
+            var (_, automatic, user) = StartUsersSignOutBehindAnAutomaticOne(storage);
 
             var first = await Task.WhenAny(user, Task.Delay(TimeSpan.FromMinutes(2.5)));
             storage.Gate.Release(2);
@@ -229,6 +223,17 @@ namespace Intuit.Jalrato.Authorization.Tests
 
             Assert.Same(user, first);
             await Assert.ThrowsAsync<AuthorizationException>(() => user);
+        }
+
+        /// <summary>
+        /// The session monitor's sign-out, which is not marked busy, holds the client while the
+        /// user's own sign-out waits for it.
+        /// </summary>
+        private static (AuthorizationClient Client, Task Automatic, Task User) StartUsersSignOutBehindAnAutomaticOne(GatedStorage storage)
+        {
+            var client = new AuthorizationClient(storage, IdentityEnvironment.Production, "app-" + Guid.NewGuid().ToString("N"), "asset-alias", IntuitAppGroups.TurboTaxDesktop);
+            var automatic = (Task)typeof(AuthorizationClient).GetMethod("SignOutInternalAsync", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(client, new object[] { true, false, true });
+            return (client, automatic, client.SignOutAsync());
         }
 
         /// <summary>
