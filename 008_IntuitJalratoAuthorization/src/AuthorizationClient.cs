@@ -38,6 +38,11 @@ namespace Intuit.Jalrato.Authorization
         private static readonly SemaphoreSlim sSemaphore = new SemaphoreSlim(1);
 
         /// <summary>
+        /// The message of an operation refused because another holds the busy flag or the semaphore.
+        /// </summary>
+        private const string OperationInProgressMessage = "Operation cannot be completed because another operation is already in progress.";
+
+        /// <summary>
         /// Captures the SynchronizationContext current at construction. AutomaticSignOut handlers
         /// later run on that context, which means the WPF UI thread when the client is created
         /// there.
@@ -2349,8 +2354,7 @@ namespace Intuit.Jalrato.Authorization
                 semaphoreAcquired = await sSemaphore.WaitAsync(TimeSpan.FromMinutes(2));
                 if (!semaphoreAcquired)
                 {
-                    throw new InvalidOperationException(
-                        "Operation cannot be completed because another operation is already in progress.");
+                    throw new InvalidOperationException(OperationInProgressMessage);
                 }
 
                 // False because the semaphore above is already held.
@@ -3090,8 +3094,7 @@ namespace Intuit.Jalrato.Authorization
                 {
                     if (mIsBusy)
                     {
-                        throw new InvalidOperationException(
-                            "Operation cannot be completed because another operation is already in progress.");
+                        throw new InvalidOperationException(OperationInProgressMessage);
                     }
 
                     mIsBusy = true;
@@ -3105,8 +3108,7 @@ namespace Intuit.Jalrato.Authorization
                     semaphoreAcquired = await sSemaphore.WaitAsync(TimeSpan.FromMinutes(2));
                     if (!semaphoreAcquired)
                     {
-                        throw new InvalidOperationException(
-                            "Operation cannot be completed because another operation is already in progress.");
+                        throw new InvalidOperationException(OperationInProgressMessage);
                     }
                 }
 
